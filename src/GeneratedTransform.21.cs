@@ -1,0 +1,202 @@
+namespace DataTransformationApp
+{
+	using System;
+	using System.Collections;
+	using System.Collections.Generic;
+	using System.Linq;
+	using System.Xml.XPath;
+
+	using LiquidTechnologies.DataMapper.Runtime;
+	using LiquidTechnologies.DataMapper.Runtime.Xml;
+	using LiquidTechnologies.DataMapper.Runtime.CSharp;
+	using LiquidTechnologies.DataMapper.Runtime.Edifact;
+	using LiquidTechnologies.DataMapper.Runtime.Tradacoms;
+	using LiquidTechnologies.DataMapper.Runtime.X12;
+	public partial class GeneratedTransform : LiquidTechnologies.DataMapper.Runtime.ExecutableTransform
+	{
+		
+		//  The following functions are called by the transform methods to read data from the input structure.   
+		//  These may be overridden by derived classes to custom instantiate the data - for example by 
+		//  instantiating the node objects or accessing data stored outside of the structure.
+
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsValue844(DataNodeWrapper paramItem0n227)
+		{
+			// Flattens each array entry into its "Value" object children, so one item with three
+			// entries can yield up to three nodes; each result is wrapped with id 844 and keeps
+			// its entry as parent.
+			return FnRefReadChildItemsItem0n845(paramItem0n227).SelectMany(ndItem0n => ((IDataNodeCol)ndItem0n.Unwrap().Nodes["Value", "Object"]).Wrap((int)844, ndItem0n));
+		}
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n845(DataNodeWrapper paramItem0n227)
+		{
+			// Streams the "BR_FSLdpData" array entries lazily; with no such array under the item,
+			// nothing is yielded and every reader built on this one yields nothing too.
+			foreach (DataNodeWrapper ndItem0n in paramItem0n227.Unwrap().Nodes["BR_FSLdpData", "Array"].Wrap(845, paramItem0n227)) yield return ndItem0n;
+		}
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsBR_FSLdpData847(DataNodeWrapper paramItem0n227)
+		{
+			// Picks only the "Null" form of "BR_FSLdpData" inside each value, so a field holding a
+			// real value yields nothing here and the mapping can tell an explicit null from a
+			// present value.
+			return FnReadChildItemsValue848(paramItem0n227).SelectMany(ndValue => ((IDataNodeCol)ndValue.Unwrap().Nodes["BR_FSLdpData", "Null"]).Wrap((int)847, ndValue));
+		}
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsValue848(DataNodeWrapper paramItem0n227)
+		{
+			// Same walk as the 844/845 pair, kept as a separate chain with its own ids 848/849 so
+			// each output position traces back through its own wrapper ids.
+			return FnRefReadChildItemsItem0n849(paramItem0n227).SelectMany(ndItem0n => ((IDataNodeCol)ndItem0n.Unwrap().Nodes["Value", "Object"]).Wrap((int)848, ndItem0n));
+		}
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n849(DataNodeWrapper paramItem0n227)
+		{
+			foreach (DataNodeWrapper ndItem0n in paramItem0n227.Unwrap().Nodes["BR_FSLdpData", "Array"].Wrap(849, paramItem0n227)) yield return ndItem0n;
+		}
+		protected virtual IEnumerable<DataNodeWrapper> FnConstant851()
+		{
+			// Yields exactly one node built from the stored mapping value "Const:3", whatever the
+			// input holds; the id 851 ties it to its place in the mapping.
+			yield return StringFormatter.FormatToDataNodeWrapper(MappingData.Get("Const:3"), true, 851, null, false);
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsBR_SkaerpetFosforLoftPct853(DataNodeWrapper paramItem0n227)
+		{
+			// Selects the "Number" form of "BR_SkaerpetFosforLoftPct"; a value stored under any
+			// other type, including "Null", is skipped by this reader.
+			return FnReadChildItemsValue854(paramItem0n227).SelectMany(ndValue => ((IDataNodeCol)ndValue.Unwrap().Nodes["BR_SkaerpetFosforLoftPct", "Number"]).Wrap((int)853, ndValue));
+		}
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsValue854(DataNodeWrapper paramItem0n227)
+		{
+			return FnRefReadChildItemsItem0n855(paramItem0n227).SelectMany(ndItem0n => ((IDataNodeCol)ndItem0n.Unwrap().Nodes["Value", "Object"]).Wrap((int)854, ndItem0n));
+		}
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n855(DataNodeWrapper paramItem0n227)
+		{
+			// An item with an empty or absent "BR_SkaerpetFosforLoftPct" array yields no entries,
+			// so both the number and null readers above it come back empty.
+			foreach (DataNodeWrapper ndItem0n in paramItem0n227.Unwrap().Nodes["BR_SkaerpetFosforLoftPct", "Array"].Wrap(855, paramItem0n227)) yield return ndItem0n;
+		}
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsBR_SkaerpetFosforLoftPct857(DataNodeWrapper paramItem0n227)
+		{
+			// Counterpart of the number reader that yields only the explicit "Null" form, letting
+			// the transform route a missing limit separately from a given one.
+			return FnReadChildItemsValue858(paramItem0n227).SelectMany(ndValue => ((IDataNodeCol)ndValue.Unwrap().Nodes["BR_SkaerpetFosforLoftPct", "Null"]).Wrap((int)857, ndValue));
+		}
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsValue858(DataNodeWrapper paramItem0n227)
+		{
+			return FnRefReadChildItemsItem0n859(paramItem0n227).SelectMany(ndItem0n => ((IDataNodeCol)ndItem0n.Unwrap().Nodes["Value", "Object"]).Wrap((int)858, ndItem0n));
+		}
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n859(DataNodeWrapper paramItem0n227)
+		{
+			foreach (DataNodeWrapper ndItem0n in paramItem0n227.Unwrap().Nodes["BR_SkaerpetFosforLoftPct", "Array"].Wrap(859, paramItem0n227)) yield return ndItem0n;
+		}
+		protected virtual IEnumerable<DataNodeWrapper> FnConstant861()
+		{
+			// Single default node from "Const:4", produced with no input node as parent.
+			yield return StringFormatter.FormatToDataNodeWrapper(MappingData.Get("Const:4"), true, 861, null, false);
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsMarkEkstraFelter863(DataNodeWrapper paramItem0n227)
+		{
+			// Yields the "MarkEkstraFelter" objects found under each value; the results are the
+			// parents passed to the EkstraString readers below.
+			return FnReadChildItemsValue864(paramItem0n227).SelectMany(ndValue => ((IDataNodeCol)ndValue.Unwrap().Nodes["MarkEkstraFelter", "Object"]).Wrap((int)863, ndValue));
+		}
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsValue864(DataNodeWrapper paramItem0n227)
+		{
+			return FnRefReadChildItemsItem0n865(paramItem0n227).SelectMany(ndItem0n => ((IDataNodeCol)ndItem0n.Unwrap().Nodes["Value", "Object"]).Wrap((int)864, ndItem0n));
+		}
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n865(DataNodeWrapper paramItem0n227)
+		{
+			// Iterates the "MarkEkstraFelter" array held under the item itself, not under a value.
+			foreach (DataNodeWrapper ndItem0n in paramItem0n227.Unwrap().Nodes["MarkEkstraFelter", "Array"].Wrap(865, paramItem0n227)) yield return ndItem0n;
+		}
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsEkstraString1867(DataNodeWrapper paramMarkEkstraFelter863)
+		{
+			// Takes a node from the 863 reader and looks for a further "MarkEkstraFelter" array
+			// inside it, so the string is found only when that nested array is present.
+			return FnRefReadChildItemsMarkEkstraFelter868(paramMarkEkstraFelter863).SelectMany(ndMarkEkstraFelter => ((IDataNodeCol)ndMarkEkstraFelter.Unwrap().Nodes["EkstraString1", "String"]).Wrap((int)867, ndMarkEkstraFelter));
+		}
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsMarkEkstraFelter868(DataNodeWrapper paramMarkEkstraFelter863)
+		{
+			// Wrapped with id 868 and the passed node as parent, so each nested entry traces back
+			// to the object it came from.
+			foreach (DataNodeWrapper ndMarkEkstraFelter in paramMarkEkstraFelter863.Unwrap().Nodes["MarkEkstraFelter", "Array"].Wrap(868, paramMarkEkstraFelter863)) yield return ndMarkEkstraFelter;
+		}
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsEkstraString1870(DataNodeWrapper paramMarkEkstraFelter863)
+		{
+			// Explicit-null reader for "EkstraString1", which pairs with the string reader above;
+			// at most one of the two yields for a given field.
+			return FnRefReadChildItemsMarkEkstraFelter871(paramMarkEkstraFelter863).SelectMany(ndMarkEkstraFelter => ((IDataNodeCol)ndMarkEkstraFelter.Unwrap().Nodes["EkstraString1", "Null"]).Wrap((int)870, ndMarkEkstraFelter));
+		}
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsMarkEkstraFelter871(DataNodeWrapper paramMarkEkstraFelter863)
+		{
+			foreach (DataNodeWrapper ndMarkEkstraFelter in paramMarkEkstraFelter863.Unwrap().Nodes["MarkEkstraFelter", "Array"].Wrap(871, paramMarkEkstraFelter863)) yield return ndMarkEkstraFelter;
+		}
+		protected virtual IEnumerable<DataNodeWrapper> FnConstant873()
+		{
+			// Single default node from "Const:5".
+			yield return StringFormatter.FormatToDataNodeWrapper(MappingData.Get("Const:5"), true, 873, null, false);
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsEkstraString2875(DataNodeWrapper paramMarkEkstraFelter863)
+		{
+			// Same nested walk as "EkstraString1", keyed to "EkstraString2" and using ids 875/876.
+			return FnRefReadChildItemsMarkEkstraFelter876(paramMarkEkstraFelter863).SelectMany(ndMarkEkstraFelter => ((IDataNodeCol)ndMarkEkstraFelter.Unwrap().Nodes["EkstraString2", "String"]).Wrap((int)875, ndMarkEkstraFelter));
+		}
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsMarkEkstraFelter876(DataNodeWrapper paramMarkEkstraFelter863)
+		{
+			foreach (DataNodeWrapper ndMarkEkstraFelter in paramMarkEkstraFelter863.Unwrap().Nodes["MarkEkstraFelter", "Array"].Wrap(876, paramMarkEkstraFelter863)) yield return ndMarkEkstraFelter;
+		}
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsEkstraString2878(DataNodeWrapper paramMarkEkstraFelter863)
+		{
+			// Null form of "EkstraString2".
+			return FnRefReadChildItemsMarkEkstraFelter879(paramMarkEkstraFelter863).SelectMany(ndMarkEkstraFelter => ((IDataNodeCol)ndMarkEkstraFelter.Unwrap().Nodes["EkstraString2", "Null"]).Wrap((int)878, ndMarkEkstraFelter));
+		}
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsMarkEkstraFelter879(DataNodeWrapper paramMarkEkstraFelter863)
+		{
+			foreach (DataNodeWrapper ndMarkEkstraFelter in paramMarkEkstraFelter863.Unwrap().Nodes["MarkEkstraFelter", "Array"].Wrap(879, paramMarkEkstraFelter863)) yield return ndMarkEkstraFelter;
+		}
+		protected virtual IEnumerable<DataNodeWrapper> FnConstant881()
+		{
+			// Single default node from "Const:6".
+			yield return StringFormatter.FormatToDataNodeWrapper(MappingData.Get("Const:6"), true, 881, null, false);
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsEkstraString3883(DataNodeWrapper paramMarkEkstraFelter863)
+		{
+			// Same nested walk for "EkstraString3", using ids 883/884.
+			return FnRefReadChildItemsMarkEkstraFelter884(paramMarkEkstraFelter863).SelectMany(ndMarkEkstraFelter => ((IDataNodeCol)ndMarkEkstraFelter.Unwrap().Nodes["EkstraString3", "String"]).Wrap((int)883, ndMarkEkstraFelter));
+		}
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsMarkEkstraFelter884(DataNodeWrapper paramMarkEkstraFelter863)
+		{
+			foreach (DataNodeWrapper ndMarkEkstraFelter in paramMarkEkstraFelter863.Unwrap().Nodes["MarkEkstraFelter", "Array"].Wrap(884, paramMarkEkstraFelter863)) yield return ndMarkEkstraFelter;
+		}
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsEkstraString3886(DataNodeWrapper paramMarkEkstraFelter863)
+		{
+			// Null form of "EkstraString3".
+			return FnRefReadChildItemsMarkEkstraFelter887(paramMarkEkstraFelter863).SelectMany(ndMarkEkstraFelter => ((IDataNodeCol)ndMarkEkstraFelter.Unwrap().Nodes["EkstraString3", "Null"]).Wrap((int)886, ndMarkEkstraFelter));
+		}
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsMarkEkstraFelter887(DataNodeWrapper paramMarkEkstraFelter863)
+		{
+			foreach (DataNodeWrapper ndMarkEkstraFelter in paramMarkEkstraFelter863.Unwrap().Nodes["MarkEkstraFelter", "Array"].Wrap(887, paramMarkEkstraFelter863)) yield return ndMarkEkstraFelter;
+		}
+		protected virtual IEnumerable<DataNodeWrapper> FnConstant889()
+		{
+			// Single default node from "Const:7".
+			yield return StringFormatter.FormatToDataNodeWrapper(MappingData.Get("Const:7"), true, 889, null, false);
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsEkstraString4891(DataNodeWrapper paramMarkEkstraFelter863)
+		{
+			// Same nested walk for "EkstraString4", using ids 891/892.
+			return FnRefReadChildItemsMarkEkstraFelter892(paramMarkEkstraFelter863).SelectMany(ndMarkEkstraFelter => ((IDataNodeCol)ndMarkEkstraFelter.Unwrap().Nodes["EkstraString4", "String"]).Wrap((int)891, ndMarkEkstraFelter));
+		}
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsMarkEkstraFelter892(DataNodeWrapper paramMarkEkstraFelter863)
+		{
+			foreach (DataNodeWrapper ndMarkEkstraFelter in paramMarkEkstraFelter863.Unwrap().Nodes["MarkEkstraFelter", "Array"].Wrap(892, paramMarkEkstraFelter863)) yield return ndMarkEkstraFelter;
+		}
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsEkstraString4894(DataNodeWrapper paramMarkEkstraFelter863)
+		{
+			// Null form of "EkstraString4"; it depends on FnRefReadChildItemsMarkEkstraFelter895
+			// to supply the nested array entries.
+			return FnRefReadChildItemsMarkEkstraFelter895(paramMarkEkstraFelter863).SelectMany(ndMarkEkstraFelter => ((IDataNodeCol)ndMarkEkstraFelter.Unwrap().Nodes["EkstraString4", "Null"]).Wrap((int)894, ndMarkEkstraFelter));
+		}
+	}
+}

@@ -1,0 +1,676 @@
+namespace DataTransformationApp
+{
+
+	using System.Linq;
+	using LiquidTechnologies.DataMapper.Runtime;
+
+	/// <summary>Defines the transformation from the source data model to the destination data model.</summary>
+	public partial class GeneratedTransform : ExecutableTransform
+	{
+		/// <summary>
+		/// Yields the GKOplysninger children of every Goedningskvote ancestor of the given node. If
+		/// no such ancestor exists, the sequence is empty.
+		/// </summary>
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsGKOplysninger1245(DataNodeWrapper paramGoedningskvote1242)
+		{
+			return (from ndGoedningskvote in FnRefReadChildItemsGoedningskvote1246(paramGoedningskvote1242) from ndGKOplysninger in ndGoedningskvote.Unwrap().Nodes["GKOplysninger", "Object"].Wrap(1245, ndGoedningskvote) select ndGKOplysninger);
+		}
+
+		/// <summary>
+		/// Walks upward from the given node, not including the node itself, and yields every
+		/// ancestor named Goedningskvote, nearest first. The same pattern repeats in each
+		/// FnRefReadChildItems method below.
+		/// </summary>
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGoedningskvote1246(DataNodeWrapper paramGoedningskvote1242)
+		{
+			// A value of -1 would mean no limit. Starting at -2, each decrement moves the counter
+			// away from zero, so the Debug.Fail stop is reached only after the int wraps around.
+			// In practice the walk ends at the root, where the parent is null.
+			int maxLoop = -2;
+			for (DataNodeWrapper result = paramGoedningskvote1242; ; )
+			{
+				// Wrapping with the original parameter keeps the starting node as context for the
+				// wrapped ancestor.
+				result = result.Unwrap().ParentNode.Wrap(paramGoedningskvote1242);
+				if (result == null)
+				{
+					break;
+				}
+
+				// Matches on the definition name only, so every matching ancestor is yielded, not
+				// just the nearest one.
+				if (result.Unwrap().Definition.Name == "Goedningskvote")
+				{
+					yield return result;
+				}
+
+				// The counter is decremented only while it is not -1, so -1 stays unbounded.
+				if (maxLoop != -1)
+				{
+					maxLoop--;
+				}
+				if (maxLoop == 0)
+				{
+					System.Diagnostics.Debug.Fail("Runaway recursion in FnRefReadChildItemsGoedningskvote1246");
+					break;
+				}
+			}
+
+			yield break;
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsKommuneKode1248(DataNodeWrapper paramGKOplysninger1245)
+		{
+			// Reads only KommuneKode children typed as String. The method that reads those typed
+			// as Null is separate, so each typed form has its own source.
+			return (from ndGKOplysninger in FnRefReadChildItemsGKOplysninger1249(paramGKOplysninger1245) from ndKommuneKode in ndGKOplysninger.Unwrap().Nodes["KommuneKode", "String"].Wrap(1248, ndGKOplysninger) select ndKommuneKode);
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKOplysninger1249(DataNodeWrapper paramGKOplysninger1245)
+		{
+			int maxLoop = -2;
+			for (DataNodeWrapper result = paramGKOplysninger1245; ; )
+			{
+				result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245);
+				if (result == null)
+				{
+					break;
+				}
+
+				if (result.Unwrap().Definition.Name == "GKOplysninger")
+				{
+					yield return result;
+				}
+
+				if (maxLoop != -1)
+				{
+					maxLoop--;
+				}
+				if (maxLoop == 0)
+				{
+					System.Diagnostics.Debug.Fail("Runaway recursion in FnRefReadChildItemsGKOplysninger1249");
+					break;
+				}
+			}
+
+			yield break;
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsKommuneKode1251(DataNodeWrapper paramGKOplysninger1245)
+		{
+			// This is the same walk as the String read above, but it selects the KommuneKode
+			// children typed as Null.
+			return (from ndGKOplysninger in FnRefReadChildItemsGKOplysninger1252(paramGKOplysninger1245) from ndKommuneKode in ndGKOplysninger.Unwrap().Nodes["KommuneKode", "Null"].Wrap(1251, ndGKOplysninger) select ndKommuneKode);
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKOplysninger1252(DataNodeWrapper paramGKOplysninger1245)
+		{
+			int maxLoop = -2;
+			for (DataNodeWrapper result = paramGKOplysninger1245; ; )
+			{
+				result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245);
+				if (result == null)
+				{
+					break;
+				}
+
+				if (result.Unwrap().Definition.Name == "GKOplysninger")
+				{
+					yield return result;
+				}
+
+				if (maxLoop != -1)
+				{
+					maxLoop--;
+				}
+				if (maxLoop == 0)
+				{
+					System.Diagnostics.Debug.Fail("Runaway recursion in FnRefReadChildItemsGKOplysninger1252");
+					break;
+				}
+			}
+
+			yield break;
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnConstant1254()
+		{
+			// Creates a fresh String node in the source model on each enumeration, so callers
+			// never share one instance.
+			var value = this.SourceModel.CreateNode("String", "").Unwrap();
+			// The flag is stored as the text "true", not as a Boolean node.
+			value.AsString = @"true";
+			yield return value.Wrap(1254);
+			yield break;
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsUdbragtGoedning1256(DataNodeWrapper paramGKOplysninger1245)
+		{
+			// Reads Integer-typed UdbragtGoedning children of each GKOplysninger ancestor. A child
+			// of another type is not matched.
+			return (from ndGKOplysninger in FnRefReadChildItemsGKOplysninger1257(paramGKOplysninger1245) from ndUdbragtGoedning in ndGKOplysninger.Unwrap().Nodes["UdbragtGoedning", "Integer"].Wrap(1256, ndGKOplysninger) select ndUdbragtGoedning);
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKOplysninger1257(DataNodeWrapper paramGKOplysninger1245)
+		{
+			int maxLoop = -2;
+			for (DataNodeWrapper result = paramGKOplysninger1245; ; )
+			{
+				result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245);
+				if (result == null)
+				{
+					break;
+				}
+
+				if (result.Unwrap().Definition.Name == "GKOplysninger")
+				{
+					yield return result;
+				}
+
+				if (maxLoop != -1)
+				{
+					maxLoop--;
+				}
+				if (maxLoop == 0)
+				{
+					System.Diagnostics.Debug.Fail("Runaway recursion in FnRefReadChildItemsGKOplysninger1257");
+					break;
+				}
+			}
+
+			yield break;
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsUdbragtGoedningNy1259(DataNodeWrapper paramGKOplysninger1245)
+		{
+			return (from ndGKOplysninger in FnRefReadChildItemsGKOplysninger1260(paramGKOplysninger1245) from ndUdbragtGoedningNy in ndGKOplysninger.Unwrap().Nodes["UdbragtGoedningNy", "Integer"].Wrap(1259, ndGKOplysninger) select ndUdbragtGoedningNy);
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKOplysninger1260(DataNodeWrapper paramGKOplysninger1245)
+		{
+			int maxLoop = -2;
+			for (DataNodeWrapper result = paramGKOplysninger1245; ; )
+			{
+				result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245);
+				if (result == null)
+				{
+					break;
+				}
+
+				if (result.Unwrap().Definition.Name == "GKOplysninger")
+				{
+					yield return result;
+				}
+
+				if (maxLoop != -1)
+				{
+					maxLoop--;
+				}
+				if (maxLoop == 0)
+				{
+					System.Diagnostics.Debug.Fail("Runaway recursion in FnRefReadChildItemsGKOplysninger1260");
+					break;
+				}
+			}
+
+			yield break;
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsUdbragtGoedningSB1262(DataNodeWrapper paramGKOplysninger1245)
+		{
+			return (from ndGKOplysninger in FnRefReadChildItemsGKOplysninger1263(paramGKOplysninger1245) from ndUdbragtGoedningSB in ndGKOplysninger.Unwrap().Nodes["UdbragtGoedningSB", "Integer"].Wrap(1262, ndGKOplysninger) select ndUdbragtGoedningSB);
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKOplysninger1263(DataNodeWrapper paramGKOplysninger1245)
+		{
+			int maxLoop = -2;
+			for (DataNodeWrapper result = paramGKOplysninger1245; ; )
+			{
+				result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245);
+				if (result == null)
+				{
+					break;
+				}
+
+				if (result.Unwrap().Definition.Name == "GKOplysninger")
+				{
+					yield return result;
+				}
+
+				if (maxLoop != -1)
+				{
+					maxLoop--;
+				}
+				if (maxLoop == 0)
+				{
+					System.Diagnostics.Debug.Fail("Runaway recursion in FnRefReadChildItemsGKOplysninger1263");
+					break;
+				}
+			}
+
+			yield break;
+		}
+
+		/// <summary>
+		/// Yields every EgenskabMatrikelfladerRelation ancestor. This walk has no counter and
+		/// relies only on reaching a null parent at the root.
+		/// </summary>
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnEmInlineCast1265(DataNodeWrapper paramGKOplysninger1245)
+		{
+			for (DataNodeWrapper result = paramGKOplysninger1245; ; )
+			{
+				result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245);
+				if (result == null)
+				{
+					break;
+				}
+
+				if (result.Unwrap().Definition.Name == "EgenskabMatrikelfladerRelation")
+				{
+					yield return result;
+				}
+
+			}
+
+			yield break;
+		}
+
+		/// <summary>
+		/// Takes a fallback path based on FnIsNull1267. If the test yields nothing or a null, the
+		/// result is empty. Otherwise a true test gives the constant true, and a false test gives
+		/// the Boolean value read through FnCast1271.
+		/// </summary>
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnIf1266(DataNodeWrapper paramGKOplysninger1245)
+		{
+			// Only the first result is used, so only the nearest EgenskabMatrikelfladerRelation
+			// ancestor matters.
+			DataNodeWrapper ifTest = FnIsNull1267(paramGKOplysninger1245).FirstOrDefault();
+			if (ifTest == null)
+			{
+				return new DataNodeWrapper[0];
+			}
+
+			if (ifTest.Unwrap().AsBoolean)
+			{
+				// Each result is re-wrapped with id 1266 and ifTest as context, so both branches
+				// come out in the same form.
+				return FnConstant1270().Select(ifeTrueRes => ifeTrueRes.Value.Wrap(1266, ifTest));
+			}
+			else
+			{
+				return FnCast1271(ifTest).Select(ifeFalseRes => ifeFalseRes.Value.Wrap(1266, ifTest));
+			}
+		}
+
+		/// <summary>
+		/// For each EgenskabMatrikelfladerRelation ancestor, yields that ancestor when it has no
+		/// SaerligHarmoniIndikator child. When it does have one, the method yields null.
+		/// </summary>
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnIsNull1267(DataNodeWrapper paramGKOplysninger1245)
+		{
+			int maxLoop = -2;
+			for (DataNodeWrapper result = paramGKOplysninger1245; ; )
+			{
+				result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245);
+				if (result == null)
+				{
+					break;
+				}
+
+				if (result.Unwrap().Definition.Name == "EgenskabMatrikelfladerRelation")
+				{
+					// A Boolean-typed indicator always counts. A String-typed indicator counts
+					// only when the ancestor's definition name is
+					// EgenskabMatrikelfladerRelationSB. For example, a plain
+					// EgenskabMatrikelfladerRelation that holds only a String indicator is treated
+					// as having none.
+					yield return (from ndEgenskabMatrikelfladerRelation in result.Wrap() where !ndEgenskabMatrikelfladerRelation.Unwrap().Nodes["SaerligHarmoniIndikator", "Boolean"].Concat(ndEgenskabMatrikelfladerRelation.Unwrap().Definition.Name == "EgenskabMatrikelfladerRelationSB" ? ndEgenskabMatrikelfladerRelation.Unwrap().Nodes["SaerligHarmoniIndikator", "String"] : Enumerable.Empty<DataNode>()).Any() select ndEgenskabMatrikelfladerRelation).FirstOrDefault();
+				}
+
+				if (maxLoop != -1)
+				{
+					maxLoop--;
+				}
+				if (maxLoop == 0)
+				{
+					System.Diagnostics.Debug.Fail("Runaway recursion in FnIsNull1267");
+					break;
+				}
+			}
+
+			yield break;
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsSaerligHarmoniIndikator1268(DataNodeWrapper paramGKOplysninger1245)
+		{
+			return (from ndGKOplysninger in FnRefReadChildItemsGKOplysninger1269(paramGKOplysninger1245) from ndSaerligHarmoniIndikator in ndGKOplysninger.Unwrap().Nodes["SaerligHarmoniIndikator", "Boolean"].Wrap(1268, ndGKOplysninger) select ndSaerligHarmoniIndikator);
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKOplysninger1269(DataNodeWrapper paramGKOplysninger1245)
+		{
+			int maxLoop = -2;
+			for (DataNodeWrapper result = paramGKOplysninger1245; ; )
+			{
+				result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245);
+				if (result == null)
+				{
+					break;
+				}
+
+				if (result.Unwrap().Definition.Name == "GKOplysninger")
+				{
+					yield return result;
+				}
+
+				if (maxLoop != -1)
+				{
+					maxLoop--;
+				}
+				if (maxLoop == 0)
+				{
+					System.Diagnostics.Debug.Fail("Runaway recursion in FnRefReadChildItemsGKOplysninger1269");
+					break;
+				}
+			}
+
+			yield break;
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnConstant1270()
+		{
+			// Returns a new Boolean node set to true. It is used as the value when the indicator
+			// test succeeds.
+			var value = this.SourceModel.CreateNode("Boolean", "").Unwrap();
+			value.AsBoolean = true;
+			yield return value.Wrap(1270);
+			yield break;
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnCast1271(DataNodeWrapper paramResult1267)
+		{
+			System.Func<DataNode, bool> typeFilter;
+			// Keeps only nodes in the Boolean type family. The type is looked up by name on every
+			// call of the filter.
+			typeFilter = ((DataNode dn) => dn.Definition.IsInSameFamily(this.SourceModel.MetadataStore.FindDataTypeByTypeName("Boolean")));
+			// Searches all descendants of each SaerligHarmoniIndikator ancestor for Boolean-family
+			// nodes. If none match, the false branch yields nothing.
+			return (from ndSaerligHarmoniIndikator in FnRefReadChildItemsSaerligHarmoniIndikator1272(paramResult1267) from dn in ndSaerligHarmoniIndikator.Unwrap().Nodes.SelectNodes("/**", typeFilter).Wrap(1271, ndSaerligHarmoniIndikator) select dn);
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsSaerligHarmoniIndikator1272(DataNodeWrapper paramResult1267)
+		{
+			int maxLoop = -2;
+			for (DataNodeWrapper result = paramResult1267; ; )
+			{
+				result = result.Unwrap().ParentNode.Wrap(paramResult1267);
+				if (result == null)
+				{
+					break;
+				}
+
+				if (result.Unwrap().Definition.Name == "SaerligHarmoniIndikator")
+				{
+					yield return result;
+				}
+
+				if (maxLoop != -1)
+				{
+					maxLoop--;
+				}
+				if (maxLoop == 0)
+				{
+					System.Diagnostics.Debug.Fail("Runaway recursion in FnRefReadChildItemsSaerligHarmoniIndikator1272");
+					break;
+				}
+			}
+
+			yield break;
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnEmInlineCast1274(DataNodeWrapper paramGKOplysninger1245)
+		{
+			for (DataNodeWrapper result = paramGKOplysninger1245; ; )
+			{
+				result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245);
+				if (result == null)
+				{
+					break;
+				}
+
+				if (result.Unwrap().Definition.Name == "EgenskabMatrikelfladerRelation")
+				{
+					yield return result;
+				}
+
+			}
+
+			yield break;
+		}
+
+		/// <summary>
+		/// Has the same structure as FnIf1266, but tests SaerligHarmoniSBIndikator instead of
+		/// SaerligHarmoniIndikator.
+		/// </summary>
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnIf1275(DataNodeWrapper paramGKOplysninger1245)
+		{
+			DataNodeWrapper ifTest = FnIsNull1276(paramGKOplysninger1245).FirstOrDefault();
+			if (ifTest == null)
+			{
+				return new DataNodeWrapper[0];
+			}
+
+			if (ifTest.Unwrap().AsBoolean)
+			{
+				return FnConstant1279().Select(ifeTrueRes => ifeTrueRes.Value.Wrap(1275, ifTest));
+			}
+			else
+			{
+				return FnCast1280(ifTest).Select(ifeFalseRes => ifeFalseRes.Value.Wrap(1275, ifTest));
+			}
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnIsNull1276(DataNodeWrapper paramGKOplysninger1245)
+		{
+			int maxLoop = -2;
+			for (DataNodeWrapper result = paramGKOplysninger1245; ; )
+			{
+				result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245);
+				if (result == null)
+				{
+					break;
+				}
+
+				if (result.Unwrap().Definition.Name == "EgenskabMatrikelfladerRelation")
+				{
+					// Applies the same rule as FnIsNull1267: a String-typed
+					// SaerligHarmoniSBIndikator counts only under
+					// EgenskabMatrikelfladerRelationSB, and the method yields null when an
+					// indicator exists.
+					yield return (from ndEgenskabMatrikelfladerRelation in result.Wrap() where !ndEgenskabMatrikelfladerRelation.Unwrap().Nodes["SaerligHarmoniSBIndikator", "Boolean"].Concat(ndEgenskabMatrikelfladerRelation.Unwrap().Definition.Name == "EgenskabMatrikelfladerRelationSB" ? ndEgenskabMatrikelfladerRelation.Unwrap().Nodes["SaerligHarmoniSBIndikator", "String"] : Enumerable.Empty<DataNode>()).Any() select ndEgenskabMatrikelfladerRelation).FirstOrDefault();
+				}
+
+				if (maxLoop != -1)
+				{
+					maxLoop--;
+				}
+				if (maxLoop == 0)
+				{
+					System.Diagnostics.Debug.Fail("Runaway recursion in FnIsNull1276");
+					break;
+				}
+			}
+
+			yield break;
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsSaerligHarmoniSBIndikator1277(DataNodeWrapper paramGKOplysninger1245)
+		{
+			return (from ndGKOplysninger in FnRefReadChildItemsGKOplysninger1278(paramGKOplysninger1245) from ndSaerligHarmoniSBIndikator in ndGKOplysninger.Unwrap().Nodes["SaerligHarmoniSBIndikator", "Boolean"].Wrap(1277, ndGKOplysninger) select ndSaerligHarmoniSBIndikator);
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKOplysninger1278(DataNodeWrapper paramGKOplysninger1245)
+		{
+			int maxLoop = -2;
+			for (DataNodeWrapper result = paramGKOplysninger1245; ; )
+			{
+				result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245);
+				if (result == null)
+				{
+					break;
+				}
+
+				if (result.Unwrap().Definition.Name == "GKOplysninger")
+				{
+					yield return result;
+				}
+
+				if (maxLoop != -1)
+				{
+					maxLoop--;
+				}
+				if (maxLoop == 0)
+				{
+					System.Diagnostics.Debug.Fail("Runaway recursion in FnRefReadChildItemsGKOplysninger1278");
+					break;
+				}
+			}
+
+			yield break;
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnConstant1279()
+		{
+			var value = this.SourceModel.CreateNode("Boolean", "").Unwrap();
+			value.AsBoolean = true;
+			yield return value.Wrap(1279);
+			yield break;
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnCast1280(DataNodeWrapper paramResult1276)
+		{
+			System.Func<DataNode, bool> typeFilter;
+			typeFilter = ((DataNode dn) => dn.Definition.IsInSameFamily(this.SourceModel.MetadataStore.FindDataTypeByTypeName("Boolean")));
+			// Searches all descendants of each SaerligHarmoniSBIndikator ancestor for
+			// Boolean-family nodes.
+			return (from ndSaerligHarmoniSBIndikator in FnRefReadChildItemsSaerligHarmoniSBIndikator1281(paramResult1276) from dn in ndSaerligHarmoniSBIndikator.Unwrap().Nodes.SelectNodes("/**", typeFilter).Wrap(1280, ndSaerligHarmoniSBIndikator) select dn);
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsSaerligHarmoniSBIndikator1281(DataNodeWrapper paramResult1276)
+		{
+			int maxLoop = -2;
+			for (DataNodeWrapper result = paramResult1276; ; )
+			{
+				result = result.Unwrap().ParentNode.Wrap(paramResult1276);
+				if (result == null)
+				{
+					break;
+				}
+
+				if (result.Unwrap().Definition.Name == "SaerligHarmoniSBIndikator")
+				{
+					yield return result;
+				}
+
+				if (maxLoop != -1)
+				{
+					maxLoop--;
+				}
+				if (maxLoop == 0)
+				{
+					System.Diagnostics.Debug.Fail("Runaway recursion in FnRefReadChildItemsSaerligHarmoniSBIndikator1281");
+					break;
+				}
+			}
+
+			yield break;
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsSaerligHarmoniEmailAddress1283(DataNodeWrapper paramGKOplysninger1245)
+		{
+			// Reads only SaerligHarmoniEmailAddress children typed as String. The Null-typed
+			// children are read in FnReadChildItemsSaerligHarmoniEmailAddress1286.
+			return (from ndGKOplysninger in FnRefReadChildItemsGKOplysninger1284(paramGKOplysninger1245) from ndSaerligHarmoniEmailAddress in ndGKOplysninger.Unwrap().Nodes["SaerligHarmoniEmailAddress", "String"].Wrap(1283, ndGKOplysninger) select ndSaerligHarmoniEmailAddress);
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKOplysninger1284(DataNodeWrapper paramGKOplysninger1245)
+		{
+			int maxLoop = -2;
+			for (DataNodeWrapper result = paramGKOplysninger1245; ; )
+			{
+				result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245);
+				if (result == null)
+				{
+					break;
+				}
+
+				if (result.Unwrap().Definition.Name == "GKOplysninger")
+				{
+					yield return result;
+				}
+
+				if (maxLoop != -1)
+				{
+					maxLoop--;
+				}
+				if (maxLoop == 0)
+				{
+					System.Diagnostics.Debug.Fail("Runaway recursion in FnRefReadChildItemsGKOplysninger1284");
+					break;
+				}
+			}
+
+			yield break;
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsSaerligHarmoniEmailAddress1286(DataNodeWrapper paramGKOplysninger1245)
+		{
+			return (from ndGKOplysninger in FnRefReadChildItemsGKOplysninger1287(paramGKOplysninger1245) from ndSaerligHarmoniEmailAddress in ndGKOplysninger.Unwrap().Nodes["SaerligHarmoniEmailAddress", "Null"].Wrap(1286, ndGKOplysninger) select ndSaerligHarmoniEmailAddress);
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKOplysninger1287(DataNodeWrapper paramGKOplysninger1245)
+		{
+			int maxLoop = -2;
+			for (DataNodeWrapper result = paramGKOplysninger1245; ; )
+			{
+				result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245);
+				if (result == null)
+				{
+					break;
+				}
+
+				if (result.Unwrap().Definition.Name == "GKOplysninger")
+				{
+					yield return result;
+				}
+
+				if (maxLoop != -1)
+				{
+					maxLoop--;
+				}
+				if (maxLoop == 0)
+				{
+					System.Diagnostics.Debug.Fail("Runaway recursion in FnRefReadChildItemsGKOplysninger1287");
+					break;
+				}
+			}
+
+			yield break;
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnConstant1289()
+		{
+			// Creates a fresh String constant node on each enumeration.
+			var value = this.SourceModel.CreateNode("String", "").Unwrap();
+			value.AsString = @"http://schemas.example/udsoegelse-til-likviditetsbidrag/ /";
+			yield return value.Wrap(1289);
+			yield break;
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsArealGraesRoerGraesEA1291(DataNodeWrapper paramGKOplysninger1245)
+		{
+			// Reads only ArealGraesRoerGraesEA children typed as Number. Children with any other
+			// type are skipped.
+			return (from ndGKOplysninger in FnRefReadChildItemsGKOplysninger1292(paramGKOplysninger1245) from ndArealGraesRoerGraesEA in ndGKOplysninger.Unwrap().Nodes["ArealGraesRoerGraesEA", "Number"].Wrap(1291, ndGKOplysninger) select ndArealGraesRoerGraesEA);
+		}
+	}
+}

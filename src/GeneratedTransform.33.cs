@@ -1,0 +1,370 @@
+namespace DataTransformationApp {
+    using LiquidTechnologies.DataMapper.Runtime;
+    using System;
+    using System.Linq;
+    using System.Collections.Generic;
+    
+    
+    public partial class GeneratedTransform : ExecutableTransform {
+        
+        /// <summary>
+        /// Reads the corrected phosphorus value only where it is stored as a number; the same field
+        /// stored as null is read separately, so a statement matches at most one of the two readers
+        /// per value.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsKorrigeretFosfortal1528(DataNodeWrapper paramGKNKvote1356) {
+            return System.Linq.Enumerable.SelectMany(this.FnRefReadChildItemsGKNKvote1529(paramGKNKvote1356), ((System.Func<DataNodeWrapper, System.Collections.Generic.IEnumerable<DataNodeWrapper>>)((DataNodeWrapper ndGKNKvote) => {
+                        // The indexer selects children by both name and type, so a child of any
+                        // other type under this name is skipped without error.
+                        IDataNodeCol @if = ndGKNKvote.Unwrap().Nodes["KorrigeretFosfortal", "Number"];
+                        // Each child is wrapped with id 1528 and its parent quota node, which
+                        // keeps a link from every output value to the quota it came from.
+                        return ((System.Collections.Generic.IEnumerable<DataNode>)@if).Wrap(1528, ndGKNKvote);
+                    })));
+        }
+        
+        /// <summary>
+        /// The sequence objects are created with state -2 and are given this transform and the
+        /// source node before they are returned, so reading only starts when the result is
+        /// enumerated.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKNKvote1529(DataNodeWrapper paramGKNKvote1356) {
+            GeneratedTransform.wu value530 = new GeneratedTransform.wu(-2);
+            value530.isx = this;
+            value530.isw = paramGKNKvote1356;
+            return value530;
+        }
+        
+        /// <summary>
+        /// Counterpart of the number reader: picks up corrected phosphorus values stored as
+        /// explicit null, so the mapping can replace them with a default.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsKorrigeretFosfortal1531(DataNodeWrapper paramGKNKvote1356) {
+            return System.Linq.Enumerable.SelectMany(this.FnRefReadChildItemsGKNKvote1532(paramGKNKvote1356), ((System.Func<DataNodeWrapper, System.Collections.Generic.IEnumerable<DataNodeWrapper>>)((DataNodeWrapper ndGKNKvote) => {
+                        IDataNodeCol @if = ndGKNKvote.Unwrap().Nodes["KorrigeretFosfortal", "Null"];
+                        return ((System.Collections.Generic.IEnumerable<DataNode>)@if).Wrap(1531, ndGKNKvote);
+                    })));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKNKvote1532(DataNodeWrapper paramGKNKvote1356) {
+            GeneratedTransform.wv value533 = new GeneratedTransform.wv(-2);
+            value533.itc = this;
+            value533.itb = paramGKNKvote1356;
+            return value533;
+        }
+        
+        /// <summary>
+        /// Supplies the fixed value used when the corrected phosphorus value is missing or null.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnConstant1534() {
+            GeneratedTransform.ww value535 = new GeneratedTransform.ww(-2);
+            value535.itg = this;
+            return value535;
+        }
+        
+        /// <summary>
+        /// Reads the stricter-phosphorus area share only where it is stored as a number; null
+        /// entries are left to the reader below.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsAndelHarmoniArealSkaerpetPKravPct1536(DataNodeWrapper paramGKNKvote1356) {
+            return System.Linq.Enumerable.SelectMany(this.FnRefReadChildItemsGKNKvote1537(paramGKNKvote1356), ((System.Func<DataNodeWrapper, System.Collections.Generic.IEnumerable<DataNodeWrapper>>)((DataNodeWrapper ndGKNKvote) => {
+                        IDataNodeCol @if = ndGKNKvote.Unwrap().Nodes["AndelHarmoniArealSkaerpetPKravPct", "Number"];
+                        return ((System.Collections.Generic.IEnumerable<DataNode>)@if).Wrap(1536, ndGKNKvote);
+                    })));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKNKvote1537(DataNodeWrapper paramGKNKvote1356) {
+            GeneratedTransform.wx value538 = new GeneratedTransform.wx(-2);
+            value538.itl = this;
+            value538.itk = paramGKNKvote1356;
+            return value538;
+        }
+        
+        /// <summary>
+        /// Picks up the stricter-phosphorus area share where it is stored as explicit null, so the
+        /// mapping can fall back to the constant that follows.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsAndelHarmoniArealSkaerpetPKravPct1539(DataNodeWrapper paramGKNKvote1356) {
+            return System.Linq.Enumerable.SelectMany(this.FnRefReadChildItemsGKNKvote1540(paramGKNKvote1356), ((System.Func<DataNodeWrapper, System.Collections.Generic.IEnumerable<DataNodeWrapper>>)((DataNodeWrapper ndGKNKvote) => {
+                        IDataNodeCol @if = ndGKNKvote.Unwrap().Nodes["AndelHarmoniArealSkaerpetPKravPct", "Null"];
+                        return ((System.Collections.Generic.IEnumerable<DataNode>)@if).Wrap(1539, ndGKNKvote);
+                    })));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKNKvote1540(DataNodeWrapper paramGKNKvote1356) {
+            GeneratedTransform.wy value541 = new GeneratedTransform.wy(-2);
+            value541.itq = this;
+            value541.itp = paramGKNKvote1356;
+            return value541;
+        }
+        
+        /// <summary>
+        /// Supplies the fixed value used in place of a missing or null stricter-phosphorus area
+        /// share.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnConstant1542() {
+            GeneratedTransform.wz value543 = new GeneratedTransform.wz(-2);
+            value543.itu = this;
+            return value543;
+        }
+        
+        /// <summary>
+        /// Reads the validation text only where it is a string; null entries are read separately,
+        /// and children of any other type are ignored.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsBR_Val228331544(DataNodeWrapper paramGoedningskvote1242) {
+            return System.Linq.Enumerable.SelectMany(this.FnRefReadChildItemsGoedningskvote1545(paramGoedningskvote1242), ((System.Func<DataNodeWrapper, System.Collections.Generic.IEnumerable<DataNodeWrapper>>)((DataNodeWrapper ndGoedningskvote) => {
+                        IDataNodeCol @if = ndGoedningskvote.Unwrap().Nodes["BR_Val22833", "String"];
+                        return ((System.Collections.Generic.IEnumerable<DataNode>)@if).Wrap(1544, ndGoedningskvote);
+                    })));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGoedningskvote1545(DataNodeWrapper paramGoedningskvote1242) {
+            GeneratedTransform.xa value546 = new GeneratedTransform.xa(-2);
+            value546.itz = this;
+            value546.ity = paramGoedningskvote1242;
+            return value546;
+        }
+        
+        /// <summary>
+        /// Picks up validation text stored as explicit null, so it can be replaced by the constant
+        /// that follows.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsBR_Val228331547(DataNodeWrapper paramGoedningskvote1242) {
+            return System.Linq.Enumerable.SelectMany(this.FnRefReadChildItemsGoedningskvote1548(paramGoedningskvote1242), ((System.Func<DataNodeWrapper, System.Collections.Generic.IEnumerable<DataNodeWrapper>>)((DataNodeWrapper ndGoedningskvote) => {
+                        IDataNodeCol @if = ndGoedningskvote.Unwrap().Nodes["BR_Val22833", "Null"];
+                        return ((System.Collections.Generic.IEnumerable<DataNode>)@if).Wrap(1547, ndGoedningskvote);
+                    })));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGoedningskvote1548(DataNodeWrapper paramGoedningskvote1242) {
+            GeneratedTransform.xb value549 = new GeneratedTransform.xb(-2);
+            value549.iue = this;
+            value549.iud = paramGoedningskvote1242;
+            return value549;
+        }
+        
+        /// <summary>
+        /// Supplies the fixed text used in place of missing or null validation text.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnConstant1550() {
+            GeneratedTransform.xc value551 = new GeneratedTransform.xc(-2);
+            value551.iui = this;
+            return value551;
+        }
+        
+        /// <summary>
+        /// Walks from the statement to its calculation objects; a statement with none gives an
+        /// empty sequence, so no organic flag is produced for it.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsOpgoerelse1552(DataNodeWrapper paramGKEA20234) {
+            return System.Linq.Enumerable.SelectMany(this.FnRefReadChildItemsGKEA20231553(paramGKEA20234), ((System.Func<DataNodeWrapper, System.Collections.Generic.IEnumerable<DataNodeWrapper>>)((DataNodeWrapper ndGKEA2023) => {
+                        IDataNodeCol @if = ndGKEA2023.Unwrap().Nodes["Opgoerelse", "Object"];
+                        return ((System.Collections.Generic.IEnumerable<DataNode>)@if).Wrap(1552, ndGKEA2023);
+                    })));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKEA20231553(DataNodeWrapper paramGKEA20234) {
+            GeneratedTransform.xd value554 = new GeneratedTransform.xd(-2);
+            value554.iun = this;
+            value554.ium = paramGKEA20234;
+            return value554;
+        }
+        
+        /// <summary>
+        /// Descends one more level to the information object that holds the organic flags; every
+        /// lookup below starts from this node.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsOpgoerEAOplysninger1555(DataNodeWrapper paramOpgoerelse1552) {
+            return System.Linq.Enumerable.SelectMany(this.FnRefReadChildItemsOpgoerelse1556(paramOpgoerelse1552), ((System.Func<DataNodeWrapper, System.Collections.Generic.IEnumerable<DataNodeWrapper>>)((DataNodeWrapper ndOpgoerelse) => {
+                        IDataNodeCol @if = ndOpgoerelse.Unwrap().Nodes["OpgoerEAOplysninger", "Object"];
+                        return ((System.Collections.Generic.IEnumerable<DataNode>)@if).Wrap(1555, ndOpgoerelse);
+                    })));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerelse1556(DataNodeWrapper paramOpgoerelse1552) {
+            GeneratedTransform.xe value557 = new GeneratedTransform.xe(-2);
+            value557.ius = this;
+            value557.iur = paramOpgoerelse1552;
+            return value557;
+        }
+        
+        /// <summary>
+        /// Pipeline for the organic flag: the result of the condition below is converted to the
+        /// output type here.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnEmInlineCast1558(DataNodeWrapper paramOpgoerEAOplysninger1555) {
+            GeneratedTransform.xf value559 = new GeneratedTransform.xf(-2);
+            value559.iuw = this;
+            value559.iux = paramOpgoerEAOplysninger1555;
+            return value559;
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnIf1559(DataNodeWrapper paramOpgoerEAOplysninger1555) {
+            {
+                // FirstOrDefault keeps only the first is-null result; when the statement yields
+                // none, the whole branch produces an empty sequence rather than a default, so no
+                // output node is written.
+                DataNodeWrapper result560 = System.Linq.Enumerable.FirstOrDefault(this.FnIsNull1560(paramOpgoerEAOplysninger1555));
+                if (((object)result560 == null)) {
+                    return new DataNodeWrapper[0];
+                }
+                // A true is-null result means the organic flag is absent, so the constant takes
+                // its place; otherwise the flag is passed through the cast, so the output is never
+                // left empty while the statement exists.
+                if (result560.Unwrap().AsBoolean) {
+                    return System.Linq.Enumerable.Select(this.FnConstant1563(), ((System.Func<DataNodeWrapper, DataNodeWrapper>)((DataNodeWrapper ifeTrueRes) => {
+                                // Both branches rewrap with id 1559 and the is-null result as
+                                // parent, so the output node traces back to the condition that
+                                // chose it, not to the constant or the cast.
+                                return ifeTrueRes.Value.Wrap(1559, result560);
+                            })));
+                }
+                else {
+                    return System.Linq.Enumerable.Select(this.FnCast1564(result560), ((System.Func<DataNodeWrapper, DataNodeWrapper>)((DataNodeWrapper ifeFalseRes) => {
+                                return ifeFalseRes.Value.Wrap(1559, result560);
+                            })));
+                }
+            }
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnIsNull1560(DataNodeWrapper paramOpgoerEAOplysninger1555) {
+            GeneratedTransform.xh value561 = new GeneratedTransform.xh(-2);
+            value561.ivh = this;
+            value561.ivi = paramOpgoerEAOplysninger1555;
+            return value561;
+        }
+        
+        /// <summary>
+        /// Reads the organic flag only where it is stored as a boolean; any other type under this
+        /// name is skipped.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsOekoIndikator1561(DataNodeWrapper paramOpgoerEAOplysninger1555) {
+            return System.Linq.Enumerable.SelectMany(this.FnRefReadChildItemsOpgoerEAOplysninger1562(paramOpgoerEAOplysninger1555), ((System.Func<DataNodeWrapper, System.Collections.Generic.IEnumerable<DataNodeWrapper>>)((DataNodeWrapper ndOpgoerEAOplysninger) => {
+                        IDataNodeCol @if = ndOpgoerEAOplysninger.Unwrap().Nodes["OekoIndikator", "Boolean"];
+                        return ((System.Collections.Generic.IEnumerable<DataNode>)@if).Wrap(1561, ndOpgoerEAOplysninger);
+                    })));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerEAOplysninger1562(DataNodeWrapper paramOpgoerEAOplysninger1555) {
+            GeneratedTransform.xi value563 = new GeneratedTransform.xi(-2);
+            value563.ivo = this;
+            value563.ivn = paramOpgoerEAOplysninger1555;
+            return value563;
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnConstant1563() {
+            GeneratedTransform.xj value564 = new GeneratedTransform.xj(-2);
+            value564.ivs = this;
+            return value564;
+        }
+        
+        /// <summary>
+        /// The cast starts from the is-null result, not from the statement, so the flag is found
+        /// again through that node's source link.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnCast1564(DataNodeWrapper paramResult1560) {
+            GeneratedTransform.xk value565 = new GeneratedTransform.xk(-2);
+            value565.ivw = this;
+            value565.ivx = paramResult1560;
+            return value565;
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOekoIndikator1565(DataNodeWrapper paramResult1560) {
+            GeneratedTransform.xl value566 = new GeneratedTransform.xl(-2);
+            value566.iwg = this;
+            value566.iwf = paramResult1560;
+            return value566;
+        }
+        
+        /// <summary>
+        /// Pipeline for the organic SB flag, built the same way as the organic flag pipeline above.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnEmInlineCast1567(DataNodeWrapper paramOpgoerEAOplysninger1555) {
+            GeneratedTransform.xm value567 = new GeneratedTransform.xm(-2);
+            value567.iwk = this;
+            value567.iwl = paramOpgoerEAOplysninger1555;
+            return value567;
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnIf1568(DataNodeWrapper paramOpgoerEAOplysninger1555) {
+            {
+                // Same pattern as the other flag: only the first is-null result is used, and an
+                // empty sequence means the branch writes nothing at all.
+                DataNodeWrapper result569 = System.Linq.Enumerable.FirstOrDefault(this.FnIsNull1569(paramOpgoerEAOplysninger1555));
+                if (((object)result569 == null)) {
+                    return new DataNodeWrapper[0];
+                }
+                // A true is-null result means the organic SB flag is missing and the constant is
+                // used; false sends the existing flag through the cast.
+                if (result569.Unwrap().AsBoolean) {
+                    return System.Linq.Enumerable.Select(this.FnConstant1572(), ((System.Func<DataNodeWrapper, DataNodeWrapper>)((DataNodeWrapper ifeTrueRes) => {
+                                // Id 1568 marks every result of this condition, whichever branch
+                                // produced it, and the is-null result is kept as its source.
+                                return ifeTrueRes.Value.Wrap(1568, result569);
+                            })));
+                }
+                else {
+                    return System.Linq.Enumerable.Select(this.FnCast1573(result569), ((System.Func<DataNodeWrapper, DataNodeWrapper>)((DataNodeWrapper ifeFalseRes) => {
+                                return ifeFalseRes.Value.Wrap(1568, result569);
+                            })));
+                }
+            }
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnIsNull1569(DataNodeWrapper paramOpgoerEAOplysninger1555) {
+            GeneratedTransform.xo value570 = new GeneratedTransform.xo(-2);
+            value570.iwv = this;
+            value570.iww = paramOpgoerEAOplysninger1555;
+            return value570;
+        }
+        
+        /// <summary>
+        /// Reads the organic SB flag only where it is stored as a boolean.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsOekoSBIndikator1570(DataNodeWrapper paramOpgoerEAOplysninger1555) {
+            return System.Linq.Enumerable.SelectMany(this.FnRefReadChildItemsOpgoerEAOplysninger1571(paramOpgoerEAOplysninger1555), ((System.Func<DataNodeWrapper, System.Collections.Generic.IEnumerable<DataNodeWrapper>>)((DataNodeWrapper ndOpgoerEAOplysninger) => {
+                        IDataNodeCol @if = ndOpgoerEAOplysninger.Unwrap().Nodes["OekoSBIndikator", "Boolean"];
+                        return ((System.Collections.Generic.IEnumerable<DataNode>)@if).Wrap(1570, ndOpgoerEAOplysninger);
+                    })));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerEAOplysninger1571(DataNodeWrapper paramOpgoerEAOplysninger1555) {
+            GeneratedTransform.xp value573 = new GeneratedTransform.xp(-2);
+            value573.ixc = this;
+            value573.ixb = paramOpgoerEAOplysninger1555;
+            return value573;
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnConstant1572() {
+            GeneratedTransform.xq value574 = new GeneratedTransform.xq(-2);
+            value574.ixg = this;
+            return value574;
+        }
+        
+        /// <summary>
+        /// Takes the is-null result as input, like the cast for the other organic flag, and reads
+        /// the flag again through it.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnCast1573(DataNodeWrapper paramResult1569) {
+            GeneratedTransform.xr value575 = new GeneratedTransform.xr(-2);
+            value575.ixk = this;
+            value575.ixl = paramResult1569;
+            return value575;
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOekoSBIndikator1574(DataNodeWrapper paramResult1569) {
+            GeneratedTransform.xs value576 = new GeneratedTransform.xs(-2);
+            value576.ixu = this;
+            value576.ixt = paramResult1569;
+            return value576;
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnEmInlineCast1576(DataNodeWrapper paramOpgoerEAOplysninger1555) {
+            GeneratedTransform.xt value577 = new GeneratedTransform.xt(-2);
+            value577.ixy = this;
+            value577.ixz = paramOpgoerEAOplysninger1555;
+            return value577;
+        }
+    }
+}

@@ -1,0 +1,188 @@
+namespace DataTransformationApp
+{
+    using LiquidTechnologies.DataMapper.Runtime;
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    
+    public partial class GeneratedTransform : ExecutableTransform
+    {
+        /// <summary>
+        /// Chooses between a constant and the converted source value, using the first result of the
+        /// null test; the value is re-wrapped under node id 1577 with the test result as its
+        /// parent.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnIf1577(DataNodeWrapper paramOpgoerEAOplysninger1555)
+        {
+            // Only the first item of the null test counts; any further items are ignored.
+            DataNodeWrapper result = Enumerable.FirstOrDefault(this.FnIsNull1578(paramOpgoerEAOplysninger1555));
+            if (result == null)
+            {
+                // If the null test gives nothing, this yields nothing at all rather than the
+                // constant, so the target field is left out instead of defaulted.
+                return new DataNodeWrapper[0];
+            }
+            else if (result.Unwrap().AsBoolean)
+            {
+                // A true null test means the source value is missing, so the constant from
+                // FnConstant1581 takes its place.
+                return Enumerable.Select(this.FnConstant1581(), (DataNodeWrapper ifeTrueRes) =>
+                {
+                    return ifeTrueRes.Value.Wrap(1577, result);
+                });
+            }
+            else
+            {
+                // The cast is given the null-test result node, not the original parameter, so
+                // FnCast1582 reads its input through that node.
+                return Enumerable.Select(this.FnCast1582(result), (DataNodeWrapper ifeFalseRes) =>
+                {
+                    return ifeFalseRes.Value.Wrap(1577, result);
+                });
+            }
+        }
+        
+        /// <summary>
+        /// Flattens every OpgoerEAOplysninger node reached from the parameter into its
+        /// OekoEfterDatoIndikator children typed as Boolean; an absent child adds no items.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsOekoEfterDatoIndikator1579(DataNodeWrapper paramOpgoerEAOplysninger1555)
+        {
+            return Enumerable.SelectMany(this.FnRefReadChildItemsOpgoerEAOplysninger1580(paramOpgoerEAOplysninger1555), (DataNodeWrapper ndOpgoerEAOplysninger) =>
+            {
+                IDataNodeCol tempReadValue1579 = ndOpgoerEAOplysninger.Unwrap().Nodes["OekoEfterDatoIndikator", "Boolean"];
+                // Wrapping under id 1579 with the containing node as parent keeps the path back to
+                // the source element for later steps.
+                return ((System.Collections.Generic.IEnumerable<DataNode>)(tempReadValue1579)).Wrap(1579, ndOpgoerEAOplysninger);
+            });
+        }
+        
+        /// <summary>
+        /// Same pattern as FnIf1577 for the SB indicator, using the null test 1587, the constant
+        /// 1590 and the cast 1591, and wrapping under id 1586.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnIf1586(DataNodeWrapper paramOpgoerEAOplysninger1555)
+        {
+            DataNodeWrapper result = Enumerable.FirstOrDefault(this.FnIsNull1587(paramOpgoerEAOplysninger1555));
+            if (result == null)
+            {
+                // An empty null test yields nothing, so no default is written.
+                return new DataNodeWrapper[0];
+            }
+            else if (result.Unwrap().AsBoolean)
+            {
+                return Enumerable.Select(this.FnConstant1590(), (DataNodeWrapper ifeTrueRes) =>
+                {
+                    return ifeTrueRes.Value.Wrap(1586, result);
+                });
+            }
+            else
+            {
+                return Enumerable.Select(this.FnCast1591(result), (DataNodeWrapper ifeFalseRes) =>
+                {
+                    return ifeFalseRes.Value.Wrap(1586, result);
+                });
+            }
+        }
+        
+        protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsOekoEfterDatoSBIndikator1588(DataNodeWrapper paramOpgoerEAOplysninger1555)
+        {
+            return Enumerable.SelectMany(this.FnRefReadChildItemsOpgoerEAOplysninger1589(paramOpgoerEAOplysninger1555), (DataNodeWrapper ndOpgoerEAOplysninger) =>
+            {
+                IDataNodeCol tempReadValue1588 = ndOpgoerEAOplysninger.Unwrap().Nodes["OekoEfterDatoSBIndikator", "Boolean"];
+                return ((System.Collections.Generic.IEnumerable<DataNode>)(tempReadValue1588)).Wrap(1588, ndOpgoerEAOplysninger);
+            });
+        }
+        
+        /// <summary>
+        /// The three UdbragtGoedning readers differ only in child name and node id; each selects
+        /// the Integer-typed child, so a value stored under another type is not matched here.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsUdbragtGoedning1594(DataNodeWrapper paramOpgoerEAOplysninger1555)
+        {
+            return Enumerable.SelectMany(this.FnRefReadChildItemsOpgoerEAOplysninger1595(paramOpgoerEAOplysninger1555), (DataNodeWrapper ndOpgoerEAOplysninger) =>
+            {
+                IDataNodeCol tempReadValue1594 = ndOpgoerEAOplysninger.Unwrap().Nodes["UdbragtGoedning", "Integer"];
+                return ((System.Collections.Generic.IEnumerable<DataNode>)(tempReadValue1594)).Wrap(1594, ndOpgoerEAOplysninger);
+            });
+        }
+        
+        protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsUdbragtGoedningNy1597(DataNodeWrapper paramOpgoerEAOplysninger1555)
+        {
+            return Enumerable.SelectMany(this.FnRefReadChildItemsOpgoerEAOplysninger1598(paramOpgoerEAOplysninger1555), (DataNodeWrapper ndOpgoerEAOplysninger) =>
+            {
+                IDataNodeCol tempReadValue1597 = ndOpgoerEAOplysninger.Unwrap().Nodes["UdbragtGoedningNy", "Integer"];
+                return ((System.Collections.Generic.IEnumerable<DataNode>)(tempReadValue1597)).Wrap(1597, ndOpgoerEAOplysninger);
+            });
+        }
+        
+        protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsUdbragtGoedningSB1600(DataNodeWrapper paramOpgoerEAOplysninger1555)
+        {
+            return Enumerable.SelectMany(this.FnRefReadChildItemsOpgoerEAOplysninger1601(paramOpgoerEAOplysninger1555), (DataNodeWrapper ndOpgoerEAOplysninger) =>
+            {
+                IDataNodeCol tempReadValue1600 = ndOpgoerEAOplysninger.Unwrap().Nodes["UdbragtGoedningSB", "Integer"];
+                return ((System.Collections.Generic.IEnumerable<DataNode>)(tempReadValue1600)).Wrap(1600, ndOpgoerEAOplysninger);
+            });
+        }
+        
+        /// <summary>
+        /// IMKArealEA is read twice, once as Number here and once as Null in
+        /// FnReadChildItemsIMKArealEA1606, so a present value and an explicit null are looked up
+        /// separately.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsIMKArealEA1603(DataNodeWrapper paramOpgoerEAOplysninger1555)
+        {
+            return Enumerable.SelectMany(this.FnRefReadChildItemsOpgoerEAOplysninger1604(paramOpgoerEAOplysninger1555), (DataNodeWrapper ndOpgoerEAOplysninger) =>
+            {
+                IDataNodeCol tempReadValue1603 = ndOpgoerEAOplysninger.Unwrap().Nodes["IMKArealEA", "Number"];
+                return ((System.Collections.Generic.IEnumerable<DataNode>)(tempReadValue1603)).Wrap(1603, ndOpgoerEAOplysninger);
+            });
+        }
+        
+        protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsIMKArealEA1606(DataNodeWrapper paramOpgoerEAOplysninger1555)
+        {
+            return Enumerable.SelectMany(this.FnRefReadChildItemsOpgoerEAOplysninger1607(paramOpgoerEAOplysninger1555), (DataNodeWrapper ndOpgoerEAOplysninger) =>
+            {
+                // Matches only children whose type is Null, letting an explicit null be told apart
+                // from a missing element.
+                IDataNodeCol tempReadValue1606 = ndOpgoerEAOplysninger.Unwrap().Nodes["IMKArealEA", "Null"];
+                return ((System.Collections.Generic.IEnumerable<DataNode>)(tempReadValue1606)).Wrap(1606, ndOpgoerEAOplysninger);
+            });
+        }
+        
+        /// <summary>
+        /// Reads the OpgoerObligatoriske object children of each Opgoerelse node; these are the
+        /// parents for the ObligMEKravDato readers below.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsOpgoerObligatoriske1611(DataNodeWrapper paramOpgoerelse1552)
+        {
+            return Enumerable.SelectMany(this.FnRefReadChildItemsOpgoerelse1612(paramOpgoerelse1552), (DataNodeWrapper ndOpgoerelse) =>
+            {
+                IDataNodeCol tempReadValue1611 = ndOpgoerelse.Unwrap().Nodes["OpgoerObligatoriske", "Object"];
+                return ((System.Collections.Generic.IEnumerable<DataNode>)(tempReadValue1611)).Wrap(1611, ndOpgoerelse);
+            });
+        }
+        
+        /// <summary>
+        /// ObligMEKravDato is read as String here and as Null in
+        /// FnReadChildItemsObligMEKravDato1618, matching the two forms the field may take.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsObligMEKravDato1614(DataNodeWrapper paramOpgoerObligatoriske1611)
+        {
+            return Enumerable.SelectMany(this.FnRefReadChildItemsOpgoerObligatoriske1615(paramOpgoerObligatoriske1611), (DataNodeWrapper ndOpgoerObligatoriske) =>
+            {
+                IDataNodeCol tempReadValue1614 = ndOpgoerObligatoriske.Unwrap().Nodes["ObligMEKravDato", "String"];
+                return ((System.Collections.Generic.IEnumerable<DataNode>)(tempReadValue1614)).Wrap(1614, ndOpgoerObligatoriske);
+            });
+        }
+        
+        protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsObligMEKravDato1618(DataNodeWrapper paramOpgoerObligatoriske1611)
+        {
+            return Enumerable.SelectMany(this.FnRefReadChildItemsOpgoerObligatoriske1619(paramOpgoerObligatoriske1611), (DataNodeWrapper ndOpgoerObligatoriske) =>
+            {
+                IDataNodeCol tempReadValue1618 = ndOpgoerObligatoriske.Unwrap().Nodes["ObligMEKravDato", "Null"];
+                return ((System.Collections.Generic.IEnumerable<DataNode>)(tempReadValue1618)).Wrap(1618, ndOpgoerObligatoriske);
+            });
+        }
+    }
+}

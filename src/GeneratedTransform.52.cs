@@ -1,0 +1,101 @@
+using System;
+using System.Linq;
+using LiquidTechnologies.DataMapper.Runtime;
+using LiquidTechnologies.DataMapper.Runtime.Json;
+
+using System.Collections.Generic;
+
+
+namespace DataTransformationApp
+{
+	public partial class GeneratedTransform : ExecutableTransform
+	{
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsPligtHusdyrEA_ManglHaOmregnEA_TidligSaaning2635(DataNodeWrapper paramPligtigeEASum2232)
+		{
+			// Each reader yields one wrapped node per "Number" value found under the field on
+			// every parent; a parent with no such value contributes nothing, so the result may be
+			// empty.
+			return(FnRefReadChildItemsPligtigeEASum2636(paramPligtigeEASum2232).SelectMany((ndPligtigeEASum) => {  return(ndPligtigeEASum.Unwrap().Nodes["PligtHusdyrEA_ManglHaOmregnEA_TidligSaaning", "Number"].Wrap(2635,ndPligtigeEASum));  }));
+		}
+		
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsPligtHusdyrEA_ManglHaOmregnEA_TidligSaaning2638(DataNodeWrapper paramPligtigeEASum2232)
+		{
+			// The "Null" key selects the same field when it holds JSON null, so a field is read by
+			// a pair of methods, one per value kind, and only one of the pair yields for a given
+			// parent.
+			return(FnRefReadChildItemsPligtigeEASum2639(paramPligtigeEASum2232).SelectMany((ndPligtigeEASum) => {  return(ndPligtigeEASum.Unwrap().Nodes["PligtHusdyrEA_ManglHaOmregnEA_TidligSaaning", "Null"].Wrap(2638,ndPligtigeEASum));  }));
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsPligtHusdyrEA_ManglHaOmregnEA_Brak2643(DataNodeWrapper paramPligtigeEASum2232)
+		{
+			return(FnRefReadChildItemsPligtigeEASum2644(paramPligtigeEASum2232).SelectMany((ndPligtigeEASum) => {  return(ndPligtigeEASum.Unwrap().Nodes["PligtHusdyrEA_ManglHaOmregnEA_Brak", "Number"].Wrap(2643,ndPligtigeEASum));  }));
+		}
+		
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsPligtHusdyrEA_ManglHaOmregnEA_Brak2646(DataNodeWrapper paramPligtigeEASum2232)
+		{
+			return(FnRefReadChildItemsPligtigeEASum2647(paramPligtigeEASum2232).SelectMany((ndPligtigeEASum) => {  return(ndPligtigeEASum.Unwrap().Nodes["PligtHusdyrEA_ManglHaOmregnEA_Brak", "Null"].Wrap(2646,ndPligtigeEASum));  }));
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsPligtHusdyrEA_ManglHaOmregnEA_BrakVandloeb2651(DataNodeWrapper paramPligtigeEASum2232)
+		{
+			return(FnRefReadChildItemsPligtigeEASum2652(paramPligtigeEASum2232).SelectMany((ndPligtigeEASum) => {  return(ndPligtigeEASum.Unwrap().Nodes["PligtHusdyrEA_ManglHaOmregnEA_BrakVandloeb", "Number"].Wrap(2651,ndPligtigeEASum));  }));
+		}
+		
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsPligtHusdyrEA_ManglHaOmregnEA_BrakVandloeb2654(DataNodeWrapper paramPligtigeEASum2232)
+		{
+			return(FnRefReadChildItemsPligtigeEASum2655(paramPligtigeEASum2232).SelectMany((ndPligtigeEASum) => {  return(ndPligtigeEASum.Unwrap().Nodes["PligtHusdyrEA_ManglHaOmregnEA_BrakVandloeb", "Null"].Wrap(2654,ndPligtigeEASum));  }));
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsPligtHusdyrEA_ManglHaOmregnEA_PraecisLandbrug2659(DataNodeWrapper paramPligtigeEASum2232)
+		{
+			return(FnRefReadChildItemsPligtigeEASum2660(paramPligtigeEASum2232).SelectMany((ndPligtigeEASum) => {  return(ndPligtigeEASum.Unwrap().Nodes["PligtHusdyrEA_ManglHaOmregnEA_PraecisLandbrug", "Number"].Wrap(2659,ndPligtigeEASum));  }));
+		}
+		
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsPligtHusdyrEA_ManglHaOmregnEA_PraecisLandbrug2662(DataNodeWrapper paramPligtigeEASum2232)
+		{
+			return(FnRefReadChildItemsPligtigeEASum2663(paramPligtigeEASum2232).SelectMany((ndPligtigeEASum) => {  return(ndPligtigeEASum.Unwrap().Nodes["PligtHusdyrEA_ManglHaOmregnEA_PraecisLandbrug", "Null"].Wrap(2662,ndPligtigeEASum));  }));
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsSumPligtHusdyrEA_ManglHaOmregnEA2667(DataNodeWrapper paramPligtigeEASum2232)
+		{
+			// The sum is read as stored and is not recomputed from the individual shortfall fields
+			// above.
+			return(FnRefReadChildItemsPligtigeEASum2668(paramPligtigeEASum2232).SelectMany((ndPligtigeEASum) => {  return(ndPligtigeEASum.Unwrap().Nodes["SumPligtHusdyrEA_ManglHaOmregnEA", "Number"].Wrap(2667,ndPligtigeEASum));  }));
+		}
+		
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsSumPligtHusdyrEA_ManglHaOmregnEA2670(DataNodeWrapper paramPligtigeEASum2232)
+		{
+			return(FnRefReadChildItemsPligtigeEASum2671(paramPligtigeEASum2232).SelectMany((ndPligtigeEASum) => {  return(ndPligtigeEASum.Unwrap().Nodes["SumPligtHusdyrEA_ManglHaOmregnEA", "Null"].Wrap(2670,ndPligtigeEASum));  }));
+		}
+
+		/// <summary>
+		/// This reader takes the control record itself, while the others take a sum record, so it
+		/// must run first to supply their parent node.
+		/// </summary>
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsObligatoriskeEASum2675(DataNodeWrapper paramKontrol2229)
+		{
+			// "Object" yields the sum record only when the field is a JSON object; a missing field
+			// or one of another kind gives no node, and the readers taking
+			// paramObligatoriskeEASum2675 then have nothing to read.
+			return(FnRefReadChildItemsKontrol2676(paramKontrol2229).SelectMany((ndKontrol) => {  return(ndKontrol.Unwrap().Nodes["ObligatoriskeEASum", "Object"].Wrap(2675,ndKontrol));  }));
+		}
+		
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsObligEA_Indb_EfterAfgroeder2678(DataNodeWrapper paramObligatoriskeEASum2675)
+		{
+			// Catch-crop figures come as a Number/Null pair like the shortfall fields above; the
+			// NFiks variant below is its own field, not a subset of this one.
+			return(FnRefReadChildItemsObligatoriskeEASum2679(paramObligatoriskeEASum2675).SelectMany((ndObligatoriskeEASum) => {  return(ndObligatoriskeEASum.Unwrap().Nodes["ObligEA_Indb_EfterAfgroeder", "Number"].Wrap(2678,ndObligatoriskeEASum));  }));
+		}
+		
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsObligEA_Indb_EfterAfgroeder2681(DataNodeWrapper paramObligatoriskeEASum2675)
+		{
+			return(FnRefReadChildItemsObligatoriskeEASum2682(paramObligatoriskeEASum2675).SelectMany((ndObligatoriskeEASum) => {  return(ndObligatoriskeEASum.Unwrap().Nodes["ObligEA_Indb_EfterAfgroeder", "Null"].Wrap(2681,ndObligatoriskeEASum));  }));
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsObligEA_Indb_EfterAfgroederNFiks2686(DataNodeWrapper paramObligatoriskeEASum2675)
+		{
+			// Only the "Number" reader of this field is shown here.
+			return(FnRefReadChildItemsObligatoriskeEASum2687(paramObligatoriskeEASum2675).SelectMany((ndObligatoriskeEASum) => {  return(ndObligatoriskeEASum.Unwrap().Nodes["ObligEA_Indb_EfterAfgroederNFiks", "Number"].Wrap(2686,ndObligatoriskeEASum));  }));
+		}
+	}
+}

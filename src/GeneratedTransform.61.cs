@@ -1,0 +1,365 @@
+namespace DataTransformationApp {
+    using System;
+    using System.Collections.Generic;
+    using System.IO;
+    using System.Linq;
+    using System.Xml.Serialization;
+    using LiquidTechnologies.DataMapper.Runtime;
+    
+    
+    public partial class GeneratedTransform : LiquidTechnologies.DataMapper.Runtime.ExecutableTransform {
+        
+        /// <summary>
+        /// Reads Init as a Null-typed child of Value. The SelectMany flattens any count: a missing
+        /// Value or a missing Init gives an empty sequence, and several nodes give several items.
+        /// Each item is wrapped with id 3186 and its Value node as parent.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsInit3186(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
+            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnReadChildItemsValue3187(paramItem0n3167), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndValue) => {
+                        LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3186at0 = ndValue.Unwrap().Nodes["Init", "Null"];
+                        return tmp3186at0.Wrap(3186, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+                                    ndValue});
+                    })));
+        }
+        
+        /// <summary>
+        /// Reads the Value child of the record. Every field read in this file goes through a Value
+        /// child like this, so a record without Value yields nothing for every field.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsValue3187(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
+            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnRefReadChildItemsItem0n3188(paramItem0n3167), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndItem0n) => {
+                        LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3187at0 = ndItem0n.Unwrap().Nodes["Value", "Object"];
+                        return tmp3187at0.Wrap(3187, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+                                    ndItem0n});
+                    })));
+        }
+        
+        /// <summary>
+        /// Turns the single record into a one-item sequence so it can feed the SelectMany chain. A
+        /// new iterator is built on every call, so nothing is shared between reads.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n3188(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
+            // Call Once
+            yield return paramItem0n3167;
+        }
+        
+        /// <summary>
+        /// Yields the shared constant collection once per enumeration. FnConstant3210 returns the
+        /// same collection.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnConstant3190() {
+            // Use One
+            LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3189at0 = LiquidTechnologies.DataMapper.Runtime.ExecutableTransform.conNodeCol_c308ef7a7ca44286;
+            
+            // Take Any
+            object tmp3188n0 = LiquidTechnologies.DataMapper.Runtime.Enumerable2.TakeAny<LiquidTechnologies.DataMapper.Runtime.DataNode>(tmp3189at0);
+            
+            // Yield One
+            yield return tmp3189at0.Wrap<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this);
+            
+        }
+        
+        /// <summary>
+        /// Reads Tekst as a String-typed child. FnReadChildItemsTekst3196 reads the same name as
+        /// Null-typed, so the two together cover both forms of the field.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsTekst3192(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
+            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnReadChildItemsValue3193(paramItem0n3167), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndValue) => {
+                        LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3192at0 = ndValue.Unwrap().Nodes["Tekst", "String"];
+                        return tmp3192at0.Wrap(3192, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+                                    ndValue});
+                    })));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsValue3193(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
+            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnRefReadChildItemsItem0n3194(paramItem0n3167), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndItem0n) => {
+                        LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3193at0 = ndItem0n.Unwrap().Nodes["Value", "Object"];
+                        return tmp3193at0.Wrap(3193, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+                                    ndItem0n});
+                    })));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n3194(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
+            // Call Once
+            yield return paramItem0n3167;
+        }
+        
+        /// <summary>
+        /// Null-typed counterpart of FnReadChildItemsTekst3192. A record holding only a String
+        /// Tekst gives an empty sequence here.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsTekst3196(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
+            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnReadChildItemsValue3197(paramItem0n3167), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndValue) => {
+                        LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3196at0 = ndValue.Unwrap().Nodes["Tekst", "Null"];
+                        return tmp3196at0.Wrap(3196, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+                                    ndValue});
+                    })));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsValue3197(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
+            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnRefReadChildItemsItem0n3198(paramItem0n3167), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndItem0n) => {
+                        LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3197at0 = ndItem0n.Unwrap().Nodes["Value", "Object"];
+                        return tmp3197at0.Wrap(3197, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+                                    ndItem0n});
+                    })));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n3198(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
+            // Call Once
+            yield return paramItem0n3167;
+        }
+        
+        /// <summary>
+        /// Yields the shared null output collection once. It is the default for a missing value.
+        /// FnConstant3220 returns the same collection.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnConstant3200() {
+            // Use One
+            LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3199at0 = LiquidTechnologies.DataMapper.Runtime.ExecutableTransform.con_OpenOutputNodeCol_vaNULL;
+            
+            // Take Any
+            object tmp3198n0 = LiquidTechnologies.DataMapper.Runtime.Enumerable2.TakeAny<LiquidTechnologies.DataMapper.Runtime.DataNode>(tmp3199at0);
+            
+            // Yield One
+            yield return tmp3199at0.Wrap<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this);
+            
+        }
+        
+        /// <summary>
+        /// Reads SagsType as a Number-typed child. FnReadChildItemsSagsType3206 covers the
+        /// Null-typed form.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsSagsType3202(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
+            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnReadChildItemsValue3203(paramItem0n3167), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndValue) => {
+                        LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3202at0 = ndValue.Unwrap().Nodes["SagsType", "Number"];
+                        return tmp3202at0.Wrap(3202, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+                                    ndValue});
+                    })));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsValue3203(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
+            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnRefReadChildItemsItem0n3204(paramItem0n3167), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndItem0n) => {
+                        LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3203at0 = ndItem0n.Unwrap().Nodes["Value", "Object"];
+                        return tmp3203at0.Wrap(3203, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+                                    ndItem0n});
+                    })));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n3204(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
+            // Call Once
+            yield return paramItem0n3167;
+        }
+        
+        /// <summary>
+        /// Null-typed counterpart of FnReadChildItemsSagsType3202. Any count of matches is passed
+        /// through as is.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsSagsType3206(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
+            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnReadChildItemsValue3207(paramItem0n3167), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndValue) => {
+                        LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3206at0 = ndValue.Unwrap().Nodes["SagsType", "Null"];
+                        return tmp3206at0.Wrap(3206, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+                                    ndValue});
+                    })));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsValue3207(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
+            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnRefReadChildItemsItem0n3208(paramItem0n3167), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndItem0n) => {
+                        LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3207at0 = ndItem0n.Unwrap().Nodes["Value", "Object"];
+                        return tmp3207at0.Wrap(3207, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+                                    ndItem0n});
+                    })));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n3208(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
+            // Call Once
+            yield return paramItem0n3167;
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnConstant3210() {
+            // Use One
+            LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3209at0 = LiquidTechnologies.DataMapper.Runtime.ExecutableTransform.conNodeCol_c308ef7a7ca44286;
+            
+            // Take Any
+            object tmp3208n0 = LiquidTechnologies.DataMapper.Runtime.Enumerable2.TakeAny<LiquidTechnologies.DataMapper.Runtime.DataNode>(tmp3209at0);
+            
+            // Yield One
+            yield return tmp3209at0.Wrap<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this);
+            
+        }
+        
+        /// <summary>
+        /// Reads OpgaveUdgangsType as a Number-typed child. FnReadChildItemsOpgaveUdgangsType3216
+        /// covers the Null-typed form.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsOpgaveUdgangsType3212(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
+            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnReadChildItemsValue3213(paramItem0n3167), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndValue) => {
+                        LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3212at0 = ndValue.Unwrap().Nodes["OpgaveUdgangsType", "Number"];
+                        return tmp3212at0.Wrap(3212, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+                                    ndValue});
+                    })));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsValue3213(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
+            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnRefReadChildItemsItem0n3214(paramItem0n3167), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndItem0n) => {
+                        LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3213at0 = ndItem0n.Unwrap().Nodes["Value", "Object"];
+                        return tmp3213at0.Wrap(3213, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+                                    ndItem0n});
+                    })));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n3214(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
+            // Call Once
+            yield return paramItem0n3167;
+        }
+        
+        /// <summary>
+        /// Null-typed counterpart of FnReadChildItemsOpgaveUdgangsType3212.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsOpgaveUdgangsType3216(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
+            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnReadChildItemsValue3217(paramItem0n3167), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndValue) => {
+                        LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3216at0 = ndValue.Unwrap().Nodes["OpgaveUdgangsType", "Null"];
+                        return tmp3216at0.Wrap(3216, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+                                    ndValue});
+                    })));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsValue3217(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
+            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnRefReadChildItemsItem0n3218(paramItem0n3167), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndItem0n) => {
+                        LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3217at0 = ndItem0n.Unwrap().Nodes["Value", "Object"];
+                        return tmp3217at0.Wrap(3217, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+                                    ndItem0n});
+                    })));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n3218(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
+            // Call Once
+            yield return paramItem0n3167;
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnConstant3220() {
+            // Use One
+            LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3219at0 = LiquidTechnologies.DataMapper.Runtime.ExecutableTransform.con_OpenOutputNodeCol_vaNULL;
+            
+            // Take Any
+            object tmp3218n0 = LiquidTechnologies.DataMapper.Runtime.Enumerable2.TakeAny<LiquidTechnologies.DataMapper.Runtime.DataNode>(tmp3219at0);
+            
+            // Yield One
+            yield return tmp3219at0.Wrap<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this);
+            
+        }
+        
+        /// <summary>
+        /// Each item from FnIf3223 is re-wrapped with id 3222 and parented to the source record.
+        /// Downstream code therefore sees the record as its parent whichever branch produced the
+        /// value. If the If yields nothing, this yields nothing too.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnEmInlineCast3222(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
+            return System.Linq.Enumerable.Select(this.FnIf3223(paramItem0n3167), (ifeItem0 => ifeItem0.Value.Wrap(3222, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+                                paramItem0n3167})));
+        }
+        
+        /// <summary>
+        /// Three outcomes. An empty sequence from the null test yields nothing, true yields the
+        /// constant from FnConstant3228, and false yields whatever FnCast3229 returns for the node
+        /// it is given.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnIf3223(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
+            // Scalar IF / THEN Loaded
+            // IF
+            LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ifeIfRes = System.Linq.Enumerable.FirstOrDefault<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnIsNull3224(paramItem0n3167));
+            // The null test always yields exactly one item, so this branch runs only if
+            // FnIsNull3224 is overridden to yield nothing. It returns an empty array so the
+            // caller's Select gets an empty sequence, not null.
+            if (ifeIfRes == null) {
+                return new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[0];
+            }
+            // AsBoolean is read from the value FnIsNull3224 produced, which is true when the
+            // BrevIndikator read found no node.
+            if (ifeIfRes.Unwrap().AsBoolean) {
+                // Every result in this branch is wrapped with id 3223 and the condition node as
+                // its parent. The else branch below does the same, so both branches report the
+                // same origin.
+                return System.Linq.Enumerable.Select(this.FnConstant3228(), (ifeTrueRes => ifeTrueRes.Value.Wrap(3223, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+                                    ifeIfRes})));
+            }
+            // The node passed to the cast is ifeIfRes, the result of the null test. The cast can
+            // yield zero items, so this branch may produce an empty sequence.
+            return System.Linq.Enumerable.Select(this.FnCast3229(ifeIfRes), (ifeFalseRes => ifeFalseRes.Value.Wrap(3223, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+                                    ifeIfRes})));
+        }
+        
+        /// <summary>
+        /// Always yields exactly one boolean: true when the BrevIndikator sequence is empty, false
+        /// when it has at least one node.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnIsNull3224(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
+            // Inline Any
+                System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> sgv3224 = this.FnReadChildItemsBrevIndikator3225(paramItem0n3167);
+                // Any stops at the first node, so only enough of the child read is run to decide
+                // emptiness. An empty or missing Value child also counts as null here.
+                yield return LiquidTechnologies.DataMapper.Runtime.DataNodeWrapperExtension.Wrap<bool>(!System.Linq.Enumerable.Any(sgv3224), this);
+                // This yield break ends the iterator after its one item, so callers can rely on a
+                // single result.
+                yield break;
+        }
+        
+        /// <summary>
+        /// Reads BrevIndikator as a Boolean-typed child. The result is only counted by FnIsNull3224
+        /// and is not passed on to the cast.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsBrevIndikator3225(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
+            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnReadChildItemsValue3226(paramItem0n3167), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndValue) => {
+                        // The key pairs a field name with a node type. A BrevIndikator stored
+                        // under any type other than Boolean is not matched here, so it counts as
+                        // missing.
+                        LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3225at0 = ndValue.Unwrap().Nodes["BrevIndikator", "Boolean"];
+                        return tmp3225at0.Wrap(3225, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+                                    ndValue});
+                    })));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsValue3226(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
+            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnRefReadChildItemsItem0n3227(paramItem0n3167), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndItem0n) => {
+                        LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3226at0 = ndItem0n.Unwrap().Nodes["Value", "Object"];
+                        return tmp3226at0.Wrap(3226, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+                                    ndItem0n});
+                    })));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n3227(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
+            // Call Once
+            yield return paramItem0n3167;
+        }
+        
+        /// <summary>
+        /// This is the value used when BrevIndikator is missing. It comes from the cast control's
+        /// own collection, so the default and the cast result share one source.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnConstant3228() {
+            // Use One
+            LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3227at0 = LiquidTechnologies.DataMapper.Runtime.ExecutableTransform.CastControl3227_cf9e9bb5c9df4757;
+            
+            // Take Any
+            object tmp3226n0 = LiquidTechnologies.DataMapper.Runtime.Enumerable2.TakeAny<LiquidTechnologies.DataMapper.Runtime.DataNode>(tmp3227at0);
+            
+            // Yield One
+            yield return tmp3227at0.Wrap<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this);
+            
+        }
+        
+        /// <summary>
+        /// Yields one item when CastControl3227 reports success for a Number cast, and nothing
+        /// otherwise. Failure is silent: no exception and no default value.
+        /// </summary>
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnCast3229(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramResult3224) {
+            // The input is put in a fresh single-node collection, so the cast control and the
+            // wrapper below both work on the same one-element collection.
+            LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3229at0 = new LiquidTechnologies.DataMapper.Runtime.DataNodeCol(paramResult3224);
+            // The cast runs each time this iterator is enumerated. It is not cached, so
+            // enumerating twice repeats the cast.
+            if (CastControl3227.Create("~", "~~", "Number", tmp3229at0).Result) {
+                yield return tmp3229at0.Wrap<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this);
+            }
+        }
+    }
+}

@@ -1,0 +1,345 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using LiquidTechnologies.DataMapper.Runtime;
+
+namespace DataTransformationApp
+{
+  public partial class GeneratedTransform : ExecutableTransform
+  {
+    /// <summary>
+    /// This reads TimeStamp_2 under its String type. FnReadChildItemsTimeStamp_23330 reads the same
+    /// name under its Null type, so only one of the two matches a given node.
+    /// </summary>
+    protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsTimeStamp_23326(DataNodeWrapper paramTimeStamps3314)
+    {
+      return 
+        from ndTimeStamps in this.FnRefReadChildItemsTimeStamps3327(paramTimeStamps3314)
+        from ndTimeStamp_2 in ndTimeStamps.Unwrap().Nodes["TimeStamp_2", "String"].Wrap(3326, ndTimeStamps)
+        select ndTimeStamp_2;
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsTimeStamps3327(DataNodeWrapper paramTimeStamps3314)
+    {
+      // A range whose lower and upper bounds are equal selects exactly one position, here 2. With
+      // no field at that position the sequence is empty and nothing downstream is produced.
+      foreach(DataTreeElement field0 in paramTimeStamps3314.Unwrap().Field)
+        if (field0.PositionAndSize.ItemPosition >= 2 && field0.PositionAndSize.ItemPosition <= 2)
+          yield return field0.Wrap(-2);
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnCast3329(DataNodeWrapper paramTimeStamps3314)
+    {
+      // These fields are at positions 32 to 34 inclusive, so up to three can be yielded. The same
+      // range appears in every Cast and EmInlineCast helper here.
+      foreach(DataTreeElement field0 in paramTimeStamps3314.Unwrap().Field)
+        if (field0.PositionAndSize.ItemPosition >= 32 && field0.PositionAndSize.ItemPosition <= 34)
+          yield return field0.Wrap(-2);
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsTimeStamp_23330(DataNodeWrapper paramTimeStamps3314)
+    {
+      return 
+        from ndTimeStamps in this.FnRefReadChildItemsTimeStamps3331(paramTimeStamps3314)
+        from ndTimeStamp_2 in ndTimeStamps.Unwrap().Nodes["TimeStamp_2", "Null"].Wrap(3330, ndTimeStamps)
+        select ndTimeStamp_2;
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsTimeStamps3331(DataNodeWrapper paramTimeStamps3314)
+    {
+      // This selects position 3 only, which is the Null-typed reader's source. The String reader
+      // for TimeStamp_2 uses position 2.
+      foreach(DataTreeElement field0 in paramTimeStamps3314.Unwrap().Field)
+        if (field0.PositionAndSize.ItemPosition >= 3 && field0.PositionAndSize.ItemPosition <= 3)
+          yield return field0.Wrap(-2);
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnConstant3333()
+    {
+      // 3334 % 1 is always 0, so this yields the string "2" on every call. The same holds for
+      // FnConstant3342 and FnConstant3351.
+      if (3334 % 1 == 0)
+        yield return "2".ConvertTo(DataItemType.String).Wrap(3333);
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsTimeStamp_33335(DataNodeWrapper paramTimeStamps3314)
+    {
+      return 
+        from ndTimeStamps in this.FnRefReadChildItemsTimeStamps3336(paramTimeStamps3314)
+        from ndTimeStamp_3 in ndTimeStamps.Unwrap().Nodes["TimeStamp_3", "String"].Wrap(3335, ndTimeStamps)
+        select ndTimeStamp_3;
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsTimeStamps3336(DataNodeWrapper paramTimeStamps3314)
+    {
+      foreach(DataTreeElement field0 in paramTimeStamps3314.Unwrap().Field)
+        if (field0.PositionAndSize.ItemPosition >= 2 && field0.PositionAndSize.ItemPosition <= 2)
+          yield return field0.Wrap(-2);
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnCast3338(DataNodeWrapper paramTimeStamps3314)
+    {
+      foreach(DataTreeElement field0 in paramTimeStamps3314.Unwrap().Field)
+        if (field0.PositionAndSize.ItemPosition >= 32 && field0.PositionAndSize.ItemPosition <= 34)
+          yield return field0.Wrap(-2);
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsTimeStamp_33339(DataNodeWrapper paramTimeStamps3314)
+    {
+      return 
+        from ndTimeStamps in this.FnRefReadChildItemsTimeStamps3340(paramTimeStamps3314)
+        from ndTimeStamp_3 in ndTimeStamps.Unwrap().Nodes["TimeStamp_3", "Null"].Wrap(3339, ndTimeStamps)
+        select ndTimeStamp_3;
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsTimeStamps3340(DataNodeWrapper paramTimeStamps3314)
+    {
+      foreach(DataTreeElement field0 in paramTimeStamps3314.Unwrap().Field)
+        if (field0.PositionAndSize.ItemPosition >= 3 && field0.PositionAndSize.ItemPosition <= 3)
+          yield return field0.Wrap(-2);
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnConstant3342()
+    {
+      if (3343 % 1 == 0)
+        yield return "2".ConvertTo(DataItemType.String).Wrap(3342);
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsTimeStamp_43344(DataNodeWrapper paramTimeStamps3314)
+    {
+      return 
+        from ndTimeStamps in this.FnRefReadChildItemsTimeStamps3345(paramTimeStamps3314)
+        from ndTimeStamp_4 in ndTimeStamps.Unwrap().Nodes["TimeStamp_4", "String"].Wrap(3344, ndTimeStamps)
+        select ndTimeStamp_4;
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsTimeStamps3345(DataNodeWrapper paramTimeStamps3314)
+    {
+      // TimeStamp_4 is read from position 5, not 4. Position 4 belongs to SenestModtagetDato.
+      foreach(DataTreeElement field0 in paramTimeStamps3314.Unwrap().Field)
+        if (field0.PositionAndSize.ItemPosition >= 5 && field0.PositionAndSize.ItemPosition <= 5)
+          yield return field0.Wrap(-2);
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnCast3347(DataNodeWrapper paramTimeStamps3314)
+    {
+      foreach(DataTreeElement field0 in paramTimeStamps3314.Unwrap().Field)
+        if (field0.PositionAndSize.ItemPosition >= 32 && field0.PositionAndSize.ItemPosition <= 34)
+          yield return field0.Wrap(-2);
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsTimeStamp_43348(DataNodeWrapper paramTimeStamps3314)
+    {
+      return 
+        from ndTimeStamps in this.FnRefReadChildItemsTimeStamps3349(paramTimeStamps3314)
+        from ndTimeStamp_4 in ndTimeStamps.Unwrap().Nodes["TimeStamp_4", "Null"].Wrap(3348, ndTimeStamps)
+        select ndTimeStamp_4;
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsTimeStamps3349(DataNodeWrapper paramTimeStamps3314)
+    {
+      foreach(DataTreeElement field0 in paramTimeStamps3314.Unwrap().Field)
+        if (field0.PositionAndSize.ItemPosition >= 5 && field0.PositionAndSize.ItemPosition <= 5)
+          yield return field0.Wrap(-2);
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnConstant3351()
+    {
+      if (3352 % 1 == 0)
+        yield return "2".ConvertTo(DataItemType.String).Wrap(3351);
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsSenestModtagetDato3353(DataNodeWrapper paramTimeStamps3314)
+    {
+      return 
+        from ndTimeStamps in this.FnRefReadChildItemsTimeStamps3354(paramTimeStamps3314)
+        from ndSenestModtagetDato in ndTimeStamps.Unwrap().Nodes["SenestModtagetDato", "String"].Wrap(3353, ndTimeStamps)
+        select ndSenestModtagetDato;
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsTimeStamps3354(DataNodeWrapper paramTimeStamps3314)
+    {
+      // SenestModtagetDato under its String type is read from position 4. The Null-typed reader at
+      // FnRefReadChildItemsTimeStamps3358 uses the same position.
+      foreach(DataTreeElement field0 in paramTimeStamps3314.Unwrap().Field)
+        if (field0.PositionAndSize.ItemPosition >= 4 && field0.PositionAndSize.ItemPosition <= 4)
+          yield return field0.Wrap(-2);
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnCast3356(DataNodeWrapper paramTimeStamps3314)
+    {
+      foreach(DataTreeElement field0 in paramTimeStamps3314.Unwrap().Field)
+        if (field0.PositionAndSize.ItemPosition >= 32 && field0.PositionAndSize.ItemPosition <= 34)
+          yield return field0.Wrap(-2);
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsSenestModtagetDato3357(DataNodeWrapper paramTimeStamps3314)
+    {
+      return 
+        from ndTimeStamps in this.FnRefReadChildItemsTimeStamps3358(paramTimeStamps3314)
+        from ndSenestModtagetDato in ndTimeStamps.Unwrap().Nodes["SenestModtagetDato", "Null"].Wrap(3357, ndTimeStamps)
+        select ndSenestModtagetDato;
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsTimeStamps3358(DataNodeWrapper paramTimeStamps3314)
+    {
+      foreach(DataTreeElement field0 in paramTimeStamps3314.Unwrap().Field)
+        if (field0.PositionAndSize.ItemPosition >= 4 && field0.PositionAndSize.ItemPosition <= 4)
+          yield return field0.Wrap(-2);
+    }
+
+    /// <summary>
+    /// 0 % 1 is 0, so this always yields this fixed timestamp string. It is converted as String,
+    /// not as a date type.
+    /// </summary>
+    protected virtual IEnumerable<DataNodeWrapper> FnConstant3360()
+    {
+      if (0 % 1 == 0)
+        yield return "2025-12-19T13:11:22+00:00".ConvertTo(DataItemType.String).Wrap(3360);
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsStyringsIndikatorer3362(DataNodeWrapper paramStyringsData3290)
+    {
+      return 
+        from ndStyringsData in this.FnRefReadChildItemsStyringsData3363(paramStyringsData3290)
+        from ndStyringsIndikatorer in ndStyringsData.Unwrap().Nodes["StyringsIndikatorer", "Object"].Wrap(3362, ndStyringsData)
+        select ndStyringsIndikatorer;
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsStyringsData3363(DataNodeWrapper paramStyringsData3290)
+    {
+      // StyringsIndikatorer is reached through position 8 of StyringsData. Other positions give an
+      // empty sequence and no indicators.
+      foreach(DataTreeElement field0 in paramStyringsData3290.Unwrap().Field)
+        if (field0.PositionAndSize.ItemPosition >= 8 && field0.PositionAndSize.ItemPosition <= 8)
+          yield return field0.Wrap(-2);
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnEmInlineCast3365(DataNodeWrapper paramStyringsIndikatorer3362)
+    {
+      foreach(DataTreeElement field0 in paramStyringsIndikatorer3362.Unwrap().Field)
+        if (field0.PositionAndSize.ItemPosition >= 32 && field0.PositionAndSize.ItemPosition <= 34)
+          yield return field0.Wrap(-2);
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnIf3366(DataNodeWrapper paramStyringsIndikatorer3362)
+    {
+      // Only the first indicator node that is present counts. FnIsNull3367 yields nothing when the
+      // node is missing or IsNull, so result3367 is null only in that case.
+      var result3367 = this.FnIsNull3367(paramStyringsIndikatorer3362).FirstOrDefault();
+      // With no indicator node the If yields an empty sequence, not a default pair. The target
+      // item is then left out rather than filled with false/true.
+      if (result3367 == null)
+      {
+        return new DataNodeWrapper[0];
+      }
+
+      // The test is on IsNil, not on the flag's own value. A nil-marked indicator takes the
+      // constant branch, and an indicator with a value takes the cast branch.
+      if (result3367.Unwrap().AsBoolean)
+      {
+        // Each constant is rewrapped with id 3366 and result3367 as its parent, so the output
+        // stays tied to the indicator node it came from.
+        return 
+          from ifeTrueRes in 
+            this.FnConstant3370()
+          select ifeTrueRes.Value.Wrap(3366, result3367);
+      }
+      // The false branch reads fields at positions 32 to 34 of the IsNil result node, not of the
+      // StyringsIndikatorer node.
+      return 
+        from ifeFalseRes in 
+          this.FnCast3371(result3367)
+        select ifeFalseRes.Value.Wrap(3366, result3367);
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnIsNull3367(DataNodeWrapper paramStyringsIndikatorer3362)
+    {
+      // Skipping IsNull nodes means an absent indicator yields nothing, while a nil one still
+      // yields IsNil = true.
+      foreach(DataTreeElement KvægUndtagGebyrInfoGivetIndikator3368 in paramStyringsIndikatorer3362.Unwrap().Nodes["KvægUndtagGebyrInfoGivetIndikator", "Boolean"])
+        if (!KvægUndtagGebyrInfoGivetIndikator3368.IsNull)
+          yield return KvægUndtagGebyrInfoGivetIndikator3368.IsNil.Wrap(3367);
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsKvægUndtagGebyrInfoGivetIndikator3368(DataNodeWrapper paramStyringsIndikatorer3362)
+    {
+      return 
+        from ndStyringsIndikatorer in this.FnRefReadChildItemsStyringsIndikatorer3369(paramStyringsIndikatorer3362)
+        from ndKvægUndtagGebyrInfoGivetIndikator in ndStyringsIndikatorer.Unwrap().Nodes["KvægUndtagGebyrInfoGivetIndikator", "Boolean"].Wrap(3368, ndStyringsIndikatorer)
+        select ndKvægUndtagGebyrInfoGivetIndikator;
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsStyringsIndikatorer3369(DataNodeWrapper paramStyringsIndikatorer3362)
+    {
+      foreach(DataTreeElement field0 in paramStyringsIndikatorer3362.Unwrap().Field)
+        if (field0.PositionAndSize.ItemPosition >= 32 && field0.PositionAndSize.ItemPosition <= 34)
+          yield return field0.Wrap(-2);
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnConstant3370()
+    {
+      // Any integer modulo 1 is 0, so both guards always pass. The sequence always holds exactly
+      // two booleans, false first and then true. Callers that take FirstOrDefault get false.
+      if (3373 % 1 == 0)
+        yield return "false".ConvertTo(DataItemType.Boolean).Wrap(3370);
+      if (3378 % 1 == 0)
+        yield return "true".ConvertTo(DataItemType.Boolean).Wrap(3370);
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnCast3371(DataNodeWrapper paramResult3367)
+    {
+      foreach(DataTreeElement ScannerElement in paramResult3367.Unwrap().Field)
+        if (ScannerElement.PositionAndSize.ItemPosition >= 32 && ScannerElement.PositionAndSize.ItemPosition <= 34)
+          yield return ScannerElement.Wrap(-2);
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsKvægUndtagGebyrInfoGivetIndikator3372(DataNodeWrapper paramResult3367)
+    {
+      // This selects position 8 of the If result node, the same position used on StyringsData.
+      foreach(DataTreeElement field0 in paramResult3367.Unwrap().Field)
+        if (field0.PositionAndSize.ItemPosition >= 8 && field0.PositionAndSize.ItemPosition <= 8)
+          yield return field0.Wrap(-2);
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnEmInlineCast3374(DataNodeWrapper paramStyringsIndikatorer3362)
+    {
+      foreach(DataTreeElement field0 in paramStyringsIndikatorer3362.Unwrap().Field)
+        if (field0.PositionAndSize.ItemPosition >= 32 && field0.PositionAndSize.ItemPosition <= 34)
+          yield return field0.Wrap(-2);
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnIf3375(DataNodeWrapper paramStyringsIndikatorer3362)
+    {
+      // This block has the same shape as FnIf3366. Its null test comes from FnIsNull3376, which
+      // reads SenestModtagetDato as a String under the indicator node, not
+      // KvægUndtagGebyrInfoGivetIndikator.
+      var result3367 = this.FnIsNull3376(paramStyringsIndikatorer3362).FirstOrDefault();
+      if (result3367 == null)
+      {
+        return new DataNodeWrapper[0];
+      }
+
+      if (result3367.Unwrap().AsBoolean)
+      {
+        return 
+          from ifeTrueRes in 
+            this.FnConstant3379()
+          select ifeTrueRes.Value.Wrap(3375, result3367);
+      }
+      return 
+        from ifeFalseRes in 
+          this.FnCast3380(result3367)
+        select ifeFalseRes.Value.Wrap(3375, result3367);
+    }
+
+    protected virtual IEnumerable<DataNodeWrapper> FnIsNull3376(DataNodeWrapper paramStyringsIndikatorer3362)
+    {
+      // The loop variable name is shared with the indicator reader, but the node read here is
+      // SenestModtagetDato.
+      foreach(DataTreeElement KvægUndtagGebyrInfoGivetIndikator3368 in paramStyringsIndikatorer3362.Unwrap().Nodes["SenestModtagetDato", "String"])
+        if (!KvægUndtagGebyrInfoGivetIndikator3368.IsNull)
+          yield return KvægUndtagGebyrInfoGivetIndikator3368.IsNil.Wrap(3376);
+    }
+  }
+}

@@ -1,0 +1,297 @@
+namespace DataTransformationApp
+{
+    using LiquidTechnologies.DataMapper.Runtime;
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Xml.Schema;
+    using System.Xml.XPath;
+    
+    /// <summary>
+    /// Each read step comes in a pair: a FnRef method runs an XPath under the GKEA2023:Root node,
+    /// and its partner selects a typed child from every hit and wraps it with its own numeric id.
+    /// The number suffixes must stay unique, because every Wrap call is keyed by them and they also
+    /// tell apart methods that share the same field name.
+    /// </summary>
+    public class GeneratedTransform : LiquidTechnologies.DataMapper.Runtime.ExecutableTransform
+    {
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsSystemData3478(DataNodeWrapper paramGKEA20234)
+        {
+            // SelectMany flattens the results, so each SystemData hit adds zero or more wrapped
+            // "Object" children. An input with no SystemData yields an empty sequence, not an
+            // error.
+            return FnRefReadChildItemsGKEA20233479(paramGKEA20234).SelectMany(ndGKEA2023 => ndGKEA2023.Unwrap().Nodes[new[] { "SystemData", "Object" }].Wrap(3478, ndGKEA2023));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKEA20233479(DataNodeWrapper paramGKEA20234)
+        {
+            // The XPath is evaluated from the GKEA2023:Root node that SearchRootNode finds, not
+            // from the node passed in. Because of that, the path begins at the root's children.
+            foreach (DataNodeWrapper item in paramGKEA20234.Unwrap().XPath(SearchRootNode(@"GKEA2023:Root", paramGKEA20234.Unwrap()), @"GKEA2023:SystemData", "fndGkea2023"))
+            {
+                yield return item;
+            }
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsOrdning3481(DataNodeWrapper paramSystemData3478)
+        {
+            return FnRefReadChildItemsSystemData3482(paramSystemData3478).SelectMany(ndSystemData => ndSystemData.Unwrap().Nodes[new[] { "Ordning", "String" }].Wrap(3481, ndSystemData));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsSystemData3482(DataNodeWrapper paramSystemData3478)
+        {
+            // The path here is still given from the root, even though the parameter is a
+            // SystemData node. If SystemData appears more than once, every Ordning under any of
+            // them is returned.
+            foreach (DataNodeWrapper item in paramSystemData3478.Unwrap().XPath(SearchRootNode(@"GKEA2023:Root", paramSystemData3478.Unwrap()), @"GKEA2023:SystemData/GKEA2023:Ordning", "fndOrdning"))
+            {
+                yield return item;
+            }
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsSagstype3484(DataNodeWrapper paramSystemData3478)
+        {
+            return FnRefReadChildItemsSystemData3485(paramSystemData3478).SelectMany(ndSystemData => ndSystemData.Unwrap().Nodes[new[] { "Sagstype", "String" }].Wrap(3484, ndSystemData));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsSystemData3485(DataNodeWrapper paramSystemData3478)
+        {
+            foreach (DataNodeWrapper item in paramSystemData3478.Unwrap().XPath(SearchRootNode(@"GKEA2023:Root", paramSystemData3478.Unwrap()), @"GKEA2023:SystemData/GKEA2023:Sagstype", "fndSagsType"))
+            {
+                yield return item;
+            }
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsOrdningsAar3487(DataNodeWrapper paramSystemData3478)
+        {
+            return FnRefReadChildItemsSystemData3488(paramSystemData3478).SelectMany(ndSystemData => ndSystemData.Unwrap().Nodes[new[] { "OrdningsAar", "String" }].Wrap(3487, ndSystemData));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsSystemData3488(DataNodeWrapper paramSystemData3478)
+        {
+            foreach (DataNodeWrapper item in paramSystemData3478.Unwrap().XPath(SearchRootNode(@"GKEA2023:Root", paramSystemData3478.Unwrap()), @"GKEA2023:SystemData/GKEA2023:OrdningsAar", "fndOrdningsaar"))
+            {
+                yield return item;
+            }
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsJournalNummer3490(DataNodeWrapper paramSystemData3478)
+        {
+            return FnRefReadChildItemsSystemData3491(paramSystemData3478).SelectMany(ndSystemData => ndSystemData.Unwrap().Nodes[new[] { "JournalNummer", "String" }].Wrap(3490, ndSystemData));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsSystemData3491(DataNodeWrapper paramSystemData3478)
+        {
+            foreach (DataNodeWrapper item in paramSystemData3478.Unwrap().XPath(SearchRootNode(@"GKEA2023:Root", paramSystemData3478.Unwrap()), @"GKEA2023:SystemData/GKEA2023:JournalNummer", "fndJournalNummer"))
+            {
+                yield return item;
+            }
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsModtagetDato3493(DataNodeWrapper paramSystemData3478)
+        {
+            // This reads the "String" key of ModtagetDato under id 3493. The cast path in
+            // FnCast3496 reads the "Null" key instead.
+            return FnRefReadChildItemsSystemData3494(paramSystemData3478).SelectMany(ndSystemData => ndSystemData.Unwrap().Nodes[new[] { "ModtagetDato", "String" }].Wrap(3493, ndSystemData));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsSystemData3494(DataNodeWrapper paramSystemData3478)
+        {
+            foreach (DataNodeWrapper item in paramSystemData3478.Unwrap().XPath(SearchRootNode(@"GKEA2023:Root", paramSystemData3478.Unwrap()), @"GKEA2023:SystemData/GKEA2023:ModtagetDato", "fndModtagetDato"))
+            {
+                yield return item;
+            }
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnCast3496(DataNodeWrapper paramSystemData3478)
+        {
+            // FirstOrDefault means only the first ModtagetDato hit is cast. When there is none,
+            // the default value is wrapped under id 3496, so the cast step still runs on empty
+            // input instead of being skipped.
+            foreach (DataNodeWrapper item in FnReadChildItemsModtagetDato3497(paramSystemData3478).FirstOrDefault().Wrap(3496))
+            {
+                yield return item;
+            }
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsModtagetDato3497(DataNodeWrapper paramSystemData3478)
+        {
+            // This reads the "Null" form of ModtagetDato, unlike FnReadChildItemsModtagetDato3493,
+            // which reads the "String" form. Both run the same XPath, so they differ only in the
+            // key passed to Nodes.
+            return FnRefReadChildItemsSystemData3498(paramSystemData3478).SelectMany(ndSystemData => ndSystemData.Unwrap().Nodes[new[] { "ModtagetDato", "Null" }].Wrap(3497, ndSystemData));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsSystemData3498(DataNodeWrapper paramSystemData3478)
+        {
+            foreach (DataNodeWrapper item in paramSystemData3478.Unwrap().XPath(SearchRootNode(@"GKEA2023:Root", paramSystemData3478.Unwrap()), @"GKEA2023:SystemData/GKEA2023:ModtagetDato", "fndModtagetDato"))
+            {
+                yield return item;
+            }
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnConstant3500()
+        {
+            // The literal "{}" is wrapped under id 3499, which differs from the 3500 in the method
+            // name. Each constant method follows this pattern, with the wrap id one below the
+            // method suffix.
+            foreach (DataNodeWrapper item in "{}".Wrap(3499))
+            {
+                yield return item;
+            }
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsSkemaDataVersion3502(DataNodeWrapper paramSystemData3478)
+        {
+            // This reads SkemaDataVersion as a string under id 3502. Like the other SystemData
+            // fields, a missing element gives an empty sequence.
+            return FnRefReadChildItemsSystemData3503(paramSystemData3478).SelectMany(ndSystemData => ndSystemData.Unwrap().Nodes[new[] { "SkemaDataVersion", "String" }].Wrap(3502, ndSystemData));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsSystemData3503(DataNodeWrapper paramSystemData3478)
+        {
+            foreach (DataNodeWrapper item in paramSystemData3478.Unwrap().XPath(SearchRootNode(@"GKEA2023:Root", paramSystemData3478.Unwrap()), @"GKEA2023:SystemData/GKEA2023:SkemaDataVersion", "fndSkemaDataVersion"))
+            {
+                yield return item;
+            }
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsSkemaInfoPathVersion3505(DataNodeWrapper paramSystemData3478)
+        {
+            // This reads SkemaInfoPathVersion as a string under id 3505. It shares the root-based
+            // lookup used by the other version field.
+            return FnRefReadChildItemsSystemData3506(paramSystemData3478).SelectMany(ndSystemData => ndSystemData.Unwrap().Nodes[new[] { "SkemaInfoPathVersion", "String" }].Wrap(3505, ndSystemData));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsSystemData3506(DataNodeWrapper paramSystemData3478)
+        {
+            foreach (DataNodeWrapper item in paramSystemData3478.Unwrap().XPath(SearchRootNode(@"GKEA2023:Root", paramSystemData3478.Unwrap()), @"GKEA2023:SystemData/GKEA2023:SkemaInfoPathVersion", "fndSkemaInfoPathVersion"))
+            {
+                yield return item;
+            }
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsEkstraFelter3508(DataNodeWrapper paramGKEA20234)
+        {
+            // EkstraFelter is read as an "Object" child from the root, in the same way as
+            // SystemData, and its wrapped hits are passed on to the EkstraString readers.
+            return FnRefReadChildItemsGKEA20233509(paramGKEA20234).SelectMany(ndGKEA2023 => ndGKEA2023.Unwrap().Nodes[new[] { "EkstraFelter", "Object" }].Wrap(3508, ndGKEA2023));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKEA20233509(DataNodeWrapper paramGKEA20234)
+        {
+            foreach (DataNodeWrapper item in paramGKEA20234.Unwrap().XPath(SearchRootNode(@"GKEA2023:Root", paramGKEA20234.Unwrap()), @"GKEA2023:EkstraFelter", "fndEkstraFelter"))
+            {
+                yield return item;
+            }
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsEkstraString13511(DataNodeWrapper paramEkstraFelter3508)
+        {
+            return FnRefReadChildItemsEkstraFelter3512(paramEkstraFelter3508).SelectMany(ndEkstraFelter => ndEkstraFelter.Unwrap().Nodes[new[] { "EkstraString1", "String" }].Wrap(3511, ndEkstraFelter));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsEkstraFelter3512(DataNodeWrapper paramEkstraFelter3508)
+        {
+            // The EkstraString paths are again resolved from the root, so the EkstraFelter node
+            // passed in only serves to locate that root.
+            foreach (DataNodeWrapper item in paramEkstraFelter3508.Unwrap().XPath(SearchRootNode(@"GKEA2023:Root", paramEkstraFelter3508.Unwrap()), @"GKEA2023:EkstraFelter/GKEA2023:EkstraString1", "fndEkstraString1"))
+            {
+                yield return item;
+            }
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsEkstraString13514(DataNodeWrapper paramEkstraFelter3508)
+        {
+            // This pairs with FnReadChildItemsEkstraString13511 over the same XPath but reads the
+            // "Null" key, so empty or absent EkstraString1 values get their own wrapped sequence
+            // under id 3514.
+            return FnRefReadChildItemsEkstraFelter3515(paramEkstraFelter3508).SelectMany(ndEkstraFelter => ndEkstraFelter.Unwrap().Nodes[new[] { "EkstraString1", "Null" }].Wrap(3514, ndEkstraFelter));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsEkstraFelter3515(DataNodeWrapper paramEkstraFelter3508)
+        {
+            foreach (DataNodeWrapper item in paramEkstraFelter3508.Unwrap().XPath(SearchRootNode(@"GKEA2023:Root", paramEkstraFelter3508.Unwrap()), @"GKEA2023:EkstraFelter/GKEA2023:EkstraString1", "fndEkstraString1"))
+            {
+                yield return item;
+            }
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnConstant3517()
+        {
+            // A fixed text value wrapped under id 3516. It comes from no input node, so it is
+            // produced even when EkstraFelter is missing.
+            foreach (DataNodeWrapper item in "Julen kommer snart".Wrap(3516))
+            {
+                yield return item;
+            }
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsEkstraString23519(DataNodeWrapper paramEkstraFelter3508)
+        {
+            return FnRefReadChildItemsEkstraFelter3520(paramEkstraFelter3508).SelectMany(ndEkstraFelter => ndEkstraFelter.Unwrap().Nodes[new[] { "EkstraString2", "String" }].Wrap(3519, ndEkstraFelter));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsEkstraFelter3520(DataNodeWrapper paramEkstraFelter3508)
+        {
+            foreach (DataNodeWrapper item in paramEkstraFelter3508.Unwrap().XPath(SearchRootNode(@"GKEA2023:Root", paramEkstraFelter3508.Unwrap()), @"GKEA2023:EkstraFelter/GKEA2023:EkstraString2", "fndEkstraString2"))
+            {
+                yield return item;
+            }
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsEkstraString23522(DataNodeWrapper paramEkstraFelter3508)
+        {
+            // This is the "Null" counterpart of the EkstraString2 reader, kept under id 3522 so it
+            // stays apart from the "String" reading under id 3519.
+            return FnRefReadChildItemsEkstraFelter3523(paramEkstraFelter3508).SelectMany(ndEkstraFelter => ndEkstraFelter.Unwrap().Nodes[new[] { "EkstraString2", "Null" }].Wrap(3522, ndEkstraFelter));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsEkstraFelter3523(DataNodeWrapper paramEkstraFelter3508)
+        {
+            foreach (DataNodeWrapper item in paramEkstraFelter3508.Unwrap().XPath(SearchRootNode(@"GKEA2023:Root", paramEkstraFelter3508.Unwrap()), @"GKEA2023:EkstraFelter/GKEA2023:EkstraString2", "fndEkstraString2"))
+            {
+                yield return item;
+            }
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnConstant3525()
+        {
+            // A fixed text value wrapped under id 3524, paired with the EkstraString2 readers.
+            // Like the other constants, it takes no input and always yields.
+            foreach (DataNodeWrapper item in "Hermed en god jul".Wrap(3524))
+            {
+                yield return item;
+            }
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsEkstraString33527(DataNodeWrapper paramEkstraFelter3508)
+        {
+            return FnRefReadChildItemsEkstraFelter3528(paramEkstraFelter3508).SelectMany(ndEkstraFelter => ndEkstraFelter.Unwrap().Nodes[new[] { "EkstraString3", "String" }].Wrap(3527, ndEkstraFelter));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsEkstraFelter3528(DataNodeWrapper paramEkstraFelter3508)
+        {
+            foreach (DataNodeWrapper item in paramEkstraFelter3508.Unwrap().XPath(SearchRootNode(@"GKEA2023:Root", paramEkstraFelter3508.Unwrap()), @"GKEA2023:EkstraFelter/GKEA2023:EkstraString3", "fndEkstraString3"))
+            {
+                yield return item;
+            }
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsEkstraString33530(DataNodeWrapper paramEkstraFelter3508)
+        {
+            // This is the "Null" counterpart of the EkstraString3 reader, under id 3530. No
+            // constant method is shown for this field, unlike EkstraString1 and EkstraString2.
+            return FnRefReadChildItemsEkstraFelter3531(paramEkstraFelter3508).SelectMany(ndEkstraFelter => ndEkstraFelter.Unwrap().Nodes[new[] { "EkstraString3", "Null" }].Wrap(3530, ndEkstraFelter));
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsEkstraFelter3531(DataNodeWrapper paramEkstraFelter3508)
+        {
+            foreach (DataNodeWrapper item in paramEkstraFelter3508.Unwrap().XPath(SearchRootNode(@"GKEA2023:Root", paramEkstraFelter3508.Unwrap()), @"GKEA2023:EkstraFelter/GKEA2023:EkstraString3", "fndEkstraString3"))
+            {
+                yield return item;
+            }
+        }
+    }
+}

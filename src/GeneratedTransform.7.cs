@@ -1,0 +1,369 @@
+using System.Collections.Generic;
+using System.Linq;
+using LiquidTechnologies.DataMapper.Runtime;
+
+namespace DataTransformationApp
+{
+	public partial class GeneratedTransform : ExecutableTransform
+	{
+		/// <summary>
+		/// Yields the consultant's "Email" child nodes stored under the "Null" type, so only emails
+		/// written as null markers come out here; the text form is read by a separate function. An
+		/// input with no such child yields an empty sequence rather than null.
+		/// </summary>
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsEmail176(DataNodeWrapper paramKonsulent154)
+		{
+			return FnRefReadChildItemsKonsulent177(paramKonsulent154).SelectMany(delegate(DataNodeWrapper ndKonsulent)
+			{
+				IDataNodeCol childNodes = ndKonsulent.Unwrap().Nodes["Email", "Null"];
+				// The number passed to Wrap matches this function's suffix and tags each result
+				// with the node that produced it, so the two must stay in step if the function is
+				// renamed or renumbered.
+				return childNodes.Wrap(176, ndKonsulent);
+			});
+		}
+
+		/// <summary>
+		/// Each reader gets its own iterator instance, so enumerating one path never advances
+		/// another reading the same consultant node.
+		/// </summary>
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsKonsulent177(DataNodeWrapper paramKonsulent154)
+		{
+			// The -2 start state is the same for every iterator here; enumeration starts only when
+			// GetEnumerator is called, so building the iterator does no reading.
+			KonsulentIterator177 iterator = new KonsulentIterator177(-2);
+			// Owner must be set before enumeration, since the iterator calls back into this
+			// transform.
+			iterator.Owner = this;
+			iterator.Source = paramKonsulent154;
+			return iterator;
+		}
+
+		/// <summary>
+		/// Supplies a constant value through the same sequence interface as the node readers, so it
+		/// can stand wherever a read value is expected.
+		/// </summary>
+		protected virtual IEnumerable<DataNodeWrapper> FnConstant179()
+		{
+			Constant179Iterator iterator = new Constant179Iterator(-2);
+			iterator.Owner = this;
+			return iterator;
+		}
+
+		/// <summary>
+		/// Company is read twice: here as text ("String"), and in the next function as a null
+		/// marker ("Null"). A given node should match only one of the two, so a caller combining
+		/// them gets the value or the marker.
+		/// </summary>
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsVirksomhed181(DataNodeWrapper paramKonsulent154)
+		{
+			return FnRefReadChildItemsKonsulent182(paramKonsulent154).SelectMany(delegate(DataNodeWrapper ndKonsulent)
+			{
+				IDataNodeCol childNodes = ndKonsulent.Unwrap().Nodes["Virksomhed", "String"];
+				return childNodes.Wrap(181, ndKonsulent);
+			});
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsKonsulent182(DataNodeWrapper paramKonsulent154)
+		{
+			KonsulentIterator182 iterator = new KonsulentIterator182(-2);
+			iterator.Owner = this;
+			iterator.Source = paramKonsulent154;
+			return iterator;
+		}
+
+		/// <summary>
+		/// Null-marker form of the consultant's company; pairs with the "String" reader above.
+		/// </summary>
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsVirksomhed184(DataNodeWrapper paramKonsulent154)
+		{
+			return FnRefReadChildItemsKonsulent185(paramKonsulent154).SelectMany(delegate(DataNodeWrapper ndKonsulent)
+			{
+				IDataNodeCol childNodes = ndKonsulent.Unwrap().Nodes["Virksomhed", "Null"];
+				return childNodes.Wrap(184, ndKonsulent);
+			});
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsKonsulent185(DataNodeWrapper paramKonsulent154)
+		{
+			KonsulentIterator185 iterator = new KonsulentIterator185(-2);
+			iterator.Owner = this;
+			iterator.Source = paramKonsulent154;
+			return iterator;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnConstant187()
+		{
+			Constant187Iterator iterator = new Constant187Iterator(-2);
+			iterator.Owner = this;
+			return iterator;
+		}
+
+		/// <summary>
+		/// Journal number as text. Like the herd and company registration readers below, it has a
+		/// "Null" twin, and each pair reads the same applicant node.
+		/// </summary>
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsFSJournalnummer189(DataNodeWrapper paramAnsoeger17)
+		{
+			return FnRefReadChildItemsAnsoeger190(paramAnsoeger17).SelectMany(delegate(DataNodeWrapper ndAnsoeger)
+			{
+				IDataNodeCol childNodes = ndAnsoeger.Unwrap().Nodes["FSJournalnummer", "String"];
+				return childNodes.Wrap(189, ndAnsoeger);
+			});
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsAnsoeger190(DataNodeWrapper paramAnsoeger17)
+		{
+			AnsoegerIterator190 iterator = new AnsoegerIterator190(-2);
+			iterator.Owner = this;
+			iterator.Source = paramAnsoeger17;
+			return iterator;
+		}
+
+		/// <summary>
+		/// Null-marker form of the journal number.
+		/// </summary>
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsFSJournalnummer192(DataNodeWrapper paramAnsoeger17)
+		{
+			return FnRefReadChildItemsAnsoeger193(paramAnsoeger17).SelectMany(delegate(DataNodeWrapper ndAnsoeger)
+			{
+				IDataNodeCol childNodes = ndAnsoeger.Unwrap().Nodes["FSJournalnummer", "Null"];
+				return childNodes.Wrap(192, ndAnsoeger);
+			});
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsAnsoeger193(DataNodeWrapper paramAnsoeger17)
+		{
+			AnsoegerIterator193 iterator = new AnsoegerIterator193(-2);
+			iterator.Owner = this;
+			iterator.Source = paramAnsoeger17;
+			return iterator;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnConstant195()
+		{
+			Constant195Iterator iterator = new Constant195Iterator(-2);
+			iterator.Owner = this;
+			return iterator;
+		}
+
+		/// <summary>
+		/// Herd number as text; the next function reads its null-marker form.
+		/// </summary>
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsHemaNummer197(DataNodeWrapper paramAnsoeger17)
+		{
+			return FnRefReadChildItemsAnsoeger198(paramAnsoeger17).SelectMany(delegate(DataNodeWrapper ndAnsoeger)
+			{
+				IDataNodeCol childNodes = ndAnsoeger.Unwrap().Nodes["HemaNummer", "String"];
+				return childNodes.Wrap(197, ndAnsoeger);
+			});
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsAnsoeger198(DataNodeWrapper paramAnsoeger17)
+		{
+			AnsoegerIterator198 iterator = new AnsoegerIterator198(-2);
+			iterator.Owner = this;
+			iterator.Source = paramAnsoeger17;
+			return iterator;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsHemaNummer200(DataNodeWrapper paramAnsoeger17)
+		{
+			return FnRefReadChildItemsAnsoeger201(paramAnsoeger17).SelectMany(delegate(DataNodeWrapper ndAnsoeger)
+			{
+				IDataNodeCol childNodes = ndAnsoeger.Unwrap().Nodes["HemaNummer", "Null"];
+				return childNodes.Wrap(200, ndAnsoeger);
+			});
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsAnsoeger201(DataNodeWrapper paramAnsoeger17)
+		{
+			AnsoegerIterator201 iterator = new AnsoegerIterator201(-2);
+			iterator.Owner = this;
+			iterator.Source = paramAnsoeger17;
+			return iterator;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnConstant203()
+		{
+			Constant203Iterator iterator = new Constant203Iterator(-2);
+			iterator.Owner = this;
+			return iterator;
+		}
+
+		/// <summary>
+		/// Registration number as text, with its null-marker twin following; the "SB" variant after
+		/// it is a separate field with the same pattern.
+		/// </summary>
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsNyBrugerCVRNr205(DataNodeWrapper paramAnsoeger17)
+		{
+			return FnRefReadChildItemsAnsoeger206(paramAnsoeger17).SelectMany(delegate(DataNodeWrapper ndAnsoeger)
+			{
+				IDataNodeCol childNodes = ndAnsoeger.Unwrap().Nodes["NyBrugerCVRNr", "String"];
+				return childNodes.Wrap(205, ndAnsoeger);
+			});
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsAnsoeger206(DataNodeWrapper paramAnsoeger17)
+		{
+			AnsoegerIterator206 iterator = new AnsoegerIterator206(-2);
+			iterator.Owner = this;
+			iterator.Source = paramAnsoeger17;
+			return iterator;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsNyBrugerCVRNr208(DataNodeWrapper paramAnsoeger17)
+		{
+			return FnRefReadChildItemsAnsoeger209(paramAnsoeger17).SelectMany(delegate(DataNodeWrapper ndAnsoeger)
+			{
+				IDataNodeCol childNodes = ndAnsoeger.Unwrap().Nodes["NyBrugerCVRNr", "Null"];
+				return childNodes.Wrap(208, ndAnsoeger);
+			});
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsAnsoeger209(DataNodeWrapper paramAnsoeger17)
+		{
+			AnsoegerIterator209 iterator = new AnsoegerIterator209(-2);
+			iterator.Owner = this;
+			iterator.Source = paramAnsoeger17;
+			return iterator;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnConstant211()
+		{
+			Constant211Iterator iterator = new Constant211Iterator(-2);
+			iterator.Owner = this;
+			return iterator;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsNyBrugerCVRNrSB213(DataNodeWrapper paramAnsoeger17)
+		{
+			return FnRefReadChildItemsAnsoeger214(paramAnsoeger17).SelectMany(delegate(DataNodeWrapper ndAnsoeger)
+			{
+				IDataNodeCol childNodes = ndAnsoeger.Unwrap().Nodes["NyBrugerCVRNrSB", "String"];
+				return childNodes.Wrap(213, ndAnsoeger);
+			});
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsAnsoeger214(DataNodeWrapper paramAnsoeger17)
+		{
+			AnsoegerIterator214 iterator = new AnsoegerIterator214(-2);
+			iterator.Owner = this;
+			iterator.Source = paramAnsoeger17;
+			return iterator;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsNyBrugerCVRNrSB216(DataNodeWrapper paramAnsoeger17)
+		{
+			return FnRefReadChildItemsAnsoeger217(paramAnsoeger17).SelectMany(delegate(DataNodeWrapper ndAnsoeger)
+			{
+				IDataNodeCol childNodes = ndAnsoeger.Unwrap().Nodes["NyBrugerCVRNrSB", "Null"];
+				return childNodes.Wrap(216, ndAnsoeger);
+			});
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsAnsoeger217(DataNodeWrapper paramAnsoeger17)
+		{
+			AnsoegerIterator217 iterator = new AnsoegerIterator217(-2);
+			iterator.Owner = this;
+			iterator.Source = paramAnsoeger17;
+			return iterator;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnConstant219()
+		{
+			Constant219Iterator iterator = new Constant219Iterator(-2);
+			iterator.Owner = this;
+			return iterator;
+		}
+
+		/// <summary>
+		/// Field plan read as an object node. Several plans under one parent would each be yielded,
+		/// and everything below runs once per plan.
+		/// </summary>
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsMarkplan221(DataNodeWrapper paramGKEA20234)
+		{
+			return FnRefReadChildItemsGKEA2023222(paramGKEA20234).SelectMany(delegate(DataNodeWrapper ndGKEA2023)
+			{
+				IDataNodeCol childNodes = ndGKEA2023.Unwrap().Nodes["Markplan", "Object"];
+				return childNodes.Wrap(221, ndGKEA2023);
+			});
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKEA2023222(DataNodeWrapper paramGKEA20234)
+		{
+			GKEA2023Iterator222 iterator = new GKEA2023Iterator222(-2);
+			iterator.Owner = this;
+			iterator.Source = paramGKEA20234;
+			return iterator;
+		}
+
+		/// <summary>
+		/// Field collection under each field plan, one level further down.
+		/// </summary>
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsMarkSamling224(DataNodeWrapper paramMarkplan221)
+		{
+			return FnRefReadChildItemsMarkplan225(paramMarkplan221).SelectMany(delegate(DataNodeWrapper ndMarkplan)
+			{
+				IDataNodeCol childNodes = ndMarkplan.Unwrap().Nodes["MarkSamling", "Object"];
+				return childNodes.Wrap(224, ndMarkplan);
+			});
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsMarkplan225(DataNodeWrapper paramMarkplan221)
+		{
+			MarkplanIterator225 iterator = new MarkplanIterator225(-2);
+			iterator.Owner = this;
+			iterator.Source = paramMarkplan221;
+			return iterator;
+		}
+
+		/// <summary>
+		/// Walks collection, then "Mark" list, then every "Item[0-n]" entry of type "Any".
+		/// SelectMany flattens all levels, so items from every field come out in one sequence in
+		/// source order, and an empty list contributes nothing.
+		/// </summary>
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsItem0n227(DataNodeWrapper paramMarkSamling224)
+		{
+			return FnReadChildItemsMark228(paramMarkSamling224).SelectMany(delegate(DataNodeWrapper ndMark)
+			{
+				IDataNodeCol childNodes = ndMark.Unwrap().Nodes["Item[0-n]", "Any"];
+				return childNodes.Wrap(227, ndMark);
+			});
+		}
+
+		/// <summary>
+		/// The "Mark" child is an "ArrayList" node, so its entries are reached through the
+		/// "Item[0-n]" lookup in the caller rather than directly.
+		/// </summary>
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsMark228(DataNodeWrapper paramMarkSamling224)
+		{
+			return FnRefReadChildItemsMarkSamling229(paramMarkSamling224).SelectMany(delegate(DataNodeWrapper ndMarkSamling)
+			{
+				IDataNodeCol childNodes = ndMarkSamling.Unwrap().Nodes["Mark", "ArrayList"];
+				return childNodes.Wrap(228, ndMarkSamling);
+			});
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsMarkSamling229(DataNodeWrapper paramMarkSamling224)
+		{
+			MarkSamlingIterator229 iterator = new MarkSamlingIterator229(-2);
+			iterator.Owner = this;
+			iterator.Source = paramMarkSamling224;
+			return iterator;
+		}
+
+		/// <summary>
+		/// Field number is read as text from each item's value node; items with no such child yield
+		/// nothing, so the output may hold fewer numbers than there are items.
+		/// </summary>
+		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsMarknummer231(DataNodeWrapper paramItem0n227)
+		{
+			return FnReadChildItemsValue232(paramItem0n227).SelectMany(delegate(DataNodeWrapper ndValue)
+			{
+				IDataNodeCol childNodes = ndValue.Unwrap().Nodes["Marknummer", "String"];
+				return childNodes.Wrap(231, ndValue);
+			});
+		}
+	}
+}
