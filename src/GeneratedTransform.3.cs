@@ -6,10 +6,6 @@ using System.Web;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Xml.XPath;
-using System.Web.Services;
-using System.Web.Services.Description;
-using System.Web.Services.Discovery;
-using System.Web.Services.Protocols;
 using LiquidTechnologies.DataMapper.Runtime;
 
 

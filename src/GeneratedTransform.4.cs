@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using LiquidTechnologies.DataMapper.Runtime;
@@ -21,6 +22,62 @@ namespace DataTransformationApp
             return targetItems;
         }
 
+
+        /// <summary>
+        /// Writes the target document (id 2): a "GKEA2023" element for each GKEA2023 object that
+        /// the readers yield, holding an element per record and per field in the order of the
+        /// schema in Init.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnXmlDocWriter2()
+        {
+            yield return DataNode.CreateDocument(
+                WriteRecord("GKEA2023", FnReadChildItemsGKEA20234(), WriteGKEA20234)).AsWrapper(2);
+        }
+
+        protected virtual IEnumerable<DataNode>[] WriteGKEA20234(DataNodeWrapper ndGKEA2023) => new[] {
+            WriteRecord("Ansoeger", FnReadChildItemsAnsoeger17(ndGKEA2023), WriteAnsoeger17),
+            WriteField("DatakildeVersion_003", FnReadChildItemsDatakildeVersion_0039(ndGKEA2023), FnReadChildItemsDatakildeVersion_00312(ndGKEA2023)),
+        };
+
+        protected virtual IEnumerable<DataNode>[] WriteAnsoeger17(DataNodeWrapper ndAnsoeger) => new[] {
+            WriteRecord("KundeStamkort", FnReadChildItemsKundeStamkort20(ndAnsoeger), WriteKundeStamkort20),
+        };
+
+        protected virtual IEnumerable<DataNode>[] WriteKundeStamkort20(DataNodeWrapper ndKundeStamkort) => new[] {
+            WriteRecord("CustomerKeyStructure", FnReadChildItemsCustomerKeyStructure23(ndKundeStamkort), WriteCustomerKeyStructure23),
+        };
+
+        protected virtual IEnumerable<DataNode>[] WriteCustomerKeyStructure23(DataNodeWrapper ndCustomerKeyStructure) => new[] {
+            WriteField("CustomerPrimaryNumber", FnReadChildItemsCustomerPrimaryNumber42(ndCustomerKeyStructure), FnReadChildItemsCustomerPrimaryNumber45(ndCustomerKeyStructure)),
+            WriteField("CustomerPrimaryTypeName", FnReadChildItemsCustomerPrimaryTypeName26(ndCustomerKeyStructure), FnReadChildItemsCustomerPrimaryTypeName29(ndCustomerKeyStructure)),
+            WriteField("CustomerSecondaryNumber", FnReadChildItemsCustomerSecondaryNumber50(ndCustomerKeyStructure), FnReadChildItemsCustomerSecondaryNumber53(ndCustomerKeyStructure)),
+            WriteField("CustomerSecondaryTypeName", FnReadChildItemsCustomerSecondaryTypeName34(ndCustomerKeyStructure), FnReadChildItemsCustomerSecondaryTypeName37(ndCustomerKeyStructure)),
+        };
+
+        /// <summary>
+        /// An element for each record, named after it, holding what <paramref name="content"/>
+        /// writes for that record.
+        /// </summary>
+        protected IEnumerable<DataNode> WriteRecord(string name, IEnumerable<DataNodeWrapper> records, Func<DataNodeWrapper, IEnumerable<DataNode>[]> content)
+        {
+            return records.Select(ndRecord => DataNode.CreateElement(name, content(ndRecord)));
+        }
+
+        /// <summary>
+        /// A field's element for each value of the first of its functions that yields (its value,
+        /// then its "Null" reader, then its default): a null value gives an empty element, and
+        /// no element is written when none of them yields.
+        /// </summary>
+        protected IEnumerable<DataNode> WriteField(string name, params IEnumerable<DataNodeWrapper>[] chain)
+        {
+            foreach (IEnumerable<DataNodeWrapper> fn in chain)
+            {
+                List<DataNode> values = fn.Select(nd => DataNode.CreateElement(name, nd.Unwrap())).ToList();
+                if (values.Count > 0)
+                    return values;
+            }
+            return Enumerable.Empty<DataNode>();
+        }
 
         /// <summary>
         /// SelectMany flattens the results, so a root without a "GKEA2023" object yields nothing
@@ -57,6 +114,15 @@ namespace DataTransformationApp
             return FnInputArgument7().Select(jsonString
                 => (JsonDocumentReader.CreateFromJson(this, 6, _jsonDocSchema, jsonString.Value)).Wrap(6, jsonString)
             );
+        }
+
+        /// <summary>
+        /// The input argument (id 7): the node given as "InputParam", or the empty node that Init
+        /// sets when it is not given.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnInputArgument7()
+        {
+            yield return _inputParam.AsWrapper(7);
         }
 
         /// <summary>
@@ -179,6 +245,71 @@ namespace DataTransformationApp
                 (ndCustomerKeyStructure.Unwrap()).Nodes["CustomerSecondaryNumber", "Null"]
                     .Wrap(53, ndCustomerKeyStructure)
             );
+        }
+
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKEA202310(DataNodeWrapper paramGKEA20234)
+        {
+            yield return paramGKEA20234;
+        }
+
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKEA202313(DataNodeWrapper paramGKEA20234)
+        {
+            yield return paramGKEA20234;
+        }
+
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKEA202318(DataNodeWrapper paramGKEA20234)
+        {
+            yield return paramGKEA20234;
+        }
+
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsAnsoeger21(DataNodeWrapper paramAnsoeger17)
+        {
+            yield return paramAnsoeger17;
+        }
+
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsKundeStamkort24(DataNodeWrapper paramKundeStamkort20)
+        {
+            yield return paramKundeStamkort20;
+        }
+
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsCustomerKeyStructure27(DataNodeWrapper paramCustomerKeyStructure23)
+        {
+            yield return paramCustomerKeyStructure23;
+        }
+
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsCustomerKeyStructure30(DataNodeWrapper paramCustomerKeyStructure23)
+        {
+            yield return paramCustomerKeyStructure23;
+        }
+
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsCustomerKeyStructure35(DataNodeWrapper paramCustomerKeyStructure23)
+        {
+            yield return paramCustomerKeyStructure23;
+        }
+
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsCustomerKeyStructure38(DataNodeWrapper paramCustomerKeyStructure23)
+        {
+            yield return paramCustomerKeyStructure23;
+        }
+
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsCustomerKeyStructure43(DataNodeWrapper paramCustomerKeyStructure23)
+        {
+            yield return paramCustomerKeyStructure23;
+        }
+
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsCustomerKeyStructure46(DataNodeWrapper paramCustomerKeyStructure23)
+        {
+            yield return paramCustomerKeyStructure23;
+        }
+
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsCustomerKeyStructure51(DataNodeWrapper paramCustomerKeyStructure23)
+        {
+            yield return paramCustomerKeyStructure23;
+        }
+
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsCustomerKeyStructure54(DataNodeWrapper paramCustomerKeyStructure23)
+        {
+            yield return paramCustomerKeyStructure23;
         }
     }
 }

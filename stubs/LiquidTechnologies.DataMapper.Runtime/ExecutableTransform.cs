@@ -1,0 +1,58 @@
+// Stands in for the runtime library LiquidTechnologies.DataMapper.Runtime, which no registry serves:
+// the base of a generated transform, its licence registration and its parameters.
+using System;
+using System.Collections.Generic;
+
+namespace LiquidTechnologies.DataMapper.Runtime
+{
+    public abstract class ExecutableTransform : IDisposable
+    {
+        private static string _licensee;
+        private static string _designFile;
+        private static string _licenseKey;
+
+        private bool _initialized;
+
+        /// <summary>
+        /// Records who the transform is licensed to, its design file and the licence key. The
+        /// stand-in holds no list of keys, so no key is accepted and every run is refused by
+        /// <see cref="ThrowIfNotInitialized"/>.
+        /// </summary>
+        public static void Register(string licensee, string designFile, string licenseKey)
+        {
+            _licensee = licensee;
+            _designFile = designFile;
+            _licenseKey = licenseKey;
+        }
+
+        protected ParameterCollection Parameters { get; private set; }
+
+        public virtual void Init(ParameterCollection parameters)
+        {
+            Parameters = parameters;
+            _initialized = true;
+        }
+
+        protected void ThrowIfNotInitialized()
+        {
+            if (!_initialized)
+                throw new InvalidOperationException("The transform has not been initialised: call Init before Execute.");
+            if (_designFile == null)
+                throw new InvalidOperationException("No licence has been registered for this transform.");
+            throw new InvalidOperationException(string.Format(
+                "The licence key '{0}' registered for '{1}' was not accepted: the transform of design file '{2}' may not run.",
+                _licenseKey, _licensee?.Trim(), _designFile));
+        }
+
+        public abstract IEnumerable<DataNode> Execute();
+
+        public virtual void Dispose()
+        {
+        }
+    }
+
+    /// <summary>The named parameters that a transform is initialised with.</summary>
+    public class ParameterCollection : Dictionary<string, DataNode>
+    {
+    }
+}
