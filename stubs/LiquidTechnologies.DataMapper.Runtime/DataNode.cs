@@ -13,7 +13,7 @@ namespace LiquidTechnologies.DataMapper.Runtime
     /// "Boolean", "Null" for JSON; "Document" and "Element" for a written XML tree). A primitive
     /// holds its value in <see cref="Data"/>: a string, a decimal, a bool, or null.
     /// </summary>
-    public class DataNode
+    public partial class DataNode
     {
         private readonly List<DataNode> _children = new List<DataNode>();
 
@@ -115,7 +115,7 @@ namespace LiquidTechnologies.DataMapper.Runtime
     }
 
     /// <summary>A primitive value given from outside, such as a command-line parameter.</summary>
-    public class PrimitiveDataNode : DataNode
+    public partial class PrimitiveDataNode : DataNode
     {
         public enum PrimitiveDataNodeType
         {
@@ -140,7 +140,7 @@ namespace LiquidTechnologies.DataMapper.Runtime
         IDataNodeCol this[string name, string nodeType] { get; }
     }
 
-    internal class DataNodeCol : IDataNodeCol
+    internal partial class DataNodeCol : IDataNodeCol
     {
         private readonly IEnumerable<DataNode> _nodes;
 

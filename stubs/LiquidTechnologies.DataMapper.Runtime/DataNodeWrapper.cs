@@ -9,7 +9,7 @@ namespace LiquidTechnologies.DataMapper.Runtime
     /// A node yielded by the mapping function whose id it carries; the parents are the nodes it
     /// was read or computed from.
     /// </summary>
-    public class DataNodeWrapper
+    public partial class DataNodeWrapper
     {
         public DataNodeWrapper(DataNode value, int id, params DataNodeWrapper[] parents)
         {
@@ -36,16 +36,17 @@ namespace LiquidTechnologies.DataMapper.Runtime
         }
     }
 
-    public static class DataNodeWrapperExtension
+    public static partial class DataNodeWrapperExtension
     {
         public static IEnumerable<DataNodeWrapper> Wrap(this IEnumerable<DataNode> nodes, int id, params DataNodeWrapper[] parents)
         {
             return nodes.Select(node => new DataNodeWrapper(node, id, parents));
         }
 
+        /// <summary>The node yielded by the function of the given id; null for no node (a failed cast).</summary>
         public static DataNodeWrapper Wrap(this DataNode node, int id, params DataNodeWrapper[] parents)
         {
-            return new DataNodeWrapper(node, id, parents);
+            return node == null ? null : new DataNodeWrapper(node, id, parents);
         }
     }
 }

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace LiquidTechnologies.DataMapper.Runtime
 {
-    public abstract class ExecutableTransform : IDisposable
+    public abstract partial class ExecutableTransform : IDisposable
     {
         private static string _licensee;
         private static string _designFile;

@@ -1,0 +1,74 @@
+// Stands in for the runtime library LiquidTechnologies.DataMapper.Runtime, which no registry serves:
+// the type functions of the function library: casts between primitive types, and the null test.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+
+namespace LiquidTechnologies.DataMapper.Runtime
+{
+    /// <summary>The primitive types that a value can be cast to.</summary>
+    public enum RtPrimitiveType
+    {
+        String,
+        Boolean,
+        Number,
+        Decimal,
+    }
+
+    /// <summary>Converts a value in a way of its own during a cast.</summary>
+    public interface ICastConverter
+    {
+        DataNode Convert(DataNode value, RtPrimitiveType type);
+    }
+}
+
+namespace LiquidTechnologies.DataMapper.Runtime.FunctionLibrary
+{
+    public static partial class DataType
+    {
+        /// <summary>
+        /// The value of <paramref name="node"/> as the given primitive type, or null where it has
+        /// no value of that type (a null value, or text that does not parse): callers drop it.
+        /// </summary>
+        public static DataNode CastTo(ExecutableTransform transform, int id, DataNode node, RtPrimitiveType type, ICastConverter converter)
+        {
+            if (node == null || node.Data == null)
+                return null;
+            if (converter != null)
+                return converter.Convert(node, type);
+            object data = node.Data;
+            switch (type)
+            {
+                case RtPrimitiveType.String:
+                    return new DataNode(node.Name, "String", node.AsString);
+                case RtPrimitiveType.Boolean:
+                    if (data is bool)
+                        return new DataNode(node.Name, "Boolean", data);
+                    if (data is decimal d)
+                        return new DataNode(node.Name, "Boolean", d != 0);
+                    string text = node.AsString.Trim();
+                    if (text == "1" || text.Equals("true", StringComparison.OrdinalIgnoreCase))
+                        return new DataNode(node.Name, "Boolean", true);
+                    if (text == "0" || text.Equals("false", StringComparison.OrdinalIgnoreCase))
+                        return new DataNode(node.Name, "Boolean", false);
+                    return null;
+                default:
+                    if (data is decimal)
+                        return new DataNode(node.Name, "Number", data);
+                    if (data is bool b)
+                        return new DataNode(node.Name, "Number", b ? 1m : 0m);
+                    return decimal.TryParse(node.AsString.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out decimal number)
+                        ? new DataNode(node.Name, "Number", number)
+                        : null;
+            }
+        }
+
+        /// <summary>True where the function yields no value, or only null values.</summary>
+        public static DataNodeWrapper IsNull(ExecutableTransform transform, int id, IEnumerable<DataNodeWrapper> values)
+        {
+            bool isNull = values.All(nd => nd == null || nd.Unwrap().Data == null);
+            return new DataNode("", "Boolean", isNull).AsWrapper(id);
+        }
+    }
+}
