@@ -7,7 +7,7 @@ namespace DataTransformationApp
 	/// <summary>
 	/// Generated from a liquid data mapper design file.
 	///</summary>
-	public class GeneratedTransform : ExecutableTransform
+	public partial class GeneratedTransform : ExecutableTransform
 	{
 		#region Transform Functions
 		/// <summary>

@@ -128,6 +128,11 @@ namespace LiquidTechnologies.DataMapper.Runtime
         {
         }
 
+        public PrimitiveDataNode(bool value)
+            : base("", "Boolean", value)
+        {
+        }
+
         public PrimitiveDataNode(PrimitiveDataNodeType type)
             : base("", type.ToString(), type == PrimitiveDataNodeType.String ? "" : null)
         {

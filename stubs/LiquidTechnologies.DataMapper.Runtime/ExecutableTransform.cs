@@ -13,6 +13,20 @@ namespace LiquidTechnologies.DataMapper.Runtime
 
         private bool _initialized;
 
+        protected ExecutableTransform()
+            : this(new ExpandedNameCachesHolder())
+        {
+        }
+
+        /// <summary>A transform that registers its namespaces and names in the given caches.</summary>
+        protected ExecutableTransform(ExpandedNameCachesHolder cachesHolder)
+        {
+            ExpandedNameCaches = cachesHolder;
+        }
+
+        /// <summary>The namespaces and qualified names that the mapping uses.</summary>
+        public ExpandedNameCachesHolder ExpandedNameCaches { get; }
+
         /// <summary>
         /// Records who the transform is licensed to, its design file and the licence key. The
         /// stand-in holds no list of keys, so no key is accepted and every run is refused by
