@@ -333,5 +333,27 @@ namespace DataTransformationApp
             return Constant0div0().Wrap(2520);
         }
 
+
+        /// <summary>
+        /// Yields the PligtigeEASum record it is given, once, as the parent set of the readers
+        /// above. The -1 that every Ref reader passes asks for no function id of its own, so the
+        /// record keeps the id it was read with.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> ReadChildItemsPligtigeEASum(DataNodeWrapper paramPligtigeEASum2232, int id)
+        {
+            yield return paramPligtigeEASum2232;
+        }
+
+
+        /// <summary>
+        /// The constant 0 div 0 of the functoids above: the number that stands for no number
+        /// (NaN), yielded once.
+        /// </summary>
+        protected virtual IEnumerable<DataNode> Constant0div0()
+        {
+            double zero = 0;
+            yield return new DataNode("", "Number", zero / zero);
+        }
+
     }
 }
