@@ -100,6 +100,80 @@ protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsPligtHusdyrEA_Man
 {
 return from ndPligtigeEASum in FnRefReadChildItemsPligtigeEASum2575(paramPligtigeEASum2232) from nd in ndPligtigeEASum.Unwrap().Nodes[@"PligtHusdyrEA_ManglHa_Brak",@"Null"].Wrap(2574, ndPligtigeEASum) select nd;
 }
+
+/// <summary>
+/// Each reader above takes its summary record through its own Ref reader, which yields the
+/// PligtigeEASum record it is given, once.
+/// </summary>
+protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2524(DataNodeWrapper paramPligtigeEASum2232)
+{
+yield return paramPligtigeEASum2232;
+}
+
+protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2527(DataNodeWrapper paramPligtigeEASum2232)
+{
+yield return paramPligtigeEASum2232;
+}
+
+protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2532(DataNodeWrapper paramPligtigeEASum2232)
+{
+yield return paramPligtigeEASum2232;
+}
+
+protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2535(DataNodeWrapper paramPligtigeEASum2232)
+{
+yield return paramPligtigeEASum2232;
+}
+
+protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2540(DataNodeWrapper paramPligtigeEASum2232)
+{
+yield return paramPligtigeEASum2232;
+}
+
+protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2543(DataNodeWrapper paramPligtigeEASum2232)
+{
+yield return paramPligtigeEASum2232;
+}
+
+protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2548(DataNodeWrapper paramPligtigeEASum2232)
+{
+yield return paramPligtigeEASum2232;
+}
+
+protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2551(DataNodeWrapper paramPligtigeEASum2232)
+{
+yield return paramPligtigeEASum2232;
+}
+
+protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2556(DataNodeWrapper paramPligtigeEASum2232)
+{
+yield return paramPligtigeEASum2232;
+}
+
+protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2559(DataNodeWrapper paramPligtigeEASum2232)
+{
+yield return paramPligtigeEASum2232;
+}
+
+protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2564(DataNodeWrapper paramPligtigeEASum2232)
+{
+yield return paramPligtigeEASum2232;
+}
+
+protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2567(DataNodeWrapper paramPligtigeEASum2232)
+{
+yield return paramPligtigeEASum2232;
+}
+
+protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2572(DataNodeWrapper paramPligtigeEASum2232)
+{
+yield return paramPligtigeEASum2232;
+}
+
+protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2575(DataNodeWrapper paramPligtigeEASum2232)
+{
+yield return paramPligtigeEASum2232;
+}
     #endregion
     
     }
