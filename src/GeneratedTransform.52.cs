@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using LiquidTechnologies.DataMapper.Runtime;
-using LiquidTechnologies.DataMapper.Runtime.Json;
 
 using System.Collections.Generic;
 
@@ -97,5 +96,89 @@ namespace DataTransformationApp
 			// Only the "Number" reader of this field is shown here.
 			return(FnRefReadChildItemsObligatoriskeEASum2687(paramObligatoriskeEASum2675).SelectMany((ndObligatoriskeEASum) => {  return(ndObligatoriskeEASum.Unwrap().Nodes["ObligEA_Indb_EfterAfgroederNFiks", "Number"].Wrap(2686,ndObligatoriskeEASum));  }));
 		}
+
+		/// <summary>
+		/// Each reader above takes its record through its own Ref reader, which yields the record
+		/// it is given, once.
+		/// </summary>
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2636(DataNodeWrapper paramPligtigeEASum2232)
+		{
+			yield return paramPligtigeEASum2232;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2639(DataNodeWrapper paramPligtigeEASum2232)
+		{
+			yield return paramPligtigeEASum2232;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2644(DataNodeWrapper paramPligtigeEASum2232)
+		{
+			yield return paramPligtigeEASum2232;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2647(DataNodeWrapper paramPligtigeEASum2232)
+		{
+			yield return paramPligtigeEASum2232;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2652(DataNodeWrapper paramPligtigeEASum2232)
+		{
+			yield return paramPligtigeEASum2232;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2655(DataNodeWrapper paramPligtigeEASum2232)
+		{
+			yield return paramPligtigeEASum2232;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2660(DataNodeWrapper paramPligtigeEASum2232)
+		{
+			yield return paramPligtigeEASum2232;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2663(DataNodeWrapper paramPligtigeEASum2232)
+		{
+			yield return paramPligtigeEASum2232;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2668(DataNodeWrapper paramPligtigeEASum2232)
+		{
+			yield return paramPligtigeEASum2232;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2671(DataNodeWrapper paramPligtigeEASum2232)
+		{
+			yield return paramPligtigeEASum2232;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsKontrol2676(DataNodeWrapper paramKontrol2229)
+		{
+			yield return paramKontrol2229;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsObligatoriskeEASum2679(DataNodeWrapper paramObligatoriskeEASum2675)
+		{
+			yield return paramObligatoriskeEASum2675;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsObligatoriskeEASum2682(DataNodeWrapper paramObligatoriskeEASum2675)
+		{
+			yield return paramObligatoriskeEASum2675;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsObligatoriskeEASum2687(DataNodeWrapper paramObligatoriskeEASum2675)
+		{
+			yield return paramObligatoriskeEASum2675;
+		}
+
+		/// <summary>
+		/// Writes the fields of an ObligatoriskeEASum record (id 2675), in the order their readers
+		/// are numbered: each field's value, else an empty element for its "Null" reader, else its
+		/// constant default where the mapping has one.
+		/// </summary>
+		protected virtual IEnumerable<DataNode>[] WriteObligatoriskeEASum2675(DataNodeWrapper ndObligatoriskeEASum) => new[] {
+			WriteField("ObligEA_Indb_EfterAfgroeder", FnReadChildItemsObligEA_Indb_EfterAfgroeder2678(ndObligatoriskeEASum), FnReadChildItemsObligEA_Indb_EfterAfgroeder2681(ndObligatoriskeEASum)),
+			WriteField("ObligEA_Indb_EfterAfgroederNFiks", FnReadChildItemsObligEA_Indb_EfterAfgroederNFiks2686(ndObligatoriskeEASum)),
+		};
 	}
 }
