@@ -178,7 +178,14 @@ namespace DataTransformationApp
 		/// </summary>
 		protected virtual IEnumerable<DataNode>[] WriteObligatoriskeEASum2675(DataNodeWrapper ndObligatoriskeEASum) => new[] {
 			WriteField("ObligEA_Indb_EfterAfgroeder", FnReadChildItemsObligEA_Indb_EfterAfgroeder2678(ndObligatoriskeEASum), FnReadChildItemsObligEA_Indb_EfterAfgroeder2681(ndObligatoriskeEASum)),
-			WriteField("ObligEA_Indb_EfterAfgroederNFiks", FnReadChildItemsObligEA_Indb_EfterAfgroederNFiks2686(ndObligatoriskeEASum)),
+			WriteField("ObligEA_Indb_EfterAfgroederNFiks", FnReadChildItemsObligEA_Indb_EfterAfgroederNFiks2686(ndObligatoriskeEASum), FnReadChildItemsObligEA_Indb_EfterAfgroederNFiks2689(ndObligatoriskeEASum), FnConstant2692()),
+			WriteField("ObligEA_Indb_EfterAfgroederTidlig", FnReadChildItemsObligEA_Indb_EfterAfgroederTidlig2694(ndObligatoriskeEASum), FnReadChildItemsObligEA_Indb_EfterAfgroederTidlig2697(ndObligatoriskeEASum), FnConstant2700()),
+			WriteField("ObligEA_Indb_EnergiAfgroeder", FnReadChildItemsObligEA_Indb_EnergiAfgroeder2702(ndObligatoriskeEASum), FnReadChildItemsObligEA_Indb_EnergiAfgroeder2705(ndObligatoriskeEASum), FnConstant2708()),
+			WriteField("ObligEA_Indb_MellemAfgroeder", FnReadChildItemsObligEA_Indb_MellemAfgroeder2710(ndObligatoriskeEASum), FnReadChildItemsObligEA_Indb_MellemAfgroeder2713(ndObligatoriskeEASum), FnConstant2716()),
+			WriteField("ObligEA_Indb_TidligSaaning", FnReadChildItemsObligEA_Indb_TidligSaaning2718(ndObligatoriskeEASum), FnReadChildItemsObligEA_Indb_TidligSaaning2721(ndObligatoriskeEASum), FnConstant2724()),
+			WriteField("ObligEA_Indb_Brak", FnReadChildItemsObligEA_Indb_Brak2726(ndObligatoriskeEASum), FnReadChildItemsObligEA_Indb_Brak2729(ndObligatoriskeEASum), FnConstant2732()),
+			WriteField("ObligEA_Indb_BrakVandloeb", FnReadChildItemsObligEA_Indb_BrakVandloeb2734(ndObligatoriskeEASum), FnReadChildItemsObligEA_Indb_BrakVandloeb2737(ndObligatoriskeEASum), FnConstant2740()),
+			WriteField("ObligEA_Indb_PraecisLandbrug", FnReadChildItemsObligEA_Indb_PraecisLandbrug2742(ndObligatoriskeEASum)),
 		};
 	}
 }

@@ -46,6 +46,9 @@ namespace LiquidTechnologies.DataMapper.Runtime
 
         public abstract IEnumerable<DataNode> Execute();
 
+        /// <summary>The undefined value: a node with no value, yielded by no function (id -1).</summary>
+        protected DataNodeWrapper Undefined => new DataNode("", "Null", null).AsWrapper(-1);
+
         public virtual void Dispose()
         {
         }
