@@ -4,8 +4,6 @@ using System.Xml.Serialization;
 using System.Xml.XPath;
 using System.Xml.Schema;
 using LiquidTechnologies.DataMapper.Runtime;
-using LiquidTechnologies.DataMapper.ExternalFunctions;
-using LiquidTechnologies.DataMapper.ExternalFunctions.Canonical;
 
 namespace DataTransformationApp
 {

@@ -185,7 +185,14 @@ namespace DataTransformationApp
 			WriteField("ObligEA_Indb_TidligSaaning", FnReadChildItemsObligEA_Indb_TidligSaaning2718(ndObligatoriskeEASum), FnReadChildItemsObligEA_Indb_TidligSaaning2721(ndObligatoriskeEASum), FnConstant2724()),
 			WriteField("ObligEA_Indb_Brak", FnReadChildItemsObligEA_Indb_Brak2726(ndObligatoriskeEASum), FnReadChildItemsObligEA_Indb_Brak2729(ndObligatoriskeEASum), FnConstant2732()),
 			WriteField("ObligEA_Indb_BrakVandloeb", FnReadChildItemsObligEA_Indb_BrakVandloeb2734(ndObligatoriskeEASum), FnReadChildItemsObligEA_Indb_BrakVandloeb2737(ndObligatoriskeEASum), FnConstant2740()),
-			WriteField("ObligEA_Indb_PraecisLandbrug", FnReadChildItemsObligEA_Indb_PraecisLandbrug2742(ndObligatoriskeEASum)),
+			WriteField("ObligEA_Indb_PraecisLandbrug", FnReadChildItemsObligEA_Indb_PraecisLandbrug2742(ndObligatoriskeEASum), FnReadChildItemsObligEA_Indb_PraecisLandbrug2745(ndObligatoriskeEASum), FnConstant2748()),
+			WriteField("ObligEA_IndbOmregnEA_EfterAfgroeder", FnReadChildItemsObligEA_IndbOmregnEA_EfterAfgroeder2750(ndObligatoriskeEASum), FnReadChildItemsObligEA_IndbOmregnEA_EfterAfgroeder2753(ndObligatoriskeEASum), FnConstant2756()),
+			WriteField("ObligEA_IndbOmregnEA_EfterAfgroederNFiks", FnReadChildItemsObligEA_IndbOmregnEA_EfterAfgroederNFiks2758(ndObligatoriskeEASum), FnReadChildItemsObligEA_IndbOmregnEA_EfterAfgroederNFiks2761(ndObligatoriskeEASum), FnConstant2764()),
+			WriteField("ObligEA_IndbOmregnEA_EfterAfgroederTidlig", FnReadChildItemsObligEA_IndbOmregnEA_EfterAfgroederTidlig2766(ndObligatoriskeEASum), FnReadChildItemsObligEA_IndbOmregnEA_EfterAfgroederTidlig2769(ndObligatoriskeEASum), FnConstant2772()),
+			WriteField("ObligEA_IndbOmregnEA_EnergiAfgroeder", FnReadChildItemsObligEA_IndbOmregnEA_EnergiAfgroeder2774(ndObligatoriskeEASum), FnReadChildItemsObligEA_IndbOmregnEA_EnergiAfgroeder2777(ndObligatoriskeEASum), FnConstant2780()),
+			WriteField("ObligEA_IndbOmregnEA_MellemAfgroeder", FnReadChildItemsObligEA_IndbOmregnEA_MellemAfgroeder2782(ndObligatoriskeEASum), FnReadChildItemsObligEA_IndbOmregnEA_MellemAfgroeder2785(ndObligatoriskeEASum), FnConstant2788()),
+			WriteField("ObligEA_IndbOmregnEA_TidligSaaning", FnReadChildItemsObligEA_IndbOmregnEA_TidligSaaning2790(ndObligatoriskeEASum), FnReadChildItemsObligEA_IndbOmregnEA_TidligSaaning2793(ndObligatoriskeEASum), FnConstant2796()),
+			WriteField("ObligEA_IndbOmregnEA_Brak", FnReadChildItemsObligEA_IndbOmregnEA_Brak2798(ndObligatoriskeEASum)),
 		};
 	}
 }

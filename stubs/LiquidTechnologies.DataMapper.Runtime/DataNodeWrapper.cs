@@ -18,6 +18,12 @@ namespace LiquidTechnologies.DataMapper.Runtime
             Parents = parents ?? new DataNodeWrapper[0];
         }
 
+        /// <summary>A node that no mapping function of its own yields (id -1), such as a constant.</summary>
+        public DataNodeWrapper(DataNode value)
+            : this(value, -1)
+        {
+        }
+
         public DataNode Value { get; }
 
         public int Id { get; }
