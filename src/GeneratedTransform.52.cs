@@ -192,7 +192,14 @@ namespace DataTransformationApp
 			WriteField("ObligEA_IndbOmregnEA_EnergiAfgroeder", FnReadChildItemsObligEA_IndbOmregnEA_EnergiAfgroeder2774(ndObligatoriskeEASum), FnReadChildItemsObligEA_IndbOmregnEA_EnergiAfgroeder2777(ndObligatoriskeEASum), FnConstant2780()),
 			WriteField("ObligEA_IndbOmregnEA_MellemAfgroeder", FnReadChildItemsObligEA_IndbOmregnEA_MellemAfgroeder2782(ndObligatoriskeEASum), FnReadChildItemsObligEA_IndbOmregnEA_MellemAfgroeder2785(ndObligatoriskeEASum), FnConstant2788()),
 			WriteField("ObligEA_IndbOmregnEA_TidligSaaning", FnReadChildItemsObligEA_IndbOmregnEA_TidligSaaning2790(ndObligatoriskeEASum), FnReadChildItemsObligEA_IndbOmregnEA_TidligSaaning2793(ndObligatoriskeEASum), FnConstant2796()),
-			WriteField("ObligEA_IndbOmregnEA_Brak", FnReadChildItemsObligEA_IndbOmregnEA_Brak2798(ndObligatoriskeEASum)),
+			WriteField("ObligEA_IndbOmregnEA_Brak", FnReadChildItemsObligEA_IndbOmregnEA_Brak2798(ndObligatoriskeEASum), FnReadChildItemsObligEA_IndbOmregnEA_Brak2801(ndObligatoriskeEASum)),
+			WriteField("ObligEA_IndbOmregnEA_BrakVandloeb", FnReadChildItemsObligEA_IndbOmregnEA_BrakVandloeb2806(ndObligatoriskeEASum), FnReadChildItemsObligEA_IndbOmregnEA_BrakVandloeb2809(ndObligatoriskeEASum)),
+			WriteField("ObligEA_IndbOmregnEA_PraecisLandbrug", FnReadChildItemsObligEA_IndbOmregnEA_PraecisLandbrug2814(ndObligatoriskeEASum), FnReadChildItemsObligEA_IndbOmregnEA_PraecisLandbrug2817(ndObligatoriskeEASum)),
+			WriteField("ObligEA_Kontrol_EfterAfgroeder", FnReadChildItemsObligEA_Kontrol_EfterAfgroeder2822(ndObligatoriskeEASum), FnReadChildItemsObligEA_Kontrol_EfterAfgroeder2825(ndObligatoriskeEASum)),
+			WriteField("ObligEA_Kontrol_EfterAfgroederNFiks", FnReadChildItemsObligEA_Kontrol_EfterAfgroederNFiks2830(ndObligatoriskeEASum), FnReadChildItemsObligEA_Kontrol_EfterAfgroederNFiks2833(ndObligatoriskeEASum)),
+			WriteField("ObligEA_Kontrol_EfterAfgroederTidlig", FnReadChildItemsObligEA_Kontrol_EfterAfgroederTidlig2838(ndObligatoriskeEASum), FnReadChildItemsObligEA_Kontrol_EfterAfgroederTidlig2841(ndObligatoriskeEASum)),
+			WriteField("ObligEA_Kontrol_EnergiAfgroeder", FnReadChildItemsObligEA_Kontrol_EnergiAfgroeder2846(ndObligatoriskeEASum), FnReadChildItemsObligEA_Kontrol_EnergiAfgroeder2849(ndObligatoriskeEASum)),
+			WriteField("ObligEA_Kontrol_MellemAfgroeder", FnReadChildItemsObligEA_Kontrol_MellemAfgroeder2854(ndObligatoriskeEASum)),
 		};
 	}
 }

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using LiquidTechnologies.DataMapper.Runtime;
-using LiquidTechnologies.DataMapper.Runtime.MessageFormats.Text;
-using LiquidTechnologies.DataMapper.Runtime.MessageFormats.Structured.Edifact.V93B;
 namespace DataTransformationApp {
    /// <exclude/>
    public partial  class GeneratedTransform : ExecutableTransform {
@@ -146,6 +144,52 @@ IDataNodeCol  nodes = ndObligatoriskeEASum.Unwrap().Nodes[new System.String[] {"
 "Number"}];
 return ((IEnumerable<DataNode>)nodes).Wrap(2854, ndObligatoriskeEASum);
 }));
+}
+      /// <summary>
+      /// The numbered reference function of each reader above yields the ObligatoriskeEASum record
+      /// it is given, once.
+      /// </summary>
+      protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsObligatoriskeEASum2802(DataNodeWrapper paramObligatoriskeEASum2675){
+      yield return paramObligatoriskeEASum2675;
+}
+      protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsObligatoriskeEASum2807(DataNodeWrapper paramObligatoriskeEASum2675){
+      yield return paramObligatoriskeEASum2675;
+}
+      protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsObligatoriskeEASum2810(DataNodeWrapper paramObligatoriskeEASum2675){
+      yield return paramObligatoriskeEASum2675;
+}
+      protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsObligatoriskeEASum2815(DataNodeWrapper paramObligatoriskeEASum2675){
+      yield return paramObligatoriskeEASum2675;
+}
+      protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsObligatoriskeEASum2818(DataNodeWrapper paramObligatoriskeEASum2675){
+      yield return paramObligatoriskeEASum2675;
+}
+      protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsObligatoriskeEASum2823(DataNodeWrapper paramObligatoriskeEASum2675){
+      yield return paramObligatoriskeEASum2675;
+}
+      protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsObligatoriskeEASum2826(DataNodeWrapper paramObligatoriskeEASum2675){
+      yield return paramObligatoriskeEASum2675;
+}
+      protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsObligatoriskeEASum2831(DataNodeWrapper paramObligatoriskeEASum2675){
+      yield return paramObligatoriskeEASum2675;
+}
+      protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsObligatoriskeEASum2834(DataNodeWrapper paramObligatoriskeEASum2675){
+      yield return paramObligatoriskeEASum2675;
+}
+      protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsObligatoriskeEASum2839(DataNodeWrapper paramObligatoriskeEASum2675){
+      yield return paramObligatoriskeEASum2675;
+}
+      protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsObligatoriskeEASum2842(DataNodeWrapper paramObligatoriskeEASum2675){
+      yield return paramObligatoriskeEASum2675;
+}
+      protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsObligatoriskeEASum2847(DataNodeWrapper paramObligatoriskeEASum2675){
+      yield return paramObligatoriskeEASum2675;
+}
+      protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsObligatoriskeEASum2850(DataNodeWrapper paramObligatoriskeEASum2675){
+      yield return paramObligatoriskeEASum2675;
+}
+      protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsObligatoriskeEASum2855(DataNodeWrapper paramObligatoriskeEASum2675){
+      yield return paramObligatoriskeEASum2675;
 }
    }
 }

@@ -138,6 +138,9 @@ namespace LiquidTechnologies.DataMapper.Runtime
     public interface IDataNodeCol : IEnumerable<DataNode>
     {
         IDataNodeCol this[string name, string nodeType] { get; }
+
+        /// <summary>The nodes of the name and type that the array holds, in that order.</summary>
+        IDataNodeCol this[string[] nameAndType] { get; }
     }
 
     internal partial class DataNodeCol : IDataNodeCol
@@ -152,6 +155,8 @@ namespace LiquidTechnologies.DataMapper.Runtime
         /// <summary>The nodes of the given name and type, in document order.</summary>
         public IDataNodeCol this[string name, string nodeType] =>
             new DataNodeCol(_nodes.Where(n => n.Name == name && n.NodeType == nodeType));
+
+        public IDataNodeCol this[string[] nameAndType] => this[nameAndType[0], nameAndType[1]];
 
         public IEnumerator<DataNode> GetEnumerator() => _nodes.GetEnumerator();
 
