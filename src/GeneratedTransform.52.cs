@@ -199,7 +199,14 @@ namespace DataTransformationApp
 			WriteField("ObligEA_Kontrol_EfterAfgroederNFiks", FnReadChildItemsObligEA_Kontrol_EfterAfgroederNFiks2830(ndObligatoriskeEASum), FnReadChildItemsObligEA_Kontrol_EfterAfgroederNFiks2833(ndObligatoriskeEASum)),
 			WriteField("ObligEA_Kontrol_EfterAfgroederTidlig", FnReadChildItemsObligEA_Kontrol_EfterAfgroederTidlig2838(ndObligatoriskeEASum), FnReadChildItemsObligEA_Kontrol_EfterAfgroederTidlig2841(ndObligatoriskeEASum)),
 			WriteField("ObligEA_Kontrol_EnergiAfgroeder", FnReadChildItemsObligEA_Kontrol_EnergiAfgroeder2846(ndObligatoriskeEASum), FnReadChildItemsObligEA_Kontrol_EnergiAfgroeder2849(ndObligatoriskeEASum)),
-			WriteField("ObligEA_Kontrol_MellemAfgroeder", FnReadChildItemsObligEA_Kontrol_MellemAfgroeder2854(ndObligatoriskeEASum)),
+			WriteField("ObligEA_Kontrol_MellemAfgroeder", FnReadChildItemsObligEA_Kontrol_MellemAfgroeder2854(ndObligatoriskeEASum), FnReadChildItemsObligEA_Kontrol_MellemAfgroeder2857(ndObligatoriskeEASum), FnConstant2860()),
+			WriteField("ObligEA_Kontrol_TidligSaaning", FnReadChildItemsObligEA_Kontrol_TidligSaaning2862(ndObligatoriskeEASum), FnReadChildItemsObligEA_Kontrol_TidligSaaning2865(ndObligatoriskeEASum), FnConstant2868()),
+			WriteField("ObligEA_Kontrol_Brak", FnReadChildItemsObligEA_Kontrol_Brak2870(ndObligatoriskeEASum), FnReadChildItemsObligEA_Kontrol_Brak2873(ndObligatoriskeEASum), FnConstant2876()),
+			WriteField("ObligEA_Kontrol_BrakVandloeb", FnReadChildItemsObligEA_Kontrol_BrakVandloeb2878(ndObligatoriskeEASum), FnReadChildItemsObligEA_Kontrol_BrakVandloeb2881(ndObligatoriskeEASum), FnConstant2884()),
+			WriteField("ObligEA_Kontrol_PraecisLandbrug", FnReadChildItemsObligEA_Kontrol_PraecisLandbrug2886(ndObligatoriskeEASum), FnReadChildItemsObligEA_Kontrol_PraecisLandbrug2889(ndObligatoriskeEASum), FnConstant2892()),
+			WriteField("ObligEA_SB_EfterAfgroeder", FnReadChildItemsObligEA_SB_EfterAfgroeder2894(ndObligatoriskeEASum), FnReadChildItemsObligEA_SB_EfterAfgroeder2897(ndObligatoriskeEASum), FnConstant2900()),
+			WriteField("ObligEA_SB_EfterAfgroederNFiks", FnReadChildItemsObligEA_SB_EfterAfgroederNFiks2902(ndObligatoriskeEASum), FnReadChildItemsObligEA_SB_EfterAfgroederNFiks2905(ndObligatoriskeEASum), FnConstant2908()),
+			WriteField("ObligEA_SB_EfterAfgroederTidlig", FnReadChildItemsObligEA_SB_EfterAfgroederTidlig2910(ndObligatoriskeEASum)),
 		};
 	}
 }

@@ -9,7 +9,7 @@ namespace DataTransformationApp {
     /// renaming or renumbering one breaks the link between a reader and the id it stamps on its
     /// output.
     /// </summary>
-    public class GeneratedTransform : ExecutableTransform {
+    public partial class GeneratedTransform : ExecutableTransform {
         /// <summary>
         /// Reads the "Null" form of ObligEA_Kontrol_MellemAfgroeder. The path is the two-step name
         /// array, so only a child with that name and that type matches, and a number under the same

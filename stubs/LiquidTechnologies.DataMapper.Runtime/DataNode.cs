@@ -37,6 +37,18 @@ namespace LiquidTechnologies.DataMapper.Runtime
         /// <summary>The children, looked up by name and type.</summary>
         public IDataNodeCol Nodes => new DataNodeCol(_children);
 
+        /// <summary>
+        /// A virtual child of <paramref name="parent"/> named <paramref name="name"/>: a fresh node
+        /// outside the tree that holds the parent's value and children without taking them over
+        /// (they keep their own parent).
+        /// </summary>
+        public static DataNode CreateVirtualChild(string name, DataNode parent)
+        {
+            DataNode node = new DataNode(name, parent.NodeType, parent.Data) { ParentNode = parent };
+            node._children.AddRange(parent._children);
+            return node;
+        }
+
         public void AddChild(DataNode child)
         {
             child.ParentNode = this;

@@ -55,6 +55,26 @@ namespace LiquidTechnologies.DataMapper.Runtime
         /// </summary>
         protected DataNode Constant(int id, VoidCol value) => new DataNode("", "Null", null);
 
+        /// <summary>
+        /// A virtual node named <paramref name="name"/> under <paramref name="parent"/>, yielded by
+        /// function <paramref name="id"/>: it stands for the parent's content (see
+        /// <see cref="DataNode.CreateVirtualChild"/>), made afresh on each call.
+        /// </summary>
+        protected DataNodeWrapper CreateVirtualChildNode(int id, string name, DataNodeWrapper parent)
+        {
+            return new DataNodeWrapper(DataNode.CreateVirtualChild(name, parent.Unwrap()), id, parent);
+        }
+
+        /// <summary>
+        /// A virtual node that holds the text <paramref name="value"/>, yielded by function
+        /// <paramref name="id"/>; the callers pass true for <paramref name="isFixed"/>, a value
+        /// fixed in the mapping.
+        /// </summary>
+        protected DataNodeWrapper CreateVirtualNode(int id, string value, bool isFixed)
+        {
+            return new DataNode("", "String", value).AsWrapper(id);
+        }
+
         public virtual void Dispose()
         {
         }
