@@ -206,7 +206,14 @@ namespace DataTransformationApp
 			WriteField("ObligEA_Kontrol_PraecisLandbrug", FnReadChildItemsObligEA_Kontrol_PraecisLandbrug2886(ndObligatoriskeEASum), FnReadChildItemsObligEA_Kontrol_PraecisLandbrug2889(ndObligatoriskeEASum), FnConstant2892()),
 			WriteField("ObligEA_SB_EfterAfgroeder", FnReadChildItemsObligEA_SB_EfterAfgroeder2894(ndObligatoriskeEASum), FnReadChildItemsObligEA_SB_EfterAfgroeder2897(ndObligatoriskeEASum), FnConstant2900()),
 			WriteField("ObligEA_SB_EfterAfgroederNFiks", FnReadChildItemsObligEA_SB_EfterAfgroederNFiks2902(ndObligatoriskeEASum), FnReadChildItemsObligEA_SB_EfterAfgroederNFiks2905(ndObligatoriskeEASum), FnConstant2908()),
-			WriteField("ObligEA_SB_EfterAfgroederTidlig", FnReadChildItemsObligEA_SB_EfterAfgroederTidlig2910(ndObligatoriskeEASum)),
+			WriteField("ObligEA_SB_EfterAfgroederTidlig", FnReadChildItemsObligEA_SB_EfterAfgroederTidlig2910(ndObligatoriskeEASum), FnReadChildItemsObligEA_SB_EfterAfgroederTidlig2913(ndObligatoriskeEASum), FnConstant2916()),
+			WriteField("ObligEA_SB_EnergiAfgroeder", FnReadChildItemsObligEA_SB_EnergiAfgroeder2918(ndObligatoriskeEASum), FnReadChildItemsObligEA_SB_EnergiAfgroeder2921(ndObligatoriskeEASum), FnConstant2924()),
+			WriteField("ObligEA_SB_MellemAfgroeder", FnReadChildItemsObligEA_SB_MellemAfgroeder2926(ndObligatoriskeEASum), FnReadChildItemsObligEA_SB_MellemAfgroeder2929(ndObligatoriskeEASum), FnConstant2932()),
+			WriteField("ObligEA_SB_TidligSaaning", FnReadChildItemsObligEA_SB_TidligSaaning2934(ndObligatoriskeEASum), FnReadChildItemsObligEA_SB_TidligSaaning2937(ndObligatoriskeEASum), FnConstant2940()),
+			WriteField("ObligEA_SB_Brak", FnReadChildItemsObligEA_SB_Brak2942(ndObligatoriskeEASum), FnReadChildItemsObligEA_SB_Brak2945(ndObligatoriskeEASum), FnConstant2948()),
+			WriteField("ObligEA_SB_BrakVandloeb", FnReadChildItemsObligEA_SB_BrakVandloeb2950(ndObligatoriskeEASum), FnReadChildItemsObligEA_SB_BrakVandloeb2953(ndObligatoriskeEASum), FnConstant2956()),
+			WriteField("ObligEA_SB_PraecisLandbrug", FnReadChildItemsObligEA_SB_PraecisLandbrug2958(ndObligatoriskeEASum), FnReadChildItemsObligEA_SB_PraecisLandbrug2961(ndObligatoriskeEASum), FnConstant2964()),
+			WriteField("ObligEA_ManglHa_EfterAfgroeder", FnReadChildItemsObligEA_ManglHa_EfterAfgroeder2966(ndObligatoriskeEASum)),
 		};
 	}
 }

@@ -2,6 +2,7 @@
 // a node as one mapping function hands it to the next, tagged with that function's id.
 using System.Collections.Generic;
 using System.Linq;
+using System.Xml;
 
 namespace LiquidTechnologies.DataMapper.Runtime
 {
@@ -47,6 +48,16 @@ namespace LiquidTechnologies.DataMapper.Runtime
         public static IEnumerable<DataNodeWrapper> Wrap(this IEnumerable<DataNode> nodes, int id, params DataNodeWrapper[] parents)
         {
             return nodes.Select(node => new DataNodeWrapper(node, id, parents));
+        }
+
+        /// <summary>
+        /// A path, as given, for a constant: a text node that no function of its own yields (id -1).
+        /// The path is not resolved here; <paramref name="namespaces"/> binds its prefixes for
+        /// whatever applies it to a node.
+        /// </summary>
+        public static DataNodeWrapper Wrap(string path, XmlNamespaceManager namespaces)
+        {
+            return new DataNodeWrapper(new DataNode("", "String", path));
         }
 
         /// <summary>The node yielded by the function of the given id; null for no node (a failed cast).</summary>

@@ -2,6 +2,7 @@
 // the base of a generated transform, its licence registration and its parameters.
 using System;
 using System.Collections.Generic;
+using System.Xml;
 
 namespace LiquidTechnologies.DataMapper.Runtime
 {
@@ -26,6 +27,9 @@ namespace LiquidTechnologies.DataMapper.Runtime
         }
 
         protected ParameterCollection Parameters { get; private set; }
+
+        /// <summary>The namespace prefixes that the transform's paths may use; it binds none of its own.</summary>
+        protected XmlNamespaceManager NamespaceManager { get; } = new XmlNamespaceManager(new NameTable());
 
         public virtual void Init(ParameterCollection parameters)
         {
