@@ -214,6 +214,14 @@ namespace DataTransformationApp
 			WriteField("ObligEA_SB_BrakVandloeb", FnReadChildItemsObligEA_SB_BrakVandloeb2950(ndObligatoriskeEASum), FnReadChildItemsObligEA_SB_BrakVandloeb2953(ndObligatoriskeEASum), FnConstant2956()),
 			WriteField("ObligEA_SB_PraecisLandbrug", FnReadChildItemsObligEA_SB_PraecisLandbrug2958(ndObligatoriskeEASum), FnReadChildItemsObligEA_SB_PraecisLandbrug2961(ndObligatoriskeEASum), FnConstant2964()),
 			WriteField("ObligEA_ManglHa_EfterAfgroeder", FnReadChildItemsObligEA_ManglHa_EfterAfgroeder2966(ndObligatoriskeEASum)),
+			WriteField("ObligEA_ManglHa_BrakVandloeb", FnReadChildItemsObligEA_ManglHa_BrakVandloeb3025(ndObligatoriskeEASum)),
+			WriteField("ObligEA_ManglHa_PraecisLandbrug", FnReadChildItemsObligEA_ManglHa_PraecisLandbrug3030(ndObligatoriskeEASum), FnReadChildItemsObligEA_ManglHa_PraecisLandbrug3033(ndObligatoriskeEASum)),
+			WriteField("ObligEA_ManglHaOmregnEA_EfterAfgroeder", FnReadChildItemsObligEA_ManglHaOmregnEA_EfterAfgroeder3038(ndObligatoriskeEASum), FnReadChildItemsObligEA_ManglHaOmregnEA_EfterAfgroeder3041(ndObligatoriskeEASum)),
+			WriteField("ObligEA_ManglHaOmregnEA_EfterAfgroederNFiks", FnReadChildItemsObligEA_ManglHaOmregnEA_EfterAfgroederNFiks3046(ndObligatoriskeEASum), FnReadChildItemsObligEA_ManglHaOmregnEA_EfterAfgroederNFiks3049(ndObligatoriskeEASum)),
+			WriteField("ObligEA_ManglHaOmregnEA_EfterAfgroederTidlig", FnReadChildItemsObligEA_ManglHaOmregnEA_EfterAfgroederTidlig3054(ndObligatoriskeEASum), FnReadChildItemsObligEA_ManglHaOmregnEA_EfterAfgroederTidlig3057(ndObligatoriskeEASum)),
+			WriteField("ObligEA_ManglHaOmregnEA_EnergiAfgroeder", FnReadChildItemsObligEA_ManglHaOmregnEA_EnergiAfgroeder3062(ndObligatoriskeEASum), FnReadChildItemsObligEA_ManglHaOmregnEA_EnergiAfgroeder3065(ndObligatoriskeEASum)),
+			WriteField("ObligEA_ManglHaOmregnEA_MellemAfgroeder", FnReadChildItemsObligEA_ManglHaOmregnEA_MellemAfgroeder3070(ndObligatoriskeEASum), FnReadChildItemsObligEA_ManglHaOmregnEA_MellemAfgroeder3073(ndObligatoriskeEASum)),
+			WriteField("ObligEA_ManglHaOmregnEA_TidligSaaning", FnReadChildItemsObligEA_ManglHaOmregnEA_TidligSaaning3078(ndObligatoriskeEASum)),
 		};
 	}
 }

@@ -42,10 +42,21 @@ namespace LiquidTechnologies.DataMapper.Runtime
         /// outside the tree that holds the parent's value and children without taking them over
         /// (they keep their own parent).
         /// </summary>
-        public static DataNode CreateVirtualChild(string name, DataNode parent)
+        internal static DataNode CreateVirtualChild(string name, DataNode parent)
         {
             DataNode node = new DataNode(name, parent.NodeType, parent.Data) { ParentNode = parent };
             node._children.AddRange(parent._children);
+            return node;
+        }
+
+        /// <summary>
+        /// A node that refers to the given nodes: it holds them as its children without taking
+        /// them over (they keep their own parent).
+        /// </summary>
+        internal static DataNode CreateReference(IEnumerable<DataNode> referents)
+        {
+            DataNode node = new DataNode("", "Reference", null);
+            node._children.AddRange(referents);
             return node;
         }
 

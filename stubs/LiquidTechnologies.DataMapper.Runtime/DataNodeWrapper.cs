@@ -60,6 +60,16 @@ namespace LiquidTechnologies.DataMapper.Runtime
             return new DataNodeWrapper(new DataNode("", "String", path));
         }
 
+        /// <summary>
+        /// One node yielded by the function of the given id that refers to all the values (see
+        /// <see cref="DataNode.CreateReference"/>); for no values, a reference with nothing in it.
+        /// </summary>
+        public static DataNodeWrapper WrapForReference(this IEnumerable<DataNodeWrapper> values, int id)
+        {
+            DataNodeWrapper[] wrappers = values.ToArray();
+            return new DataNodeWrapper(DataNode.CreateReference(wrappers.Select(nd => nd.Unwrap())), id, wrappers);
+        }
+
         /// <summary>The node yielded by the function of the given id; null for no node (a failed cast).</summary>
         public static DataNodeWrapper Wrap(this DataNode node, int id, params DataNodeWrapper[] parents)
         {

@@ -2,6 +2,7 @@
 // the base of a generated transform, its licence registration and its parameters.
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Xml;
 
 namespace LiquidTechnologies.DataMapper.Runtime
@@ -77,6 +78,12 @@ namespace LiquidTechnologies.DataMapper.Runtime
         protected DataNodeWrapper CreateVirtualNode(int id, string value, bool isFixed)
         {
             return new DataNode("", "String", value).AsWrapper(id);
+        }
+
+        /// <summary>Reports to the trace listeners that the fallback of function <paramref name="id"/> was reached.</summary>
+        protected void ReportFallback(int id)
+        {
+            Trace.WriteLine(string.Format("Fallback {0} reached.", id), GetType().Name);
         }
 
         public virtual void Dispose()
