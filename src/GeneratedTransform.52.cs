@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using LiquidTechnologies.DataMapper.Runtime;
-using LiquidTechnologies.DataMapper.Runtime.Json;
 
 using System.Collections.Generic;
 
@@ -97,5 +96,132 @@ namespace DataTransformationApp
 			// Only the "Number" reader of this field is shown here.
 			return(FnRefReadChildItemsObligatoriskeEASum2687(paramObligatoriskeEASum2675).SelectMany((ndObligatoriskeEASum) => {  return(ndObligatoriskeEASum.Unwrap().Nodes["ObligEA_Indb_EfterAfgroederNFiks", "Number"].Wrap(2686,ndObligatoriskeEASum));  }));
 		}
+
+		/// <summary>
+		/// Each reader above takes its record through its own Ref reader, which yields the record
+		/// it is given, once.
+		/// </summary>
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2636(DataNodeWrapper paramPligtigeEASum2232)
+		{
+			yield return paramPligtigeEASum2232;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2639(DataNodeWrapper paramPligtigeEASum2232)
+		{
+			yield return paramPligtigeEASum2232;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2644(DataNodeWrapper paramPligtigeEASum2232)
+		{
+			yield return paramPligtigeEASum2232;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2647(DataNodeWrapper paramPligtigeEASum2232)
+		{
+			yield return paramPligtigeEASum2232;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2652(DataNodeWrapper paramPligtigeEASum2232)
+		{
+			yield return paramPligtigeEASum2232;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2655(DataNodeWrapper paramPligtigeEASum2232)
+		{
+			yield return paramPligtigeEASum2232;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2660(DataNodeWrapper paramPligtigeEASum2232)
+		{
+			yield return paramPligtigeEASum2232;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2663(DataNodeWrapper paramPligtigeEASum2232)
+		{
+			yield return paramPligtigeEASum2232;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2668(DataNodeWrapper paramPligtigeEASum2232)
+		{
+			yield return paramPligtigeEASum2232;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2671(DataNodeWrapper paramPligtigeEASum2232)
+		{
+			yield return paramPligtigeEASum2232;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsKontrol2676(DataNodeWrapper paramKontrol2229)
+		{
+			yield return paramKontrol2229;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsObligatoriskeEASum2679(DataNodeWrapper paramObligatoriskeEASum2675)
+		{
+			yield return paramObligatoriskeEASum2675;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsObligatoriskeEASum2682(DataNodeWrapper paramObligatoriskeEASum2675)
+		{
+			yield return paramObligatoriskeEASum2675;
+		}
+
+		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsObligatoriskeEASum2687(DataNodeWrapper paramObligatoriskeEASum2675)
+		{
+			yield return paramObligatoriskeEASum2675;
+		}
+
+		/// <summary>
+		/// Writes the fields of an ObligatoriskeEASum record (id 2675), in the order their readers
+		/// are numbered: each field's value, else an empty element for its "Null" reader, else its
+		/// constant default where the mapping has one.
+		/// </summary>
+		protected virtual IEnumerable<DataNode>[] WriteObligatoriskeEASum2675(DataNodeWrapper ndObligatoriskeEASum) => new[] {
+			WriteField("ObligEA_Indb_EfterAfgroeder", FnReadChildItemsObligEA_Indb_EfterAfgroeder2678(ndObligatoriskeEASum), FnReadChildItemsObligEA_Indb_EfterAfgroeder2681(ndObligatoriskeEASum)),
+			WriteField("ObligEA_Indb_EfterAfgroederNFiks", FnReadChildItemsObligEA_Indb_EfterAfgroederNFiks2686(ndObligatoriskeEASum), FnReadChildItemsObligEA_Indb_EfterAfgroederNFiks2689(ndObligatoriskeEASum), FnConstant2692()),
+			WriteField("ObligEA_Indb_EfterAfgroederTidlig", FnReadChildItemsObligEA_Indb_EfterAfgroederTidlig2694(ndObligatoriskeEASum), FnReadChildItemsObligEA_Indb_EfterAfgroederTidlig2697(ndObligatoriskeEASum), FnConstant2700()),
+			WriteField("ObligEA_Indb_EnergiAfgroeder", FnReadChildItemsObligEA_Indb_EnergiAfgroeder2702(ndObligatoriskeEASum), FnReadChildItemsObligEA_Indb_EnergiAfgroeder2705(ndObligatoriskeEASum), FnConstant2708()),
+			WriteField("ObligEA_Indb_MellemAfgroeder", FnReadChildItemsObligEA_Indb_MellemAfgroeder2710(ndObligatoriskeEASum), FnReadChildItemsObligEA_Indb_MellemAfgroeder2713(ndObligatoriskeEASum), FnConstant2716()),
+			WriteField("ObligEA_Indb_TidligSaaning", FnReadChildItemsObligEA_Indb_TidligSaaning2718(ndObligatoriskeEASum), FnReadChildItemsObligEA_Indb_TidligSaaning2721(ndObligatoriskeEASum), FnConstant2724()),
+			WriteField("ObligEA_Indb_Brak", FnReadChildItemsObligEA_Indb_Brak2726(ndObligatoriskeEASum), FnReadChildItemsObligEA_Indb_Brak2729(ndObligatoriskeEASum), FnConstant2732()),
+			WriteField("ObligEA_Indb_BrakVandloeb", FnReadChildItemsObligEA_Indb_BrakVandloeb2734(ndObligatoriskeEASum), FnReadChildItemsObligEA_Indb_BrakVandloeb2737(ndObligatoriskeEASum), FnConstant2740()),
+			WriteField("ObligEA_Indb_PraecisLandbrug", FnReadChildItemsObligEA_Indb_PraecisLandbrug2742(ndObligatoriskeEASum), FnReadChildItemsObligEA_Indb_PraecisLandbrug2745(ndObligatoriskeEASum), FnConstant2748()),
+			WriteField("ObligEA_IndbOmregnEA_EfterAfgroeder", FnReadChildItemsObligEA_IndbOmregnEA_EfterAfgroeder2750(ndObligatoriskeEASum), FnReadChildItemsObligEA_IndbOmregnEA_EfterAfgroeder2753(ndObligatoriskeEASum), FnConstant2756()),
+			WriteField("ObligEA_IndbOmregnEA_EfterAfgroederNFiks", FnReadChildItemsObligEA_IndbOmregnEA_EfterAfgroederNFiks2758(ndObligatoriskeEASum), FnReadChildItemsObligEA_IndbOmregnEA_EfterAfgroederNFiks2761(ndObligatoriskeEASum), FnConstant2764()),
+			WriteField("ObligEA_IndbOmregnEA_EfterAfgroederTidlig", FnReadChildItemsObligEA_IndbOmregnEA_EfterAfgroederTidlig2766(ndObligatoriskeEASum), FnReadChildItemsObligEA_IndbOmregnEA_EfterAfgroederTidlig2769(ndObligatoriskeEASum), FnConstant2772()),
+			WriteField("ObligEA_IndbOmregnEA_EnergiAfgroeder", FnReadChildItemsObligEA_IndbOmregnEA_EnergiAfgroeder2774(ndObligatoriskeEASum), FnReadChildItemsObligEA_IndbOmregnEA_EnergiAfgroeder2777(ndObligatoriskeEASum), FnConstant2780()),
+			WriteField("ObligEA_IndbOmregnEA_MellemAfgroeder", FnReadChildItemsObligEA_IndbOmregnEA_MellemAfgroeder2782(ndObligatoriskeEASum), FnReadChildItemsObligEA_IndbOmregnEA_MellemAfgroeder2785(ndObligatoriskeEASum), FnConstant2788()),
+			WriteField("ObligEA_IndbOmregnEA_TidligSaaning", FnReadChildItemsObligEA_IndbOmregnEA_TidligSaaning2790(ndObligatoriskeEASum), FnReadChildItemsObligEA_IndbOmregnEA_TidligSaaning2793(ndObligatoriskeEASum), FnConstant2796()),
+			WriteField("ObligEA_IndbOmregnEA_Brak", FnReadChildItemsObligEA_IndbOmregnEA_Brak2798(ndObligatoriskeEASum), FnReadChildItemsObligEA_IndbOmregnEA_Brak2801(ndObligatoriskeEASum)),
+			WriteField("ObligEA_IndbOmregnEA_BrakVandloeb", FnReadChildItemsObligEA_IndbOmregnEA_BrakVandloeb2806(ndObligatoriskeEASum), FnReadChildItemsObligEA_IndbOmregnEA_BrakVandloeb2809(ndObligatoriskeEASum)),
+			WriteField("ObligEA_IndbOmregnEA_PraecisLandbrug", FnReadChildItemsObligEA_IndbOmregnEA_PraecisLandbrug2814(ndObligatoriskeEASum), FnReadChildItemsObligEA_IndbOmregnEA_PraecisLandbrug2817(ndObligatoriskeEASum)),
+			WriteField("ObligEA_Kontrol_EfterAfgroeder", FnReadChildItemsObligEA_Kontrol_EfterAfgroeder2822(ndObligatoriskeEASum), FnReadChildItemsObligEA_Kontrol_EfterAfgroeder2825(ndObligatoriskeEASum)),
+			WriteField("ObligEA_Kontrol_EfterAfgroederNFiks", FnReadChildItemsObligEA_Kontrol_EfterAfgroederNFiks2830(ndObligatoriskeEASum), FnReadChildItemsObligEA_Kontrol_EfterAfgroederNFiks2833(ndObligatoriskeEASum)),
+			WriteField("ObligEA_Kontrol_EfterAfgroederTidlig", FnReadChildItemsObligEA_Kontrol_EfterAfgroederTidlig2838(ndObligatoriskeEASum), FnReadChildItemsObligEA_Kontrol_EfterAfgroederTidlig2841(ndObligatoriskeEASum)),
+			WriteField("ObligEA_Kontrol_EnergiAfgroeder", FnReadChildItemsObligEA_Kontrol_EnergiAfgroeder2846(ndObligatoriskeEASum), FnReadChildItemsObligEA_Kontrol_EnergiAfgroeder2849(ndObligatoriskeEASum)),
+			WriteField("ObligEA_Kontrol_MellemAfgroeder", FnReadChildItemsObligEA_Kontrol_MellemAfgroeder2854(ndObligatoriskeEASum), FnReadChildItemsObligEA_Kontrol_MellemAfgroeder2857(ndObligatoriskeEASum), FnConstant2860()),
+			WriteField("ObligEA_Kontrol_TidligSaaning", FnReadChildItemsObligEA_Kontrol_TidligSaaning2862(ndObligatoriskeEASum), FnReadChildItemsObligEA_Kontrol_TidligSaaning2865(ndObligatoriskeEASum), FnConstant2868()),
+			WriteField("ObligEA_Kontrol_Brak", FnReadChildItemsObligEA_Kontrol_Brak2870(ndObligatoriskeEASum), FnReadChildItemsObligEA_Kontrol_Brak2873(ndObligatoriskeEASum), FnConstant2876()),
+			WriteField("ObligEA_Kontrol_BrakVandloeb", FnReadChildItemsObligEA_Kontrol_BrakVandloeb2878(ndObligatoriskeEASum), FnReadChildItemsObligEA_Kontrol_BrakVandloeb2881(ndObligatoriskeEASum), FnConstant2884()),
+			WriteField("ObligEA_Kontrol_PraecisLandbrug", FnReadChildItemsObligEA_Kontrol_PraecisLandbrug2886(ndObligatoriskeEASum), FnReadChildItemsObligEA_Kontrol_PraecisLandbrug2889(ndObligatoriskeEASum), FnConstant2892()),
+			WriteField("ObligEA_SB_EfterAfgroeder", FnReadChildItemsObligEA_SB_EfterAfgroeder2894(ndObligatoriskeEASum), FnReadChildItemsObligEA_SB_EfterAfgroeder2897(ndObligatoriskeEASum), FnConstant2900()),
+			WriteField("ObligEA_SB_EfterAfgroederNFiks", FnReadChildItemsObligEA_SB_EfterAfgroederNFiks2902(ndObligatoriskeEASum), FnReadChildItemsObligEA_SB_EfterAfgroederNFiks2905(ndObligatoriskeEASum), FnConstant2908()),
+			WriteField("ObligEA_SB_EfterAfgroederTidlig", FnReadChildItemsObligEA_SB_EfterAfgroederTidlig2910(ndObligatoriskeEASum), FnReadChildItemsObligEA_SB_EfterAfgroederTidlig2913(ndObligatoriskeEASum), FnConstant2916()),
+			WriteField("ObligEA_SB_EnergiAfgroeder", FnReadChildItemsObligEA_SB_EnergiAfgroeder2918(ndObligatoriskeEASum), FnReadChildItemsObligEA_SB_EnergiAfgroeder2921(ndObligatoriskeEASum), FnConstant2924()),
+			WriteField("ObligEA_SB_MellemAfgroeder", FnReadChildItemsObligEA_SB_MellemAfgroeder2926(ndObligatoriskeEASum), FnReadChildItemsObligEA_SB_MellemAfgroeder2929(ndObligatoriskeEASum), FnConstant2932()),
+			WriteField("ObligEA_SB_TidligSaaning", FnReadChildItemsObligEA_SB_TidligSaaning2934(ndObligatoriskeEASum), FnReadChildItemsObligEA_SB_TidligSaaning2937(ndObligatoriskeEASum), FnConstant2940()),
+			WriteField("ObligEA_SB_Brak", FnReadChildItemsObligEA_SB_Brak2942(ndObligatoriskeEASum), FnReadChildItemsObligEA_SB_Brak2945(ndObligatoriskeEASum), FnConstant2948()),
+			WriteField("ObligEA_SB_BrakVandloeb", FnReadChildItemsObligEA_SB_BrakVandloeb2950(ndObligatoriskeEASum), FnReadChildItemsObligEA_SB_BrakVandloeb2953(ndObligatoriskeEASum), FnConstant2956()),
+			WriteField("ObligEA_SB_PraecisLandbrug", FnReadChildItemsObligEA_SB_PraecisLandbrug2958(ndObligatoriskeEASum), FnReadChildItemsObligEA_SB_PraecisLandbrug2961(ndObligatoriskeEASum), FnConstant2964()),
+			WriteField("ObligEA_ManglHa_EfterAfgroeder", FnReadChildItemsObligEA_ManglHa_EfterAfgroeder2966(ndObligatoriskeEASum)),
+			WriteField("ObligEA_ManglHa_BrakVandloeb", FnReadChildItemsObligEA_ManglHa_BrakVandloeb3025(ndObligatoriskeEASum)),
+			WriteField("ObligEA_ManglHa_PraecisLandbrug", FnReadChildItemsObligEA_ManglHa_PraecisLandbrug3030(ndObligatoriskeEASum), FnReadChildItemsObligEA_ManglHa_PraecisLandbrug3033(ndObligatoriskeEASum)),
+			WriteField("ObligEA_ManglHaOmregnEA_EfterAfgroeder", FnReadChildItemsObligEA_ManglHaOmregnEA_EfterAfgroeder3038(ndObligatoriskeEASum), FnReadChildItemsObligEA_ManglHaOmregnEA_EfterAfgroeder3041(ndObligatoriskeEASum)),
+			WriteField("ObligEA_ManglHaOmregnEA_EfterAfgroederNFiks", FnReadChildItemsObligEA_ManglHaOmregnEA_EfterAfgroederNFiks3046(ndObligatoriskeEASum), FnReadChildItemsObligEA_ManglHaOmregnEA_EfterAfgroederNFiks3049(ndObligatoriskeEASum)),
+			WriteField("ObligEA_ManglHaOmregnEA_EfterAfgroederTidlig", FnReadChildItemsObligEA_ManglHaOmregnEA_EfterAfgroederTidlig3054(ndObligatoriskeEASum), FnReadChildItemsObligEA_ManglHaOmregnEA_EfterAfgroederTidlig3057(ndObligatoriskeEASum)),
+			WriteField("ObligEA_ManglHaOmregnEA_EnergiAfgroeder", FnReadChildItemsObligEA_ManglHaOmregnEA_EnergiAfgroeder3062(ndObligatoriskeEASum), FnReadChildItemsObligEA_ManglHaOmregnEA_EnergiAfgroeder3065(ndObligatoriskeEASum)),
+			WriteField("ObligEA_ManglHaOmregnEA_MellemAfgroeder", FnReadChildItemsObligEA_ManglHaOmregnEA_MellemAfgroeder3070(ndObligatoriskeEASum), FnReadChildItemsObligEA_ManglHaOmregnEA_MellemAfgroeder3073(ndObligatoriskeEASum)),
+			WriteField("ObligEA_ManglHaOmregnEA_TidligSaaning", FnReadChildItemsObligEA_ManglHaOmregnEA_TidligSaaning3078(ndObligatoriskeEASum)),
+		};
 	}
 }

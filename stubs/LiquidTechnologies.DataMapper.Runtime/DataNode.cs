@@ -37,6 +37,29 @@ namespace LiquidTechnologies.DataMapper.Runtime
         /// <summary>The children, looked up by name and type.</summary>
         public IDataNodeCol Nodes => new DataNodeCol(_children);
 
+        /// <summary>
+        /// A virtual child of <paramref name="parent"/> named <paramref name="name"/>: a fresh node
+        /// outside the tree that holds the parent's value and children without taking them over
+        /// (they keep their own parent).
+        /// </summary>
+        internal static DataNode CreateVirtualChild(string name, DataNode parent)
+        {
+            DataNode node = new DataNode(name, parent.NodeType, parent.Data) { ParentNode = parent };
+            node._children.AddRange(parent._children);
+            return node;
+        }
+
+        /// <summary>
+        /// A node that refers to the given nodes: it holds them as its children without taking
+        /// them over (they keep their own parent).
+        /// </summary>
+        internal static DataNode CreateReference(IEnumerable<DataNode> referents)
+        {
+            DataNode node = new DataNode("", "Reference", null);
+            node._children.AddRange(referents);
+            return node;
+        }
+
         public void AddChild(DataNode child)
         {
             child.ParentNode = this;
@@ -143,6 +166,9 @@ namespace LiquidTechnologies.DataMapper.Runtime
     public interface IDataNodeCol : IEnumerable<DataNode>
     {
         IDataNodeCol this[string name, string nodeType] { get; }
+
+        /// <summary>The nodes of the name and type that the array holds, in that order.</summary>
+        IDataNodeCol this[string[] nameAndType] { get; }
     }
 
     internal partial class DataNodeCol : IDataNodeCol
@@ -157,6 +183,8 @@ namespace LiquidTechnologies.DataMapper.Runtime
         /// <summary>The nodes of the given name and type, in document order.</summary>
         public IDataNodeCol this[string name, string nodeType] =>
             new DataNodeCol(_nodes.Where(n => n.Name == name && n.NodeType == nodeType));
+
+        public IDataNodeCol this[string[] nameAndType] => this[nameAndType[0], nameAndType[1]];
 
         public IEnumerator<DataNode> GetEnumerator() => _nodes.GetEnumerator();
 

@@ -2,6 +2,8 @@
 // the base of a generated transform, its licence registration and its parameters.
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.Xml;
 
 namespace LiquidTechnologies.DataMapper.Runtime
 {
@@ -41,6 +43,9 @@ namespace LiquidTechnologies.DataMapper.Runtime
 
         protected ParameterCollection Parameters { get; private set; }
 
+        /// <summary>The namespace prefixes that the transform's paths may use; it binds none of its own.</summary>
+        protected XmlNamespaceManager NamespaceManager { get; } = new XmlNamespaceManager(new NameTable());
+
         public virtual void Init(ParameterCollection parameters)
         {
             Parameters = parameters;
@@ -59,6 +64,41 @@ namespace LiquidTechnologies.DataMapper.Runtime
         }
 
         public abstract IEnumerable<DataNode> Execute();
+
+        /// <summary>The undefined value: a node with no value, yielded by no function (id -1).</summary>
+        protected DataNodeWrapper Undefined => new DataNode("", "Null", null).AsWrapper(-1);
+
+        /// <summary>
+        /// The constant of function <paramref name="id"/> whose value is an empty collection: a
+        /// node with no value.
+        /// </summary>
+        protected DataNode Constant(int id, VoidCol value) => new DataNode("", "Null", null);
+
+        /// <summary>
+        /// A virtual node named <paramref name="name"/> under <paramref name="parent"/>, yielded by
+        /// function <paramref name="id"/>: it stands for the parent's content (see
+        /// <see cref="DataNode.CreateVirtualChild"/>), made afresh on each call.
+        /// </summary>
+        protected DataNodeWrapper CreateVirtualChildNode(int id, string name, DataNodeWrapper parent)
+        {
+            return new DataNodeWrapper(DataNode.CreateVirtualChild(name, parent.Unwrap()), id, parent);
+        }
+
+        /// <summary>
+        /// A virtual node that holds the text <paramref name="value"/>, yielded by function
+        /// <paramref name="id"/>; the callers pass true for <paramref name="isFixed"/>, a value
+        /// fixed in the mapping.
+        /// </summary>
+        protected DataNodeWrapper CreateVirtualNode(int id, string value, bool isFixed)
+        {
+            return new DataNode("", "String", value).AsWrapper(id);
+        }
+
+        /// <summary>Reports to the trace listeners that the fallback of function <paramref name="id"/> was reached.</summary>
+        protected void ReportFallback(int id)
+        {
+            Trace.WriteLine(string.Format("Fallback {0} reached.", id), GetType().Name);
+        }
 
         public virtual void Dispose()
         {
