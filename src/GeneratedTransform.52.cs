@@ -221,7 +221,11 @@ namespace DataTransformationApp
 			WriteField("ObligEA_ManglHaOmregnEA_EfterAfgroederTidlig", FnReadChildItemsObligEA_ManglHaOmregnEA_EfterAfgroederTidlig3054(ndObligatoriskeEASum), FnReadChildItemsObligEA_ManglHaOmregnEA_EfterAfgroederTidlig3057(ndObligatoriskeEASum)),
 			WriteField("ObligEA_ManglHaOmregnEA_EnergiAfgroeder", FnReadChildItemsObligEA_ManglHaOmregnEA_EnergiAfgroeder3062(ndObligatoriskeEASum), FnReadChildItemsObligEA_ManglHaOmregnEA_EnergiAfgroeder3065(ndObligatoriskeEASum)),
 			WriteField("ObligEA_ManglHaOmregnEA_MellemAfgroeder", FnReadChildItemsObligEA_ManglHaOmregnEA_MellemAfgroeder3070(ndObligatoriskeEASum), FnReadChildItemsObligEA_ManglHaOmregnEA_MellemAfgroeder3073(ndObligatoriskeEASum)),
-			WriteField("ObligEA_ManglHaOmregnEA_TidligSaaning", FnReadChildItemsObligEA_ManglHaOmregnEA_TidligSaaning3078(ndObligatoriskeEASum)),
+			WriteField("ObligEA_ManglHaOmregnEA_TidligSaaning", FnReadChildItemsObligEA_ManglHaOmregnEA_TidligSaaning3078(ndObligatoriskeEASum), FnReadChildItemsObligEA_ManglHaOmregnEA_TidligSaaning3081(ndObligatoriskeEASum), FnConstant3084()),
+			WriteField("ObligEA_ManglHaOmregnEA_Brak", FnReadChildItemsObligEA_ManglHaOmregnEA_Brak3086(ndObligatoriskeEASum), FnReadChildItemsObligEA_ManglHaOmregnEA_Brak3089(ndObligatoriskeEASum), FnConstant3092()),
+			WriteField("ObligEA_ManglHaOmregnEA_BrakVandloeb", FnReadChildItemsObligEA_ManglHaOmregnEA_BrakVandloeb3094(ndObligatoriskeEASum), FnReadChildItemsObligEA_ManglHaOmregnEA_BrakVandloeb3097(ndObligatoriskeEASum), FnConstant3100()),
+			WriteField("ObligEA_ManglHaOmregnEA_PraecisLandbrug", FnReadChildItemsObligEA_ManglHaOmregnEA_PraecisLandbrug3102(ndObligatoriskeEASum), FnReadChildItemsObligEA_ManglHaOmregnEA_PraecisLandbrug3105(ndObligatoriskeEASum), FnConstant3108()),
+			WriteField("SumObligEA_ManglHaOmregnEA", FnReadChildItemsSumObligEA_ManglHaOmregnEA3110(ndObligatoriskeEASum), FnReadChildItemsSumObligEA_ManglHaOmregnEA3113(ndObligatoriskeEASum), FnConstant3116()),
 		};
 	}
 }

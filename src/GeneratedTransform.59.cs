@@ -22,8 +22,8 @@ namespace DataTransformationApp
       
       /// <summary>
       /// This reads one child field from the ObligatoriskeEASum record as the "Null" alternative.
-      /// The value comes from the parent returned by FnRefReadChildItemsObligatoriskeEASum3082, not
-      /// from the parameter directly, because that reader does not pass the parameter on.
+      /// The value comes from the parent returned by FnRefReadChildItemsObligatoriskeEASum3082, which
+      /// passes the parameter's node on.
       /// </summary>
       protected virtual IEnumerable< DataNodeWrapper> FnReadChildItemsObligEA_ManglHaOmregnEA_TidligSaaning3081( DataNodeWrapper paramObligatoriskeEASum2675)
       {
@@ -41,9 +41,8 @@ namespace DataTransformationApp
       
       
       /// <summary>
-      /// This reader ignores its parameter and always yields exactly one node: the startRead_out
-      /// field as it stands when the sequence is enumerated. Because there is no try/catch, an
-      /// exception never cuts this sequence short here.
+      /// This reader always yields exactly one node: the node of the record it is given. Because
+      /// there is no try/catch, an exception never cuts this sequence short here.
       /// </summary>
       protected virtual IEnumerable< DataNodeWrapper> FnRefReadChildItemsObligatoriskeEASum3082 (DataNodeWrapper paramObligatoriskeEASum2675)
       {
@@ -53,7 +52,7 @@ namespace DataTransformationApp
             // Every step in this file uses the same fixed step number, -2. The step is identified
             // only by its name and id.
             int stepNum = -2;
-            yield return new DataNodeWrapper("startRead", 3083, startRead_out, stepNum);
+            yield return new DataNodeWrapper("startRead", 3083, paramObligatoriskeEASum2675.Node, stepNum);
          }
          #endregion
       }
@@ -99,8 +98,8 @@ namespace DataTransformationApp
       
       
       /// <summary>
-      /// This yields startRead_out once and does not look at the parameter. Its result is the same
-      /// as 3082's apart from the step id, 3088.
+      /// This yields the parameter's node once. Its result is the same as 3082's apart from the
+      /// step id, 3088.
       /// </summary>
       protected virtual IEnumerable< DataNodeWrapper> FnRefReadChildItemsObligatoriskeEASum3087 (DataNodeWrapper paramObligatoriskeEASum2675)
       {
@@ -108,7 +107,7 @@ namespace DataTransformationApp
          #region Step startRead
          {
             int stepNum = -2;
-            yield return new DataNodeWrapper("startRead", 3088, startRead_out, stepNum);
+            yield return new DataNodeWrapper("startRead", 3088, paramObligatoriskeEASum2675.Node, stepNum);
          }
          #endregion
       }
@@ -136,7 +135,7 @@ namespace DataTransformationApp
       /// <summary>
       /// Unlike the single-yield readers, this one enumerates startRead on the parameter and passes
       /// on each node it returns. A StopNodeException thrown while enumerating ends the sequence
-      /// without error. Nodes already yielded stay with the caller, so the result can be shorter
+      /// without error. Nodes read before it are still yielded, so the result can be shorter
       /// than startRead's output, or empty.
       /// </summary>
       protected virtual IEnumerable< DataNodeWrapper> FnRefReadChildItemsObligatoriskeEASum3090 (DataNodeWrapper paramObligatoriskeEASum2675)
@@ -150,6 +149,7 @@ namespace DataTransformationApp
                #region Step startRead
                {
                   stepNum = -2;
+                  List<DataNodeWrapper> startReadNodes = new List<DataNodeWrapper>();
                   try
                   {                     
                      // The try only covers work done while the caller is pulling items, because
@@ -160,7 +160,7 @@ namespace DataTransformationApp
                      {
                         // Only the node is taken from r. Its step number is replaced with this
                         // method's stepNum, and the step is renamed "startRead" with id 3091.
-                        yield return new DataNodeWrapper("startRead", 3091, r.Node, stepNum);
+                        startReadNodes.Add(new DataNodeWrapper("startRead", 3091, r.Node, stepNum));
                      }
                   }
                   #region catch StopNode exception
@@ -168,6 +168,8 @@ namespace DataTransformationApp
                   {
                   }
                   #endregion
+                  foreach(DataNodeWrapper nd in startReadNodes)
+                     yield return nd;
                }
                #endregion
                
@@ -203,7 +205,7 @@ namespace DataTransformationApp
       
       /// <summary>
       /// This is the "Number" alternative of ObligEA_ManglHaOmregnEA_BrakVandloeb, wrapped as 3094.
-      /// Its parent is the single startRead_out node.
+      /// Its parent is the single node of the parameter.
       /// </summary>
       protected virtual IEnumerable< DataNodeWrapper> FnReadChildItemsObligEA_ManglHaOmregnEA_BrakVandloeb3094( DataNodeWrapper paramObligatoriskeEASum2675)
       {
@@ -222,7 +224,7 @@ namespace DataTransformationApp
          #region Step startRead
          {
             int stepNum = -2;
-            yield return new DataNodeWrapper("startRead", 3096, startRead_out, stepNum);
+            yield return new DataNodeWrapper("startRead", 3096, paramObligatoriskeEASum2675.Node, stepNum);
          }
          #endregion
       }
@@ -263,11 +265,12 @@ namespace DataTransformationApp
                #region Step startRead
                {
                   stepNum = -2;
+                  List<DataNodeWrapper> startReadNodes = new List<DataNodeWrapper>();
                   try
                   {                     
                      foreach(DataNodeWrapper r in startRead(paramObligatoriskeEASum2675))
                      {
-                        yield return new DataNodeWrapper("startRead", 3099, r.Node, stepNum);
+                        startReadNodes.Add(new DataNodeWrapper("startRead", 3099, r.Node, stepNum));
                      }
                   }
                   #region catch StopNode exception
@@ -275,6 +278,8 @@ namespace DataTransformationApp
                   {
                   }
                   #endregion
+                  foreach(DataNodeWrapper nd in startReadNodes)
+                     yield return nd;
                }
                #endregion
                
@@ -328,7 +333,7 @@ namespace DataTransformationApp
          #region Step startRead
          {
             int stepNum = -2;
-            yield return new DataNodeWrapper("startRead", 3104, startRead_out, stepNum);
+            yield return new DataNodeWrapper("startRead", 3104, paramObligatoriskeEASum2675.Node, stepNum);
          }
          #endregion
       }
@@ -365,11 +370,12 @@ namespace DataTransformationApp
                #region Step startRead
                {
                   stepNum = -2;
+                  List<DataNodeWrapper> startReadNodes = new List<DataNodeWrapper>();
                   try
                   {                     
                      foreach(DataNodeWrapper r in startRead(paramObligatoriskeEASum2675))
                      {
-                        yield return new DataNodeWrapper("startRead", 3107, r.Node, stepNum);
+                        startReadNodes.Add(new DataNodeWrapper("startRead", 3107, r.Node, stepNum));
                      }
                   }
                   #region catch StopNode exception
@@ -377,6 +383,8 @@ namespace DataTransformationApp
                   {
                   }
                   #endregion
+                  foreach(DataNodeWrapper nd in startReadNodes)
+                     yield return nd;
                }
                #endregion
                
@@ -412,7 +420,7 @@ namespace DataTransformationApp
       
       /// <summary>
       /// This reads the total SumObligEA_ManglHaOmregnEA as "Number", wrapped as 3110, under the
-      /// single startRead_out parent.
+      /// single parent node of the parameter.
       /// </summary>
       protected virtual IEnumerable< DataNodeWrapper> FnReadChildItemsSumObligEA_ManglHaOmregnEA3110( DataNodeWrapper paramObligatoriskeEASum2675)
       {
@@ -431,7 +439,7 @@ namespace DataTransformationApp
          #region Step startRead
          {
             int stepNum = -2;
-            yield return new DataNodeWrapper("startRead", 3112, startRead_out, stepNum);
+            yield return new DataNodeWrapper("startRead", 3112, paramObligatoriskeEASum2675.Node, stepNum);
          }
          #endregion
       }
@@ -468,11 +476,12 @@ namespace DataTransformationApp
                #region Step startRead
                {
                   stepNum = -2;
+                  List<DataNodeWrapper> startReadNodes = new List<DataNodeWrapper>();
                   try
                   {                     
                      foreach(DataNodeWrapper r in startRead(paramObligatoriskeEASum2675))
                      {
-                        yield return new DataNodeWrapper("startRead", 3115, r.Node, stepNum);
+                        startReadNodes.Add(new DataNodeWrapper("startRead", 3115, r.Node, stepNum));
                      }
                   }
                   #region catch StopNode exception
@@ -480,6 +489,8 @@ namespace DataTransformationApp
                   {
                   }
                   #endregion
+                  foreach(DataNodeWrapper nd in startReadNodes)
+                     yield return nd;
                }
                #endregion
                
@@ -534,7 +545,7 @@ namespace DataTransformationApp
          #region Step startRead
          {
             int stepNum = -2;
-            yield return new DataNodeWrapper("startRead", 3120, startRead_out, stepNum);
+            yield return new DataNodeWrapper("startRead", 3120, paramKontrol2229.Node, stepNum);
          }
          #endregion
       }
@@ -565,7 +576,7 @@ namespace DataTransformationApp
          #region Step startRead
          {
             int stepNum = -2;
-            yield return new DataNodeWrapper("startRead", 3123, startRead_out, stepNum);
+            yield return new DataNodeWrapper("startRead", 3123, paramPraecisLandbrugFrivEALdp3118.Node, stepNum);
          }
          #endregion
       }
@@ -602,11 +613,12 @@ namespace DataTransformationApp
                #region Step startRead
                {
                   stepNum = -2;
+                  List<DataNodeWrapper> startReadNodes = new List<DataNodeWrapper>();
                   try
                   {                     
                      foreach(DataNodeWrapper r in startRead(paramPraecisLandbrugFrivEALdp3118))
                      {
-                        yield return new DataNodeWrapper("startRead", 3126, r.Node, stepNum);
+                        startReadNodes.Add(new DataNodeWrapper("startRead", 3126, r.Node, stepNum));
                      }
                   }
                   #region catch StopNode exception
@@ -614,6 +626,8 @@ namespace DataTransformationApp
                   {
                   }
                   #endregion
+                  foreach(DataNodeWrapper nd in startReadNodes)
+                     yield return nd;
                }
                #endregion
                
@@ -667,7 +681,7 @@ namespace DataTransformationApp
          #region Step startRead
          {
             int stepNum = -2;
-            yield return new DataNodeWrapper("startRead", 3131, startRead_out, stepNum);
+            yield return new DataNodeWrapper("startRead", 3131, paramPraecisLandbrugFrivEALdp3118.Node, stepNum);
          }
          #endregion
       }
@@ -704,11 +718,12 @@ namespace DataTransformationApp
                #region Step startRead
                {
                   stepNum = -2;
+                  List<DataNodeWrapper> startReadNodes = new List<DataNodeWrapper>();
                   try
                   {                     
                      foreach(DataNodeWrapper r in startRead(paramPraecisLandbrugFrivEALdp3118))
                      {
-                        yield return new DataNodeWrapper("startRead", 3134, r.Node, stepNum);
+                        startReadNodes.Add(new DataNodeWrapper("startRead", 3134, r.Node, stepNum));
                      }
                   }
                   #region catch StopNode exception
@@ -716,6 +731,8 @@ namespace DataTransformationApp
                   {
                   }
                   #endregion
+                  foreach(DataNodeWrapper nd in startReadNodes)
+                     yield return nd;
                }
                #endregion
                
@@ -743,6 +760,27 @@ namespace DataTransformationApp
          #endregion
       }
       #endregion
+      #region  Step startRead
+   
+      /// <summary>
+      /// The step startRead of the catching Ref readers above: it yields the record it is given,
+      /// once.
+      /// </summary>
+      protected virtual IEnumerable< DataNodeWrapper> startRead (DataNodeWrapper paramRecord)
+      {
+         yield return paramRecord;
+      }
+      #endregion
+   
+      /// <summary>
+      /// Writes the fields of a PraecisLandbrugFrivEALdp record (id 3118), in the order their
+      /// readers are numbered: each field's value, else an empty element for its "Null" reader,
+      /// else its constant default.
+      /// </summary>
+      protected virtual IEnumerable<DataNode>[] WritePraecisLandbrugFrivEALdp3118(DataNodeWrapper ndPraecisLandbrugFrivEALdp) => new[] {
+         WriteField("PLFrivEALdpIndberetFS", FnReadChildItemsPLFrivEALdpIndberetFS3121(ndPraecisLandbrugFrivEALdp), FnReadChildItemsPLFrivEALdpIndberetFS3124(ndPraecisLandbrugFrivEALdp), FnConstant3127()),
+         WriteField("PLFrivEALdpIndberetFSSB", FnReadChildItemsPLFrivEALdpIndberetFSSB3129(ndPraecisLandbrugFrivEALdp), FnReadChildItemsPLFrivEALdpIndberetFSSB3132(ndPraecisLandbrugFrivEALdp), FnConstant3135()),
+      };
    }
 
 }

@@ -9,8 +9,9 @@ namespace Transform.Tests
     {
         /// <summary>
         /// Kontrol (id 2229) and PligtigeEASum (id 2232) are read in GeneratedTransform.45.cs, which
-        /// this build leaves out: GKEA2023's writer here links them to the sum records as their own
-        /// writers are to, writing a few of the PligtigeEASum fields that parts 49, 50 and 52 map.
+        /// this build leaves out: GKEA2023's writer here links them to the sum records (and Kontrol to
+        /// PraecisLandbrugFrivEALdp, part 59) as their own writers are to, writing a few of the
+        /// PligtigeEASum fields that parts 49, 50 and 52 map.
         /// </summary>
         private class KontrolBehindCheck : TransformBehindCheck
         {
@@ -34,6 +35,7 @@ namespace Transform.Tests
                         WriteField("SumPligtHusdyrEA_ManglHaOmregnEA", FnReadChildItemsSumPligtHusdyrEA_ManglHaOmregnEA2667(nd), FnReadChildItemsSumPligtHusdyrEA_ManglHaOmregnEA2670(nd)),
                     }),
                     WriteRecord("ObligatoriskeEASum", FnReadChildItemsObligatoriskeEASum2675(ndKontrol), WriteObligatoriskeEASum2675),
+                    WriteRecord("PraecisLandbrugFrivEALdp", FnReadChildItemsPraecisLandbrugFrivEALdp3118(ndKontrol), WritePraecisLandbrugFrivEALdp3118),
                 }),
             };
         }
@@ -64,6 +66,34 @@ namespace Transform.Tests
             Assert.Contains("<ObligEA_SB_TidligSaaning>../pdl:EAgriStatusKodeList/cbc:Description</ObligEA_SB_TidligSaaning>", xml);
             Assert.DoesNotContain("ObligEA_IndbOmregnEA_BrakVandloeb", xml);
             Assert.DoesNotContain("ObligEA_ManglHaOmregnEA_EnergiAfgroeder", xml);
+        }
+
+        [Fact]
+        public void ObligatoriskeEASumManglHaOmregnEAFieldsGiveTheirValueAnEmptyElementForNullOrTheirDefault()
+        {
+            string xml = Run(@"{""ObligatoriskeEASum"": {
+                ""ObligEA_ManglHaOmregnEA_TidligSaaning"": null, ""ObligEA_ManglHaOmregnEA_Brak"": 2.5,
+                ""ObligEA_ManglHaOmregnEA_PraecisLandbrug"": null}}");
+
+            Assert.Contains("<ObligEA_ManglHaOmregnEA_TidligSaaning />", xml);
+            Assert.Contains("<ObligEA_ManglHaOmregnEA_Brak>2.5</ObligEA_ManglHaOmregnEA_Brak>", xml);
+            Assert.Contains("<ObligEA_ManglHaOmregnEA_BrakVandloeb>M</ObligEA_ManglHaOmregnEA_BrakVandloeb>", xml);
+            Assert.Contains("<ObligEA_ManglHaOmregnEA_PraecisLandbrug />", xml);
+            Assert.Contains("<SumObligEA_ManglHaOmregnEA>S</SumObligEA_ManglHaOmregnEA>", xml);
+        }
+
+        [Fact]
+        public void PraecisLandbrugFrivEALdpIsWrittenUnderKontrolWithItsFields()
+        {
+            Assert.Equal(@"<GKEA2023>
+  <Kontrol>
+    <PraecisLandbrugFrivEALdp>
+      <PLFrivEALdpIndberetFS>R</PLFrivEALdpIndberetFS>
+      <PLFrivEALdpIndberetFSSB>4</PLFrivEALdpIndberetFSSB>
+    </PraecisLandbrugFrivEALdp>
+  </Kontrol>
+</GKEA2023>", Run(@"{""PraecisLandbrugFrivEALdp"": {""PLFrivEALdpIndberetFSSB"": 4}}"));
+            Assert.Contains("<PLFrivEALdpIndberetFS />", Run(@"{""PraecisLandbrugFrivEALdp"": {""PLFrivEALdpIndberetFS"": null}}"));
         }
 
         [Fact]

@@ -24,6 +24,12 @@ namespace LiquidTechnologies.DataMapper.Runtime
             Data = data;
         }
 
+        /// <summary>A constant text node holding the given value.</summary>
+        public DataNode(string value)
+            : this("", "String", value)
+        {
+        }
+
         public string Name { get; }
 
         public string NodeType { get; }

@@ -25,7 +25,16 @@ namespace LiquidTechnologies.DataMapper.Runtime
         {
         }
 
+        /// <summary>The node yielded by the step of the given name and id (of the given step number).</summary>
+        public DataNodeWrapper(string stepName, int id, DataNode value, int stepNum)
+            : this(value, id)
+        {
+        }
+
         public DataNode Value { get; }
+
+        /// <summary>The node, as <see cref="Value"/>.</summary>
+        public DataNode Node => Value;
 
         public int Id { get; }
 
