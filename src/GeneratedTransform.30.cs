@@ -310,5 +310,14 @@ namespace DataTransformationApp
 			yield return new DataNode(this).SetDataAsDecimal(null);
 			yield break;
 		}
+
+		protected virtual IEnumerable<DataNode>[] WriteGKNKvote1356(DataNodeWrapper ndGKNKvote) => new[] {
+			WriteField("KorrektionNPrognose", FnReadChildItemsKorrektionNPrognose1359(ndGKNKvote), FnReadChildItemsKorrektionNPrognose1362(ndGKNKvote), FnConstant1365()),
+			WriteField("NPrognoseDato", FnReadChildItemsNPrognoseDato1367(ndGKNKvote), FnCast1370(ndGKNKvote), FnConstant1374()),
+			WriteField("NKvoteFoerKorrektion", FnReadChildItemsNKvoteFoerKorrektion1376(ndGKNKvote), FnReadChildItemsNKvoteFoerKorrektion1379(ndGKNKvote), FnConstant1382()),
+			WriteField("EftervirkningFrivEALdp", FnReadChildItemsEftervirkningFrivEALdp1384(ndGKNKvote), FnReadChildItemsEftervirkningFrivEALdp1387(ndGKNKvote), FnConstant1390()),
+			WriteField("EftervirkningObligMREA", FnReadChildItemsEftervirkningObligMREA1392(ndGKNKvote), FnReadChildItemsEftervirkningObligMREA1395(ndGKNKvote), FnConstant1398()),
+			WriteField("EftervirkningPligtHusdyrEA", FnReadChildItemsEftervirkningPligtHusdyrEA1400(ndGKNKvote), FnReadChildItemsEftervirkningPligtHusdyrEA1403(ndGKNKvote), FnConstant1406()),
+		};
 	}
 }

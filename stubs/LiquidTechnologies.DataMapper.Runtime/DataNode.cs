@@ -5,6 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Xml;
 
 namespace LiquidTechnologies.DataMapper.Runtime
 {
@@ -26,7 +27,7 @@ namespace LiquidTechnologies.DataMapper.Runtime
 
         public string Name { get; }
 
-        public string NodeType { get; }
+        public string NodeType { get; private set; }
 
         public object Data { get; protected set; }
 
@@ -68,6 +69,7 @@ namespace LiquidTechnologies.DataMapper.Runtime
             {
                 case null: return "";
                 case bool b: return b ? "true" : "false";
+                case DateTime dt: return XmlConvert.ToString(dt, XmlDateTimeSerializationMode.Unspecified);
                 case IFormattable f: return f.ToString(null, CultureInfo.InvariantCulture);
                 default: return data.ToString();
             }
@@ -87,6 +89,54 @@ namespace LiquidTechnologies.DataMapper.Runtime
         public DataNodeWrapper AsWrapper(int id)
         {
             return new DataNodeWrapper(this, id);
+        }
+
+        /// <summary>A node that the given transform makes for a value of its own: no name and no value yet.</summary>
+        public DataNode(ExecutableTransform transform)
+            : this("", "Null", null)
+        {
+        }
+
+        /// <summary>
+        /// Sets the node's value and hands the node on as a wrapper. A node set this way is yielded
+        /// by no mapping function of the input, so the wrapper carries id -2 (as the anchors the
+        /// code makes with <c>new DataNodeWrapper(-2)</c>).
+        /// </summary>
+        public DataNodeWrapper SetDataAsDecimal(decimal? value)
+        {
+            return SetData(value, "Number");
+        }
+
+        public DataNodeWrapper SetDataAsString(string value)
+        {
+            return SetData(value, "String");
+        }
+
+        public DataNodeWrapper SetDataAsDateTime(DateTime? value)
+        {
+            return SetData(value, "DateTime");
+        }
+
+        private DataNodeWrapper SetData(object value, string nodeType)
+        {
+            Data = value;
+            NodeType = value == null ? "Null" : nodeType;
+            return new DataNodeWrapper(this, -2);
+        }
+
+        /// <summary>The value as text; null for a null value.</summary>
+        public string GetDataAsString()
+        {
+            return Data == null ? null : AsString;
+        }
+
+        private readonly List<DataNode> _attributes = new List<DataNode>();
+
+        /// <summary>Gives this node a copy of each attribute of <paramref name="source"/> (a JSON node has none).</summary>
+        public void CopyAttributesFrom(DataNode source)
+        {
+            foreach (DataNode attribute in source._attributes)
+                _attributes.Add(new DataNode(attribute.Name, attribute.NodeType, attribute.Data));
         }
 
         /// <summary>A document node that holds the given elements.</summary>
