@@ -318,6 +318,13 @@ namespace DataTransformationApp
 			WriteField("EftervirkningFrivEALdp", FnReadChildItemsEftervirkningFrivEALdp1384(ndGKNKvote), FnReadChildItemsEftervirkningFrivEALdp1387(ndGKNKvote), FnConstant1390()),
 			WriteField("EftervirkningObligMREA", FnReadChildItemsEftervirkningObligMREA1392(ndGKNKvote), FnReadChildItemsEftervirkningObligMREA1395(ndGKNKvote), FnConstant1398()),
 			WriteField("EftervirkningPligtHusdyrEA", FnReadChildItemsEftervirkningPligtHusdyrEA1400(ndGKNKvote), FnReadChildItemsEftervirkningPligtHusdyrEA1403(ndGKNKvote), FnConstant1406()),
+			WriteField("FradragEftervirkEAHa", FnReadChildItemsFradragEftervirkEAHa1408(ndGKNKvote), FnReadChildItemsFradragEftervirkEAHa1411(ndGKNKvote)),
+			WriteField("FradragEftervirkEAKgN", FnReadChildItemsFradragEftervirkEAKgN1416(ndGKNKvote), FnReadChildItemsFradragEftervirkEAKgN1419(ndGKNKvote)),
+			WriteField("ValgtFradragAltFrivEALdpHa", FnReadChildItemsValgtFradragAltFrivEALdpHa1424(ndGKNKvote), FnReadChildItemsValgtFradragAltFrivEALdpHa1427(ndGKNKvote)),
+			WriteField("ValgtFradragAltFrivEALdpHaSB", FnReadChildItemsValgtFradragAltFrivEALdpHaSB1432(ndGKNKvote), FnReadChildItemsValgtFradragAltFrivEALdpHaSB1435(ndGKNKvote)),
+			WriteField("ValgtFradragAltFrivEALdpKgN", FnReadChildItemsValgtFradragAltFrivEALdpKgN1440(ndGKNKvote), FnReadChildItemsValgtFradragAltFrivEALdpKgN1443(ndGKNKvote)),
+			WriteField("FradragManglendeFrivEAHa", FnReadChildItemsFradragManglendeFrivEAHa1448(ndGKNKvote), FnReadChildItemsFradragManglendeFrivEAHa1451(ndGKNKvote)),
+			WriteField("FradragManglendeFrivEAKgN", FnReadChildItemsFradragManglendeFrivEAKgN1456(ndGKNKvote), FnReadChildItemsFradragManglendeFrivEAKgN1459(ndGKNKvote)),
 		};
 	}
 }

@@ -36,6 +36,11 @@ namespace DataTransformationApp
             });
         }
 
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKNKvote1409(DataNodeWrapper paramGKNKvote1356)
+        {
+            yield return paramGKNKvote1356;
+        }
+
         /// <summary>
         /// This is the explicit-empty twin of the method above. The figure is read on the same
         /// element but through its "Null" branch, and it uses its own record reader and id 1411.
@@ -53,6 +58,11 @@ namespace DataTransformationApp
             });
         }
 
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKNKvote1412(DataNodeWrapper paramGKNKvote1356)
+        {
+            yield return paramGKNKvote1356;
+        }
+
         /// <summary>
         /// The same as the per-hectare readers, but for the per-kilogram-of-nitrogen figure on
         /// FradragEftervirkEAKgN.
@@ -66,6 +76,11 @@ namespace DataTransformationApp
             });
         }
 
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKNKvote1417(DataNodeWrapper paramGKNKvote1356)
+        {
+            yield return paramGKNKvote1356;
+        }
+
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsFradragEftervirkEAKgN1419(DataNodeWrapper paramGKNKvote1356)
         {
             return FnRefReadChildItemsGKNKvote1420(paramGKNKvote1356).SelectMany(ndGKNKvote =>
@@ -73,6 +88,11 @@ namespace DataTransformationApp
                 IDataNodeCol nodes = ndGKNKvote.Unwrap().Nodes[new string[] { "FradragEftervirkEAKgN", "Null" }];
                 return ((IEnumerable<DataNode>)nodes).Wrap(1419, new DataNodeWrapper[] { ndGKNKvote });
             });
+        }
+
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKNKvote1420(DataNodeWrapper paramGKNKvote1356)
+        {
+            yield return paramGKNKvote1356;
         }
 
         /// <summary>
@@ -88,6 +108,11 @@ namespace DataTransformationApp
             });
         }
 
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKNKvote1425(DataNodeWrapper paramGKNKvote1356)
+        {
+            yield return paramGKNKvote1356;
+        }
+
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsValgtFradragAltFrivEALdpHa1427(DataNodeWrapper paramGKNKvote1356)
         {
             return FnRefReadChildItemsGKNKvote1428(paramGKNKvote1356).SelectMany(ndGKNKvote =>
@@ -95,6 +120,11 @@ namespace DataTransformationApp
                 IDataNodeCol nodes = ndGKNKvote.Unwrap().Nodes[new string[] { "ValgtFradragAltFrivEALdpHa", "Null" }];
                 return ((IEnumerable<DataNode>)nodes).Wrap(1427, new DataNodeWrapper[] { ndGKNKvote });
             });
+        }
+
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKNKvote1428(DataNodeWrapper paramGKNKvote1356)
+        {
+            yield return paramGKNKvote1356;
         }
 
         /// <summary>
@@ -110,6 +140,11 @@ namespace DataTransformationApp
             });
         }
 
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKNKvote1433(DataNodeWrapper paramGKNKvote1356)
+        {
+            yield return paramGKNKvote1356;
+        }
+
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsValgtFradragAltFrivEALdpHaSB1435(DataNodeWrapper paramGKNKvote1356)
         {
             return FnRefReadChildItemsGKNKvote1436(paramGKNKvote1356).SelectMany(ndGKNKvote =>
@@ -117,6 +152,11 @@ namespace DataTransformationApp
                 IDataNodeCol nodes = ndGKNKvote.Unwrap().Nodes[new string[] { "ValgtFradragAltFrivEALdpHaSB", "Null" }];
                 return ((IEnumerable<DataNode>)nodes).Wrap(1435, new DataNodeWrapper[] { ndGKNKvote });
             });
+        }
+
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKNKvote1436(DataNodeWrapper paramGKNKvote1356)
+        {
+            yield return paramGKNKvote1356;
         }
 
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsValgtFradragAltFrivEALdpKgN1440(DataNodeWrapper paramGKNKvote1356)
@@ -128,6 +168,11 @@ namespace DataTransformationApp
             });
         }
 
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKNKvote1441(DataNodeWrapper paramGKNKvote1356)
+        {
+            yield return paramGKNKvote1356;
+        }
+
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsValgtFradragAltFrivEALdpKgN1443(DataNodeWrapper paramGKNKvote1356)
         {
             return FnRefReadChildItemsGKNKvote1444(paramGKNKvote1356).SelectMany(ndGKNKvote =>
@@ -135,6 +180,11 @@ namespace DataTransformationApp
                 IDataNodeCol nodes = ndGKNKvote.Unwrap().Nodes[new string[] { "ValgtFradragAltFrivEALdpKgN", "Null" }];
                 return ((IEnumerable<DataNode>)nodes).Wrap(1443, new DataNodeWrapper[] { ndGKNKvote });
             });
+        }
+
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKNKvote1444(DataNodeWrapper paramGKNKvote1356)
+        {
+            yield return paramGKNKvote1356;
         }
 
         /// <summary>
@@ -150,6 +200,11 @@ namespace DataTransformationApp
             });
         }
 
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKNKvote1449(DataNodeWrapper paramGKNKvote1356)
+        {
+            yield return paramGKNKvote1356;
+        }
+
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsFradragManglendeFrivEAHa1451(DataNodeWrapper paramGKNKvote1356)
         {
             return FnRefReadChildItemsGKNKvote1452(paramGKNKvote1356).SelectMany(ndGKNKvote =>
@@ -157,6 +212,11 @@ namespace DataTransformationApp
                 IDataNodeCol nodes = ndGKNKvote.Unwrap().Nodes[new string[] { "FradragManglendeFrivEAHa", "Null" }];
                 return ((IEnumerable<DataNode>)nodes).Wrap(1451, new DataNodeWrapper[] { ndGKNKvote });
             });
+        }
+
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKNKvote1452(DataNodeWrapper paramGKNKvote1356)
+        {
+            yield return paramGKNKvote1356;
         }
 
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsFradragManglendeFrivEAKgN1456(DataNodeWrapper paramGKNKvote1356)
@@ -168,6 +228,11 @@ namespace DataTransformationApp
             });
         }
 
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKNKvote1457(DataNodeWrapper paramGKNKvote1356)
+        {
+            yield return paramGKNKvote1356;
+        }
+
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsFradragManglendeFrivEAKgN1459(DataNodeWrapper paramGKNKvote1356)
         {
             return FnRefReadChildItemsGKNKvote1460(paramGKNKvote1356).SelectMany(ndGKNKvote =>
@@ -175,6 +240,11 @@ namespace DataTransformationApp
                 IDataNodeCol nodes = ndGKNKvote.Unwrap().Nodes[new string[] { "FradragManglendeFrivEAKgN", "Null" }];
                 return ((IEnumerable<DataNode>)nodes).Wrap(1459, new DataNodeWrapper[] { ndGKNKvote });
             });
+        }
+
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKNKvote1460(DataNodeWrapper paramGKNKvote1356)
+        {
+            yield return paramGKNKvote1356;
         }
 
         /// <summary>
@@ -189,6 +259,11 @@ namespace DataTransformationApp
                 // above passes its own number.
                 return ((IEnumerable<DataNode>)nodes).Wrap(1464, new DataNodeWrapper[] { ndGKNKvote });
             });
+        }
+
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKNKvote1465(DataNodeWrapper paramGKNKvote1356)
+        {
+            yield return paramGKNKvote1356;
         }
     }
 }

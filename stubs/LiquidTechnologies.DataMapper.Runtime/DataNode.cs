@@ -188,6 +188,9 @@ namespace LiquidTechnologies.DataMapper.Runtime
     public interface IDataNodeCol : IEnumerable<DataNode>
     {
         IDataNodeCol this[string name, string nodeType] { get; }
+
+        /// <summary>The nodes of the name and type given as a pair: { name, type }.</summary>
+        IDataNodeCol this[string[] nameAndType] { get; }
     }
 
     internal partial class DataNodeCol : IDataNodeCol
@@ -199,9 +202,26 @@ namespace LiquidTechnologies.DataMapper.Runtime
             _nodes = nodes;
         }
 
-        /// <summary>The nodes of the given name and type, in document order.</summary>
+        /// <summary>
+        /// The nodes of the given name and type, in document order. "Any" (or null) is any type,
+        /// "ArrayList" an array and "Nil" a null.
+        /// </summary>
         public IDataNodeCol this[string name, string nodeType] =>
-            new DataNodeCol(_nodes.Where(n => n.Name == name && n.NodeType == nodeType));
+            new DataNodeCol(_nodes.Where(n => n.Name == name && IsOfType(n, nodeType)));
+
+        public IDataNodeCol this[string[] nameAndType] => this[nameAndType[0], nameAndType[1]];
+
+        private static bool IsOfType(DataNode node, string nodeType)
+        {
+            switch (nodeType)
+            {
+                case null:
+                case "Any": return true;
+                case "ArrayList": return node.NodeType == "Array";
+                case "Nil": return node.NodeType == "Null";
+                default: return node.NodeType == nodeType;
+            }
+        }
 
         public IEnumerator<DataNode> GetEnumerator() => _nodes.GetEnumerator();
 
