@@ -325,6 +325,14 @@ namespace DataTransformationApp
 			WriteField("ValgtFradragAltFrivEALdpKgN", FnReadChildItemsValgtFradragAltFrivEALdpKgN1440(ndGKNKvote), FnReadChildItemsValgtFradragAltFrivEALdpKgN1443(ndGKNKvote)),
 			WriteField("FradragManglendeFrivEAHa", FnReadChildItemsFradragManglendeFrivEAHa1448(ndGKNKvote), FnReadChildItemsFradragManglendeFrivEAHa1451(ndGKNKvote)),
 			WriteField("FradragManglendeFrivEAKgN", FnReadChildItemsFradragManglendeFrivEAKgN1456(ndGKNKvote), FnReadChildItemsFradragManglendeFrivEAKgN1459(ndGKNKvote)),
+			WriteField("ValgtFradragAltPligtHusdyrEAHa", FnReadChildItemsValgtFradragAltPligtHusdyrEAHa1464(ndGKNKvote), FnReadChildItemsValgtFradragAltPligtHusdyrEAHa1467(ndGKNKvote), FnConstant1470()),
+			WriteField("ValgtFradragAltPligtHusdyrEAKgN", FnReadChildItemsValgtFradragAltPligtHusdyrEAKgN1472(ndGKNKvote), FnReadChildItemsValgtFradragAltPligtHusdyrEAKgN1475(ndGKNKvote), FnConstant1478()),
+			WriteField("ValgtFradragAltObligEAHa", FnReadChildItemsValgtFradragAltObligEAHa1480(ndGKNKvote), FnReadChildItemsValgtFradragAltObligEAHa1483(ndGKNKvote), FnConstant1486()),
+			WriteField("ValgtFradragAltObligEAKgN", FnReadChildItemsValgtFradragAltObligEAKgN1488(ndGKNKvote), FnReadChildItemsValgtFradragAltObligEAKgN1491(ndGKNKvote), FnConstant1494()),
+			WriteField("FradragSenEtableringKgN", FnReadChildItemsFradragSenEtableringKgN1496(ndGKNKvote), FnReadChildItemsFradragSenEtableringKgN1499(ndGKNKvote), FnConstant1502()),
+			WriteField("NKvote", FnReadChildItemsNKvote1504(ndGKNKvote), FnReadChildItemsNKvote1507(ndGKNKvote), FnConstant1510()),
+			WriteField("NKvoteEndelig", FnReadChildItemsNKvoteEndelig1512(ndGKNKvote), FnReadChildItemsNKvoteEndelig1515(ndGKNKvote), FnConstant1518()),
+			WriteField("Fosfortal", FnReadChildItemsFosfortal1520(ndGKNKvote), FnReadChildItemsFosfortal1523(ndGKNKvote), FnConstant1526()),
 		};
 	}
 }

@@ -46,6 +46,15 @@ namespace LiquidTechnologies.DataMapper.Runtime
 
         public abstract IEnumerable<DataNode> Execute();
 
+        /// <summary>
+        /// A constant: a text node holding <paramref name="text"/> as it is given. It is yielded by
+        /// no mapping function of the input, so its wrapper carries id -2.
+        /// </summary>
+        protected DataNodeWrapper CreateConstantNode(string text)
+        {
+            return new DataNode("", "String", text).AsWrapper(-2);
+        }
+
         public virtual void Dispose()
         {
         }
