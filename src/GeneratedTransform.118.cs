@@ -19,15 +19,6 @@ namespace DataTransformationApp
 			}
 		}
 
-		private IEnumerable<DataNodeWrapper> FnRefReadChildItemsOekoIndikator1565(DataNodeWrapper paramResult1560)
-		{
-			// The result is yielded even when GetValue returns null, and no null check is made
-			// here, so a null reaches the foreach in FnCastTo1564 as an element.
-			DataNodeWrapper result1561 = paramResult1560.GetValue(1561);
-			yield return result1561;
-			yield break;
-		}
-
 		private IEnumerable<DataNodeWrapper> FnCastTo1567(DataNodeWrapper paramOpgoerEAOplysninger1555)
 		{
 			foreach (DataNodeWrapper item1567 in this.FnIf1568(paramOpgoerEAOplysninger1555))
@@ -40,27 +31,9 @@ namespace DataTransformationApp
 			}
 		}
 
-		private IEnumerable<DataNodeWrapper> FnIsNull1569(DataNodeWrapper paramOpgoerEAOplysninger1555)
-		{
-			// IsNull receives the whole child sequence and yields exactly one result wrapper, so
-			// callers always get one item even when the child is absent.
-			DataNodeWrapper result1569 = DataType.IsNull(this, 1569, this.FnReadChildItemsOekoSBIndikator1570(paramOpgoerEAOplysninger1555));
-			yield return result1569;
-			yield break;
-		}
-
 		private IEnumerable<DataNodeWrapper> FnRefOpgoerEAOplysninger(DataNodeWrapper paramOpgoerEAOplysninger1555)
 		{
 			yield return paramOpgoerEAOplysninger1555;
-			yield break;
-		}
-
-		private IEnumerable<DataNodeWrapper> FnConstant1572()
-		{
-			// This yields a single fixed node holding the unsigned 16-bit value 2, with an empty
-			// source array because no input node feeds it.
-			DataNodeWrapper result1572 = DataNodeWrapperExtension.Wrap(new PrimitiveDataNode((ushort)2), 1572, new DataNodeWrapper[0]);
-			yield return result1572;
 			yield break;
 		}
 
@@ -72,14 +45,6 @@ namespace DataTransformationApp
 				if (!object.ReferenceEquals(result1573, null))
 					yield return result1573;
 			}
-		}
-
-		private IEnumerable<DataNodeWrapper> FnRefReadChildItemsOekoSBIndikator1574(DataNodeWrapper paramResult1569)
-		{
-			// This reads child 1570 from the IsNull result wrapper, not from the record itself.
-			DataNodeWrapper result1570 = paramResult1569.GetValue(1570);
-			yield return result1570;
-			yield break;
 		}
 
 		private IEnumerable<DataNodeWrapper> FnCastTo1576(DataNodeWrapper paramOpgoerEAOplysninger1555)

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections;
 using LiquidTechnologies.DataMapper.Runtime;
+using FunctionLibrary = LiquidTechnologies.DataMapper.Runtime.FunctionLibrary;
 
 namespace DataTransformationApp
 {
@@ -40,7 +41,7 @@ namespace DataTransformationApp
 		/// </summary>
 		public IEnumerable<DataNodeWrapper> Fn8e5292252b3b0140aa2fc9bc32cb2abe(DataNodeWrapper paramResult1578)
 		{
-			foreach (DataNodeWrapper item in this.FnRefReadChildItemsOekoEfterDatoIndikator1583(paramResult1578))
+			foreach (DataNodeWrapper item in this.Fn7c7cb1c1e478004f8f51ee29c57409ae(paramResult1578))
 			{
 				DataNodeWrapper castItem = FunctionLibrary.DataType.CastTo(this, 1582, item.Unwrap(), RtPrimitiveType.Decimal, null).Wrap(1582, item);
 				if (castItem == null) continue;

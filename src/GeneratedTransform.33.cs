@@ -29,10 +29,7 @@ namespace DataTransformationApp {
         /// enumerated.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKNKvote1529(DataNodeWrapper paramGKNKvote1356) {
-            GeneratedTransform.wu value530 = new GeneratedTransform.wu(-2);
-            value530.isx = this;
-            value530.isw = paramGKNKvote1356;
-            return value530;
+            return this.PassThrough5(paramGKNKvote1356);
         }
         
         /// <summary>
@@ -47,19 +44,14 @@ namespace DataTransformationApp {
         }
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKNKvote1532(DataNodeWrapper paramGKNKvote1356) {
-            GeneratedTransform.wv value533 = new GeneratedTransform.wv(-2);
-            value533.itc = this;
-            value533.itb = paramGKNKvote1356;
-            return value533;
+            return this.PassThrough6(paramGKNKvote1356);
         }
         
         /// <summary>
         /// Supplies the fixed value used when the corrected phosphorus value is missing or null.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnConstant1534() {
-            GeneratedTransform.ww value535 = new GeneratedTransform.ww(-2);
-            value535.itg = this;
-            return value535;
+            return this.ConstantTrue3();
         }
         
         /// <summary>
@@ -74,10 +66,7 @@ namespace DataTransformationApp {
         }
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKNKvote1537(DataNodeWrapper paramGKNKvote1356) {
-            GeneratedTransform.wx value538 = new GeneratedTransform.wx(-2);
-            value538.itl = this;
-            value538.itk = paramGKNKvote1356;
-            return value538;
+            return this.PassThrough7(paramGKNKvote1356);
         }
         
         /// <summary>
@@ -92,10 +81,7 @@ namespace DataTransformationApp {
         }
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKNKvote1540(DataNodeWrapper paramGKNKvote1356) {
-            GeneratedTransform.wy value541 = new GeneratedTransform.wy(-2);
-            value541.itq = this;
-            value541.itp = paramGKNKvote1356;
-            return value541;
+            return this.PassThrough8(paramGKNKvote1356);
         }
         
         /// <summary>
@@ -264,10 +250,7 @@ namespace DataTransformationApp {
         /// again through that node's source link.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnCast1564(DataNodeWrapper paramResult1560) {
-            GeneratedTransform.xk value565 = new GeneratedTransform.xk(-2);
-            value565.ivw = this;
-            value565.ivx = paramResult1560;
-            return value565;
+            return this.FnCastTo1564(paramResult1560);
         }
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOekoIndikator1565(DataNodeWrapper paramResult1560) {
@@ -281,10 +264,7 @@ namespace DataTransformationApp {
         /// Pipeline for the organic SB flag, built the same way as the organic flag pipeline above.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnEmInlineCast1567(DataNodeWrapper paramOpgoerEAOplysninger1555) {
-            GeneratedTransform.xm value567 = new GeneratedTransform.xm(-2);
-            value567.iwk = this;
-            value567.iwl = paramOpgoerEAOplysninger1555;
-            return value567;
+            return this.FnCastTo1567(paramOpgoerEAOplysninger1555);
         }
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnIf1568(DataNodeWrapper paramOpgoerEAOplysninger1555) {
@@ -330,10 +310,7 @@ namespace DataTransformationApp {
         }
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerEAOplysninger1571(DataNodeWrapper paramOpgoerEAOplysninger1555) {
-            GeneratedTransform.xp value573 = new GeneratedTransform.xp(-2);
-            value573.ixc = this;
-            value573.ixb = paramOpgoerEAOplysninger1555;
-            return value573;
+            return this.FnRefOpgoerEAOplysninger(paramOpgoerEAOplysninger1555);
         }
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnConstant1572() {
@@ -347,10 +324,7 @@ namespace DataTransformationApp {
         /// the flag again through it.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnCast1573(DataNodeWrapper paramResult1569) {
-            GeneratedTransform.xr value575 = new GeneratedTransform.xr(-2);
-            value575.ixk = this;
-            value575.ixl = paramResult1569;
-            return value575;
+            return this.FnCastTo1573(paramResult1569);
         }
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOekoSBIndikator1574(DataNodeWrapper paramResult1569) {
@@ -361,10 +335,317 @@ namespace DataTransformationApp {
         }
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnEmInlineCast1576(DataNodeWrapper paramOpgoerEAOplysninger1555) {
-            GeneratedTransform.xt value577 = new GeneratedTransform.xt(-2);
-            value577.ixy = this;
-            value577.ixz = paramOpgoerEAOplysninger1555;
-            return value577;
+            return this.FnCastTo1576(paramOpgoerEAOplysninger1555);
         }
+        
+        /// <summary>
+        /// The enumerator of FnConstant1542: yields the default "0" as text, as the other figures of GKNKvote have it, once.
+        /// </summary>
+        private sealed class wz : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
+            
+            public GeneratedTransform itu;
+            
+            public wz(int state) {
+            }
+            
+            public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator() {
+                yield return new PrimitiveDataNode("0").Wrap(1542, new DataNodeWrapper[0]);
+            }
+            
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+                return this.GetEnumerator();
+            }
+        }
+        
+        /// <summary>
+        /// The enumerator of FnRefReadChildItemsGoedningskvote1545: yields the record it is given, once.
+        /// </summary>
+        private sealed class xa : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
+            
+            public GeneratedTransform itz;
+            
+            public DataNodeWrapper ity;
+            
+            public xa(int state) {
+            }
+            
+            public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator() {
+                yield return this.ity;
+            }
+            
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+                return this.GetEnumerator();
+            }
+        }
+        
+        /// <summary>
+        /// The enumerator of FnRefReadChildItemsGoedningskvote1548: yields the record it is given, once.
+        /// </summary>
+        private sealed class xb : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
+            
+            public GeneratedTransform iue;
+            
+            public DataNodeWrapper iud;
+            
+            public xb(int state) {
+            }
+            
+            public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator() {
+                yield return this.iud;
+            }
+            
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+                return this.GetEnumerator();
+            }
+        }
+        
+        /// <summary>
+        /// The enumerator of FnConstant1550: yields the empty text, once.
+        /// </summary>
+        private sealed class xc : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
+            
+            public GeneratedTransform iui;
+            
+            public xc(int state) {
+            }
+            
+            public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator() {
+                yield return new PrimitiveDataNode(string.Empty).Wrap(1550, new DataNodeWrapper[0]);
+            }
+            
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+                return this.GetEnumerator();
+            }
+        }
+        
+        /// <summary>
+        /// The enumerator of FnRefReadChildItemsGKEA20231553: yields the record it is given, once.
+        /// </summary>
+        private sealed class xd : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
+            
+            public GeneratedTransform iun;
+            
+            public DataNodeWrapper ium;
+            
+            public xd(int state) {
+            }
+            
+            public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator() {
+                yield return this.ium;
+            }
+            
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+                return this.GetEnumerator();
+            }
+        }
+        
+        /// <summary>
+        /// The enumerator of FnRefReadChildItemsOpgoerelse1556: yields the record it is given, once.
+        /// </summary>
+        private sealed class xe : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
+            
+            public GeneratedTransform ius;
+            
+            public DataNodeWrapper iur;
+            
+            public xe(int state) {
+            }
+            
+            public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator() {
+                yield return this.iur;
+            }
+            
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+                return this.GetEnumerator();
+            }
+        }
+        
+        /// <summary>
+        /// The enumerator of FnEmInlineCast1558: each result of FnIf1559 as text; a value that does not
+        /// cast is dropped.
+        /// </summary>
+        private sealed class xf : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
+            
+            public GeneratedTransform iuw;
+            
+            public DataNodeWrapper iux;
+            
+            public xf(int state) {
+            }
+            
+            public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator() {
+                foreach (DataNodeWrapper ifResult in this.iuw.FnIf1559(this.iux)) {
+                    DataNodeWrapper castItem = LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.DataType.CastTo(this.iuw, 1558, ifResult.Unwrap(), RtPrimitiveType.String, null).Wrap(1558, ifResult);
+                    if (((object)castItem != null)) {
+                        yield return castItem;
+                    }
+                }
+            }
+            
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+                return this.GetEnumerator();
+            }
+        }
+        
+        /// <summary>
+        /// The enumerator of FnIsNull1560: one result, whether the organic flag is missing or null.
+        /// </summary>
+        private sealed class xh : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
+            
+            public GeneratedTransform ivh;
+            
+            public DataNodeWrapper ivi;
+            
+            public xh(int state) {
+            }
+            
+            public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator() {
+                yield return LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.DataType.IsNull(this.ivh, 1560, this.ivh.FnReadChildItemsOekoIndikator1561(this.ivi));
+            }
+            
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+                return this.GetEnumerator();
+            }
+        }
+        
+        /// <summary>
+        /// The enumerator of FnRefReadChildItemsOpgoerEAOplysninger1562: yields the record it is given, once.
+        /// </summary>
+        private sealed class xi : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
+            
+            public GeneratedTransform ivo;
+            
+            public DataNodeWrapper ivn;
+            
+            public xi(int state) {
+            }
+            
+            public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator() {
+                yield return this.ivn;
+            }
+            
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+                return this.GetEnumerator();
+            }
+        }
+        
+        /// <summary>
+        /// The enumerator of FnConstant1563: yields 2, the value for a missing flag, once.
+        /// </summary>
+        private sealed class xj : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
+            
+            public GeneratedTransform ivs;
+            
+            public xj(int state) {
+            }
+            
+            public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator() {
+                yield return new PrimitiveDataNode((ushort)2).Wrap(1563, new DataNodeWrapper[0]);
+            }
+            
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+                return this.GetEnumerator();
+            }
+        }
+        
+        /// <summary>
+        /// The enumerator of FnRefReadChildItemsOekoIndikator1565: the organic flag that the is-null
+        /// result was taken from (the value of FnReadChildItemsOekoIndikator1561), once.
+        /// </summary>
+        private sealed class xl : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
+            
+            public GeneratedTransform iwg;
+            
+            public DataNodeWrapper iwf;
+            
+            public xl(int state) {
+            }
+            
+            public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator() {
+                yield return this.iwf.GetValue(1561);
+            }
+            
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+                return this.GetEnumerator();
+            }
+        }
+        
+        /// <summary>
+        /// The enumerator of FnIsNull1569: one result, whether the organic SB flag is missing or null.
+        /// </summary>
+        private sealed class xo : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
+            
+            public GeneratedTransform iwv;
+            
+            public DataNodeWrapper iww;
+            
+            public xo(int state) {
+            }
+            
+            public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator() {
+                yield return LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.DataType.IsNull(this.iwv, 1569, this.iwv.FnReadChildItemsOekoSBIndikator1570(this.iww));
+            }
+            
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+                return this.GetEnumerator();
+            }
+        }
+        
+        /// <summary>
+        /// The enumerator of FnConstant1572: yields 2, the value for a missing flag, once.
+        /// </summary>
+        private sealed class xq : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
+            
+            public GeneratedTransform ixg;
+            
+            public xq(int state) {
+            }
+            
+            public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator() {
+                yield return new PrimitiveDataNode((ushort)2).Wrap(1572, new DataNodeWrapper[0]);
+            }
+            
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+                return this.GetEnumerator();
+            }
+        }
+        
+        /// <summary>
+        /// The enumerator of FnRefReadChildItemsOekoSBIndikator1574: the organic SB flag that the is-null
+        /// result was taken from (the value of FnReadChildItemsOekoSBIndikator1570), once.
+        /// </summary>
+        private sealed class xs : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
+            
+            public GeneratedTransform ixu;
+            
+            public DataNodeWrapper ixt;
+            
+            public xs(int state) {
+            }
+            
+            public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator() {
+                yield return this.ixt.GetValue(1570);
+            }
+            
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+                return this.GetEnumerator();
+            }
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNode>[] WriteOpgoerelse1552(DataNodeWrapper ndOpgoerelse) => new[] {
+            WriteRecord("OpgoerEAOplysninger", FnReadChildItemsOpgoerEAOplysninger1555(ndOpgoerelse), WriteOpgoerEAOplysninger1555),
+            WriteRecord("OpgoerObligatoriske", FnReadChildItemsOpgoerObligatoriske1611(ndOpgoerelse), WriteOpgoerObligatoriske1611),
+        };
+        
+        protected virtual System.Collections.Generic.IEnumerable<DataNode>[] WriteOpgoerEAOplysninger1555(DataNodeWrapper ndOpgoerEAOplysninger) => new[] {
+            WriteField("OekoIndikator", FnEmInlineCast1558(ndOpgoerEAOplysninger)),
+            WriteField("OekoSBIndikator", FnEmInlineCast1567(ndOpgoerEAOplysninger)),
+            WriteField("OekoEfterDatoIndikator", FnEmInlineCast1576(ndOpgoerEAOplysninger)),
+            WriteField("OekoEfterDatoSBIndikator", Fnbd0a35b9009d7540ad60b88c28014846(ndOpgoerEAOplysninger)),
+            WriteField("UdbragtGoedning", FnReadChildItemsUdbragtGoedning1594(ndOpgoerEAOplysninger)),
+            WriteField("UdbragtGoedningNy", FnReadChildItemsUdbragtGoedningNy1597(ndOpgoerEAOplysninger)),
+            WriteField("UdbragtGoedningSB", FnReadChildItemsUdbragtGoedningSB1600(ndOpgoerEAOplysninger)),
+            WriteField("IMKArealEA", FnReadChildItemsIMKArealEA1603(ndOpgoerEAOplysninger), FnReadChildItemsIMKArealEA1606(ndOpgoerEAOplysninger)),
+        };
     }
 }

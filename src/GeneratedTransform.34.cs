@@ -15,7 +15,7 @@ namespace DataTransformationApp
         protected virtual IEnumerable<DataNodeWrapper> FnIf1577(DataNodeWrapper paramOpgoerEAOplysninger1555)
         {
             // Only the first item of the null test counts; any further items are ignored.
-            DataNodeWrapper result = Enumerable.FirstOrDefault(this.FnIsNull1578(paramOpgoerEAOplysninger1555));
+            DataNodeWrapper result = Enumerable.FirstOrDefault(this.Fn574f4c598d5f2b46b46e1cec099ad780(paramOpgoerEAOplysninger1555));
             if (result == null)
             {
                 // If the null test gives nothing, this yields nothing at all rather than the
@@ -26,7 +26,7 @@ namespace DataTransformationApp
             {
                 // A true null test means the source value is missing, so the constant from
                 // FnConstant1581 takes its place.
-                return Enumerable.Select(this.FnConstant1581(), (DataNodeWrapper ifeTrueRes) =>
+                return Enumerable.Select(this.FnElse1549(), (DataNodeWrapper ifeTrueRes) =>
                 {
                     return ifeTrueRes.Value.Wrap(1577, result);
                 });
@@ -35,7 +35,7 @@ namespace DataTransformationApp
             {
                 // The cast is given the null-test result node, not the original parameter, so
                 // FnCast1582 reads its input through that node.
-                return Enumerable.Select(this.FnCast1582(result), (DataNodeWrapper ifeFalseRes) =>
+                return Enumerable.Select(this.Fn8e5292252b3b0140aa2fc9bc32cb2abe(result), (DataNodeWrapper ifeFalseRes) =>
                 {
                     return ifeFalseRes.Value.Wrap(1577, result);
                 });
@@ -48,7 +48,7 @@ namespace DataTransformationApp
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsOekoEfterDatoIndikator1579(DataNodeWrapper paramOpgoerEAOplysninger1555)
         {
-            return Enumerable.SelectMany(this.FnRefReadChildItemsOpgoerEAOplysninger1580(paramOpgoerEAOplysninger1555), (DataNodeWrapper ndOpgoerEAOplysninger) =>
+            return Enumerable.SelectMany(this.Fn466c477b1ded9e45b15abf69a582df39(paramOpgoerEAOplysninger1555), (DataNodeWrapper ndOpgoerEAOplysninger) =>
             {
                 IDataNodeCol tempReadValue1579 = ndOpgoerEAOplysninger.Unwrap().Nodes["OekoEfterDatoIndikator", "Boolean"];
                 // Wrapping under id 1579 with the containing node as parent keeps the path back to
@@ -63,7 +63,7 @@ namespace DataTransformationApp
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnIf1586(DataNodeWrapper paramOpgoerEAOplysninger1555)
         {
-            DataNodeWrapper result = Enumerable.FirstOrDefault(this.FnIsNull1587(paramOpgoerEAOplysninger1555));
+            DataNodeWrapper result = Enumerable.FirstOrDefault(this.Fn3fc4fceefaeebd448e81d221d0bcdf1c(paramOpgoerEAOplysninger1555));
             if (result == null)
             {
                 // An empty null test yields nothing, so no default is written.
@@ -71,7 +71,7 @@ namespace DataTransformationApp
             }
             else if (result.Unwrap().AsBoolean)
             {
-                return Enumerable.Select(this.FnConstant1590(), (DataNodeWrapper ifeTrueRes) =>
+                return Enumerable.Select(this.FnElse1554(), (DataNodeWrapper ifeTrueRes) =>
                 {
                     return ifeTrueRes.Value.Wrap(1586, result);
                 });
@@ -87,11 +87,32 @@ namespace DataTransformationApp
         
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsOekoEfterDatoSBIndikator1588(DataNodeWrapper paramOpgoerEAOplysninger1555)
         {
-            return Enumerable.SelectMany(this.FnRefReadChildItemsOpgoerEAOplysninger1589(paramOpgoerEAOplysninger1555), (DataNodeWrapper ndOpgoerEAOplysninger) =>
+            return Enumerable.SelectMany(this.Fnd40948c8d2f52f4098b5f50a6c951787(paramOpgoerEAOplysninger1555), (DataNodeWrapper ndOpgoerEAOplysninger) =>
             {
                 IDataNodeCol tempReadValue1588 = ndOpgoerEAOplysninger.Unwrap().Nodes["OekoEfterDatoSBIndikator", "Boolean"];
                 return ((System.Collections.Generic.IEnumerable<DataNode>)(tempReadValue1588)).Wrap(1588, ndOpgoerEAOplysninger);
             });
+        }
+        
+        /// <summary>
+        /// Same pattern as the cast 1582 of the other indicator: the SB indicator that the null test
+        /// 1587 was taken from, as a number under id 1591; a value that does not cast is dropped.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnCast1591(DataNodeWrapper paramResult1587)
+        {
+            foreach (DataNodeWrapper item in this.FnRefReadChildItemsOekoEfterDatoSBIndikator1592(paramResult1587))
+            {
+                DataNodeWrapper castItem = LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.DataType.CastTo(this, 1591, DataNodeWrapperExtension.Unwrap(item), RtPrimitiveType.Decimal, null).Wrap(1591, item);
+                if (castItem != null)
+                {
+                    yield return castItem;
+                }
+            }
+        }
+        
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsOekoEfterDatoSBIndikator1592(DataNodeWrapper paramResult1587)
+        {
+            yield return paramResult1587.GetValue(1588);
         }
         
         /// <summary>
@@ -107,6 +128,11 @@ namespace DataTransformationApp
             });
         }
         
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerEAOplysninger1595(DataNodeWrapper paramOpgoerEAOplysninger1555)
+        {
+            yield return paramOpgoerEAOplysninger1555;
+        }
+        
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsUdbragtGoedningNy1597(DataNodeWrapper paramOpgoerEAOplysninger1555)
         {
             return Enumerable.SelectMany(this.FnRefReadChildItemsOpgoerEAOplysninger1598(paramOpgoerEAOplysninger1555), (DataNodeWrapper ndOpgoerEAOplysninger) =>
@@ -116,6 +142,11 @@ namespace DataTransformationApp
             });
         }
         
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerEAOplysninger1598(DataNodeWrapper paramOpgoerEAOplysninger1555)
+        {
+            yield return paramOpgoerEAOplysninger1555;
+        }
+        
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsUdbragtGoedningSB1600(DataNodeWrapper paramOpgoerEAOplysninger1555)
         {
             return Enumerable.SelectMany(this.FnRefReadChildItemsOpgoerEAOplysninger1601(paramOpgoerEAOplysninger1555), (DataNodeWrapper ndOpgoerEAOplysninger) =>
@@ -123,6 +154,11 @@ namespace DataTransformationApp
                 IDataNodeCol tempReadValue1600 = ndOpgoerEAOplysninger.Unwrap().Nodes["UdbragtGoedningSB", "Integer"];
                 return ((System.Collections.Generic.IEnumerable<DataNode>)(tempReadValue1600)).Wrap(1600, ndOpgoerEAOplysninger);
             });
+        }
+        
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerEAOplysninger1601(DataNodeWrapper paramOpgoerEAOplysninger1555)
+        {
+            yield return paramOpgoerEAOplysninger1555;
         }
         
         /// <summary>
@@ -139,6 +175,11 @@ namespace DataTransformationApp
             });
         }
         
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerEAOplysninger1604(DataNodeWrapper paramOpgoerEAOplysninger1555)
+        {
+            yield return paramOpgoerEAOplysninger1555;
+        }
+        
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsIMKArealEA1606(DataNodeWrapper paramOpgoerEAOplysninger1555)
         {
             return Enumerable.SelectMany(this.FnRefReadChildItemsOpgoerEAOplysninger1607(paramOpgoerEAOplysninger1555), (DataNodeWrapper ndOpgoerEAOplysninger) =>
@@ -148,6 +189,11 @@ namespace DataTransformationApp
                 IDataNodeCol tempReadValue1606 = ndOpgoerEAOplysninger.Unwrap().Nodes["IMKArealEA", "Null"];
                 return ((System.Collections.Generic.IEnumerable<DataNode>)(tempReadValue1606)).Wrap(1606, ndOpgoerEAOplysninger);
             });
+        }
+        
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerEAOplysninger1607(DataNodeWrapper paramOpgoerEAOplysninger1555)
+        {
+            yield return paramOpgoerEAOplysninger1555;
         }
         
         /// <summary>
@@ -163,6 +209,11 @@ namespace DataTransformationApp
             });
         }
         
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerelse1612(DataNodeWrapper paramOpgoerelse1552)
+        {
+            yield return paramOpgoerelse1552;
+        }
+        
         /// <summary>
         /// ObligMEKravDato is read as String here and as Null in
         /// FnReadChildItemsObligMEKravDato1618, matching the two forms the field may take.
@@ -176,6 +227,11 @@ namespace DataTransformationApp
             });
         }
         
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerObligatoriske1615(DataNodeWrapper paramOpgoerObligatoriske1611)
+        {
+            yield return paramOpgoerObligatoriske1611;
+        }
+        
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsObligMEKravDato1618(DataNodeWrapper paramOpgoerObligatoriske1611)
         {
             return Enumerable.SelectMany(this.FnRefReadChildItemsOpgoerObligatoriske1619(paramOpgoerObligatoriske1611), (DataNodeWrapper ndOpgoerObligatoriske) =>
@@ -184,5 +240,14 @@ namespace DataTransformationApp
                 return ((System.Collections.Generic.IEnumerable<DataNode>)(tempReadValue1618)).Wrap(1618, ndOpgoerObligatoriske);
             });
         }
+        
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerObligatoriske1619(DataNodeWrapper paramOpgoerObligatoriske1611)
+        {
+            yield return paramOpgoerObligatoriske1611;
+        }
+        
+        protected virtual IEnumerable<DataNode>[] WriteOpgoerObligatoriske1611(DataNodeWrapper ndOpgoerObligatoriske) => new[] {
+            WriteField("ObligMEKravDato", FnReadChildItemsObligMEKravDato1614(ndOpgoerObligatoriske), FnReadChildItemsObligMEKravDato1618(ndOpgoerObligatoriske)),
+        };
     }
 }

@@ -182,6 +182,17 @@ namespace LiquidTechnologies.DataMapper.Runtime
             : base("", type.ToString(), type == PrimitiveDataNodeType.String ? "" : null)
         {
         }
+
+        public PrimitiveDataNode(bool value)
+            : base("", "Boolean", value)
+        {
+        }
+
+        /// <summary>A number, held as a decimal as every number of the tree is.</summary>
+        public PrimitiveDataNode(ushort value)
+            : base("", "Number", (decimal)value)
+        {
+        }
     }
 
     /// <summary>Nodes selected from a node's children.</summary>

@@ -29,10 +29,22 @@ namespace LiquidTechnologies.DataMapper.Runtime
             return Value;
         }
 
-        /// <summary>The same value, yielded again by the function of the given id.</summary>
+        /// <summary>
+        /// The value that the function of the given id yielded and that this one was taken from:
+        /// this wrapper or the nearest of its parents (e.g. the field read that an is-null result
+        /// tested) with that id; null where none has it.
+        /// </summary>
         public DataNodeWrapper GetValue(int id)
         {
-            return new DataNodeWrapper(Value, id, this);
+            if (Id == id)
+                return this;
+            foreach (DataNodeWrapper parent in Parents)
+            {
+                DataNodeWrapper found = parent?.GetValue(id);
+                if (found != null)
+                    return found;
+            }
+            return null;
         }
     }
 
@@ -41,6 +53,12 @@ namespace LiquidTechnologies.DataMapper.Runtime
         public static IEnumerable<DataNodeWrapper> Wrap(this IEnumerable<DataNode> nodes, int id, params DataNodeWrapper[] parents)
         {
             return nodes.Select(node => new DataNodeWrapper(node, id, parents));
+        }
+
+        /// <summary>The node of the given wrapper; null for no wrapper.</summary>
+        public static DataNode Unwrap(DataNodeWrapper wrapper)
+        {
+            return wrapper?.Unwrap();
         }
 
         /// <summary>The node yielded by the function of the given id; null for no node (a failed cast).</summary>

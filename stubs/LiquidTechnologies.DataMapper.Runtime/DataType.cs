@@ -10,10 +10,10 @@ namespace LiquidTechnologies.DataMapper.Runtime
     /// <summary>The primitive types that a value can be cast to.</summary>
     public enum RtPrimitiveType
     {
-        String,
+        String = 256,
         Boolean,
         Number,
-        Decimal,
+        Decimal = 786,
     }
 
     /// <summary>Converts a value in a way of its own during a cast.</summary>
@@ -64,11 +64,15 @@ namespace LiquidTechnologies.DataMapper.Runtime.FunctionLibrary
             }
         }
 
-        /// <summary>True where the function yields no value, or only null values.</summary>
+        /// <summary>
+        /// True where the function yields no value, or only null values. The values tested are the
+        /// result's parents, so a later step can take them up again (<see cref="DataNodeWrapper.GetValue"/>).
+        /// </summary>
         public static DataNodeWrapper IsNull(ExecutableTransform transform, int id, IEnumerable<DataNodeWrapper> values)
         {
-            bool isNull = values.All(nd => nd == null || nd.Unwrap().Data == null);
-            return new DataNode("", "Boolean", isNull).AsWrapper(id);
+            DataNodeWrapper[] tested = values.ToArray();
+            bool isNull = tested.All(nd => nd == null || nd.Unwrap().Data == null);
+            return new DataNodeWrapper(new DataNode("", "Boolean", isNull), id, tested);
         }
     }
 }
