@@ -248,6 +248,13 @@ namespace DataTransformationApp
         
         protected virtual IEnumerable<DataNode>[] WriteOpgoerObligatoriske1611(DataNodeWrapper ndOpgoerObligatoriske) => new[] {
             WriteField("ObligMEKravDato", FnReadChildItemsObligMEKravDato1614(ndOpgoerObligatoriske), FnReadChildItemsObligMEKravDato1618(ndOpgoerObligatoriske)),
+            WriteField("ObligEAKravSamlet", FnReadChildItemsObligEAKravSamlet1623(ndOpgoerObligatoriske), FnReadChildItemsObligEAKravSamlet1626(ndOpgoerObligatoriske), FnConstant1629()),
+            WriteField("ObligEAIndberet", FnReadChildItemsObligEAIndberet1631(ndOpgoerObligatoriske), FnReadChildItemsObligEAIndberet1634(ndOpgoerObligatoriske), FnConstant1637()),
+            WriteField("ObligEAAltIndberet", FnReadChildItemsObligEAAltIndberet1639(ndOpgoerObligatoriske), FnReadChildItemsObligEAAltIndberet1642(ndOpgoerObligatoriske), FnConstant1645()),
+            WriteField("ObligEAALTIndberetOmregnEA", FnReadChildItemsObligEAALTIndberetOmregnEA1647(ndOpgoerObligatoriske), FnReadChildItemsObligEAALTIndberetOmregnEA1650(ndOpgoerObligatoriske), FnConstant1653()),
+            WriteField("KravEAAltIndberetMangl", FnReadChildItemsKravEAAltIndberetMangl1655(ndOpgoerObligatoriske), FnReadChildItemsKravEAAltIndberetMangl1658(ndOpgoerObligatoriske), FnConstant1661()),
+            WriteField("KravEAAltIndberetManglSB", FnReadChildItemsKravEAAltIndberetManglSB1663(ndOpgoerObligatoriske), FnReadChildItemsKravEAAltIndberetManglSB1666(ndOpgoerObligatoriske), FnConstant1669()),
+            WriteField("NKvoteFradragPgaManglOblME", FnReadChildItemsNKvoteFradragPgaManglOblME1671(ndOpgoerObligatoriske), FnReadChildItemsNKvoteFradragPgaManglOblME1674(ndOpgoerObligatoriske), FnConstant1677()),
         };
     }
 }

@@ -4,10 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Xsl;
 using System.Xml.XPath;
-using LiquidTechnologies.DataMapper.Common;
 using LiquidTechnologies.DataMapper.Runtime;
-using LiquidTechnologies.DataMapper.Runtime.DataSourceWriters;
-using LiquidTechnologies.DataMapper.Runtime.DataSourceReaders;
 
 
 public partial class GeneratedTransform : ExecutableTransform {

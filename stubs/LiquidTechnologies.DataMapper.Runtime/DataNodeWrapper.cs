@@ -18,6 +18,12 @@ namespace LiquidTechnologies.DataMapper.Runtime
             Parents = parents ?? new DataNodeWrapper[0];
         }
 
+        /// <summary>A wrapper that carries only an id, and no value: its node is a null.</summary>
+        public DataNodeWrapper(int id)
+            : this(new DataNode("", "Null", null), id)
+        {
+        }
+
         public DataNode Value { get; }
 
         public int Id { get; }
