@@ -255,6 +255,9 @@ namespace DataTransformationApp
             WriteField("KravEAAltIndberetMangl", FnReadChildItemsKravEAAltIndberetMangl1655(ndOpgoerObligatoriske), FnReadChildItemsKravEAAltIndberetMangl1658(ndOpgoerObligatoriske), FnConstant1661()),
             WriteField("KravEAAltIndberetManglSB", FnReadChildItemsKravEAAltIndberetManglSB1663(ndOpgoerObligatoriske), FnReadChildItemsKravEAAltIndberetManglSB1666(ndOpgoerObligatoriske), FnConstant1669()),
             WriteField("NKvoteFradragPgaManglOblME", FnReadChildItemsNKvoteFradragPgaManglOblME1671(ndOpgoerObligatoriske), FnReadChildItemsNKvoteFradragPgaManglOblME1674(ndOpgoerObligatoriske), FnConstant1677()),
+            WriteField("ObligEAIndberetOpfyldKrav", FnReadChildItemsObligEAIndberetOpfyldKrav1679(ndOpgoerObligatoriske), FnReadChildItemsObligEAIndberetOpfyldKrav1682(ndOpgoerObligatoriske)),
+            WriteField("ObligEAIndberetOpfyldKravSB", FnReadChildItemsObligEAIndberetOpfyldKravSB1687(ndOpgoerObligatoriske), FnReadChildItemsObligEAIndberetOpfyldKravSB1690(ndOpgoerObligatoriske)),
+            WriteRecord("Krav_KystvandsIndsatsSamling", FnReadChildItemsKrav_KystvandsIndsatsSamling1695(ndOpgoerObligatoriske), WriteKrav_KystvandsIndsatsSamling1695),
         };
     }
 }

@@ -17,6 +17,10 @@ namespace DataTransformationApp
         {
             return FnRefReadChildItemsOpgoerObligatoriske1680(paramOpgoerObligatoriske1611).SelectMany(ndOpgoerObligatoriske => ndOpgoerObligatoriske.Unwrap().Nodes[ "ObligEAIndberetOpfyldKrav", "Number"].Wrap(nodeIndex:1679, wrappers:ndOpgoerObligatoriske));
         }
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerObligatoriske1680(DataNodeWrapper paramOpgoerObligatoriske1611)
+        {
+            yield return paramOpgoerObligatoriske1611;
+        }
         /// <summary>
         /// Reads the same field name as index 1679 but under the "Null" type key. The two readers
         /// are separate, so a node of one kind never turns up in the other's sequence.
@@ -24,6 +28,10 @@ namespace DataTransformationApp
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsObligEAIndberetOpfyldKrav1682(DataNodeWrapper paramOpgoerObligatoriske1611)
         {
             return FnRefReadChildItemsOpgoerObligatoriske1683(paramOpgoerObligatoriske1611).SelectMany(ndOpgoerObligatoriske => ndOpgoerObligatoriske.Unwrap().Nodes[ "ObligEAIndberetOpfyldKrav", "Null"].Wrap(nodeIndex:1682, wrappers:ndOpgoerObligatoriske));
+        }
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerObligatoriske1683(DataNodeWrapper paramOpgoerObligatoriske1611)
+        {
+            yield return paramOpgoerObligatoriske1611;
         }
         /// <summary>
         /// This is the SB variant of the field, read as "Number". Its index, 1687, must stay
@@ -33,6 +41,10 @@ namespace DataTransformationApp
         {
             return FnRefReadChildItemsOpgoerObligatoriske1688(paramOpgoerObligatoriske1611).SelectMany(ndOpgoerObligatoriske => ndOpgoerObligatoriske.Unwrap().Nodes[ "ObligEAIndberetOpfyldKravSB", "Number"].Wrap(nodeIndex:1687, wrappers:ndOpgoerObligatoriske));
         }
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerObligatoriske1688(DataNodeWrapper paramOpgoerObligatoriske1611)
+        {
+            yield return paramOpgoerObligatoriske1611;
+        }
         /// <summary>
         /// This is the "Null" form of the SB variant, tagged 1690.
         /// </summary>
@@ -40,12 +52,20 @@ namespace DataTransformationApp
         {
             return FnRefReadChildItemsOpgoerObligatoriske1691(paramOpgoerObligatoriske1611).SelectMany(ndOpgoerObligatoriske => ndOpgoerObligatoriske.Unwrap().Nodes[ "ObligEAIndberetOpfyldKravSB", "Null"].Wrap(nodeIndex:1690, wrappers:ndOpgoerObligatoriske));
         }
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerObligatoriske1691(DataNodeWrapper paramOpgoerObligatoriske1611)
+        {
+            yield return paramOpgoerObligatoriske1611;
+        }
         /// <summary>
         /// Collection object whose items are read by FnReadChildItemsItem0n1698.
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsKrav_KystvandsIndsatsSamling1695(DataNodeWrapper paramOpgoerObligatoriske1611)
         {
             return FnRefReadChildItemsOpgoerObligatoriske1696(paramOpgoerObligatoriske1611).SelectMany(ndOpgoerObligatoriske => ndOpgoerObligatoriske.Unwrap().Nodes[ "Krav_KystvandsIndsatsSamling", "Object"].Wrap(nodeIndex:1695, wrappers:ndOpgoerObligatoriske));
+        }
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerObligatoriske1696(DataNodeWrapper paramOpgoerObligatoriske1611)
+        {
+            yield return paramOpgoerObligatoriske1611;
         }
         /// <summary>
         /// Items are reached through the "Krav" ArrayList node, so each item keeps both that list
@@ -59,6 +79,10 @@ namespace DataTransformationApp
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsKrav1699(DataNodeWrapper paramKrav_KystvandsIndsatsSamling1695)
         {
             return FnRefReadChildItemsKrav_KystvandsIndsatsSamling1700(paramKrav_KystvandsIndsatsSamling1695).SelectMany(ndKrav_KystvandsIndsatsSamling => ndKrav_KystvandsIndsatsSamling.Unwrap().Nodes[ "Krav", "ArrayList"].Wrap(nodeIndex:1699, wrappers:ndKrav_KystvandsIndsatsSamling));
+        }
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsKrav_KystvandsIndsatsSamling1700(DataNodeWrapper paramKrav_KystvandsIndsatsSamling1695)
+        {
+            yield return paramKrav_KystvandsIndsatsSamling1695;
         }
         /// <summary>
         /// The value reads through its own Value reader (1703), not a shared one. Each field's path
@@ -76,6 +100,10 @@ namespace DataTransformationApp
         {
             return FnRefReadChildItemsItem0n1704(paramItem0n1698).SelectMany(ndItem0n => ndItem0n.Unwrap().Nodes[ "Value", "Object"].Wrap(nodeIndex:1703, wrappers:ndItem0n));
         }
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n1704(DataNodeWrapper paramItem0n1698)
+        {
+            yield return paramItem0n1698;
+        }
         /// <summary>
         /// This is the "Null" counterpart of 1702, with a separate Value step tagged 1707.
         /// </summary>
@@ -86,6 +114,10 @@ namespace DataTransformationApp
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsValue1707(DataNodeWrapper paramItem0n1698)
         {
             return FnRefReadChildItemsItem0n1708(paramItem0n1698).SelectMany(ndItem0n => ndItem0n.Unwrap().Nodes[ "Value", "Object"].Wrap(nodeIndex:1707, wrappers:ndItem0n));
+        }
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n1708(DataNodeWrapper paramItem0n1698)
+        {
+            yield return paramItem0n1698;
         }
         /// <summary>
         /// Reads the percentage as "Number" through Value 1713.
@@ -98,6 +130,10 @@ namespace DataTransformationApp
         {
             return FnRefReadChildItemsItem0n1714(paramItem0n1698).SelectMany(ndItem0n => ndItem0n.Unwrap().Nodes[ "Value", "Object"].Wrap(nodeIndex:1713, wrappers:ndItem0n));
         }
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n1714(DataNodeWrapper paramItem0n1698)
+        {
+            yield return paramItem0n1698;
+        }
         /// <summary>
         /// This is the "Null" counterpart of 1712, read through Value 1717.
         /// </summary>
@@ -108,6 +144,10 @@ namespace DataTransformationApp
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsValue1717(DataNodeWrapper paramItem0n1698)
         {
             return FnRefReadChildItemsItem0n1718(paramItem0n1698).SelectMany(ndItem0n => ndItem0n.Unwrap().Nodes[ "Value", "Object"].Wrap(nodeIndex:1717, wrappers:ndItem0n));
+        }
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n1718(DataNodeWrapper paramItem0n1698)
+        {
+            yield return paramItem0n1698;
         }
         /// <summary>
         /// This field has only a "Number" reader here, through Value 1723.
@@ -120,5 +160,17 @@ namespace DataTransformationApp
         {
             return FnRefReadChildItemsItem0n1724(paramItem0n1698).SelectMany(ndItem0n => ndItem0n.Unwrap().Nodes[ "Value", "Object"].Wrap(nodeIndex:1723, wrappers:ndItem0n));
         }
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n1724(DataNodeWrapper paramItem0n1698)
+        {
+            yield return paramItem0n1698;
+        }
+        protected virtual IEnumerable<DataNode>[] WriteKrav_KystvandsIndsatsSamling1695(DataNodeWrapper ndKrav_KystvandsIndsatsSamling) => new[] {
+            WriteRecord("Krav", FnReadChildItemsItem0n1698(ndKrav_KystvandsIndsatsSamling), WriteItem0n1698),
+        };
+        protected virtual IEnumerable<DataNode>[] WriteItem0n1698(DataNodeWrapper ndItem0n) => new[] {
+            WriteField("KystvandOpland", FnReadChildItemsKystvandOpland1702(ndItem0n), FnReadChildItemsKystvandOpland1706(ndItem0n)),
+            WriteField("KravKystvandPct", FnReadChildItemsKravKystvandPct1712(ndItem0n), FnReadChildItemsKravKystvandPct1716(ndItem0n)),
+            WriteField("EAGrundareal", FnReadChildItemsEAGrundareal1722(ndItem0n)),
+        };
     }
 }

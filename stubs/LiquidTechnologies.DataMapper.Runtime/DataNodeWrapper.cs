@@ -56,9 +56,10 @@ namespace LiquidTechnologies.DataMapper.Runtime
 
     public static partial class DataNodeWrapperExtension
     {
-        public static IEnumerable<DataNodeWrapper> Wrap(this IEnumerable<DataNode> nodes, int id, params DataNodeWrapper[] parents)
+        /// <summary>The nodes as yielded by the function of id <paramref name="nodeIndex"/>, read from <paramref name="wrappers"/>.</summary>
+        public static IEnumerable<DataNodeWrapper> Wrap(this IEnumerable<DataNode> nodes, int nodeIndex, params DataNodeWrapper[] wrappers)
         {
-            return nodes.Select(node => new DataNodeWrapper(node, id, parents));
+            return nodes.Select(node => new DataNodeWrapper(node, nodeIndex, wrappers));
         }
 
         /// <summary>The node of the given wrapper; null for no wrapper.</summary>
