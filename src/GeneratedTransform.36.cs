@@ -170,7 +170,11 @@ namespace DataTransformationApp
         protected virtual IEnumerable<DataNode>[] WriteItem0n1698(DataNodeWrapper ndItem0n) => new[] {
             WriteField("KystvandOpland", FnReadChildItemsKystvandOpland1702(ndItem0n), FnReadChildItemsKystvandOpland1706(ndItem0n)),
             WriteField("KravKystvandPct", FnReadChildItemsKravKystvandPct1712(ndItem0n), FnReadChildItemsKravKystvandPct1716(ndItem0n)),
-            WriteField("EAGrundareal", FnReadChildItemsEAGrundareal1722(ndItem0n)),
+            WriteField("EAGrundareal", FnReadChildItemsEAGrundareal1722(ndItem0n), FnReadChildItemsEAGrundareal1726(ndItem0n), FnConstant1730()),
+            WriteField("KravBruttoHa", FnReadChildItemsKravBruttoHa1732(ndItem0n), FnReadChildItemsKravBruttoHa1736(ndItem0n), FnConstant1740()),
+            WriteField("MEArealAnsoegtFS", FnReadChildItemsMEArealAnsoegtFS1742(ndItem0n), FnReadChildItemsMEArealAnsoegtFS1746(ndItem0n), FnConstant1750()),
+            WriteField("KravObligEndeligt", FnReadChildItemsKravObligEndeligt1752(ndItem0n), FnReadChildItemsKravObligEndeligt1756(ndItem0n), FnConstant1760()),
+            WriteField("ObligAltIndberet", FnReadChildItemsObligAltIndberet1762(ndItem0n), FnReadChildItemsObligAltIndberet1766(ndItem0n), FnConstant1770()),
         };
     }
 }

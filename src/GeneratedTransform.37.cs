@@ -10,51 +10,33 @@ namespace DataTransformationApp
     public partial class GeneratedTransform : ExecutableTransform
     {
         /// <summary>
-        /// Reads the "EAGrundareal" child tagged "Null" from every "Value" node under the item's
-        /// Guid/ID children. The result is empty when no Value carries that child, so callers can
-        /// test it for presence.
+        /// Reads the "EAGrundareal" child tagged "Null" from the item's "Value" node. The result is
+        /// empty when the Value does not carry that child, so callers can test it for presence.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsEAGrundareal1726(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n1698)
         {
             // Each result node is wrapped with its own Value node as parent, so the parent chain
-            // runs item, ID, Value, field. With two Values holding one match each, two wrappers
-            // come out, in Value order.
+            // runs item, Value, field.
             return System.Linq.Enumerable.SelectMany(FnReadChildItemsValue1727(paramItem0n1698), ndValue => ((System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNode>)(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapperExtension.Unwrap(ndValue)).Nodes[new string[] { "EAGrundareal", "Null" }]).Wrap(1726, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] { ndValue }));
         }
 
         /// <summary>
-        /// Collects the "Value" children of every ID node found under the item. The pipeline is
-        /// lazy: nothing is read from the source until the caller enumerates.
+        /// Collects the "Value" children of the item. The pipeline is lazy: nothing is read from the
+        /// source until the caller enumerates.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsValue1727(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n1698)
         {
-            // SelectMany keeps document order and flattens. Two IDs with one Value each give two
-            // Values, and an ID without a Value adds nothing.
+            // SelectMany keeps document order and flattens. An item without a Value adds nothing.
             return System.Linq.Enumerable.SelectMany(FnRefReadChildItemsItem0n1728(paramItem0n1698), ndItem0n => ((System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNode>)(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapperExtension.Unwrap(ndItem0n)).Nodes[new string[] { "Value", "Object" }]).Wrap(1727, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] { ndItem0n }));
         }
 
         /// <summary>
-        /// Walks the Guid children of the item and then the ID children of each Guid. Every ID is
-        /// wrapped with the item itself as parent, so the Guid level never shows in the parent
-        /// chain.
+        /// Yields the item it is given, once, so that the Value reader above starts at the item
+        /// itself.
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n1728(DataNodeWrapper paramItem0n1698)
         {
-            // The cast to IEnumerable<DataNode> is what lets the nested foreach and the Wrap
-            // extension apply to the node collection. An item without Guid children yields an
-            // empty sequence, not null.
-            foreach (DataNode ndGuid in (IEnumerable<DataNode>)DataNodeWrapperExtension.Unwrap(paramItem0n1698).Nodes[new string[] { "Guid", "Item" }])
-            {
-                // The number passed to Wrap tags every ID from this method. Each reader method
-                // uses its own number, so sibling readers stay distinct even though their paths
-                // are identical.
-                foreach (DataNodeWrapper ndId in ((IEnumerable<DataNode>)ndGuid.Nodes[new string[] { "ID", "Object" }]).Wrap(1728, new DataNodeWrapper[] { paramItem0n1698 }))
-                {
-                    // Yielding keeps the walk deferred. A second enumeration walks the source
-                    // again and produces new wrapper objects.
-                    yield return ndId;
-                }
-            }
+            yield return paramItem0n1698;
         }
 
         /// <summary>
@@ -80,7 +62,7 @@ namespace DataTransformationApp
         }
 
         /// <summary>
-        /// Same Guid/ID/Value path as the other Value readers, under its own tag number.
+        /// Same item/Value path as the other Value readers, under its own tag number.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsValue1733(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n1698)
         {
@@ -88,18 +70,12 @@ namespace DataTransformationApp
         }
 
         /// <summary>
-        /// Duplicate of the Guid/ID walk with its own tag. Editing one copy does not change the
-        /// others.
+        /// Yields the item it is given, once, as FnRefReadChildItemsItem0n1728 does. Editing one copy
+        /// does not change the others.
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n1734(DataNodeWrapper paramItem0n1698)
         {
-            foreach (DataNode ndGuid in (IEnumerable<DataNode>)DataNodeWrapperExtension.Unwrap(paramItem0n1698).Nodes[new string[] { "Guid", "Item" }])
-            {
-                foreach (DataNodeWrapper ndId in ((IEnumerable<DataNode>)ndGuid.Nodes[new string[] { "ID", "Object" }]).Wrap(1734, new DataNodeWrapper[] { paramItem0n1698 }))
-                {
-                    yield return ndId;
-                }
-            }
+            yield return paramItem0n1698;
         }
 
         /// <summary>
@@ -121,17 +97,11 @@ namespace DataTransformationApp
         }
 
         /// <summary>
-        /// Guid/ID walk for the KravBruttoHa Null path. It wraps with the item as parent.
+        /// Yields the item for the KravBruttoHa Null path.
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n1738(DataNodeWrapper paramItem0n1698)
         {
-            foreach (DataNode ndGuid in (IEnumerable<DataNode>)DataNodeWrapperExtension.Unwrap(paramItem0n1698).Nodes[new string[] { "Guid", "Item" }])
-            {
-                foreach (DataNodeWrapper ndId in ((IEnumerable<DataNode>)ndGuid.Nodes[new string[] { "ID", "Object" }]).Wrap(1738, new DataNodeWrapper[] { paramItem0n1698 }))
-                {
-                    yield return ndId;
-                }
-            }
+            yield return paramItem0n1698;
         }
 
         /// <summary>
@@ -144,7 +114,7 @@ namespace DataTransformationApp
         }
 
         /// <summary>
-        /// Reads "MEArealAnsoegtFS" tagged "Number" from every Value under the item's IDs.
+        /// Reads "MEArealAnsoegtFS" tagged "Number" from the item's Value.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsMEArealAnsoegtFS1742(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n1698)
         {
@@ -160,17 +130,11 @@ namespace DataTransformationApp
         }
 
         /// <summary>
-        /// Guid/ID walk for the MEArealAnsoegtFS Number path.
+        /// Yields the item for the MEArealAnsoegtFS Number path.
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n1744(DataNodeWrapper paramItem0n1698)
         {
-            foreach (DataNode ndGuid in (IEnumerable<DataNode>)DataNodeWrapperExtension.Unwrap(paramItem0n1698).Nodes[new string[] { "Guid", "Item" }])
-            {
-                foreach (DataNodeWrapper ndId in ((IEnumerable<DataNode>)ndGuid.Nodes[new string[] { "ID", "Object" }]).Wrap(1744, new DataNodeWrapper[] { paramItem0n1698 }))
-                {
-                    yield return ndId;
-                }
-            }
+            yield return paramItem0n1698;
         }
 
         /// <summary>
@@ -190,17 +154,11 @@ namespace DataTransformationApp
         }
 
         /// <summary>
-        /// Guid/ID walk for the MEArealAnsoegtFS Null path.
+        /// Yields the item for the MEArealAnsoegtFS Null path.
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n1748(DataNodeWrapper paramItem0n1698)
         {
-            foreach (DataNode ndGuid in (IEnumerable<DataNode>)DataNodeWrapperExtension.Unwrap(paramItem0n1698).Nodes[new string[] { "Guid", "Item" }])
-            {
-                foreach (DataNodeWrapper ndId in ((IEnumerable<DataNode>)ndGuid.Nodes[new string[] { "ID", "Object" }]).Wrap(1748, new DataNodeWrapper[] { paramItem0n1698 }))
-                {
-                    yield return ndId;
-                }
-            }
+            yield return paramItem0n1698;
         }
 
         /// <summary>
@@ -212,8 +170,8 @@ namespace DataTransformationApp
         }
 
         /// <summary>
-        /// Reads "KravObligEndeligt" tagged "Number". Several IDs or Values can yield several
-        /// numbers, and nothing here dedupes or picks one.
+        /// Reads "KravObligEndeligt" tagged "Number". Several Values would yield several numbers,
+        /// and nothing here dedupes or picks one.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsKravObligEndeligt1752(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n1698)
         {
@@ -229,17 +187,11 @@ namespace DataTransformationApp
         }
 
         /// <summary>
-        /// Guid/ID walk for the KravObligEndeligt Number path.
+        /// Yields the item for the KravObligEndeligt Number path.
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n1754(DataNodeWrapper paramItem0n1698)
         {
-            foreach (DataNode ndGuid in (IEnumerable<DataNode>)DataNodeWrapperExtension.Unwrap(paramItem0n1698).Nodes[new string[] { "Guid", "Item" }])
-            {
-                foreach (DataNodeWrapper ndId in ((IEnumerable<DataNode>)ndGuid.Nodes[new string[] { "ID", "Object" }]).Wrap(1754, new DataNodeWrapper[] { paramItem0n1698 }))
-                {
-                    yield return ndId;
-                }
-            }
+            yield return paramItem0n1698;
         }
 
         /// <summary>
@@ -259,17 +211,11 @@ namespace DataTransformationApp
         }
 
         /// <summary>
-        /// Guid/ID walk for the KravObligEndeligt Null path.
+        /// Yields the item for the KravObligEndeligt Null path.
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n1758(DataNodeWrapper paramItem0n1698)
         {
-            foreach (DataNode ndGuid in (IEnumerable<DataNode>)DataNodeWrapperExtension.Unwrap(paramItem0n1698).Nodes[new string[] { "Guid", "Item" }])
-            {
-                foreach (DataNodeWrapper ndId in ((IEnumerable<DataNode>)ndGuid.Nodes[new string[] { "ID", "Object" }]).Wrap(1758, new DataNodeWrapper[] { paramItem0n1698 }))
-                {
-                    yield return ndId;
-                }
-            }
+            yield return paramItem0n1698;
         }
 
         /// <summary>
@@ -298,17 +244,11 @@ namespace DataTransformationApp
         }
 
         /// <summary>
-        /// Guid/ID walk for the ObligAltIndberet Number path.
+        /// Yields the item for the ObligAltIndberet Number path.
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n1764(DataNodeWrapper paramItem0n1698)
         {
-            foreach (DataNode ndGuid in (IEnumerable<DataNode>)DataNodeWrapperExtension.Unwrap(paramItem0n1698).Nodes[new string[] { "Guid", "Item" }])
-            {
-                foreach (DataNodeWrapper ndId in ((IEnumerable<DataNode>)ndGuid.Nodes[new string[] { "ID", "Object" }]).Wrap(1764, new DataNodeWrapper[] { paramItem0n1698 }))
-                {
-                    yield return ndId;
-                }
-            }
+            yield return paramItem0n1698;
         }
 
         /// <summary>
@@ -328,17 +268,11 @@ namespace DataTransformationApp
         }
 
         /// <summary>
-        /// Guid/ID walk for the ObligAltIndberet Null path.
+        /// Yields the item for the ObligAltIndberet Null path.
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n1768(DataNodeWrapper paramItem0n1698)
         {
-            foreach (DataNode ndGuid in (IEnumerable<DataNode>)DataNodeWrapperExtension.Unwrap(paramItem0n1698).Nodes[new string[] { "Guid", "Item" }])
-            {
-                foreach (DataNodeWrapper ndId in ((IEnumerable<DataNode>)ndGuid.Nodes[new string[] { "ID", "Object" }]).Wrap(1768, new DataNodeWrapper[] { paramItem0n1698 }))
-                {
-                    yield return ndId;
-                }
-            }
+            yield return paramItem0n1698;
         }
 
         /// <summary>

@@ -132,6 +132,18 @@ namespace LiquidTechnologies.DataMapper.Runtime
 
         private readonly List<DataNode> _attributes = new List<DataNode>();
 
+        /// <summary>
+        /// A node of the transform's data, named and typed by <paramref name="nameAndType"/>
+        /// ({ name, type }), holding <paramref name="text"/> as a value of that type: a Boolean
+        /// is true for "true" (in any case) or "1", otherwise the text is kept as it is.
+        /// </summary>
+        public DataNode(ParameterCollection data, string[] nameAndType, string text, IEnumerable<DataNode> attributes)
+            : this(nameAndType[0], nameAndType[1], nameAndType[1] == "Boolean" ? (object)(text.Trim() == "1" || text.Trim().Equals("true", StringComparison.OrdinalIgnoreCase)) : text)
+        {
+            if (attributes != null)
+                _attributes.AddRange(attributes);
+        }
+
         /// <summary>Gives this node a copy of each attribute of <paramref name="source"/> (a JSON node has none).</summary>
         public void CopyAttributesFrom(DataNode source)
         {

@@ -27,6 +27,9 @@ namespace LiquidTechnologies.DataMapper.Runtime
 
         protected ParameterCollection Parameters { get; private set; }
 
+        /// <summary>The data the transform works on: the parameters it was initialised with.</summary>
+        protected ParameterCollection m_Data => Parameters;
+
         public virtual void Init(ParameterCollection parameters)
         {
             Parameters = parameters;
