@@ -310,5 +310,29 @@ namespace DataTransformationApp
 			yield return new DataNode(this).SetDataAsDecimal(null);
 			yield break;
 		}
+
+		protected virtual IEnumerable<DataNode>[] WriteGKNKvote1356(DataNodeWrapper ndGKNKvote) => new[] {
+			WriteField("KorrektionNPrognose", FnReadChildItemsKorrektionNPrognose1359(ndGKNKvote), FnReadChildItemsKorrektionNPrognose1362(ndGKNKvote), FnConstant1365()),
+			WriteField("NPrognoseDato", FnReadChildItemsNPrognoseDato1367(ndGKNKvote), FnCast1370(ndGKNKvote), FnConstant1374()),
+			WriteField("NKvoteFoerKorrektion", FnReadChildItemsNKvoteFoerKorrektion1376(ndGKNKvote), FnReadChildItemsNKvoteFoerKorrektion1379(ndGKNKvote), FnConstant1382()),
+			WriteField("EftervirkningFrivEALdp", FnReadChildItemsEftervirkningFrivEALdp1384(ndGKNKvote), FnReadChildItemsEftervirkningFrivEALdp1387(ndGKNKvote), FnConstant1390()),
+			WriteField("EftervirkningObligMREA", FnReadChildItemsEftervirkningObligMREA1392(ndGKNKvote), FnReadChildItemsEftervirkningObligMREA1395(ndGKNKvote), FnConstant1398()),
+			WriteField("EftervirkningPligtHusdyrEA", FnReadChildItemsEftervirkningPligtHusdyrEA1400(ndGKNKvote), FnReadChildItemsEftervirkningPligtHusdyrEA1403(ndGKNKvote), FnConstant1406()),
+			WriteField("FradragEftervirkEAHa", FnReadChildItemsFradragEftervirkEAHa1408(ndGKNKvote), FnReadChildItemsFradragEftervirkEAHa1411(ndGKNKvote)),
+			WriteField("FradragEftervirkEAKgN", FnReadChildItemsFradragEftervirkEAKgN1416(ndGKNKvote), FnReadChildItemsFradragEftervirkEAKgN1419(ndGKNKvote)),
+			WriteField("ValgtFradragAltFrivEALdpHa", FnReadChildItemsValgtFradragAltFrivEALdpHa1424(ndGKNKvote), FnReadChildItemsValgtFradragAltFrivEALdpHa1427(ndGKNKvote)),
+			WriteField("ValgtFradragAltFrivEALdpHaSB", FnReadChildItemsValgtFradragAltFrivEALdpHaSB1432(ndGKNKvote), FnReadChildItemsValgtFradragAltFrivEALdpHaSB1435(ndGKNKvote)),
+			WriteField("ValgtFradragAltFrivEALdpKgN", FnReadChildItemsValgtFradragAltFrivEALdpKgN1440(ndGKNKvote), FnReadChildItemsValgtFradragAltFrivEALdpKgN1443(ndGKNKvote)),
+			WriteField("FradragManglendeFrivEAHa", FnReadChildItemsFradragManglendeFrivEAHa1448(ndGKNKvote), FnReadChildItemsFradragManglendeFrivEAHa1451(ndGKNKvote)),
+			WriteField("FradragManglendeFrivEAKgN", FnReadChildItemsFradragManglendeFrivEAKgN1456(ndGKNKvote), FnReadChildItemsFradragManglendeFrivEAKgN1459(ndGKNKvote)),
+			WriteField("ValgtFradragAltPligtHusdyrEAHa", FnReadChildItemsValgtFradragAltPligtHusdyrEAHa1464(ndGKNKvote), FnReadChildItemsValgtFradragAltPligtHusdyrEAHa1467(ndGKNKvote), FnConstant1470()),
+			WriteField("ValgtFradragAltPligtHusdyrEAKgN", FnReadChildItemsValgtFradragAltPligtHusdyrEAKgN1472(ndGKNKvote), FnReadChildItemsValgtFradragAltPligtHusdyrEAKgN1475(ndGKNKvote), FnConstant1478()),
+			WriteField("ValgtFradragAltObligEAHa", FnReadChildItemsValgtFradragAltObligEAHa1480(ndGKNKvote), FnReadChildItemsValgtFradragAltObligEAHa1483(ndGKNKvote), FnConstant1486()),
+			WriteField("ValgtFradragAltObligEAKgN", FnReadChildItemsValgtFradragAltObligEAKgN1488(ndGKNKvote), FnReadChildItemsValgtFradragAltObligEAKgN1491(ndGKNKvote), FnConstant1494()),
+			WriteField("FradragSenEtableringKgN", FnReadChildItemsFradragSenEtableringKgN1496(ndGKNKvote), FnReadChildItemsFradragSenEtableringKgN1499(ndGKNKvote), FnConstant1502()),
+			WriteField("NKvote", FnReadChildItemsNKvote1504(ndGKNKvote), FnReadChildItemsNKvote1507(ndGKNKvote), FnConstant1510()),
+			WriteField("NKvoteEndelig", FnReadChildItemsNKvoteEndelig1512(ndGKNKvote), FnReadChildItemsNKvoteEndelig1515(ndGKNKvote), FnConstant1518()),
+			WriteField("Fosfortal", FnReadChildItemsFosfortal1520(ndGKNKvote), FnReadChildItemsFosfortal1523(ndGKNKvote), FnConstant1526()),
+		};
 	}
 }

@@ -5,6 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Xml;
 
 namespace LiquidTechnologies.DataMapper.Runtime
 {
@@ -32,7 +33,7 @@ namespace LiquidTechnologies.DataMapper.Runtime
 
         public string Name { get; }
 
-        public string NodeType { get; }
+        public string NodeType { get; private set; }
 
         public object Data { get; protected set; }
 
@@ -97,6 +98,7 @@ namespace LiquidTechnologies.DataMapper.Runtime
             {
                 case null: return "";
                 case bool b: return b ? "true" : "false";
+                case DateTime dt: return XmlConvert.ToString(dt, XmlDateTimeSerializationMode.Unspecified);
                 case IFormattable f: return f.ToString(null, CultureInfo.InvariantCulture);
                 default: return data.ToString();
             }
@@ -116,6 +118,66 @@ namespace LiquidTechnologies.DataMapper.Runtime
         public DataNodeWrapper AsWrapper(int id)
         {
             return new DataNodeWrapper(this, id);
+        }
+
+        /// <summary>A node that the given transform makes for a value of its own: no name and no value yet.</summary>
+        public DataNode(ExecutableTransform transform)
+            : this("", "Null", null)
+        {
+        }
+
+        /// <summary>
+        /// Sets the node's value and hands the node on as a wrapper. A node set this way is yielded
+        /// by no mapping function of the input, so the wrapper carries id -2 (as the anchors the
+        /// code makes with <c>new DataNodeWrapper(-2)</c>).
+        /// </summary>
+        public DataNodeWrapper SetDataAsDecimal(decimal? value)
+        {
+            return SetData(value, "Number");
+        }
+
+        public DataNodeWrapper SetDataAsString(string value)
+        {
+            return SetData(value, "String");
+        }
+
+        public DataNodeWrapper SetDataAsDateTime(DateTime? value)
+        {
+            return SetData(value, "DateTime");
+        }
+
+        private DataNodeWrapper SetData(object value, string nodeType)
+        {
+            Data = value;
+            NodeType = value == null ? "Null" : nodeType;
+            return new DataNodeWrapper(this, -2);
+        }
+
+        /// <summary>The value as text; null for a null value.</summary>
+        public string GetDataAsString()
+        {
+            return Data == null ? null : AsString;
+        }
+
+        private readonly List<DataNode> _attributes = new List<DataNode>();
+
+        /// <summary>
+        /// A node of the transform's data, named and typed by <paramref name="nameAndType"/>
+        /// ({ name, type }), holding <paramref name="text"/> as a value of that type: a Boolean
+        /// is true for "true" (in any case) or "1", otherwise the text is kept as it is.
+        /// </summary>
+        public DataNode(ParameterCollection data, string[] nameAndType, string text, IEnumerable<DataNode> attributes)
+            : this(nameAndType[0], nameAndType[1], nameAndType[1] == "Boolean" ? (object)(text.Trim() == "1" || text.Trim().Equals("true", StringComparison.OrdinalIgnoreCase)) : text)
+        {
+            if (attributes != null)
+                _attributes.AddRange(attributes);
+        }
+
+        /// <summary>Gives this node a copy of each attribute of <paramref name="source"/> (a JSON node has none).</summary>
+        public void CopyAttributesFrom(DataNode source)
+        {
+            foreach (DataNode attribute in source._attributes)
+                _attributes.Add(new DataNode(attribute.Name, attribute.NodeType, attribute.Data));
         }
 
         /// <summary>A document node that holds the given elements.</summary>
@@ -166,6 +228,12 @@ namespace LiquidTechnologies.DataMapper.Runtime
             : base("", type.ToString(), type == PrimitiveDataNodeType.String ? "" : null)
         {
         }
+
+        /// <summary>A number, held as a decimal as every number of the tree is.</summary>
+        public PrimitiveDataNode(ushort value)
+            : base("", "Number", (decimal)value)
+        {
+        }
     }
 
     /// <summary>Nodes selected from a node's children.</summary>
@@ -173,7 +241,7 @@ namespace LiquidTechnologies.DataMapper.Runtime
     {
         IDataNodeCol this[string name, string nodeType] { get; }
 
-        /// <summary>The nodes of the name and type that the array holds, in that order.</summary>
+        /// <summary>The nodes of the name and type given as a pair: { name, type }.</summary>
         IDataNodeCol this[string[] nameAndType] { get; }
     }
 
@@ -186,11 +254,26 @@ namespace LiquidTechnologies.DataMapper.Runtime
             _nodes = nodes;
         }
 
-        /// <summary>The nodes of the given name and type, in document order.</summary>
+        /// <summary>
+        /// The nodes of the given name and type, in document order. "Any" (or null) is any type,
+        /// "ArrayList" an array and "Nil" a null.
+        /// </summary>
         public IDataNodeCol this[string name, string nodeType] =>
-            new DataNodeCol(_nodes.Where(n => n.Name == name && n.NodeType == nodeType));
+            new DataNodeCol(_nodes.Where(n => n.Name == name && IsOfType(n, nodeType)));
 
         public IDataNodeCol this[string[] nameAndType] => this[nameAndType[0], nameAndType[1]];
+
+        private static bool IsOfType(DataNode node, string nodeType)
+        {
+            switch (nodeType)
+            {
+                case null:
+                case "Any": return true;
+                case "ArrayList": return node.NodeType == "Array";
+                case "Nil": return node.NodeType == "Null";
+                default: return node.NodeType == nodeType;
+            }
+        }
 
         public IEnumerator<DataNode> GetEnumerator() => _nodes.GetEnumerator();
 

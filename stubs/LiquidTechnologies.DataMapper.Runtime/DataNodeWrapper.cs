@@ -31,6 +31,12 @@ namespace LiquidTechnologies.DataMapper.Runtime
         {
         }
 
+        /// <summary>A wrapper that carries only an id, and no value: its node is a null.</summary>
+        public DataNodeWrapper(int id)
+            : this(new DataNode("", "Null", null), id)
+        {
+        }
+
         public DataNode Value { get; }
 
         /// <summary>The node, as <see cref="Value"/>.</summary>
@@ -45,18 +51,37 @@ namespace LiquidTechnologies.DataMapper.Runtime
             return Value;
         }
 
-        /// <summary>The same value, yielded again by the function of the given id.</summary>
+        /// <summary>
+        /// The value that the function of the given id yielded and that this one was taken from:
+        /// this wrapper or the nearest of its parents (e.g. the field read that an is-null result
+        /// tested) with that id; null where none has it.
+        /// </summary>
         public DataNodeWrapper GetValue(int id)
         {
-            return new DataNodeWrapper(Value, id, this);
+            if (Id == id)
+                return this;
+            foreach (DataNodeWrapper parent in Parents)
+            {
+                DataNodeWrapper found = parent?.GetValue(id);
+                if (found != null)
+                    return found;
+            }
+            return null;
         }
     }
 
     public static partial class DataNodeWrapperExtension
     {
-        public static IEnumerable<DataNodeWrapper> Wrap(this IEnumerable<DataNode> nodes, int id, params DataNodeWrapper[] parents)
+        /// <summary>The nodes as yielded by the function of id <paramref name="nodeIndex"/>, read from <paramref name="wrappers"/>.</summary>
+        public static IEnumerable<DataNodeWrapper> Wrap(this IEnumerable<DataNode> nodes, int nodeIndex, params DataNodeWrapper[] wrappers)
         {
-            return nodes.Select(node => new DataNodeWrapper(node, id, parents));
+            return nodes.Select(node => new DataNodeWrapper(node, nodeIndex, wrappers));
+        }
+
+        /// <summary>The node of the given wrapper; null for no wrapper.</summary>
+        public static DataNode Unwrap(DataNodeWrapper wrapper)
+        {
+            return wrapper?.Unwrap();
         }
 
         /// <summary>

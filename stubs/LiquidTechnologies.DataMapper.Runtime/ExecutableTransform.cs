@@ -45,6 +45,8 @@ namespace LiquidTechnologies.DataMapper.Runtime
 
         /// <summary>The namespace prefixes that the transform's paths may use; it binds none of its own.</summary>
         protected XmlNamespaceManager NamespaceManager { get; } = new XmlNamespaceManager(new NameTable());
+        /// <summary>The data the transform works on: the parameters it was initialised with.</summary>
+        protected ParameterCollection m_Data => Parameters;
 
         public virtual void Init(ParameterCollection parameters)
         {
@@ -98,6 +100,15 @@ namespace LiquidTechnologies.DataMapper.Runtime
         protected void ReportFallback(int id)
         {
             Trace.WriteLine(string.Format("Fallback {0} reached.", id), GetType().Name);
+        }
+
+        /// <summary>
+        /// A constant: a text node holding <paramref name="text"/> as it is given. It is yielded by
+        /// no mapping function of the input, so its wrapper carries id -2.
+        /// </summary>
+        protected DataNodeWrapper CreateConstantNode(string text)
+        {
+            return new DataNode("", "String", text).AsWrapper(-2);
         }
 
         public virtual void Dispose()
