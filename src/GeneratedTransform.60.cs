@@ -208,14 +208,14 @@ namespace DataTransformationApp
         }
 
         /// <summary>
-        /// Passes "DatoTid" straight from the item node without going through "Value", re-tagging
-        /// each node with id 3175 and the item as parent. The MoveNext check before the loop makes
+        /// Passes each "DatoTid" that the reader 3171 finds in the item's "Value", re-tagging each
+        /// node with id 3175 and the item as parent. The MoveNext check before the loop makes
         /// an absent field give an empty sequence; the enumerator is disposed on early exit through
         /// the using block.
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnCast3175(DataNodeWrapper paramItem0n3167)
         {
-            using (var sourceEnum = paramItem0n3167.Unwrap().Nodes["DatoTid", "String"].GetEnumerator())
+            using (var sourceEnum = FnReadChildItemsDatoTid3171(paramItem0n3167).Select(nd => nd.Unwrap()).GetEnumerator())
             {
                 if (!sourceEnum.MoveNext())
                     yield break;
@@ -276,5 +276,18 @@ namespace DataTransformationApp
         {
             return LiquidTechnologies.DataMapper.Runtime.DataNode.ReadParentItems(paramItem0n3167.Unwrap(), "GKEA2023/Bemaerkninger/BemaerkningerSamling/Bemaerkning");
         }
+
+        protected virtual IEnumerable<DataNode>[] WriteBemaerkninger3161(DataNodeWrapper ndBemaerkninger) => new[] {
+            WriteRecord("BemaerkningerSamling", FnReadChildItemsBemaerkningerSamling3164(ndBemaerkninger), WriteBemaerkningerSamling3164),
+        };
+
+        protected virtual IEnumerable<DataNode>[] WriteBemaerkningerSamling3164(DataNodeWrapper ndBemaerkningerSamling) => new[] {
+            WriteRecord("Bemaerkning", FnReadChildItemsItem0n3167(ndBemaerkningerSamling), WriteItem0n3167),
+        };
+
+        protected virtual IEnumerable<DataNode>[] WriteItem0n3167(DataNodeWrapper ndItem0n) => new[] {
+            WriteField("DatoTid", FnCast3175(ndItem0n), FnReadChildItemsDatoTid3176(ndItem0n), FnConstant3180()),
+            WriteField("Init", FnReadChildItemsInit3182(ndItem0n)),
+        };
     }
 }

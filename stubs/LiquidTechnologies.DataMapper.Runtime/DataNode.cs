@@ -84,6 +84,45 @@ namespace LiquidTechnologies.DataMapper.Runtime
             }
         }
 
+        /// <summary>
+        /// The record that <paramref name="path"/> names, found from <paramref name="node"/>: the
+        /// node itself or its nearest ancestor whose path below the document's top value is
+        /// <paramref name="path"/> (names joined by '/'; an array item goes by its array's name, as
+        /// the item is one of the array's records); an empty path is the node itself. Yields
+        /// nothing where no such node is found.
+        /// </summary>
+        public static IEnumerable<DataNodeWrapper> ReadParentItems(DataNode node, string path)
+        {
+            if (string.IsNullOrEmpty(path))
+            {
+                yield return node.AsWrapper(-2);
+                yield break;
+            }
+            for (DataNode record = node; record != null; record = record.ParentNode)
+            {
+                if (PathOf(record) == path)
+                {
+                    yield return record.AsWrapper(-2);
+                    yield break;
+                }
+            }
+        }
+
+        /// <summary>The names from below the document's top value down to the node, joined by '/'.</summary>
+        private static string PathOf(DataNode node)
+        {
+            List<string> names = new List<string>();
+            for (DataNode n = node; n.ParentNode != null && n.ParentNode.NodeType != "Document"; n = n.ParentNode)
+            {
+                if (n.Name == "Value" && n.ParentNode.Name == "Item[0-n]")
+                    continue;
+                names.Insert(0, n.Name == "Item[0-n]" ? n.ParentNode.Name : n.Name);
+                if (n.Name == "Item[0-n]")
+                    n = n.ParentNode;
+            }
+            return string.Join("/", names);
+        }
+
         public DataNodeWrapper AsWrapper(int id)
         {
             return new DataNodeWrapper(this, id);
@@ -151,7 +190,23 @@ namespace LiquidTechnologies.DataMapper.Runtime
 
         /// <summary>The nodes of the given name and type, in document order.</summary>
         public IDataNodeCol this[string name, string nodeType] =>
-            new DataNodeCol(_nodes.Where(n => n.Name == name && n.NodeType == nodeType));
+            new DataNodeCol(_nodes.Where(n => n.Name == name && IsOfType(n.NodeType, nodeType)));
+
+        /// <summary>
+        /// Whether a node of type <paramref name="nodeType"/> is of the type asked for: "Any" (or
+        /// no type) takes every type, "Nil" is "Null" and "ArrayList" is "Array".
+        /// </summary>
+        private static bool IsOfType(string nodeType, string asked)
+        {
+            switch (asked)
+            {
+                case null:
+                case "Any": return true;
+                case "Nil": return nodeType == "Null";
+                case "ArrayList": return nodeType == "Array";
+                default: return nodeType == asked;
+            }
+        }
 
         public IEnumerator<DataNode> GetEnumerator() => _nodes.GetEnumerator();
 
