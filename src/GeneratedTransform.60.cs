@@ -287,7 +287,15 @@ namespace DataTransformationApp
 
         protected virtual IEnumerable<DataNode>[] WriteItem0n3167(DataNodeWrapper ndItem0n) => new[] {
             WriteField("DatoTid", FnCast3175(ndItem0n), FnReadChildItemsDatoTid3176(ndItem0n), FnConstant3180()),
-            WriteField("Init", FnReadChildItemsInit3182(ndItem0n)),
+            WriteField("Init", FnReadChildItemsInit3182(ndItem0n), FnReadChildItemsInit3186(ndItem0n)),
+            WriteField("Tekst", FnReadChildItemsTekst3192(ndItem0n), FnReadChildItemsTekst3196(ndItem0n), FnConstant3200()),
+            WriteField("SagsType", FnReadChildItemsSagsType3202(ndItem0n), FnReadChildItemsSagsType3206(ndItem0n)),
+            WriteField("OpgaveUdgangsType", FnReadChildItemsOpgaveUdgangsType3212(ndItem0n), FnReadChildItemsOpgaveUdgangsType3216(ndItem0n), FnConstant3220()),
+            WriteField("BrevIndikator", Fn3222(ndItem0n)),
+            WriteField("LaastIndikator", Fn3232(ndItem0n)),
+            WriteField("EkstraString", FnReadChildItemsEkstraString3242(ndItem0n), FnReadChildItemsEkstraString3246(ndItem0n)),
+            WriteField("EkstraIndikator", FnEmInlineCast3252(ndItem0n)),
+            WriteField("BR_Val22833", FnReadChildItemsBR_Val228333262(ndItem0n), FnReadChildItemsBR_Val228333266(ndItem0n)),
         };
     }
 }

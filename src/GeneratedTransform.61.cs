@@ -249,18 +249,8 @@ namespace DataTransformationApp {
         }
         
         /// <summary>
-        /// Each item from FnIf3223 is re-wrapped with id 3222 and parented to the source record.
-        /// Downstream code therefore sees the record as its parent whichever branch produced the
-        /// value. If the If yields nothing, this yields nothing too.
-        /// </summary>
-        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnEmInlineCast3222(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
-            return System.Linq.Enumerable.Select(this.FnIf3223(paramItem0n3167), (ifeItem0 => ifeItem0.Value.Wrap(3222, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
-                                paramItem0n3167})));
-        }
-        
-        /// <summary>
         /// Three outcomes. An empty sequence from the null test yields nothing, true yields the
-        /// constant from FnConstant3228, and false yields whatever FnCast3229 returns for the node
+        /// constant from Fn3228, and false yields whatever Fn3229 returns for the node
         /// it is given.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnIf3223(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
@@ -279,12 +269,12 @@ namespace DataTransformationApp {
                 // Every result in this branch is wrapped with id 3223 and the condition node as
                 // its parent. The else branch below does the same, so both branches report the
                 // same origin.
-                return System.Linq.Enumerable.Select(this.FnConstant3228(), (ifeTrueRes => ifeTrueRes.Value.Wrap(3223, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+                return System.Linq.Enumerable.Select(this.Fn3228(), (ifeTrueRes => ifeTrueRes.Value.Wrap(3223, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
                                     ifeIfRes})));
             }
             // The node passed to the cast is ifeIfRes, the result of the null test. The cast can
             // yield zero items, so this branch may produce an empty sequence.
-            return System.Linq.Enumerable.Select(this.FnCast3229(ifeIfRes), (ifeFalseRes => ifeFalseRes.Value.Wrap(3223, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+            return System.Linq.Enumerable.Select(this.Fn3229(ifeIfRes), (ifeFalseRes => ifeFalseRes.Value.Wrap(3223, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
                                     ifeIfRes})));
         }
         
@@ -329,37 +319,6 @@ namespace DataTransformationApp {
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n3227(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
             // Call Once
             yield return paramItem0n3167;
-        }
-        
-        /// <summary>
-        /// This is the value used when BrevIndikator is missing. It comes from the cast control's
-        /// own collection, so the default and the cast result share one source.
-        /// </summary>
-        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnConstant3228() {
-            // Use One
-            LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3227at0 = LiquidTechnologies.DataMapper.Runtime.ExecutableTransform.CastControl3227_cf9e9bb5c9df4757;
-            
-            // Take Any
-            object tmp3226n0 = LiquidTechnologies.DataMapper.Runtime.Enumerable2.TakeAny<LiquidTechnologies.DataMapper.Runtime.DataNode>(tmp3227at0);
-            
-            // Yield One
-            yield return tmp3227at0.Wrap<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this);
-            
-        }
-        
-        /// <summary>
-        /// Yields one item when CastControl3227 reports success for a Number cast, and nothing
-        /// otherwise. Failure is silent: no exception and no default value.
-        /// </summary>
-        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnCast3229(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramResult3224) {
-            // The input is put in a fresh single-node collection, so the cast control and the
-            // wrapper below both work on the same one-element collection.
-            LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3229at0 = new LiquidTechnologies.DataMapper.Runtime.DataNodeCol(paramResult3224);
-            // The cast runs each time this iterator is enumerated. It is not cached, so
-            // enumerating twice repeats the cast.
-            if (CastControl3227.Create("~", "~~", "Number", tmp3229at0).Result) {
-                yield return tmp3229at0.Wrap<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this);
-            }
         }
     }
 }

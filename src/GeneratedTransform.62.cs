@@ -13,6 +13,11 @@ namespace DataTransformationApp
     public partial class GeneratedTransform : ExecutableTransform
     {
         /// <summary>
+        /// The file that each Constant below reads, kept once read.
+        /// </summary>
+        private DataNode m_c3238, m_c3250, m_c3258, m_c3270;
+
+        /// <summary>
         /// DefParam function placeholder. Override this function to implement the native equivalent of MapForce user function 'DefParam'
         /// </summary>
         /// <param name="paramResult3224">The evaluated result:http://www.altova.com/mapforce/functions/structure/defparam|result</param>
@@ -21,16 +26,6 @@ namespace DataTransformationApp
         {
             // The base version yields an empty sequence. Anything built on this reference stays
             // empty until a derived class overrides it.
-            yield break;
-        }
-
-        /// <summary>
-        /// EmInlineCast function placeholder. Override this function to implement the native equivalent of MapForce user function 'EmInlineCast'
-        /// </summary>
-        /// <param name="paramItem0n3167">The evaluated result:http://www.w3.org/2001/XMLSchema-instance/cast|operand#Item0</param>
-        /// <returns>IEnumerable&lt;DataNodeWrapper&gt;.</returns>
-        protected virtual IEnumerable<DataNodeWrapper> FnEmInlineCast3232(DataNodeWrapper paramItem0n3167)
-        {
             yield break;
         }
 

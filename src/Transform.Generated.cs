@@ -14,11 +14,6 @@ namespace DataTransformationApp
 		{
 			yield return paramItem0n3167;
 		}
-		IEnumerable<DataNodeWrapper> Fn3220()
-		{
-			// Supplies a fixed true constant as a single node tagged with id 3220.
-			yield return DataNodeWrapperExtension.Wrap(new PrimitiveDataNode(true), 3220);
-		}
 		IEnumerable<DataNodeWrapper> Fn3222(DataNodeWrapper paramItem0n3167)
 		{
 			foreach (var source in FnIf3223(paramItem0n3167))
@@ -31,17 +26,6 @@ namespace DataTransformationApp
 					yield return converted;
 				}
 			}
-		}
-		IEnumerable<DataNodeWrapper> Fn3224(DataNodeWrapper paramItem0n3167)
-		{
-			var values = FnReadChildItemsBrevIndikator3225(paramItem0n3167);
-			// Yields exactly one node, even when the indicator read returns no items.
-			var isNull = DataType.IsNull(this, 3224, values);
-			yield return isNull;
-		}
-		IEnumerable<DataNodeWrapper> FnItem3227(DataNodeWrapper paramItem0n3167)
-		{
-			yield return paramItem0n3167;
 		}
 		IEnumerable<DataNodeWrapper> Fn3228()
 		{

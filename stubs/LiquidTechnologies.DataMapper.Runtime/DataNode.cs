@@ -123,6 +123,12 @@ namespace LiquidTechnologies.DataMapper.Runtime
             return string.Join("/", names);
         }
 
+        /// <summary>The node as a function's output, not tagged with a function's id.</summary>
+        public DataNodeWrapper ToDataNodeWrapper()
+        {
+            return new DataNodeWrapper(this, -2);
+        }
+
         public DataNodeWrapper AsWrapper(int id)
         {
             return new DataNodeWrapper(this, id);
@@ -164,6 +170,16 @@ namespace LiquidTechnologies.DataMapper.Runtime
 
         public PrimitiveDataNode(string value)
             : base("", "String", value)
+        {
+        }
+
+        public PrimitiveDataNode(bool value)
+            : base("", "Boolean", value)
+        {
+        }
+
+        public PrimitiveDataNode(decimal value)
+            : base("", "Number", value)
         {
         }
 

@@ -43,6 +43,22 @@ namespace LiquidTechnologies.DataMapper.Runtime
             return nodes.Select(node => new DataNodeWrapper(node, id, parents));
         }
 
+        /// <summary>
+        /// The first node of the collection as a function's output, not tagged with a function's
+        /// id; null when the collection holds no node.
+        /// </summary>
+        public static T Wrap<T>(this IDataNodeCol nodes, ExecutableTransform transform) where T : DataNodeWrapper
+        {
+            DataNode node = nodes.FirstOrDefault();
+            return node == null ? null : (T)new DataNodeWrapper(node, -2);
+        }
+
+        /// <summary>A primitive value as a function's output, not tagged with a function's id.</summary>
+        public static DataNodeWrapper Wrap<T>(T value, ExecutableTransform transform)
+        {
+            return new DataNode("", DataNode.TypeOf(value), value).AsWrapper(-2);
+        }
+
         /// <summary>The node yielded by the function of the given id; null for no node (a failed cast).</summary>
         public static DataNodeWrapper Wrap(this DataNode node, int id, params DataNodeWrapper[] parents)
         {

@@ -27,6 +27,19 @@ namespace LiquidTechnologies.DataMapper.Runtime
 
         protected ParameterCollection Parameters { get; private set; }
 
+        /// <summary>Where the transform reads the files that its constants name.</summary>
+        protected TransformContext _Context { get; } = new TransformContext();
+
+        /// <summary>The output value null, as the one node of a collection.</summary>
+        public static readonly IDataNodeCol con_OpenOutputNodeCol_vaNULL =
+            new DataNodeCol(new[] { new DataNode("", "Null", null) });
+
+        /// <summary>
+        /// A constant of the design that the generated code names only by a hash: its value is in
+        /// none of the code, so the stand-in holds no node for it (taking its value gives null).
+        /// </summary>
+        public static readonly IDataNodeCol conNodeCol_c308ef7a7ca44286 = new DataNodeCol(new DataNode[0]);
+
         public virtual void Init(ParameterCollection parameters)
         {
             Parameters = parameters;
