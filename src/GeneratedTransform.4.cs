@@ -36,8 +36,9 @@ namespace DataTransformationApp
 
         protected virtual IEnumerable<DataNode>[] WriteGKEA20234(DataNodeWrapper ndGKEA2023) => new[] {
             WriteRecord("Ansoeger", FnReadChildItemsAnsoeger17(ndGKEA2023), WriteAnsoeger17),
-            WriteRecord("Bemaerkninger", FnReadChildItemsBemaerkninger3161(ndGKEA2023), WriteBemaerkninger3161),
             WriteField("DatakildeVersion_003", FnReadChildItemsDatakildeVersion_0039(ndGKEA2023), FnReadChildItemsDatakildeVersion_00312(ndGKEA2023)),
+            WriteRecord("Bemaerkninger", FnReadChildItemsBemaerkninger3161(ndGKEA2023), WriteBemaerkninger3161),
+            WriteRecord("StyringsData", FnReadChildItemsStyringsData3290(ndGKEA2023), WriteStyringsData3290),
         };
 
         protected virtual IEnumerable<DataNode>[] WriteAnsoeger17(DataNodeWrapper ndAnsoeger) => new[] {

@@ -279,6 +279,8 @@ namespace DataTransformationApp
 
         protected virtual IEnumerable<DataNode>[] WriteBemaerkninger3161(DataNodeWrapper ndBemaerkninger) => new[] {
             WriteRecord("BemaerkningerSamling", FnReadChildItemsBemaerkningerSamling3164(ndBemaerkninger), WriteBemaerkningerSamling3164),
+            WriteField("PolitiAnmeldIndikator", FnEmInlineCast3272(ndBemaerkninger)),
+            WriteField("OverdragelseDato", FnReadChildItemsOverdragelseDato3281(ndBemaerkninger), FnReadChildItemsOverdragelseDato3285(ndBemaerkninger), FnConstant3288()),
         };
 
         protected virtual IEnumerable<DataNode>[] WriteBemaerkningerSamling3164(DataNodeWrapper ndBemaerkningerSamling) => new[] {

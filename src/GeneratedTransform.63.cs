@@ -12,7 +12,7 @@ namespace DataTransformationApp
 	/// Each Fn method maps one node of the mapping graph; the number in its name is the id passed
 	/// to Wrap, so results carry the node id and the input they came from.
 	/// </summary>
-	public class GeneratedTransform : ExecutableTransform
+	public partial class GeneratedTransform : ExecutableTransform
 	{
 		/// <summary>
 		/// Emits "3" when PolitiAnmeldIndikator is null or absent as a Boolean, otherwise that
@@ -268,5 +268,19 @@ namespace DataTransformationApp
 		{
 			return new DataNodeWrapper[] { "False".Wrap(3324) };
 		}
+
+		protected virtual IEnumerable<DataNode>[] WriteStyringsData3290(DataNodeWrapper ndStyringsData) => new[] {
+			WriteRecord("Tidsfrister", FnReadChildItemsTidsfrister3293(ndStyringsData), WriteTidsfrister3293),
+			WriteRecord("TimeStamps", FnReadChildItemsTimeStamps3314(ndStyringsData), WriteTimeStamps3314),
+		};
+
+		protected virtual IEnumerable<DataNode>[] WriteTidsfrister3293(DataNodeWrapper ndTidsfrister) => new[] {
+			WriteField("FSTilsagnDataIndlaestDato", FnReadChildItemsFSTilsagnDataIndlaestDato3296(ndTidsfrister), FnReadChildItemsFSTilsagnDataIndlaestDato3300(ndTidsfrister), FnConstant3303()),
+			WriteField("ObligKravIndlaestDato", FnReadChildItemsObligKravIndlaestDato3305(ndTidsfrister), FnReadChildItemsObligKravIndlaestDato3309(ndTidsfrister), FnConstant3312()),
+		};
+
+		protected virtual IEnumerable<DataNode>[] WriteTimeStamps3314(DataNodeWrapper ndTimeStamps) => new[] {
+			WriteField("TimeStamp_1", FnReadChildItemsTimeStamp_13317(ndTimeStamps), FnReadChildItemsTimeStamp_13321(ndTimeStamps), FnConstant3324()),
+		};
 	}
 }

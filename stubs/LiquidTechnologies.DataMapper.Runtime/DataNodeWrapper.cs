@@ -29,6 +29,12 @@ namespace LiquidTechnologies.DataMapper.Runtime
             return Value;
         }
 
+        /// <summary>The value as text (see <see cref="DataNode.AsString"/>).</summary>
+        public string AsString()
+        {
+            return Value.AsString;
+        }
+
         /// <summary>The same value, yielded again by the function of the given id.</summary>
         public DataNodeWrapper GetValue(int id)
         {
@@ -41,6 +47,18 @@ namespace LiquidTechnologies.DataMapper.Runtime
         public static IEnumerable<DataNodeWrapper> Wrap(this IEnumerable<DataNode> nodes, int id, params DataNodeWrapper[] parents)
         {
             return nodes.Select(node => new DataNodeWrapper(node, id, parents));
+        }
+
+        /// <summary>A text value, yielded by the function of the given id.</summary>
+        public static DataNodeWrapper Wrap(this string value, int id, params DataNodeWrapper[] parents)
+        {
+            return new DataNodeWrapper(new DataNode("", "String", value), id, parents);
+        }
+
+        /// <summary>A true/false value, yielded by the function of the given id.</summary>
+        public static DataNodeWrapper Wrap(this bool value, int id, params DataNodeWrapper[] parents)
+        {
+            return new DataNodeWrapper(new DataNode("", "Boolean", value), id, parents);
         }
 
         /// <summary>
