@@ -272,6 +272,7 @@ namespace DataTransformationApp
 		protected virtual IEnumerable<DataNode>[] WriteStyringsData3290(DataNodeWrapper ndStyringsData) => new[] {
 			WriteRecord("Tidsfrister", FnReadChildItemsTidsfrister3293(ndStyringsData), WriteTidsfrister3293),
 			WriteRecord("TimeStamps", FnReadChildItemsTimeStamps3314(ndStyringsData), WriteTimeStamps3314),
+			WriteRecord("StyringsIndikatorer", FnReadChildItemsStyringsIndikatorer3362(ndStyringsData), WriteStyringsIndikatorer3362),
 		};
 
 		protected virtual IEnumerable<DataNode>[] WriteTidsfrister3293(DataNodeWrapper ndTidsfrister) => new[] {
@@ -281,6 +282,10 @@ namespace DataTransformationApp
 
 		protected virtual IEnumerable<DataNode>[] WriteTimeStamps3314(DataNodeWrapper ndTimeStamps) => new[] {
 			WriteField("TimeStamp_1", FnReadChildItemsTimeStamp_13317(ndTimeStamps), FnReadChildItemsTimeStamp_13321(ndTimeStamps), FnConstant3324()),
+			WriteField("TimeStamp_2", FnReadChildItemsTimeStamp_23326(ndTimeStamps), FnReadChildItemsTimeStamp_23330(ndTimeStamps), FnConstant3333()),
+			WriteField("TimeStamp_3", FnReadChildItemsTimeStamp_33335(ndTimeStamps), FnReadChildItemsTimeStamp_33339(ndTimeStamps), FnConstant3342()),
+			WriteField("TimeStamp_4", FnReadChildItemsTimeStamp_43344(ndTimeStamps), FnReadChildItemsTimeStamp_43348(ndTimeStamps), FnConstant3351()),
+			WriteField("SenestModtagetDato", FnReadChildItemsSenestModtagetDato3353(ndTimeStamps), FnReadChildItemsSenestModtagetDato3357(ndTimeStamps), FnConstant3360()),
 		};
 	}
 }

@@ -341,5 +341,14 @@ namespace DataTransformationApp
         if (!KvægUndtagGebyrInfoGivetIndikator3368.IsNull)
           yield return KvægUndtagGebyrInfoGivetIndikator3368.IsNil.Wrap(3376);
     }
+
+    protected virtual IEnumerable<DataNode>[] WriteStyringsIndikatorer3362(DataNodeWrapper ndStyringsIndikatorer) => new[] {
+      WriteField("KvægUndtagGebyrInfoGivetIndikator", FnEmInlineCast3365(ndStyringsIndikatorer)),
+      WriteField("UdviklingsModeIndikator", FnEmInlineCast3374(ndStyringsIndikatorer)),
+      WriteField("XMLUploadIndikator", FnEmInlineCast3383(ndStyringsIndikatorer)),
+      WriteField("SagsbehandletIndikator", FnEmInlineCast3392(ndStyringsIndikatorer)),
+      WriteField("AutoIndsendtIndikator", FnEmInlineCast3401(ndStyringsIndikatorer)),
+      WriteField("BR_GKEAKoertIndikator", FnEmInlineCast3410(ndStyringsIndikatorer)),
+    };
   }
 }

@@ -13,6 +13,7 @@ namespace DataTransformationApp
     using System.Linq;
     using System.Xml.Serialization;
     using LiquidTechnologies.DataMapper.Runtime;
+    using LiquidTechnologies.DataMapper.Runtime.FunctionLibrary;
 
 
 	public partial class GeneratedTransform : ExecutableTransform
@@ -331,6 +332,470 @@ namespace DataTransformationApp
 			iterator.ogp = this;
 			iterator.ogo = paramResult3412;
 			return iterator;
+		}
+
+		/// <summary>
+		/// The enumerators that the functions above hand out: each yields, when enumerated, what
+		/// its function gives; those whose function is written in GeneratedTransform.163.cs call it.
+		/// </summary>
+		private abstract class FnIterator : IEnumerable<DataNodeWrapper>
+		{
+			protected abstract IEnumerable<DataNodeWrapper> Items();
+
+			public IEnumerator<DataNodeWrapper> GetEnumerator()
+			{
+				return Items().GetEnumerator();
+			}
+
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+			{
+				return GetEnumerator();
+			}
+		}
+
+		private sealed class ayw : FnIterator
+		{
+			public GeneratedTransform nzt;
+			public DataNodeWrapper nzs;
+
+			public ayw(int state)
+			{
+			}
+
+			protected override IEnumerable<DataNodeWrapper> Items()
+			{
+				yield return nzs;
+			}
+		}
+
+		private sealed class ayx : FnIterator
+		{
+			public GeneratedTransform nzx;
+
+			public ayx(int state)
+			{
+			}
+
+			protected override IEnumerable<DataNodeWrapper> Items()
+			{
+				return nzx.Fn3379();
+			}
+		}
+
+		private sealed class ayy : FnIterator
+		{
+			public GeneratedTransform oab;
+			public DataNodeWrapper oac;
+
+			public ayy(int state)
+			{
+			}
+
+			protected override IEnumerable<DataNodeWrapper> Items()
+			{
+				return oab.FnRefReadChildItems3381(oac);
+			}
+		}
+
+		private sealed class ayz : FnIterator
+		{
+			public GeneratedTransform oal;
+			public DataNodeWrapper oak;
+
+			public ayz(int state)
+			{
+			}
+
+			protected override IEnumerable<DataNodeWrapper> Items()
+			{
+				return oal.Fn3376(oak);
+			}
+		}
+
+		private sealed class aza : FnIterator
+		{
+			public GeneratedTransform oap;
+			public DataNodeWrapper oaq;
+
+			public aza(int state)
+			{
+			}
+
+			protected override IEnumerable<DataNodeWrapper> Items()
+			{
+				return oap.FnIf3383(oaq);
+			}
+		}
+
+		private sealed class azc : FnIterator
+		{
+			public GeneratedTransform oba;
+			public DataNodeWrapper obb;
+
+			public azc(int state)
+			{
+			}
+
+			protected override IEnumerable<DataNodeWrapper> Items()
+			{
+				return oba.Fn3387(obb);
+			}
+		}
+
+		private sealed class azd : FnIterator
+		{
+			public GeneratedTransform obh;
+			public DataNodeWrapper obg;
+
+			public azd(int state)
+			{
+			}
+
+			protected override IEnumerable<DataNodeWrapper> Items()
+			{
+				yield return obg;
+			}
+		}
+
+		private sealed class aze : FnIterator
+		{
+			public GeneratedTransform obl;
+
+			public aze(int state)
+			{
+			}
+
+			protected override IEnumerable<DataNodeWrapper> Items()
+			{
+				return obl.Fn3388();
+			}
+		}
+
+		private sealed class azf : FnIterator
+		{
+			public GeneratedTransform obp;
+			public DataNodeWrapper obq;
+
+			public azf(int state)
+			{
+			}
+
+			protected override IEnumerable<DataNodeWrapper> Items()
+			{
+				return obp.FnRefReadChildItems3389(obq);
+			}
+		}
+
+		private sealed class azg : FnIterator
+		{
+			public GeneratedTransform obz;
+			public DataNodeWrapper oby;
+
+			public azg(int state)
+			{
+			}
+
+			protected override IEnumerable<DataNodeWrapper> Items()
+			{
+				yield return oby.GetValue(3386);
+			}
+		}
+
+		private sealed class azh : FnIterator
+		{
+			public GeneratedTransform ocd;
+			public DataNodeWrapper oce;
+
+			public azh(int state)
+			{
+			}
+
+			protected override IEnumerable<DataNodeWrapper> Items()
+			{
+				foreach (DataNodeWrapper source in ocd.FnIf3393(oce))
+				{
+					DataNodeWrapper converted = DataType.CastTo(ocd, 3392, source.Unwrap(), (RtPrimitiveType)256, null).Wrap(3392, source);
+					if (converted != null)
+						yield return converted;
+				}
+			}
+		}
+
+		private sealed class azj : FnIterator
+		{
+			public GeneratedTransform oco;
+			public DataNodeWrapper ocp;
+
+			public azj(int state)
+			{
+			}
+
+			protected override IEnumerable<DataNodeWrapper> Items()
+			{
+				yield return DataType.IsNull(oco, 3394, oco.FnReadChildItemsSagsbehandletIndikator3395(ocp));
+			}
+		}
+
+		private sealed class azk : FnIterator
+		{
+			public GeneratedTransform ocv;
+			public DataNodeWrapper ocu;
+
+			public azk(int state)
+			{
+			}
+
+			protected override IEnumerable<DataNodeWrapper> Items()
+			{
+				yield return ocu;
+			}
+		}
+
+		private sealed class azl : FnIterator
+		{
+			public GeneratedTransform ocz;
+
+			public azl(int state)
+			{
+			}
+
+			protected override IEnumerable<DataNodeWrapper> Items()
+			{
+				yield return DataNodeWrapperExtension.Wrap(new PrimitiveDataNode(2), 3397);
+			}
+		}
+
+		private sealed class azm : FnIterator
+		{
+			public GeneratedTransform odd;
+			public DataNodeWrapper ode;
+
+			public azm(int state)
+			{
+			}
+
+			protected override IEnumerable<DataNodeWrapper> Items()
+			{
+				foreach (DataNodeWrapper source in odd.FnRefReadChildItemsSagsbehandletIndikator3399(ode))
+				{
+					DataNodeWrapper converted = DataType.CastTo(odd, 3398, source.Unwrap(), (RtPrimitiveType)786, null).Wrap(3398, source);
+					if (converted != null)
+						yield return converted;
+				}
+			}
+		}
+
+		private sealed class azn : FnIterator
+		{
+			public GeneratedTransform odn;
+			public DataNodeWrapper odm;
+
+			public azn(int state)
+			{
+			}
+
+			protected override IEnumerable<DataNodeWrapper> Items()
+			{
+				yield return odm.GetValue(3395);
+			}
+		}
+
+		private sealed class azo : FnIterator
+		{
+			public GeneratedTransform odr;
+			public DataNodeWrapper ods;
+
+			public azo(int state)
+			{
+			}
+
+			protected override IEnumerable<DataNodeWrapper> Items()
+			{
+				foreach (DataNodeWrapper source in odr.FnIf3402(ods))
+				{
+					DataNodeWrapper converted = DataType.CastTo(odr, 3401, source.Unwrap(), (RtPrimitiveType)256, null).Wrap(3401, source);
+					if (converted != null)
+						yield return converted;
+				}
+			}
+		}
+
+		private sealed class azq : FnIterator
+		{
+			public GeneratedTransform oec;
+			public DataNodeWrapper oed;
+
+			public azq(int state)
+			{
+			}
+
+			protected override IEnumerable<DataNodeWrapper> Items()
+			{
+				yield return DataType.IsNull(oec, 3403, oec.FnReadChildItemsAutoIndsendtIndikator3404(oed));
+			}
+		}
+
+		private sealed class azr : FnIterator
+		{
+			public GeneratedTransform oej;
+			public DataNodeWrapper oei;
+
+			public azr(int state)
+			{
+			}
+
+			protected override IEnumerable<DataNodeWrapper> Items()
+			{
+				yield return oei;
+			}
+		}
+
+		private sealed class azs : FnIterator
+		{
+			public GeneratedTransform oen;
+
+			public azs(int state)
+			{
+			}
+
+			protected override IEnumerable<DataNodeWrapper> Items()
+			{
+				yield return DataNodeWrapperExtension.Wrap(new PrimitiveDataNode(2), 3406);
+			}
+		}
+
+		private sealed class azt : FnIterator
+		{
+			public GeneratedTransform oer;
+			public DataNodeWrapper oes;
+
+			public azt(int state)
+			{
+			}
+
+			protected override IEnumerable<DataNodeWrapper> Items()
+			{
+				foreach (DataNodeWrapper source in oer.FnRefReadChildItemsAutoIndsendtIndikator3408(oes))
+				{
+					DataNodeWrapper converted = DataType.CastTo(oer, 3407, source.Unwrap(), (RtPrimitiveType)786, null).Wrap(3407, source);
+					if (converted != null)
+						yield return converted;
+				}
+			}
+		}
+
+		private sealed class azu : FnIterator
+		{
+			public GeneratedTransform ofb;
+			public DataNodeWrapper ofa;
+
+			public azu(int state)
+			{
+			}
+
+			protected override IEnumerable<DataNodeWrapper> Items()
+			{
+				yield return ofa.GetValue(3404);
+			}
+		}
+
+		private sealed class azv : FnIterator
+		{
+			public GeneratedTransform off;
+			public DataNodeWrapper ofg;
+
+			public azv(int state)
+			{
+			}
+
+			protected override IEnumerable<DataNodeWrapper> Items()
+			{
+				foreach (DataNodeWrapper source in off.FnIf3411(ofg))
+				{
+					DataNodeWrapper converted = DataType.CastTo(off, 3410, source.Unwrap(), (RtPrimitiveType)256, null).Wrap(3410, source);
+					if (converted != null)
+						yield return converted;
+				}
+			}
+		}
+
+		private sealed class azx : FnIterator
+		{
+			public GeneratedTransform ofq;
+			public DataNodeWrapper ofr;
+
+			public azx(int state)
+			{
+			}
+
+			protected override IEnumerable<DataNodeWrapper> Items()
+			{
+				yield return DataType.IsNull(ofq, 3412, ofq.FnReadChildItemsBR_GKEAKoertIndikator3413(ofr));
+			}
+		}
+
+		private sealed class azy : FnIterator
+		{
+			public GeneratedTransform ofx;
+			public DataNodeWrapper ofw;
+
+			public azy(int state)
+			{
+			}
+
+			protected override IEnumerable<DataNodeWrapper> Items()
+			{
+				yield return ofw;
+			}
+		}
+
+		private sealed class azz : FnIterator
+		{
+			public GeneratedTransform ogb;
+
+			public azz(int state)
+			{
+			}
+
+			protected override IEnumerable<DataNodeWrapper> Items()
+			{
+				yield return DataNodeWrapperExtension.Wrap(new PrimitiveDataNode(2), 3415);
+			}
+		}
+
+		private sealed class baa : FnIterator
+		{
+			public GeneratedTransform ogf;
+			public DataNodeWrapper ogg;
+
+			public baa(int state)
+			{
+			}
+
+			protected override IEnumerable<DataNodeWrapper> Items()
+			{
+				foreach (DataNodeWrapper source in ogf.FnRefReadChildItemsBR_GKEAKoertIndikator3417(ogg))
+				{
+					DataNodeWrapper converted = DataType.CastTo(ogf, 3416, source.Unwrap(), (RtPrimitiveType)786, null).Wrap(3416, source);
+					if (converted != null)
+						yield return converted;
+				}
+			}
+		}
+
+		private sealed class bab : FnIterator
+		{
+			public GeneratedTransform ogp;
+			public DataNodeWrapper ogo;
+
+			public bab(int state)
+			{
+			}
+
+			protected override IEnumerable<DataNodeWrapper> Items()
+			{
+				yield return ogo.GetValue(3413);
+			}
 		}
 	}
 }

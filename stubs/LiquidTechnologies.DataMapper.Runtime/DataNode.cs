@@ -13,7 +13,7 @@ namespace LiquidTechnologies.DataMapper.Runtime
     /// "Boolean", "Null" for JSON; "Document" and "Element" for a written XML tree). A primitive
     /// holds its value in <see cref="Data"/>: a string, a decimal, a bool, or null.
     /// </summary>
-    public partial class DataNode
+    public partial class DataNode : DataTreeElement
     {
         private readonly List<DataNode> _children = new List<DataNode>();
 
@@ -43,7 +43,17 @@ namespace LiquidTechnologies.DataMapper.Runtime
             _children.Add(child);
         }
 
-        public bool IsNull => Data == null && _children.Count == 0;
+        public override bool IsNull => Data == null && _children.Count == 0;
+
+        /// <summary>Whether the node is there with the value null (a JSON null).</summary>
+        public override bool IsNil => NodeType == "Null";
+
+        /// <summary>The node's fields: its children, in document order.</summary>
+        public IEnumerable<DataTreeElement> Field => _children;
+
+        /// <summary>The node's place among its parent's children, counted from 1.</summary>
+        public override PositionAndSize PositionAndSize =>
+            new PositionAndSize(ParentNode == null ? 1 : ParentNode._children.IndexOf(this) + 1);
 
         public bool AsBoolean
         {

@@ -49,6 +49,12 @@ namespace LiquidTechnologies.DataMapper.Runtime
             return nodes.Select(node => new DataNodeWrapper(node, id, parents));
         }
 
+        /// <summary>An element of a node tree, yielded by the function of the given id.</summary>
+        public static DataNodeWrapper Wrap(this DataTreeElement element, int id, params DataNodeWrapper[] parents)
+        {
+            return ((DataNode)element).Wrap(id, parents);
+        }
+
         /// <summary>A text value, yielded by the function of the given id.</summary>
         public static DataNodeWrapper Wrap(this string value, int id, params DataNodeWrapper[] parents)
         {
