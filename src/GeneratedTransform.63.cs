@@ -273,6 +273,11 @@ namespace DataTransformationApp
 			WriteRecord("Tidsfrister", FnReadChildItemsTidsfrister3293(ndStyringsData), WriteTidsfrister3293),
 			WriteRecord("TimeStamps", FnReadChildItemsTimeStamps3314(ndStyringsData), WriteTimeStamps3314),
 			WriteRecord("StyringsIndikatorer", FnReadChildItemsStyringsIndikatorer3362(ndStyringsData), WriteStyringsIndikatorer3362),
+			WriteRecord("StyringsTyper", FnReadChildItemsStyringsTyper3419(ndStyringsData), WriteStyringsTyper3419),
+			WriteField("OrdningsAarMinus1", FnReadChildItemsOrdningsAarMinus13446(ndStyringsData), FnReadChildItemsOrdningsAarMinus13449(ndStyringsData), FnConstant3452()),
+			WriteField("Filter_HovedAfgroede", FnReadChildItemsFilter_HovedAfgroede3454(ndStyringsData), FnReadChildItemsFilter_HovedAfgroede3457(ndStyringsData), FnConstant3460()),
+			WriteField("Filter_KystvandMarkPlanEA", FnReadChildItemsFilter_KystvandMarkPlanEA3462(ndStyringsData), FnReadChildItemsFilter_KystvandMarkPlanEA3465(ndStyringsData), FnConstant3468()),
+			WriteField("BR_Val22833", FnReadChildItemsBR_Val228333470(ndStyringsData), FnReadChildItemsBR_Val228333473(ndStyringsData), FnConstant3476()),
 		};
 
 		protected virtual IEnumerable<DataNode>[] WriteTidsfrister3293(DataNodeWrapper ndTidsfrister) => new[] {

@@ -7,7 +7,7 @@ using LiquidTechnologies.DataMapper.Runtime;
 
 namespace DataTransformationApp
 {
-	public class GeneratedTransform : ExecutableTransform
+	public partial class GeneratedTransform : ExecutableTransform
 	{
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsStyringsTyper3419(DataNodeWrapper paramStyringsData3290)
 		{
@@ -224,6 +224,12 @@ namespace DataTransformationApp
 			// Fixed value 20, kept separate from the other constants of the same value.
 			return new[] { 20M }.Select(_ => _).Wrap(-2);
 		}
+
+		protected virtual IEnumerable<DataNode>[] WriteStyringsTyper3419(DataNodeWrapper ndStyringsTyper) => new[] {
+			WriteField("SagsType", FnReadChildItemsSagsType3422(ndStyringsTyper), FnReadChildItemsSagsType3425(ndStyringsTyper), FnConstant3428()),
+			WriteField("BrevType", FnReadChildItemsBrevType3430(ndStyringsTyper), FnReadChildItemsBrevType3433(ndStyringsTyper), FnConstant3436()),
+			WriteField("OpgaveUdgangsType", FnReadChildItemsOpgaveUdgangsType3438(ndStyringsTyper), FnReadChildItemsOpgaveUdgangsType3441(ndStyringsTyper), FnConstant3444()),
+		};
 	}
 	
 }

@@ -55,6 +55,12 @@ namespace LiquidTechnologies.DataMapper.Runtime
             return ((DataNode)element).Wrap(id, parents);
         }
 
+        /// <summary>Number values, each yielded by the function of the given id.</summary>
+        public static IEnumerable<DataNodeWrapper> Wrap(this IEnumerable<decimal> values, int id, params DataNodeWrapper[] parents)
+        {
+            return values.Select(value => new DataNodeWrapper(new DataNode("", "Number", value), id, parents));
+        }
+
         /// <summary>A text value, yielded by the function of the given id.</summary>
         public static DataNodeWrapper Wrap(this string value, int id, params DataNodeWrapper[] parents)
         {
