@@ -39,6 +39,8 @@ namespace DataTransformationApp
             WriteField("DatakildeVersion_003", FnReadChildItemsDatakildeVersion_0039(ndGKEA2023), FnReadChildItemsDatakildeVersion_00312(ndGKEA2023)),
             WriteRecord("Bemaerkninger", FnReadChildItemsBemaerkninger3161(ndGKEA2023), WriteBemaerkninger3161),
             WriteRecord("StyringsData", FnReadChildItemsStyringsData3290(ndGKEA2023), WriteStyringsData3290),
+            WriteRecord("SystemData", FnReadChildItemsSystemData3478(ndGKEA2023), WriteSystemData3478),
+            WriteRecord("EkstraFelter", FnReadChildItemsEkstraFelter3508(ndGKEA2023), WriteEkstraFelter3508),
         };
 
         protected virtual IEnumerable<DataNode>[] WriteAnsoeger17(DataNodeWrapper ndAnsoeger) => new[] {

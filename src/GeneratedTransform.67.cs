@@ -13,7 +13,7 @@ namespace DataTransformationApp
     /// The number suffixes must stay unique, because every Wrap call is keyed by them and they also
     /// tell apart methods that share the same field name.
     /// </summary>
-    public class GeneratedTransform : LiquidTechnologies.DataMapper.Runtime.ExecutableTransform
+    public partial class GeneratedTransform : LiquidTechnologies.DataMapper.Runtime.ExecutableTransform
     {
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsSystemData3478(DataNodeWrapper paramGKEA20234)
@@ -293,5 +293,21 @@ namespace DataTransformationApp
                 yield return item;
             }
         }
+
+        protected virtual IEnumerable<DataNode>[] WriteSystemData3478(DataNodeWrapper ndSystemData) => new[] {
+            WriteField("Ordning", FnReadChildItemsOrdning3481(ndSystemData)),
+            WriteField("Sagstype", FnReadChildItemsSagstype3484(ndSystemData)),
+            WriteField("OrdningsAar", FnReadChildItemsOrdningsAar3487(ndSystemData)),
+            WriteField("JournalNummer", FnReadChildItemsJournalNummer3490(ndSystemData)),
+            WriteField("ModtagetDato", FnReadChildItemsModtagetDato3493(ndSystemData), FnReadChildItemsModtagetDato3497(ndSystemData), FnConstant3500()),
+            WriteField("SkemaDataVersion", FnReadChildItemsSkemaDataVersion3502(ndSystemData)),
+            WriteField("SkemaInfoPathVersion", FnReadChildItemsSkemaInfoPathVersion3505(ndSystemData)),
+        };
+
+        protected virtual IEnumerable<DataNode>[] WriteEkstraFelter3508(DataNodeWrapper ndEkstraFelter) => new[] {
+            WriteField("EkstraString1", FnReadChildItemsEkstraString13511(ndEkstraFelter), FnReadChildItemsEkstraString13514(ndEkstraFelter), FnConstant3517()),
+            WriteField("EkstraString2", FnReadChildItemsEkstraString23519(ndEkstraFelter), FnReadChildItemsEkstraString23522(ndEkstraFelter), FnConstant3525()),
+            WriteField("EkstraString3", FnReadChildItemsEkstraString33527(ndEkstraFelter), FnReadChildItemsEkstraString33530(ndEkstraFelter)),
+        };
     }
 }

@@ -118,6 +118,25 @@ namespace LiquidTechnologies.DataMapper.Runtime
             }
         }
 
+        /// <summary>
+        /// The nodes that <paramref name="path"/> leads to from <paramref name="root"/>: steps joined
+        /// by '/', each matched by its local name (the part after a prefix "ns:") against the
+        /// children of the nodes the step before led to, starting at the root's children. The
+        /// last argument names the query and is not used. Nothing where the root is null.
+        /// </summary>
+        public IEnumerable<DataNodeWrapper> XPath(DataNode root, string path, string name)
+        {
+            if (root == null)
+                return Enumerable.Empty<DataNodeWrapper>();
+            IEnumerable<DataNode> nodes = new[] { root };
+            foreach (string step in path.Split('/'))
+            {
+                string local = step.Substring(step.IndexOf(':') + 1);
+                nodes = nodes.SelectMany(n => n.Children.Where(c => c.Name == local)).ToList();
+            }
+            return nodes.Select(n => n.AsWrapper(-2));
+        }
+
         /// <summary>The names from below the document's top value down to the node, joined by '/'.</summary>
         private static string PathOf(DataNode node)
         {
@@ -203,6 +222,9 @@ namespace LiquidTechnologies.DataMapper.Runtime
     public interface IDataNodeCol : IEnumerable<DataNode>
     {
         IDataNodeCol this[string name, string nodeType] { get; }
+
+        /// <summary>The nodes of the name and type given as a pair { name, type }.</summary>
+        IDataNodeCol this[string[] nameAndType] { get; }
     }
 
     internal partial class DataNodeCol : IDataNodeCol
@@ -217,6 +239,8 @@ namespace LiquidTechnologies.DataMapper.Runtime
         /// <summary>The nodes of the given name and type, in document order.</summary>
         public IDataNodeCol this[string name, string nodeType] =>
             new DataNodeCol(_nodes.Where(n => n.Name == name && IsOfType(n.NodeType, nodeType)));
+
+        public IDataNodeCol this[string[] nameAndType] => this[nameAndType[0], nameAndType[1]];
 
         /// <summary>
         /// Whether a node of type <paramref name="nodeType"/> is of the type asked for: "Any" (or

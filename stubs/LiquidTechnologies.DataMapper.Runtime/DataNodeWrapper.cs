@@ -29,6 +29,12 @@ namespace LiquidTechnologies.DataMapper.Runtime
             return Value;
         }
 
+        /// <summary>A wrapper, enumerated, is the one-item sequence of itself.</summary>
+        public IEnumerator<DataNodeWrapper> GetEnumerator()
+        {
+            yield return this;
+        }
+
         /// <summary>The value as text (see <see cref="DataNode.AsString"/>).</summary>
         public string AsString()
         {
@@ -53,6 +59,15 @@ namespace LiquidTechnologies.DataMapper.Runtime
         public static DataNodeWrapper Wrap(this DataTreeElement element, int id, params DataNodeWrapper[] parents)
         {
             return ((DataNode)element).Wrap(id, parents);
+        }
+
+        /// <summary>
+        /// The wrapper's value, yielded again by the function of the given id; the value null
+        /// where there is no wrapper.
+        /// </summary>
+        public static DataNodeWrapper Wrap(this DataNodeWrapper nd, int id, params DataNodeWrapper[] parents)
+        {
+            return new DataNodeWrapper(nd == null ? new DataNode("", "Null", null) : nd.Value, id, parents);
         }
 
         /// <summary>Number values, each yielded by the function of the given id.</summary>
