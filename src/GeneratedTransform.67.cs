@@ -308,6 +308,11 @@ namespace DataTransformationApp
             WriteField("EkstraString1", FnReadChildItemsEkstraString13511(ndEkstraFelter), FnReadChildItemsEkstraString13514(ndEkstraFelter), FnConstant3517()),
             WriteField("EkstraString2", FnReadChildItemsEkstraString23519(ndEkstraFelter), FnReadChildItemsEkstraString23522(ndEkstraFelter), FnConstant3525()),
             WriteField("EkstraString3", FnReadChildItemsEkstraString33527(ndEkstraFelter), FnReadChildItemsEkstraString33530(ndEkstraFelter)),
+            WriteField("EkstraIndikator2", FnIf3649(ndEkstraFelter)),
+            WriteField("EkstraIndikator3", FnIf3658(ndEkstraFelter)),
+            WriteField("EkstraIndikator4", FnIf3667(ndEkstraFelter)),
+            WriteField("EkstraDato1", FnCast3678(ndEkstraFelter), FnReadChildItemsEkstraDato13679(ndEkstraFelter), FnConstant3682()),
+            WriteField("EkstraDato2", FnCast3687(ndEkstraFelter), FnReadChildItemsEkstraDato23688(ndEkstraFelter), FnConstant3691()),
         };
     }
 }

@@ -70,6 +70,12 @@ namespace LiquidTechnologies.DataMapper.Runtime
             return new DataNodeWrapper(nd == null ? new DataNode("", "Null", null) : nd.Value, id, parents);
         }
 
+        /// <summary>The values as text, in order.</summary>
+        public static IEnumerable<string> ConvertToString(this IEnumerable<DataNodeWrapper> values)
+        {
+            return values.Select(nd => nd.AsString());
+        }
+
         /// <summary>Number values, each yielded by the function of the given id.</summary>
         public static IEnumerable<DataNodeWrapper> Wrap(this IEnumerable<decimal> values, int id, params DataNodeWrapper[] parents)
         {
