@@ -313,6 +313,8 @@ namespace DataTransformationApp
             WriteField("EkstraIndikator4", FnIf3667(ndEkstraFelter)),
             WriteField("EkstraDato1", FnCast3678(ndEkstraFelter), FnReadChildItemsEkstraDato13679(ndEkstraFelter), FnConstant3682()),
             WriteField("EkstraDato2", FnCast3687(ndEkstraFelter), FnReadChildItemsEkstraDato23688(ndEkstraFelter), FnConstant3691()),
+            WriteField("EkstraDato3", FnReadChildItemsEkstraDato33693(ndEkstraFelter), FnReadChildItemsEkstraDato33697(ndEkstraFelter), FnConstant3700()),
+            WriteField("EkstraDato4", FnReadChildItemsEkstraDato43702(ndEkstraFelter), FnReadChildItemsEkstraDato43706(ndEkstraFelter), FnConstant3709()),
         };
     }
 }

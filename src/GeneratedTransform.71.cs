@@ -9,7 +9,6 @@ namespace DataTransformationApp
 	/// </summary>
 	public partial class GeneratedTransform : LiquidTechnologies.DataMapper.Runtime.ExecutableTransform
 	{
-		protected LiquidTechnologies.DataMapper.Runtime.RtNodeType _jsonDocSchema;
 		protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnCast3696(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramEkstraFelter3508)
 		{
 			// Each entry that passes the "Ekstrafelter" filter and its fixed names yields one

@@ -29,6 +29,16 @@ namespace LiquidTechnologies.DataMapper.Runtime
             return Value;
         }
 
+        /// <summary>
+        /// The wrapper itself, once, when its node's name is <paramref name="name"/> (looked up as
+        /// the transform runs); nothing otherwise.
+        /// </summary>
+        public IEnumerable<DataNodeWrapper> LateBindingReadFilter(string name)
+        {
+            if (Value != null && Value.Name == name)
+                yield return this;
+        }
+
         /// <summary>A wrapper, enumerated, is the one-item sequence of itself.</summary>
         public IEnumerator<DataNodeWrapper> GetEnumerator()
         {
@@ -86,6 +96,15 @@ namespace LiquidTechnologies.DataMapper.Runtime
         public static DataNodeWrapper Wrap(this string value, int id, params DataNodeWrapper[] parents)
         {
             return new DataNodeWrapper(new DataNode("", "String", value), id, parents);
+        }
+
+        /// <summary>
+        /// A constant's text as a value of the named type ("String", or "Null" for the value
+        /// null), yielded by the function of the given id.
+        /// </summary>
+        public static DataNodeWrapper Wrap(string value, string nodeType, int id, params DataNodeWrapper[] parents)
+        {
+            return new DataNodeWrapper(new DataNode("", nodeType, nodeType == "Null" ? null : value), id, parents);
         }
 
         /// <summary>A true/false value, yielded by the function of the given id.</summary>
