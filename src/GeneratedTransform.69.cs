@@ -289,5 +289,26 @@ namespace DataTransformationApp
                 yield return r;
             }
         }
+        /// <summary>
+        /// The output step of FnEmInlineCast3639: the If result, yielded again by 3639 with the
+        /// EkstraFelter node as its parent.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> EmToKDato2_OutData(DataNodeWrapper result, DataNodeWrapper paramEkstraFelter3508) {
+            yield return result.Value.Wrap(3639, paramEkstraFelter3508);
+        }
+        /// <summary>
+        /// The output step of FnEmInlineCast3648: the If result, yielded again by 3648 with the
+        /// EkstraFelter node as its parent.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> EmToKDato3_OutData(DataNodeWrapper result, DataNodeWrapper paramEkstraFelter3508) {
+            yield return result.Value.Wrap(3648, paramEkstraFelter3508);
+        }
+        /// <summary>
+        /// The constants of the functions above. C0 is decimal zero, the value the sibling If
+        /// functions of EkstraIndikator2-4 (FnConstant3653, 3662, 3671) give in the same place.
+        /// </summary>
+        protected static class Constants {
+            public static readonly DataNodeWrapper C0 = ParserCore.FromNativeToDecimal(Convert.ToDecimal("0", System.Globalization.NumberFormatInfo.InvariantInfo));
+        }
     }
 }

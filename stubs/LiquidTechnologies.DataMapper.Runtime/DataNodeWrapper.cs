@@ -20,6 +20,9 @@ namespace LiquidTechnologies.DataMapper.Runtime
 
         public DataNode Value { get; }
 
+        /// <summary>Whether the wrapper stands for an optional value that is not there (it holds no node).</summary>
+        public bool IsOptional => Value == null;
+
         public int Id { get; }
 
         public DataNodeWrapper[] Parents { get; }
