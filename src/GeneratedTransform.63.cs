@@ -12,7 +12,7 @@ namespace DataTransformationApp
 	/// Each Fn method maps one node of the mapping graph; the number in its name is the id passed
 	/// to Wrap, so results carry the node id and the input they came from.
 	/// </summary>
-	public class GeneratedTransform : ExecutableTransform
+	public partial class GeneratedTransform : ExecutableTransform
 	{
 		/// <summary>
 		/// Emits "3" when PolitiAnmeldIndikator is null or absent as a Boolean, otherwise that
@@ -268,5 +268,29 @@ namespace DataTransformationApp
 		{
 			return new DataNodeWrapper[] { "False".Wrap(3324) };
 		}
+
+		protected virtual IEnumerable<DataNode>[] WriteStyringsData3290(DataNodeWrapper ndStyringsData) => new[] {
+			WriteRecord("Tidsfrister", FnReadChildItemsTidsfrister3293(ndStyringsData), WriteTidsfrister3293),
+			WriteRecord("TimeStamps", FnReadChildItemsTimeStamps3314(ndStyringsData), WriteTimeStamps3314),
+			WriteRecord("StyringsIndikatorer", FnReadChildItemsStyringsIndikatorer3362(ndStyringsData), WriteStyringsIndikatorer3362),
+			WriteRecord("StyringsTyper", FnReadChildItemsStyringsTyper3419(ndStyringsData), WriteStyringsTyper3419),
+			WriteField("OrdningsAarMinus1", FnReadChildItemsOrdningsAarMinus13446(ndStyringsData), FnReadChildItemsOrdningsAarMinus13449(ndStyringsData), FnConstant3452()),
+			WriteField("Filter_HovedAfgroede", FnReadChildItemsFilter_HovedAfgroede3454(ndStyringsData), FnReadChildItemsFilter_HovedAfgroede3457(ndStyringsData), FnConstant3460()),
+			WriteField("Filter_KystvandMarkPlanEA", FnReadChildItemsFilter_KystvandMarkPlanEA3462(ndStyringsData), FnReadChildItemsFilter_KystvandMarkPlanEA3465(ndStyringsData), FnConstant3468()),
+			WriteField("BR_Val22833", FnReadChildItemsBR_Val228333470(ndStyringsData), FnReadChildItemsBR_Val228333473(ndStyringsData), FnConstant3476()),
+		};
+
+		protected virtual IEnumerable<DataNode>[] WriteTidsfrister3293(DataNodeWrapper ndTidsfrister) => new[] {
+			WriteField("FSTilsagnDataIndlaestDato", FnReadChildItemsFSTilsagnDataIndlaestDato3296(ndTidsfrister), FnReadChildItemsFSTilsagnDataIndlaestDato3300(ndTidsfrister), FnConstant3303()),
+			WriteField("ObligKravIndlaestDato", FnReadChildItemsObligKravIndlaestDato3305(ndTidsfrister), FnReadChildItemsObligKravIndlaestDato3309(ndTidsfrister), FnConstant3312()),
+		};
+
+		protected virtual IEnumerable<DataNode>[] WriteTimeStamps3314(DataNodeWrapper ndTimeStamps) => new[] {
+			WriteField("TimeStamp_1", FnReadChildItemsTimeStamp_13317(ndTimeStamps), FnReadChildItemsTimeStamp_13321(ndTimeStamps), FnConstant3324()),
+			WriteField("TimeStamp_2", FnReadChildItemsTimeStamp_23326(ndTimeStamps), FnReadChildItemsTimeStamp_23330(ndTimeStamps), FnConstant3333()),
+			WriteField("TimeStamp_3", FnReadChildItemsTimeStamp_33335(ndTimeStamps), FnReadChildItemsTimeStamp_33339(ndTimeStamps), FnConstant3342()),
+			WriteField("TimeStamp_4", FnReadChildItemsTimeStamp_43344(ndTimeStamps), FnReadChildItemsTimeStamp_43348(ndTimeStamps), FnConstant3351()),
+			WriteField("SenestModtagetDato", FnReadChildItemsSenestModtagetDato3353(ndTimeStamps), FnReadChildItemsSenestModtagetDato3357(ndTimeStamps), FnConstant3360()),
+		};
 	}
 }

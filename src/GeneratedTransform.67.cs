@@ -13,7 +13,7 @@ namespace DataTransformationApp
     /// The number suffixes must stay unique, because every Wrap call is keyed by them and they also
     /// tell apart methods that share the same field name.
     /// </summary>
-    public class GeneratedTransform : LiquidTechnologies.DataMapper.Runtime.ExecutableTransform
+    public partial class GeneratedTransform : LiquidTechnologies.DataMapper.Runtime.ExecutableTransform
     {
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsSystemData3478(DataNodeWrapper paramGKEA20234)
@@ -293,5 +293,35 @@ namespace DataTransformationApp
                 yield return item;
             }
         }
+
+        protected virtual IEnumerable<DataNode>[] WriteSystemData3478(DataNodeWrapper ndSystemData) => new[] {
+            WriteField("Ordning", FnReadChildItemsOrdning3481(ndSystemData)),
+            WriteField("Sagstype", FnReadChildItemsSagstype3484(ndSystemData)),
+            WriteField("OrdningsAar", FnReadChildItemsOrdningsAar3487(ndSystemData)),
+            WriteField("JournalNummer", FnReadChildItemsJournalNummer3490(ndSystemData)),
+            WriteField("ModtagetDato", FnReadChildItemsModtagetDato3493(ndSystemData), FnReadChildItemsModtagetDato3497(ndSystemData), FnConstant3500()),
+            WriteField("SkemaDataVersion", FnReadChildItemsSkemaDataVersion3502(ndSystemData)),
+            WriteField("SkemaInfoPathVersion", FnReadChildItemsSkemaInfoPathVersion3505(ndSystemData)),
+        };
+
+        protected virtual IEnumerable<DataNode>[] WriteEkstraFelter3508(DataNodeWrapper ndEkstraFelter) => new[] {
+            WriteField("EkstraString1", FnReadChildItemsEkstraString13511(ndEkstraFelter), FnReadChildItemsEkstraString13514(ndEkstraFelter), FnConstant3517()),
+            WriteField("EkstraString2", FnReadChildItemsEkstraString23519(ndEkstraFelter), FnReadChildItemsEkstraString23522(ndEkstraFelter), FnConstant3525()),
+            WriteField("EkstraString3", FnReadChildItemsEkstraString33527(ndEkstraFelter), FnReadChildItemsEkstraString33530(ndEkstraFelter)),
+            WriteField("EkstraDecimal3", FnReadChildItemsEkstraDecimal33594(ndEkstraFelter), FnConstant3597()),
+            WriteField("EkstraDecimal4", FnReadChildItemsEkstraDecimal43599(ndEkstraFelter), FnReadChildItemsEkstraDecimal43602(ndEkstraFelter), FnConstant3605()),
+            WriteField("EkstraInteger1", FnReadChildItemsEkstraInteger13607(ndEkstraFelter), FnReadChildItemsEkstraInteger13610(ndEkstraFelter), FnConstant3613()),
+            WriteField("EkstraInteger2", FnReadChildItemsEkstraInteger23615(ndEkstraFelter), FnReadChildItemsEkstraInteger23618(ndEkstraFelter), FnConstant3621()),
+            WriteField("EkstraInteger3", FnReadChildItemsEkstraInteger33623(ndEkstraFelter), FnReadChildItemsEkstraInteger33626(ndEkstraFelter), FnConstant3629()),
+            WriteField("EkstraInteger4", FnReadChildItemsEkstraInteger43631(ndEkstraFelter), FnReadChildItemsEkstraInteger43634(ndEkstraFelter), FnConstant3637()),
+            WriteField("EkstraIndikator1", FnEmInlineCast3639(ndEkstraFelter)),
+            WriteField("EkstraIndikator2", FnIf3649(ndEkstraFelter)),
+            WriteField("EkstraIndikator3", FnIf3658(ndEkstraFelter)),
+            WriteField("EkstraIndikator4", FnIf3667(ndEkstraFelter)),
+            WriteField("EkstraDato1", FnCast3678(ndEkstraFelter), FnReadChildItemsEkstraDato13679(ndEkstraFelter), FnConstant3682()),
+            WriteField("EkstraDato2", FnCast3687(ndEkstraFelter), FnReadChildItemsEkstraDato23688(ndEkstraFelter), FnConstant3691()),
+            WriteField("EkstraDato3", FnReadChildItemsEkstraDato33693(ndEkstraFelter), FnReadChildItemsEkstraDato33697(ndEkstraFelter), FnConstant3700()),
+            WriteField("EkstraDato4", FnReadChildItemsEkstraDato43702(ndEkstraFelter), FnReadChildItemsEkstraDato43706(ndEkstraFelter), FnConstant3709()),
+        };
     }
 }

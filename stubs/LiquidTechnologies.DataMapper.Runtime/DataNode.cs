@@ -14,7 +14,7 @@ namespace LiquidTechnologies.DataMapper.Runtime
     /// "Boolean", "Null" for JSON; "Document" and "Element" for a written XML tree). A primitive
     /// holds its value in <see cref="Data"/>: a string, a decimal, a bool, or null.
     /// </summary>
-    public partial class DataNode
+    public partial class DataNode : DataTreeElement
     {
         private readonly List<DataNode> _children = new List<DataNode>();
 
@@ -73,7 +73,17 @@ namespace LiquidTechnologies.DataMapper.Runtime
             _children.Add(child);
         }
 
-        public bool IsNull => Data == null && _children.Count == 0;
+        public override bool IsNull => Data == null && _children.Count == 0;
+
+        /// <summary>Whether the node is there with the value null (a JSON null).</summary>
+        public override bool IsNil => NodeType == "Null";
+
+        /// <summary>The node's fields: its children, in document order.</summary>
+        public IEnumerable<DataTreeElement> Field => _children;
+
+        /// <summary>The node's place among its parent's children, counted from 1.</summary>
+        public override PositionAndSize PositionAndSize =>
+            new PositionAndSize(ParentNode == null ? 1 : ParentNode._children.IndexOf(this) + 1);
 
         public bool AsBoolean
         {
@@ -113,6 +123,70 @@ namespace LiquidTechnologies.DataMapper.Runtime
                 case string _: return "String";
                 default: return "Number";
             }
+        }
+
+        /// <summary>
+        /// The record that <paramref name="path"/> names, found from <paramref name="node"/>: the
+        /// node itself or its nearest ancestor whose path below the document's top value is
+        /// <paramref name="path"/> (names joined by '/'; an array item goes by its array's name, as
+        /// the item is one of the array's records); an empty path is the node itself. Yields
+        /// nothing where no such node is found.
+        /// </summary>
+        public static IEnumerable<DataNodeWrapper> ReadParentItems(DataNode node, string path)
+        {
+            if (string.IsNullOrEmpty(path))
+            {
+                yield return node.AsWrapper(-2);
+                yield break;
+            }
+            for (DataNode record = node; record != null; record = record.ParentNode)
+            {
+                if (PathOf(record) == path)
+                {
+                    yield return record.AsWrapper(-2);
+                    yield break;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The nodes that <paramref name="path"/> leads to from <paramref name="root"/>: steps joined
+        /// by '/', each matched by its local name (the part after a prefix "ns:") against the
+        /// children of the nodes the step before led to, starting at the root's children. The
+        /// last argument names the query and is not used. Nothing where the root is null.
+        /// </summary>
+        public IEnumerable<DataNodeWrapper> XPath(DataNode root, string path, string name)
+        {
+            if (root == null)
+                return Enumerable.Empty<DataNodeWrapper>();
+            IEnumerable<DataNode> nodes = new[] { root };
+            foreach (string step in path.Split('/'))
+            {
+                string local = step.Substring(step.IndexOf(':') + 1);
+                nodes = nodes.SelectMany(n => n.Children.Where(c => c.Name == local)).ToList();
+            }
+            return nodes.Select(n => n.AsWrapper(-2));
+        }
+
+        /// <summary>The names from below the document's top value down to the node, joined by '/'.</summary>
+        private static string PathOf(DataNode node)
+        {
+            List<string> names = new List<string>();
+            for (DataNode n = node; n.ParentNode != null && n.ParentNode.NodeType != "Document"; n = n.ParentNode)
+            {
+                if (n.Name == "Value" && n.ParentNode.Name == "Item[0-n]")
+                    continue;
+                names.Insert(0, n.Name == "Item[0-n]" ? n.ParentNode.Name : n.Name);
+                if (n.Name == "Item[0-n]")
+                    n = n.ParentNode;
+            }
+            return string.Join("/", names);
+        }
+
+        /// <summary>The node as a function's output, not tagged with a function's id.</summary>
+        public DataNodeWrapper ToDataNodeWrapper()
+        {
+            return new DataNodeWrapper(this, -2);
         }
 
         public DataNodeWrapper AsWrapper(int id)
@@ -221,6 +295,11 @@ namespace LiquidTechnologies.DataMapper.Runtime
 
         public PrimitiveDataNode(bool value)
             : base("", "Boolean", value)
+        {
+        }
+
+        public PrimitiveDataNode(decimal value)
+            : base("", "Number", value)
         {
         }
 

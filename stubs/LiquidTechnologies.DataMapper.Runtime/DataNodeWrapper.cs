@@ -42,6 +42,9 @@ namespace LiquidTechnologies.DataMapper.Runtime
         /// <summary>The node, as <see cref="Value"/>.</summary>
         public DataNode Node => Value;
 
+        /// <summary>Whether the wrapper stands for an optional value that is not there (it holds no node).</summary>
+        public bool IsOptional => Value == null;
+
         public int Id { get; }
 
         public DataNodeWrapper[] Parents { get; }
@@ -49,6 +52,28 @@ namespace LiquidTechnologies.DataMapper.Runtime
         public DataNode Unwrap()
         {
             return Value;
+        }
+
+        /// <summary>
+        /// The wrapper itself, once, when its node's name is <paramref name="name"/> (looked up as
+        /// the transform runs); nothing otherwise.
+        /// </summary>
+        public IEnumerable<DataNodeWrapper> LateBindingReadFilter(string name)
+        {
+            if (Value != null && Value.Name == name)
+                yield return this;
+        }
+
+        /// <summary>A wrapper, enumerated, is the one-item sequence of itself.</summary>
+        public IEnumerator<DataNodeWrapper> GetEnumerator()
+        {
+            yield return this;
+        }
+
+        /// <summary>The value as text (see <see cref="DataNode.AsString"/>).</summary>
+        public string AsString()
+        {
+            return Value.AsString;
         }
 
         /// <summary>
@@ -102,6 +127,70 @@ namespace LiquidTechnologies.DataMapper.Runtime
         {
             DataNodeWrapper[] wrappers = values.ToArray();
             return new DataNodeWrapper(DataNode.CreateReference(wrappers.Select(nd => nd.Unwrap())), id, wrappers);
+        }
+
+        /// <summary>An element of a node tree, yielded by the function of the given id.</summary>
+        public static DataNodeWrapper Wrap(this DataTreeElement element, int id, params DataNodeWrapper[] parents)
+        {
+            return ((DataNode)element).Wrap(id, parents);
+        }
+
+        /// <summary>
+        /// The wrapper's value, yielded again by the function of the given id; the value null
+        /// where there is no wrapper.
+        /// </summary>
+        public static DataNodeWrapper Wrap(this DataNodeWrapper nd, int id, params DataNodeWrapper[] parents)
+        {
+            return new DataNodeWrapper(nd == null ? new DataNode("", "Null", null) : nd.Value, id, parents);
+        }
+
+        /// <summary>The values as text, in order.</summary>
+        public static IEnumerable<string> ConvertToString(this IEnumerable<DataNodeWrapper> values)
+        {
+            return values.Select(nd => nd.AsString());
+        }
+
+        /// <summary>Number values, each yielded by the function of the given id.</summary>
+        public static IEnumerable<DataNodeWrapper> Wrap(this IEnumerable<decimal> values, int id, params DataNodeWrapper[] parents)
+        {
+            return values.Select(value => new DataNodeWrapper(new DataNode("", "Number", value), id, parents));
+        }
+
+        /// <summary>A text value, yielded by the function of the given id.</summary>
+        public static DataNodeWrapper Wrap(this string value, int id, params DataNodeWrapper[] parents)
+        {
+            return new DataNodeWrapper(new DataNode("", "String", value), id, parents);
+        }
+
+        /// <summary>
+        /// A constant's text as a value of the named type ("String", or "Null" for the value
+        /// null), yielded by the function of the given id.
+        /// </summary>
+        public static DataNodeWrapper Wrap(string value, string nodeType, int id, params DataNodeWrapper[] parents)
+        {
+            return new DataNodeWrapper(new DataNode("", nodeType, nodeType == "Null" ? null : value), id, parents);
+        }
+
+        /// <summary>A true/false value, yielded by the function of the given id.</summary>
+        public static DataNodeWrapper Wrap(this bool value, int id, params DataNodeWrapper[] parents)
+        {
+            return new DataNodeWrapper(new DataNode("", "Boolean", value), id, parents);
+        }
+
+        /// <summary>
+        /// The first node of the collection as a function's output, not tagged with a function's
+        /// id; null when the collection holds no node.
+        /// </summary>
+        public static T Wrap<T>(this IDataNodeCol nodes, ExecutableTransform transform) where T : DataNodeWrapper
+        {
+            DataNode node = nodes.FirstOrDefault();
+            return node == null ? null : (T)new DataNodeWrapper(node, -2);
+        }
+
+        /// <summary>A primitive value as a function's output, not tagged with a function's id.</summary>
+        public static DataNodeWrapper Wrap<T>(T value, ExecutableTransform transform)
+        {
+            return new DataNode("", DataNode.TypeOf(value), value).AsWrapper(-2);
         }
 
         /// <summary>The node yielded by the function of the given id; null for no node (a failed cast).</summary>

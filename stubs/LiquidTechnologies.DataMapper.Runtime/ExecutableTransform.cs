@@ -48,6 +48,32 @@ namespace LiquidTechnologies.DataMapper.Runtime
         /// <summary>The data the transform works on: the parameters it was initialised with.</summary>
         protected ParameterCollection m_Data => Parameters;
 
+        /// <summary>Where the transform reads the files that its constants name.</summary>
+        protected TransformContext _Context { get; } = new TransformContext();
+
+        /// <summary>The output value null, as the one node of a collection.</summary>
+        public static readonly IDataNodeCol con_OpenOutputNodeCol_vaNULL =
+            new DataNodeCol(new[] { new DataNode("", "Null", null) });
+
+        /// <summary>
+        /// A constant of the design that the generated code names only by a hash: its value is in
+        /// none of the code, so the stand-in holds no node for it (taking its value gives null).
+        /// </summary>
+        public static readonly IDataNodeCol conNodeCol_c308ef7a7ca44286 = new DataNodeCol(new DataNode[0]);
+
+        /// <summary>
+        /// The node itself or its nearest ancestor whose name is the local name (after a prefix
+        /// "ns:") of <paramref name="qualifiedName"/>; null where there is none.
+        /// </summary>
+        protected DataNode SearchRootNode(string qualifiedName, DataNode node)
+        {
+            string local = qualifiedName.Substring(qualifiedName.IndexOf(':') + 1);
+            for (DataNode n = node; n != null; n = n.ParentNode)
+                if (n.Name == local)
+                    return n;
+            return null;
+        }
+
         public virtual void Init(ParameterCollection parameters)
         {
             Parameters = parameters;
