@@ -45,12 +45,20 @@ namespace DataTransformationApp
 
         protected virtual IEnumerable<DataNode>[] WriteKundeStamkort20(DataNodeWrapper ndKundeStamkort) => new[] {
             WriteRecord("CustomerKeyStructure", FnReadChildItemsCustomerKeyStructure23(ndKundeStamkort), WriteCustomerKeyStructure23),
+            WriteField("CustomerFullName", FnReadChildItemsCustomerFullName58(ndKundeStamkort), FnReadChildItemsCustomerFullName61(ndKundeStamkort), FnConstant64()),
+            WriteField("Address1", FnReadChildItemsAddress166(ndKundeStamkort), FnReadChildItemsAddress169(ndKundeStamkort), FnConstant72()),
+            WriteField("Address2", FnReadChildItemsAddress274(ndKundeStamkort), FnReadChildItemsAddress277(ndKundeStamkort), FnConstant80()),
+            WriteField("Address3", FnReadChildItemsAddress382(ndKundeStamkort), FnReadChildItemsAddress385(ndKundeStamkort), FnConstant88()),
+            WriteField("Address4", FnReadChildItemsAddress490(ndKundeStamkort), FnReadChildItemsAddress493(ndKundeStamkort), FnConstant96()),
+            WriteField("Address5", FnReadChildItemsAddress598(ndKundeStamkort), FnReadChildItemsAddress5101(ndKundeStamkort), FnConstant104()),
+            WriteField("Address6", FnReadChildItemsAddress6106(ndKundeStamkort), FnReadChildItemsAddress6109(ndKundeStamkort), FnConstant112()),
+            WriteField("Address7", FnReadChildItemsAddress7114(ndKundeStamkort)),
         };
 
         protected virtual IEnumerable<DataNode>[] WriteCustomerKeyStructure23(DataNodeWrapper ndCustomerKeyStructure) => new[] {
             WriteField("CustomerPrimaryNumber", FnReadChildItemsCustomerPrimaryNumber42(ndCustomerKeyStructure), FnReadChildItemsCustomerPrimaryNumber45(ndCustomerKeyStructure)),
             WriteField("CustomerPrimaryTypeName", FnReadChildItemsCustomerPrimaryTypeName26(ndCustomerKeyStructure), FnReadChildItemsCustomerPrimaryTypeName29(ndCustomerKeyStructure)),
-            WriteField("CustomerSecondaryNumber", FnReadChildItemsCustomerSecondaryNumber50(ndCustomerKeyStructure), FnReadChildItemsCustomerSecondaryNumber53(ndCustomerKeyStructure)),
+            WriteField("CustomerSecondaryNumber", FnReadChildItemsCustomerSecondaryNumber50(ndCustomerKeyStructure), FnReadChildItemsCustomerSecondaryNumber53(ndCustomerKeyStructure), FnConstant56()),
             WriteField("CustomerSecondaryTypeName", FnReadChildItemsCustomerSecondaryTypeName34(ndCustomerKeyStructure), FnReadChildItemsCustomerSecondaryTypeName37(ndCustomerKeyStructure)),
         };
 

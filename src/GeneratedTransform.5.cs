@@ -10,10 +10,21 @@ namespace DataTransformationApp
         /// <summary>
         /// Supplies the fixed default value for a field through its literal. A constant and the
         /// "String" and "Null" reads together make up the value or default for one output field.
+        /// Each constant follows its field's reads; this one defaults CustomerSecondaryNumber
+        /// (read at 50 and 53 in GeneratedTransform.4.cs).
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnConstant56()
         {
             return FnLiteral57();
+        }
+
+        /// <summary>
+        /// The literal that the constant above hands on: one String node, the same text as the
+        /// constant that defaults Address7 (FnConstant120).
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnLiteral57()
+        {
+            yield return new StaticRoutableData((string)"False", (NodeType)NodeType.String, 57, new DataNodeWrapper[]{}).Wrap(57);
         }
 
         /// <summary>
@@ -127,11 +138,19 @@ namespace DataTransformationApp
         }
 
         /// <summary>
-        /// Default value source for the Address1 field.
+        /// Default value source for the CustomerFullName field (read at 58 and 61 above).
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnConstant64()
         {
             return FnLiteral65();
+        }
+
+        /// <summary>
+        /// The literal behind the constant above.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnLiteral65()
+        {
+            yield return new StaticRoutableData((string)"False", (NodeType)NodeType.String, 65, new DataNodeWrapper[]{}).Wrap(65);
         }
 
         /// <summary>
@@ -220,11 +239,19 @@ namespace DataTransformationApp
         }
 
         /// <summary>
-        /// Default value source for the Address2 field.
+        /// Default value source for the Address1 field.
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnConstant72()
         {
             return FnLiteral73();
+        }
+
+        /// <summary>
+        /// The literal behind the constant above.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnLiteral73()
+        {
+            yield return new StaticRoutableData((string)"False", (NodeType)NodeType.String, 73, new DataNodeWrapper[]{}).Wrap(73);
         }
 
         /// <summary>
@@ -311,11 +338,19 @@ namespace DataTransformationApp
         }
 
         /// <summary>
-        /// Default value source for the Address3 field.
+        /// Default value source for the Address2 field.
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnConstant80()
         {
             return FnLiteral81();
+        }
+
+        /// <summary>
+        /// The literal behind the constant above.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnLiteral81()
+        {
+            yield return new StaticRoutableData((string)"False", (NodeType)NodeType.String, 81, new DataNodeWrapper[]{}).Wrap(81);
         }
 
         /// <summary>
@@ -401,11 +436,19 @@ namespace DataTransformationApp
         }
 
         /// <summary>
-        /// Default value source for the Address4 field.
+        /// Default value source for the Address3 field.
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnConstant88()
         {
             return FnLiteral89();
+        }
+
+        /// <summary>
+        /// The literal behind the constant above.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnLiteral89()
+        {
+            yield return new StaticRoutableData((string)"False", (NodeType)NodeType.String, 89, new DataNodeWrapper[]{}).Wrap(89);
         }
 
         /// <summary>
@@ -491,11 +534,19 @@ namespace DataTransformationApp
         }
 
         /// <summary>
-        /// Default value source for the Address5 field.
+        /// Default value source for the Address4 field.
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnConstant96()
         {
             return FnLiteral97();
+        }
+
+        /// <summary>
+        /// The literal behind the constant above.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnLiteral97()
+        {
+            yield return new StaticRoutableData((string)"False", (NodeType)NodeType.String, 97, new DataNodeWrapper[]{}).Wrap(97);
         }
 
         /// <summary>
@@ -582,11 +633,19 @@ namespace DataTransformationApp
         }
 
         /// <summary>
-        /// Default value source for the Address6 field.
+        /// Default value source for the Address5 field.
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnConstant104()
         {
             return FnLiteral105();
+        }
+
+        /// <summary>
+        /// The literal behind the constant above.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnLiteral105()
+        {
+            yield return new StaticRoutableData((string)"False", (NodeType)NodeType.String, 105, new DataNodeWrapper[]{}).Wrap(105);
         }
 
         /// <summary>
@@ -672,11 +731,19 @@ namespace DataTransformationApp
         }
 
         /// <summary>
-        /// Default value source for the Address7 field, the last address line.
+        /// Default value source for the Address6 field. Address7's default is FnConstant120.
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnConstant112()
         {
             return FnLiteral113();
+        }
+
+        /// <summary>
+        /// The literal behind the constant above.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnLiteral113()
+        {
+            yield return new StaticRoutableData((string)"False", (NodeType)NodeType.String, 113, new DataNodeWrapper[]{}).Wrap(113);
         }
 
         /// <summary>

@@ -22,8 +22,16 @@ namespace Transform.Tests
       <CustomerKeyStructure>
         <CustomerPrimaryNumber>12345678</CustomerPrimaryNumber>
         <CustomerPrimaryTypeName>CVR</CustomerPrimaryTypeName>
+        <CustomerSecondaryNumber>False</CustomerSecondaryNumber>
         <CustomerSecondaryTypeName />
       </CustomerKeyStructure>
+      <CustomerFullName>False</CustomerFullName>
+      <Address1>False</Address1>
+      <Address2>False</Address2>
+      <Address3>False</Address3>
+      <Address4>False</Address4>
+      <Address5>False</Address5>
+      <Address6>False</Address6>
     </KundeStamkort>
   </Ansoeger>
   <DatakildeVersion_003>v3</DatakildeVersion_003>
@@ -33,9 +41,9 @@ namespace Transform.Tests
             Assert.Contains(@"""CustomerPrimaryNumber"": ""12345678""", json);
             Assert.Contains(@"""CustomerSecondaryTypeName"": null", json);
             Assert.Contains(@"""DatakildeVersion_003"": ""v3""", json);
-            Assert.DoesNotContain("CustomerSecondaryNumber", json);
+            Assert.Contains(@"""CustomerSecondaryNumber"": ""False""", json);
 
-            Assert.Equal("12345678\nCVR\nv3", TransformBehindCheck.Run(Customer, DataNodeFormat.Text).ReplaceLineEndings("\n"));
+            Assert.Equal("12345678\nCVR\nFalse\nFalse\nFalse\nFalse\nFalse\nFalse\nFalse\nFalse\nv3", TransformBehindCheck.Run(Customer, DataNodeFormat.Text).ReplaceLineEndings("\n"));
         }
 
         [Fact]

@@ -29,6 +29,30 @@ namespace LiquidTechnologies.DataMapper.Runtime
             return Value;
         }
 
+        /// <summary>
+        /// The node this wrapper refers to, where it is a reference; null for a reference that
+        /// points at nothing, and for every node that is not a reference.
+        /// </summary>
+        public DataNodeWrapper Ref { get; private set; }
+
+        /// <summary>The transform that made this wrapper a reference; null for a node that is not one.</summary>
+        public ExecutableTransform ReferenceOwner { get; private set; }
+
+        /// <summary>
+        /// True where this wrapper is a reference made by the given transform. A JSON document's
+        /// reader makes no references: the nodes it yields are the records themselves.
+        /// </summary>
+        public bool IsReference(ExecutableTransform transform)
+        {
+            return ReferenceOwner != null && ReferenceOwner == transform;
+        }
+
+        /// <summary>Handles an event about a node of the wrapper.</summary>
+        public delegate void NodeEventHandler(object sender, DataNodeEventArgs e);
+
+        /// <summary>Raised when a child of the record is looked up through the wrapper and is missing.</summary>
+        public event NodeEventHandler OnNodeMissing;
+
         /// <summary>The same value, yielded again by the function of the given id.</summary>
         public DataNodeWrapper GetValue(int id)
         {

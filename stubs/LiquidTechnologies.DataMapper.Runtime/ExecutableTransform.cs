@@ -27,6 +27,9 @@ namespace LiquidTechnologies.DataMapper.Runtime
 
         protected ParameterCollection Parameters { get; private set; }
 
+        /// <summary>The transform that the mapping functions run in: this one.</summary>
+        protected ExecutableTransform FmTransform => this;
+
         public virtual void Init(ParameterCollection parameters)
         {
             Parameters = parameters;
