@@ -41,6 +41,7 @@ namespace DataTransformationApp
 
         protected virtual IEnumerable<DataNode>[] WriteAnsoeger17(DataNodeWrapper ndAnsoeger) => new[] {
             WriteRecord("KundeStamkort", FnReadChildItemsKundeStamkort20(ndAnsoeger), WriteKundeStamkort20),
+            WriteRecord("Konsulent", FnReadChildItemsKonsulent154(ndAnsoeger), WriteKonsulent154),
         };
 
         protected virtual IEnumerable<DataNode>[] WriteKundeStamkort20(DataNodeWrapper ndKundeStamkort) => new[] {
@@ -52,7 +53,11 @@ namespace DataTransformationApp
             WriteField("Address4", FnReadChildItemsAddress490(ndKundeStamkort), FnReadChildItemsAddress493(ndKundeStamkort), FnConstant96()),
             WriteField("Address5", FnReadChildItemsAddress598(ndKundeStamkort), FnReadChildItemsAddress5101(ndKundeStamkort), FnConstant104()),
             WriteField("Address6", FnReadChildItemsAddress6106(ndKundeStamkort), FnReadChildItemsAddress6109(ndKundeStamkort), FnConstant112()),
-            WriteField("Address7", FnReadChildItemsAddress7114(ndKundeStamkort)),
+            WriteField("Address7", FnReadChildItemsAddress7114(ndKundeStamkort), FnReadChildItemsAddress7117(ndKundeStamkort), FnConstant120()),
+            WriteField("CustomerCommunicationPreference", FnReadChildItemsCustomerCommunicationPreference122(ndKundeStamkort), FnReadChildItemsCustomerCommunicationPreference125(ndKundeStamkort), FnConstant128()),
+            WriteField("CustomerNotificationPreference", FnReadChildItemsCustomerNotificationPreference130(ndKundeStamkort), FnReadChildItemsCustomerNotificationPreference133(ndKundeStamkort), FnConstant136()),
+            WriteField("EmailAddress", FnReadChildItemsEmailAddress138(ndKundeStamkort), FnReadChildItemsEmailAddress141(ndKundeStamkort), FnConstant144()),
+            WriteField("MobileNumber", FnReadChildItemsMobileNumber146(ndKundeStamkort), FnReadChildItemsMobileNumber149(ndKundeStamkort), FnConstant152()),
         };
 
         protected virtual IEnumerable<DataNode>[] WriteCustomerKeyStructure23(DataNodeWrapper ndCustomerKeyStructure) => new[] {

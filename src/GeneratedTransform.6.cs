@@ -329,5 +329,11 @@ namespace DataTransformationApp
         {
            yield return paramKonsulent154.Debug(174,"DataNode_72 -> FormatXml.Input.Konsulent");
         }
+
+        protected virtual IEnumerable<DataNode>[] WriteKonsulent154(DataNodeWrapper ndKonsulent) => new[] {
+            WriteField("Navn", FnReadChildItemsNavn157(ndKonsulent), FnReadChildItemsNavn160(ndKonsulent), FnConstant163()),
+            WriteField("Mobil", FnReadChildItemsMobil165(ndKonsulent), FnReadChildItemsMobil168(ndKonsulent), FnConstant171()),
+            WriteField("Email", FnReadChildItemsEmail173(ndKonsulent)),
+        };
     }
 }

@@ -32,6 +32,11 @@ namespace Transform.Tests
       <Address4>False</Address4>
       <Address5>False</Address5>
       <Address6>False</Address6>
+      <Address7>False</Address7>
+      <CustomerCommunicationPreference>09</CustomerCommunicationPreference>
+      <CustomerNotificationPreference>09</CustomerNotificationPreference>
+      <EmailAddress>sms</EmailAddress>
+      <MobileNumber>28</MobileNumber>
     </KundeStamkort>
   </Ansoeger>
   <DatakildeVersion_003>v3</DatakildeVersion_003>
@@ -43,7 +48,7 @@ namespace Transform.Tests
             Assert.Contains(@"""DatakildeVersion_003"": ""v3""", json);
             Assert.Contains(@"""CustomerSecondaryNumber"": ""False""", json);
 
-            Assert.Equal("12345678\nCVR\nFalse\nFalse\nFalse\nFalse\nFalse\nFalse\nFalse\nFalse\nv3", TransformBehindCheck.Run(Customer, DataNodeFormat.Text).ReplaceLineEndings("\n"));
+            Assert.Equal("12345678\nCVR\nFalse\nFalse\nFalse\nFalse\nFalse\nFalse\nFalse\nFalse\nFalse\n09\n09\nsms\n28\nv3", TransformBehindCheck.Run(Customer, DataNodeFormat.Text).ReplaceLineEndings("\n"));
         }
 
         [Fact]

@@ -53,6 +53,16 @@ namespace LiquidTechnologies.DataMapper.Runtime
         /// <summary>Raised when a child of the record is looked up through the wrapper and is missing.</summary>
         public event NodeEventHandler OnNodeMissing;
 
+        /// <summary>
+        /// The same value, yielded again by the function of the given id, after writing a trace
+        /// line that names the function and the step (to the debug listeners only).
+        /// </summary>
+        public DataNodeWrapper Debug(int id, string step)
+        {
+            System.Diagnostics.Debug.WriteLine(string.Format("{0}: {1}", id, step));
+            return GetValue(id);
+        }
+
         /// <summary>The same value, yielded again by the function of the given id.</summary>
         public DataNodeWrapper GetValue(int id)
         {
