@@ -45,9 +45,9 @@ namespace DataTransformationApp
 
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n326(DataNodeWrapper paramItem0n227)
 		{
-			// Reads only the first child of the item. Any later children never reach the field
-			// lookups below.
-			yield return (paramItem0n227.Unwrap() as DataNode).FirstChild.Wrap(326, paramItem0n227);
+			// Yields the item itself: the Value reader below looks for the item's "Value" child, so
+			// handing on the item's first child (that very Value) left every field here unread.
+			yield return (paramItem0n227.Unwrap() as DataNode).Wrap(326, paramItem0n227);
 		}
 
 		protected virtual IEnumerable<DataNodeWrapper> FnConstant327()
@@ -82,7 +82,7 @@ namespace DataTransformationApp
 
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n333(DataNodeWrapper paramItem0n227)
 		{
-			yield return (paramItem0n227.Unwrap() as DataNode).FirstChild.Wrap(333, paramItem0n227);
+			yield return (paramItem0n227.Unwrap() as DataNode).Wrap(333, paramItem0n227);
 		}
 
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsHarmoniAreal335(DataNodeWrapper paramItem0n227)
@@ -100,7 +100,7 @@ namespace DataTransformationApp
 
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n337(DataNodeWrapper paramItem0n227)
 		{
-			yield return (paramItem0n227.Unwrap() as DataNode).FirstChild.Wrap(337, paramItem0n227);
+			yield return (paramItem0n227.Unwrap() as DataNode).Wrap(337, paramItem0n227);
 		}
 
 		protected virtual IEnumerable<DataNodeWrapper> FnConstant339()
@@ -121,7 +121,7 @@ namespace DataTransformationApp
 
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n343(DataNodeWrapper paramItem0n227)
 		{
-			yield return (paramItem0n227.Unwrap() as DataNode).FirstChild.Wrap(343, paramItem0n227);
+			yield return (paramItem0n227.Unwrap() as DataNode).Wrap(343, paramItem0n227);
 		}
 
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsJordbundstype345(DataNodeWrapper paramItem0n227)
@@ -138,7 +138,7 @@ namespace DataTransformationApp
 
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n347(DataNodeWrapper paramItem0n227)
 		{
-			yield return (paramItem0n227.Unwrap() as DataNode).FirstChild.Wrap(347, paramItem0n227);
+			yield return (paramItem0n227.Unwrap() as DataNode).Wrap(347, paramItem0n227);
 		}
 
 		protected virtual IEnumerable<DataNodeWrapper> FnConstant349()
@@ -160,7 +160,7 @@ namespace DataTransformationApp
 
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n353(DataNodeWrapper paramItem0n227)
 		{
-			yield return (paramItem0n227.Unwrap() as DataNode).FirstChild.Wrap(353, paramItem0n227);
+			yield return (paramItem0n227.Unwrap() as DataNode).Wrap(353, paramItem0n227);
 		}
 
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsJordbundstypeNy355(DataNodeWrapper paramItem0n227)
@@ -176,7 +176,7 @@ namespace DataTransformationApp
 
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n357(DataNodeWrapper paramItem0n227)
 		{
-			yield return (paramItem0n227.Unwrap() as DataNode).FirstChild.Wrap(357, paramItem0n227);
+			yield return (paramItem0n227.Unwrap() as DataNode).Wrap(357, paramItem0n227);
 		}
 
 		protected virtual IEnumerable<DataNodeWrapper> FnConstant359()
@@ -198,7 +198,7 @@ namespace DataTransformationApp
 
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n363(DataNodeWrapper paramItem0n227)
 		{
-			yield return (paramItem0n227.Unwrap() as DataNode).FirstChild.Wrap(363, paramItem0n227);
+			yield return (paramItem0n227.Unwrap() as DataNode).Wrap(363, paramItem0n227);
 		}
 	}
 }

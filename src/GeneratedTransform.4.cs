@@ -37,11 +37,16 @@ namespace DataTransformationApp
         protected virtual IEnumerable<DataNode>[] WriteGKEA20234(DataNodeWrapper ndGKEA2023) => new[] {
             WriteRecord("Ansoeger", FnReadChildItemsAnsoeger17(ndGKEA2023), WriteAnsoeger17),
             WriteField("DatakildeVersion_003", FnReadChildItemsDatakildeVersion_0039(ndGKEA2023), FnReadChildItemsDatakildeVersion_00312(ndGKEA2023)),
+            WriteRecord("Markplan", FnReadChildItemsMarkplan221(ndGKEA2023), WriteMarkplan221),
         };
 
         protected virtual IEnumerable<DataNode>[] WriteAnsoeger17(DataNodeWrapper ndAnsoeger) => new[] {
             WriteRecord("KundeStamkort", FnReadChildItemsKundeStamkort20(ndAnsoeger), WriteKundeStamkort20),
             WriteRecord("Konsulent", FnReadChildItemsKonsulent154(ndAnsoeger), WriteKonsulent154),
+            WriteField("FSJournalnummer", FnReadChildItemsFSJournalnummer189(ndAnsoeger), FnReadChildItemsFSJournalnummer192(ndAnsoeger), FnConstant195()),
+            WriteField("HemaNummer", FnReadChildItemsHemaNummer197(ndAnsoeger), FnReadChildItemsHemaNummer200(ndAnsoeger), FnConstant203()),
+            WriteField("NyBrugerCVRNr", FnReadChildItemsNyBrugerCVRNr205(ndAnsoeger), FnReadChildItemsNyBrugerCVRNr208(ndAnsoeger), FnConstant211()),
+            WriteField("NyBrugerCVRNrSB", FnReadChildItemsNyBrugerCVRNrSB213(ndAnsoeger), FnReadChildItemsNyBrugerCVRNrSB216(ndAnsoeger), FnConstant219()),
         };
 
         protected virtual IEnumerable<DataNode>[] WriteKundeStamkort20(DataNodeWrapper ndKundeStamkort) => new[] {

@@ -333,7 +333,8 @@ namespace DataTransformationApp
         protected virtual IEnumerable<DataNode>[] WriteKonsulent154(DataNodeWrapper ndKonsulent) => new[] {
             WriteField("Navn", FnReadChildItemsNavn157(ndKonsulent), FnReadChildItemsNavn160(ndKonsulent), FnConstant163()),
             WriteField("Mobil", FnReadChildItemsMobil165(ndKonsulent), FnReadChildItemsMobil168(ndKonsulent), FnConstant171()),
-            WriteField("Email", FnReadChildItemsEmail173(ndKonsulent)),
+            WriteField("Email", FnReadChildItemsEmail173(ndKonsulent), FnReadChildItemsEmail176(ndKonsulent), FnConstant179()),
+            WriteField("Virksomhed", FnReadChildItemsVirksomhed181(ndKonsulent), FnReadChildItemsVirksomhed184(ndKonsulent), FnConstant187()),
         };
     }
 }

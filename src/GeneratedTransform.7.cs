@@ -29,14 +29,10 @@ namespace DataTransformationApp
 		/// </summary>
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsKonsulent177(DataNodeWrapper paramKonsulent154)
 		{
-			// The -2 start state is the same for every iterator here; enumeration starts only when
-			// GetEnumerator is called, so building the iterator does no reading.
-			KonsulentIterator177 iterator = new KonsulentIterator177(-2);
-			// Owner must be set before enumeration, since the iterator calls back into this
-			// transform.
-			iterator.Owner = this;
-			iterator.Source = paramKonsulent154;
-			return iterator;
+			// The reference readers and constants of this part are written, in id order, in
+			// GeneratedTransform.77.cs (Konsulent, 158 to 185), GeneratedTransform.78.cs (Ansoeger,
+			// 187 to 217) and GeneratedTransform.79.cs (219 to 229); 177 is GetDiRespTypeForAvdNavn.
+			return GetDiRespTypeForAvdNavn(paramKonsulent154);
 		}
 
 		/// <summary>
@@ -45,9 +41,7 @@ namespace DataTransformationApp
 		/// </summary>
 		protected virtual IEnumerable<DataNodeWrapper> FnConstant179()
 		{
-			Constant179Iterator iterator = new Constant179Iterator(-2);
-			iterator.Owner = this;
-			return iterator;
+			return GetDiStatusType();
 		}
 
 		/// <summary>
@@ -66,10 +60,7 @@ namespace DataTransformationApp
 
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsKonsulent182(DataNodeWrapper paramKonsulent154)
 		{
-			KonsulentIterator182 iterator = new KonsulentIterator182(-2);
-			iterator.Owner = this;
-			iterator.Source = paramKonsulent154;
-			return iterator;
+			return GetDiRespTypeForDiStatusType(paramKonsulent154);
 		}
 
 		/// <summary>
@@ -86,17 +77,12 @@ namespace DataTransformationApp
 
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsKonsulent185(DataNodeWrapper paramKonsulent154)
 		{
-			KonsulentIterator185 iterator = new KonsulentIterator185(-2);
-			iterator.Owner = this;
-			iterator.Source = paramKonsulent154;
-			return iterator;
+			return GetDiRespTypeForAvdel(paramKonsulent154);
 		}
 
 		protected virtual IEnumerable<DataNodeWrapper> FnConstant187()
 		{
-			Constant187Iterator iterator = new Constant187Iterator(-2);
-			iterator.Owner = this;
-			return iterator;
+			return GenerateConstant_sq();
 		}
 
 		/// <summary>
@@ -114,10 +100,7 @@ namespace DataTransformationApp
 
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsAnsoeger190(DataNodeWrapper paramAnsoeger17)
 		{
-			AnsoegerIterator190 iterator = new AnsoegerIterator190(-2);
-			iterator.Owner = this;
-			iterator.Source = paramAnsoeger17;
-			return iterator;
+			return GenerateChildNode_sq(paramAnsoeger17);
 		}
 
 		/// <summary>
@@ -134,17 +117,12 @@ namespace DataTransformationApp
 
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsAnsoeger193(DataNodeWrapper paramAnsoeger17)
 		{
-			AnsoegerIterator193 iterator = new AnsoegerIterator193(-2);
-			iterator.Owner = this;
-			iterator.Source = paramAnsoeger17;
-			return iterator;
+			return GenerateChildNode_sq_1(paramAnsoeger17);
 		}
 
 		protected virtual IEnumerable<DataNodeWrapper> FnConstant195()
 		{
-			Constant195Iterator iterator = new Constant195Iterator(-2);
-			iterator.Owner = this;
-			return iterator;
+			return GenerateConstant_sq_1();
 		}
 
 		/// <summary>
@@ -161,10 +139,7 @@ namespace DataTransformationApp
 
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsAnsoeger198(DataNodeWrapper paramAnsoeger17)
 		{
-			AnsoegerIterator198 iterator = new AnsoegerIterator198(-2);
-			iterator.Owner = this;
-			iterator.Source = paramAnsoeger17;
-			return iterator;
+			return GenerateChildNode_sq_2(paramAnsoeger17);
 		}
 
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsHemaNummer200(DataNodeWrapper paramAnsoeger17)
@@ -178,17 +153,12 @@ namespace DataTransformationApp
 
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsAnsoeger201(DataNodeWrapper paramAnsoeger17)
 		{
-			AnsoegerIterator201 iterator = new AnsoegerIterator201(-2);
-			iterator.Owner = this;
-			iterator.Source = paramAnsoeger17;
-			return iterator;
+			return GenerateChildNode_sq_3(paramAnsoeger17);
 		}
 
 		protected virtual IEnumerable<DataNodeWrapper> FnConstant203()
 		{
-			Constant203Iterator iterator = new Constant203Iterator(-2);
-			iterator.Owner = this;
-			return iterator;
+			return GenerateConstant_sq_2();
 		}
 
 		/// <summary>
@@ -206,10 +176,7 @@ namespace DataTransformationApp
 
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsAnsoeger206(DataNodeWrapper paramAnsoeger17)
 		{
-			AnsoegerIterator206 iterator = new AnsoegerIterator206(-2);
-			iterator.Owner = this;
-			iterator.Source = paramAnsoeger17;
-			return iterator;
+			return GenerateChildNode_sq_4(paramAnsoeger17);
 		}
 
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsNyBrugerCVRNr208(DataNodeWrapper paramAnsoeger17)
@@ -223,17 +190,12 @@ namespace DataTransformationApp
 
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsAnsoeger209(DataNodeWrapper paramAnsoeger17)
 		{
-			AnsoegerIterator209 iterator = new AnsoegerIterator209(-2);
-			iterator.Owner = this;
-			iterator.Source = paramAnsoeger17;
-			return iterator;
+			return GenerateChildNode_sq_5(paramAnsoeger17);
 		}
 
 		protected virtual IEnumerable<DataNodeWrapper> FnConstant211()
 		{
-			Constant211Iterator iterator = new Constant211Iterator(-2);
-			iterator.Owner = this;
-			return iterator;
+			return GenerateConstant_sq_3();
 		}
 
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsNyBrugerCVRNrSB213(DataNodeWrapper paramAnsoeger17)
@@ -247,10 +209,7 @@ namespace DataTransformationApp
 
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsAnsoeger214(DataNodeWrapper paramAnsoeger17)
 		{
-			AnsoegerIterator214 iterator = new AnsoegerIterator214(-2);
-			iterator.Owner = this;
-			iterator.Source = paramAnsoeger17;
-			return iterator;
+			return GenerateChildNode_sq_6(paramAnsoeger17);
 		}
 
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsNyBrugerCVRNrSB216(DataNodeWrapper paramAnsoeger17)
@@ -264,17 +223,12 @@ namespace DataTransformationApp
 
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsAnsoeger217(DataNodeWrapper paramAnsoeger17)
 		{
-			AnsoegerIterator217 iterator = new AnsoegerIterator217(-2);
-			iterator.Owner = this;
-			iterator.Source = paramAnsoeger17;
-			return iterator;
+			return GenerateChildNode_sq_7(paramAnsoeger17);
 		}
 
 		protected virtual IEnumerable<DataNodeWrapper> FnConstant219()
 		{
-			Constant219Iterator iterator = new Constant219Iterator(-2);
-			iterator.Owner = this;
-			return iterator;
+			return fGetDefaultValue_0(null);
 		}
 
 		/// <summary>
@@ -292,10 +246,7 @@ namespace DataTransformationApp
 
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKEA2023222(DataNodeWrapper paramGKEA20234)
 		{
-			GKEA2023Iterator222 iterator = new GKEA2023Iterator222(-2);
-			iterator.Owner = this;
-			iterator.Source = paramGKEA20234;
-			return iterator;
+			return fAssemble_3(paramGKEA20234, null);
 		}
 
 		/// <summary>
@@ -312,10 +263,7 @@ namespace DataTransformationApp
 
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsMarkplan225(DataNodeWrapper paramMarkplan221)
 		{
-			MarkplanIterator225 iterator = new MarkplanIterator225(-2);
-			iterator.Owner = this;
-			iterator.Source = paramMarkplan221;
-			return iterator;
+			return fAssemble_4(paramMarkplan221, null);
 		}
 
 		/// <summary>
@@ -347,10 +295,7 @@ namespace DataTransformationApp
 
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsMarkSamling229(DataNodeWrapper paramMarkSamling224)
 		{
-			MarkSamlingIterator229 iterator = new MarkSamlingIterator229(-2);
-			iterator.Owner = this;
-			iterator.Source = paramMarkSamling224;
-			return iterator;
+			return fAssemble_5(paramMarkSamling224, null);
 		}
 
 		/// <summary>
@@ -365,5 +310,31 @@ namespace DataTransformationApp
 				return childNodes.Wrap(231, ndValue);
 			});
 		}
+
+		protected virtual IEnumerable<DataNode>[] WriteMarkplan221(DataNodeWrapper ndMarkplan) => new[] {
+			WriteRecord("MarkSamling", FnReadChildItemsMarkSamling224(ndMarkplan), WriteMarkSamling224),
+		};
+
+		protected virtual IEnumerable<DataNode>[] WriteMarkSamling224(DataNodeWrapper ndMarkSamling) => new[] {
+			WriteRecord("Mark", FnReadChildItemsItem0n227(ndMarkSamling), WriteItem0n227),
+		};
+
+		/// <summary>An element "Mark" for each item of the "Mark" array, holding the fields of its "Value".</summary>
+		protected virtual IEnumerable<DataNode>[] WriteItem0n227(DataNodeWrapper ndItem0n) => new[] {
+			WriteField("Marknummer", FnReadChildItemsMarknummer231(ndItem0n), FnReadChildItemsMarknummer235(ndItem0n)),
+			WriteField("Areal", FnReadChildItemsAreal241(ndItem0n), FnReadChildItemsAreal245(ndItem0n)),
+			WriteField("FradragsArealer", FnReadChildItemsFradragsArealer251(ndItem0n), FnReadChildItemsFradragsArealer255(ndItem0n)),
+			WriteField("OevrigeFradragsArealer", FnReadChildItemsOevrigeFradragsArealer261(ndItem0n), FnReadChildItemsOevrigeFradragsArealer265(ndItem0n)),
+			WriteField("OevrigeFradragsArealerSB", FnReadChildItemsOevrigeFradragsArealerSB271(ndItem0n), FnReadChildItemsOevrigeFradragsArealerSB275(ndItem0n), FnConstant279()),
+			WriteField("Paragraf3Areal", FnReadChildItemsParagraf3Areal281(ndItem0n), FnReadChildItemsParagraf3Areal285(ndItem0n), FnConstant289()),
+			WriteField("Paragraf3ArealNy", FnReadChildItemsParagraf3ArealNy291(ndItem0n), FnReadChildItemsParagraf3ArealNy295(ndItem0n), FnConstant299()),
+			WriteField("Paragraf3ArealNySB", FnReadChildItemsParagraf3ArealNySB301(ndItem0n), FnReadChildItemsParagraf3ArealNySB305(ndItem0n), FnConstant309()),
+			WriteField("HarmoniArealIndikator", FnEmInlineCast311(ndItem0n)),
+			WriteField("HarmoniArealIndikatorSB", FnEmInlineCast321(ndItem0n)),
+			WriteField("HarmoniAreal", FnReadChildItemsHarmoniAreal331(ndItem0n), FnReadChildItemsHarmoniAreal335(ndItem0n), FnConstant339()),
+			WriteField("Jordbundstype", FnReadChildItemsJordbundstype341(ndItem0n), FnReadChildItemsJordbundstype345(ndItem0n), FnConstant349()),
+			WriteField("JordbundstypeNy", FnReadChildItemsJordbundstypeNy351(ndItem0n), FnReadChildItemsJordbundstypeNy355(ndItem0n), FnConstant359()),
+			WriteField("JordbundstypeNySB", FnReadChildItemsJordbundstypeNySB361(ndItem0n)),
+		};
 	}
 }

@@ -9,7 +9,7 @@ namespace DataTransformationApp {
 			// Each Value accessor selects the "Value" child of type "Object" under every item from
 			// its own item reader; the number passed to Wrap tags the result with this accessor's
 			// id and keeps the parent node, so ids and parents must stay paired with their method.
-			return FnRefReadChildItemsItem0n233(paramItem0n227).SelectMany((DataNodeWrapper ndItem0n) => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(232, ndItem0n));
+			return fAssemble_6(paramItem0n227, null).SelectMany((DataNodeWrapper ndItem0n) => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(232, ndItem0n));
 		}
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsMarknummer235(DataNodeWrapper paramItem0n227) {
@@ -21,8 +21,9 @@ namespace DataTransformationApp {
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsValue236(DataNodeWrapper paramItem0n227) {
 			// Each field reader goes through its own item reference, here id 237, rather than
 			// sharing one, so every field keeps its own chain of ids; repointing one reference
-			// changes only that field.
-			return FnRefReadChildItemsItem0n237(paramItem0n227).SelectMany((DataNodeWrapper ndItem0n) => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(236, ndItem0n));
+			// changes only that field. The item references are written, in id order, in
+			// GeneratedTransform.79.cs (233 to 253) and GeneratedTransform.80.cs (257 to 293).
+			return fAssemble_7(paramItem0n227, null).SelectMany((DataNodeWrapper ndItem0n) => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(236, ndItem0n));
 		}
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsAreal241(DataNodeWrapper paramItem0n227) {
@@ -33,7 +34,7 @@ namespace DataTransformationApp {
 		}
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsValue242(DataNodeWrapper paramItem0n227) {
-			return FnRefReadChildItemsItem0n243(paramItem0n227).SelectMany((DataNodeWrapper ndItem0n) => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(242, ndItem0n));
+			return fAssemble_9(paramItem0n227, null).SelectMany((DataNodeWrapper ndItem0n) => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(242, ndItem0n));
 		}
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsAreal245(DataNodeWrapper paramItem0n227) {
@@ -41,7 +42,7 @@ namespace DataTransformationApp {
 		}
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsValue246(DataNodeWrapper paramItem0n227) {
-			return FnRefReadChildItemsItem0n247(paramItem0n227).SelectMany((DataNodeWrapper ndItem0n) => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(246, ndItem0n));
+			return fAssemble_10(paramItem0n227, null).SelectMany((DataNodeWrapper ndItem0n) => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(246, ndItem0n));
 		}
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsFradragsArealer251(DataNodeWrapper paramItem0n227) {
@@ -51,7 +52,7 @@ namespace DataTransformationApp {
 		}
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsValue252(DataNodeWrapper paramItem0n227) {
-			return FnRefReadChildItemsItem0n253(paramItem0n227).SelectMany((DataNodeWrapper ndItem0n) => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(252, ndItem0n));
+			return fAssemble_12(paramItem0n227, null).SelectMany((DataNodeWrapper ndItem0n) => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(252, ndItem0n));
 		}
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsFradragsArealer255(DataNodeWrapper paramItem0n227) {
@@ -59,7 +60,7 @@ namespace DataTransformationApp {
 		}
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsValue256(DataNodeWrapper paramItem0n227) {
-			return FnRefReadChildItemsItem0n257(paramItem0n227).SelectMany((DataNodeWrapper ndItem0n) => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(256, ndItem0n));
+			return outputNamespaceTest(paramItem0n227).SelectMany((DataNodeWrapper ndItem0n) => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(256, ndItem0n));
 		}
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsOevrigeFradragsArealer261(DataNodeWrapper paramItem0n227) {
@@ -69,7 +70,7 @@ namespace DataTransformationApp {
 		}
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsValue262(DataNodeWrapper paramItem0n227) {
-			return FnRefReadChildItemsItem0n263(paramItem0n227).SelectMany((DataNodeWrapper ndItem0n) => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(262, ndItem0n));
+			return outputPrimitiveBool2(paramItem0n227).SelectMany((DataNodeWrapper ndItem0n) => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(262, ndItem0n));
 		}
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsOevrigeFradragsArealer265(DataNodeWrapper paramItem0n227) {
@@ -77,7 +78,7 @@ namespace DataTransformationApp {
 		}
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsValue266(DataNodeWrapper paramItem0n227) {
-			return FnRefReadChildItemsItem0n267(paramItem0n227).SelectMany((DataNodeWrapper ndItem0n) => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(266, ndItem0n));
+			return outputRecursionTest(paramItem0n227).SelectMany((DataNodeWrapper ndItem0n) => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(266, ndItem0n));
 		}
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsOevrigeFradragsArealerSB271(DataNodeWrapper paramItem0n227) {
@@ -87,7 +88,7 @@ namespace DataTransformationApp {
 		}
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsValue272(DataNodeWrapper paramItem0n227) {
-			return FnRefReadChildItemsItem0n273(paramItem0n227).SelectMany((DataNodeWrapper ndItem0n) => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(272, ndItem0n));
+			return outputRecursionTest2(paramItem0n227).SelectMany((DataNodeWrapper ndItem0n) => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(272, ndItem0n));
 		}
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsOevrigeFradragsArealerSB275(DataNodeWrapper paramItem0n227) {

@@ -5,12 +5,7 @@ namespace DataTransformationApp
   using System.Collections;
   using System.Collections.Generic;
   using LiquidTechnologies.DataMapper.Runtime;
-  using LiquidTechnologies.DataMapper.Runtime.Collections;
   using LiquidTechnologies.DataMapper.Runtime.FunctionLibrary;
-  using LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.XmlSchema;
-  using LiquidTechnologies.DataMapper.Runtime.Serialization;
-  using LiquidTechnologies.DataMapper.Runtime.Serialization.Xml;
-  using LiquidTechnologies.DataMapper.Runtime.Serialization.Xml.Schema;
 
   public partial class GeneratedTransform : ExecutableTransform
   {
@@ -53,11 +48,6 @@ namespace DataTransformationApp
         yield return var316;
       }
     }
-    public IEnumerable<DataNodeWrapper> FnIsNull323(DataNodeWrapper paramItem0n227)
-    {
-      // This yields one IsNull result over the sequence read at node 324, not one result per item.
-      yield return DataType.IsNull(this, 323, this.FnReadChildItemsHarmoniArealIndikatorSB324(paramItem0n227));
-    }
     public IEnumerable<DataNodeWrapper> FnReadChildItemsHarmoniArealIndikatorSB328(DataNodeWrapper paramResult323)
     {
       foreach (DataNodeWrapper var326 in this.FnRefReadChildItemsHarmoniArealIndikatorSB329(paramResult323))
@@ -69,16 +59,6 @@ namespace DataTransformationApp
 
         yield return var327;
       }
-    }
-    public IEnumerable<DataNodeWrapper> FnRefReadChildItemsHarmoniArealIndikatorSB329(DataNodeWrapper paramResult323)
-    {
-      yield return paramResult323.GetValue(324);
-    }
-    public IEnumerable<DataNodeWrapper> FnIf322(DataNodeWrapper paramItem0n227)
-    {
-      // There is no condition or else branch, so the input item is always returned unchanged.
-      DataNodeWrapper paramThen321 = paramItem0n227;
-      yield return paramThen321;
     }
     public IEnumerable<DataNodeWrapper> FnConstantInt32325()
     {

@@ -8,8 +8,6 @@ using System.Runtime.CompilerServices;
 using System.Xml.XPath;
 
 using LiquidTechnologies.DataMapper.Runtime;
-using LiquidTechnologies.DataMapper.Runtime.QueryValidator;
-using LTDotNetXpathExtensions = LiquidTechnologies.DataMapper.Runtime.dotNetRuntime.LtDotNetXpathExtensions;
 
 namespace DataTransformationApp
 {
@@ -26,13 +24,13 @@ namespace DataTransformationApp
     public partial class GeneratedTransform : ExecutableTransform
     {
         /// <summary>
-        /// Enumerates the "Item" children of the given node, tagging each as node 277 with the
-        /// input node as parent. The method is an iterator, so nothing is read until the caller
+        /// Yields the given item, tagging it as node 277 with the input node as parent, as the other
+        /// item references do. The method is an iterator, so nothing is read until the caller
         /// enumerates.
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n277(DataNodeWrapper paramItem0n227)
         {
-            foreach (DataNodeWrapper ndItem0n in DataNodeWrapperExtension.Wrap(paramItem0n227.Unwrap().Nodes["Item", "Obj"], 277, new DataNodeWrapper[]{paramItem0n227}))
+            foreach (DataNodeWrapper ndItem0n in DataNodeWrapperExtension.Wrap(new[] { paramItem0n227.Unwrap() }, 277, new DataNodeWrapper[]{paramItem0n227}))
             {
                 yield return ndItem0n;
             }
@@ -99,6 +97,37 @@ namespace DataTransformationApp
                 }
             }
         }
+
+        /// <summary>
+        /// The range check for the item reference above: true where the item is not one of the
+        /// items of its array (so it has no index there), false for an item the array holds.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnOutOfRange284(DataNodeWrapper paramItem0n227)
+        {
+            DataNode item = paramItem0n227.Unwrap();
+            bool outOfRange = item.ParentNode == null || !item.ParentNode.Children.Contains(item);
+            yield return DataNodeWrapperExtension.Wrap(DataNode.CreateConstant<bool>(outOfRange), 284, new DataNodeWrapper[]{paramItem0n227});
+        }
+
+        protected virtual IEnumerable<DataNodeWrapper> FnConstant285()
+        {
+            // Always yields the single long value 3, as FnConstant289 does for the same field.
+            yield return DataNode.CreateConstant<long>(3L).AsWrapper(285);
+        }
+
+        /// <summary>
+        /// The index lookup for an item that the range check accepted: the item at the checked
+        /// item's index in its array. The check's result leads back to the checked item.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnIndex287(DataNodeWrapper paramResult284)
+        {
+            foreach (DataNodeWrapper ndItem0n in paramResult284.Parents)
+            {
+                DataNode item = ndItem0n.Unwrap();
+                int index = item.ParentNode.Children.ToList().IndexOf(item);
+                yield return DataNodeWrapperExtension.Wrap(item.ParentNode.Children[index], 287, new DataNodeWrapper[]{paramResult284});
+            }
+        }
         
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsParagraf3Areal285(DataNodeWrapper paramItem0n227)
         {
@@ -142,6 +171,31 @@ namespace DataTransformationApp
                     }
                     yield break;
                 }
+            }
+        }
+
+        /// <summary>
+        /// The range check for the item reference above: true where the item is not one of the
+        /// items of its array (so it has no index there), false for an item the array holds.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnOutOfRange288(DataNodeWrapper paramItem0n227)
+        {
+            DataNode item = paramItem0n227.Unwrap();
+            bool outOfRange = item.ParentNode == null || !item.ParentNode.Children.Contains(item);
+            yield return DataNodeWrapperExtension.Wrap(DataNode.CreateConstant<bool>(outOfRange), 288, new DataNodeWrapper[]{paramItem0n227});
+        }
+
+        /// <summary>
+        /// The index lookup for an item that the range check accepted: the item at the checked
+        /// item's index in its array. The check's result leads back to the checked item.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnIndex291(DataNodeWrapper paramResult288)
+        {
+            foreach (DataNodeWrapper ndItem0n in paramResult288.Parents)
+            {
+                DataNode item = ndItem0n.Unwrap();
+                int index = item.ParentNode.Children.ToList().IndexOf(item);
+                yield return DataNodeWrapperExtension.Wrap(item.ParentNode.Children[index], 291, new DataNodeWrapper[]{paramResult288});
             }
         }
         
@@ -193,6 +247,37 @@ namespace DataTransformationApp
                 }
             }
         }
+
+        /// <summary>
+        /// The range check for the item reference above: true where the item is not one of the
+        /// items of its array (so it has no index there), false for an item the array holds.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnOutOfRange294(DataNodeWrapper paramItem0n227)
+        {
+            DataNode item = paramItem0n227.Unwrap();
+            bool outOfRange = item.ParentNode == null || !item.ParentNode.Children.Contains(item);
+            yield return DataNodeWrapperExtension.Wrap(DataNode.CreateConstant<bool>(outOfRange), 294, new DataNodeWrapper[]{paramItem0n227});
+        }
+
+        protected virtual IEnumerable<DataNodeWrapper> FnConstant295()
+        {
+            // Always yields the single long value 6, as FnConstant299 does for the same field.
+            yield return DataNode.CreateConstant<long>(6L).AsWrapper(295);
+        }
+
+        /// <summary>
+        /// The index lookup for an item that the range check accepted: the item at the checked
+        /// item's index in its array. The check's result leads back to the checked item.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnIndex297(DataNodeWrapper paramResult294)
+        {
+            foreach (DataNodeWrapper ndItem0n in paramResult294.Parents)
+            {
+                DataNode item = ndItem0n.Unwrap();
+                int index = item.ParentNode.Children.ToList().IndexOf(item);
+                yield return DataNodeWrapperExtension.Wrap(item.ParentNode.Children[index], 297, new DataNodeWrapper[]{paramResult294});
+            }
+        }
         
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsParagraf3ArealNy295(DataNodeWrapper paramItem0n227)
         {
@@ -233,6 +318,31 @@ namespace DataTransformationApp
                     }
                     yield break;
                 }
+            }
+        }
+
+        /// <summary>
+        /// The range check for the item reference above: true where the item is not one of the
+        /// items of its array (so it has no index there), false for an item the array holds.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnOutOfRange298(DataNodeWrapper paramItem0n227)
+        {
+            DataNode item = paramItem0n227.Unwrap();
+            bool outOfRange = item.ParentNode == null || !item.ParentNode.Children.Contains(item);
+            yield return DataNodeWrapperExtension.Wrap(DataNode.CreateConstant<bool>(outOfRange), 298, new DataNodeWrapper[]{paramItem0n227});
+        }
+
+        /// <summary>
+        /// The index lookup for an item that the range check accepted: the item at the checked
+        /// item's index in its array. The check's result leads back to the checked item.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnIndex301(DataNodeWrapper paramResult298)
+        {
+            foreach (DataNodeWrapper ndItem0n in paramResult298.Parents)
+            {
+                DataNode item = ndItem0n.Unwrap();
+                int index = item.ParentNode.Children.ToList().IndexOf(item);
+                yield return DataNodeWrapperExtension.Wrap(item.ParentNode.Children[index], 301, new DataNodeWrapper[]{paramResult298});
             }
         }
         
@@ -282,6 +392,37 @@ namespace DataTransformationApp
                 }
             }
         }
+
+        /// <summary>
+        /// The range check for the item reference above: true where the item is not one of the
+        /// items of its array (so it has no index there), false for an item the array holds.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnOutOfRange304(DataNodeWrapper paramItem0n227)
+        {
+            DataNode item = paramItem0n227.Unwrap();
+            bool outOfRange = item.ParentNode == null || !item.ParentNode.Children.Contains(item);
+            yield return DataNodeWrapperExtension.Wrap(DataNode.CreateConstant<bool>(outOfRange), 304, new DataNodeWrapper[]{paramItem0n227});
+        }
+
+        protected virtual IEnumerable<DataNodeWrapper> FnConstant305()
+        {
+            // Always yields the single long value 8, as FnConstant309 does for the same field.
+            yield return DataNode.CreateConstant<long>(8L).AsWrapper(305);
+        }
+
+        /// <summary>
+        /// The index lookup for an item that the range check accepted: the item at the checked
+        /// item's index in its array. The check's result leads back to the checked item.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnIndex307(DataNodeWrapper paramResult304)
+        {
+            foreach (DataNodeWrapper ndItem0n in paramResult304.Parents)
+            {
+                DataNode item = ndItem0n.Unwrap();
+                int index = item.ParentNode.Children.ToList().IndexOf(item);
+                yield return DataNodeWrapperExtension.Wrap(item.ParentNode.Children[index], 307, new DataNodeWrapper[]{paramResult304});
+            }
+        }
         
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsParagraf3ArealNySB305(DataNodeWrapper paramItem0n227)
         {
@@ -324,6 +465,31 @@ namespace DataTransformationApp
                 }
             }
         }
+
+        /// <summary>
+        /// The range check for the item reference above: true where the item is not one of the
+        /// items of its array (so it has no index there), false for an item the array holds.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnOutOfRange308(DataNodeWrapper paramItem0n227)
+        {
+            DataNode item = paramItem0n227.Unwrap();
+            bool outOfRange = item.ParentNode == null || !item.ParentNode.Children.Contains(item);
+            yield return DataNodeWrapperExtension.Wrap(DataNode.CreateConstant<bool>(outOfRange), 308, new DataNodeWrapper[]{paramItem0n227});
+        }
+
+        /// <summary>
+        /// The index lookup for an item that the range check accepted: the item at the checked
+        /// item's index in its array. The check's result leads back to the checked item.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnIndex311(DataNodeWrapper paramResult308)
+        {
+            foreach (DataNodeWrapper ndItem0n in paramResult308.Parents)
+            {
+                DataNode item = ndItem0n.Unwrap();
+                int index = item.ParentNode.Children.ToList().IndexOf(item);
+                yield return DataNodeWrapperExtension.Wrap(item.ParentNode.Children[index], 311, new DataNodeWrapper[]{paramResult308});
+            }
+        }
         
         protected virtual IEnumerable<DataNodeWrapper> FnConstant309()
         {
@@ -363,12 +529,13 @@ namespace DataTransformationApp
                 return new DataNodeWrapper[0];
             }
             // A true null test yields the constant. Otherwise the test result is passed to the
-            // cast.
+            // cast (318, written as FnReadChildItemsHarmoniArealIndikator318 in
+            // GeneratedTransform.82.cs).
             if (result.Unwrap().AsBoolean)
             {
                 return FnConstant317().Select((DataNodeWrapper ifeTrueRes) => DataNodeWrapperExtension.Wrap(ifeTrueRes.Value, 312, new DataNodeWrapper[]{result}));
             }
-            return FnCast318(result).Select((DataNodeWrapper ifeFalseRes) => DataNodeWrapperExtension.Wrap(ifeFalseRes.Value, 312, new DataNodeWrapper[]{result}));
+            return FnReadChildItemsHarmoniArealIndikator318(result).Select((DataNodeWrapper ifeFalseRes) => DataNodeWrapperExtension.Wrap(ifeFalseRes.Value, 312, new DataNodeWrapper[]{result}));
         }
         
         protected virtual IEnumerable<DataNodeWrapper> FnIsNull313(DataNodeWrapper paramItem0n227)
@@ -402,6 +569,26 @@ namespace DataTransformationApp
                     yield break;
                 }
             }
+        }
+
+        protected virtual IEnumerable<DataNodeWrapper> FnConstant315()
+        {
+            // The null test's answer for a true flag: the flag is there, so it is not null.
+            yield return DataNode.CreateConstant<bool>(false).AsWrapper(315);
+        }
+
+        /// <summary>
+        /// The null test's answer for a false flag: the flag itself, navigated to from its read
+        /// and cast to a Boolean. The cast asserts the type: a flag that is no Boolean is an error.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnObjectNavigationWithSideEffectAssertCast317(DataNodeWrapper paramResult314)
+        {
+            DataNodeWrapper castItem = DataNodeWrapperExtension.Wrap(LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.DataType.CastTo(this, 317, paramResult314.Unwrap(), RtPrimitiveType.Boolean, null), 317, new DataNodeWrapper[]{paramResult314});
+            if (castItem == null)
+            {
+                throw new InvalidCastException("HarmoniArealIndikator is not a Boolean.");
+            }
+            yield return castItem;
         }
         
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsHarmoniArealIndikator314(DataNodeWrapper paramItem0n227)
@@ -446,6 +633,37 @@ namespace DataTransformationApp
                 }
             }
         }
+
+        /// <summary>
+        /// The range check for the item reference above: true where the item is not one of the
+        /// items of its array (so it has no index there), false for an item the array holds.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnOutOfRange317(DataNodeWrapper paramItem0n227)
+        {
+            DataNode item = paramItem0n227.Unwrap();
+            bool outOfRange = item.ParentNode == null || !item.ParentNode.Children.Contains(item);
+            yield return DataNodeWrapperExtension.Wrap(DataNode.CreateConstant<bool>(outOfRange), 317, new DataNodeWrapper[]{paramItem0n227});
+        }
+
+        protected virtual IEnumerable<DataNodeWrapper> FnConstant318()
+        {
+            // Always yields the single long value 1, as FnConstant317 does for the same field.
+            yield return DataNode.CreateConstant<long>(1L).AsWrapper(318);
+        }
+
+        /// <summary>
+        /// The index lookup for an item that the range check accepted: the item at the checked
+        /// item's index in its array. The check's result leads back to the checked item.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnIndex320(DataNodeWrapper paramResult317)
+        {
+            foreach (DataNodeWrapper ndItem0n in paramResult317.Parents)
+            {
+                DataNode item = ndItem0n.Unwrap();
+                int index = item.ParentNode.Children.ToList().IndexOf(item);
+                yield return DataNodeWrapperExtension.Wrap(item.ParentNode.Children[index], 320, new DataNodeWrapper[]{paramResult317});
+            }
+        }
         
         protected virtual IEnumerable<DataNodeWrapper> FnConstant317()
         {
@@ -456,9 +674,9 @@ namespace DataTransformationApp
         protected virtual IEnumerable<DataNodeWrapper> FnEmInlineCast321(DataNodeWrapper paramItem0n227)
         {
             IEnumerable<DataNodeWrapper> fnParameter;
-            // Turns each null-test result into a boolean via the predicate cast, tagged 321. An
-            // empty null test yields no boolean at all, not false.
-            fnParameter = (IEnumerable<DataNodeWrapper>)FnIsNull322(paramItem0n227);
+            // Turns each result of the If (322, in GeneratedTransform.10.cs) into a boolean via the
+            // predicate cast, tagged 321. An empty If result yields no boolean at all, not false.
+            fnParameter = (IEnumerable<DataNodeWrapper>)FnIf322(paramItem0n227);
             {
                 foreach (DataNodeWrapper paramResult322 in fnParameter)
                 {

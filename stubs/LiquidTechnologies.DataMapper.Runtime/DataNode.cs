@@ -84,6 +84,45 @@ namespace LiquidTechnologies.DataMapper.Runtime
             }
         }
 
+        /// <summary>A nameless node that holds the given value, of the type of that value (a whole number as a Number).</summary>
+        public static DataNode CreateConstant<T>(T value)
+        {
+            object data = value;
+            if (data != null && !(data is string) && !(data is bool))
+                data = Convert.ToDecimal(data, CultureInfo.InvariantCulture);
+            return new DataNode("", TypeOf(data), data);
+        }
+
+        /// <summary>The type of the node's value; for a node read from JSON, its JSON type.</summary>
+        public string DataType => NodeType;
+
+        /// <summary>A nameless Boolean node of the given value.</summary>
+        public static DataNode CreateBooleanNode(bool value)
+        {
+            return new DataNode("", "Boolean", value);
+        }
+
+        /// <summary>A nameless Number node of the number written in the given text (invariant culture).</summary>
+        public static DataNode CreateNumberNode(string text)
+        {
+            return new DataNode("", "Number", decimal.Parse(text, NumberStyles.Float, CultureInfo.InvariantCulture));
+        }
+
+        /// <summary>A nameless node of the JSON null.</summary>
+        public static DataNode CreateNullNode()
+        {
+            return new DataNode("", "Null", null);
+        }
+
+        /// <summary>A copy of the node and of all the nodes below it, with no parent.</summary>
+        public DataNode DeepClone()
+        {
+            DataNode clone = new DataNode(Name, NodeType, Data);
+            foreach (DataNode child in _children)
+                clone.AddChild(child.DeepClone());
+            return clone;
+        }
+
         public DataNodeWrapper AsWrapper(int id)
         {
             return new DataNodeWrapper(this, id);
@@ -128,6 +167,16 @@ namespace LiquidTechnologies.DataMapper.Runtime
         {
         }
 
+        public PrimitiveDataNode(bool value)
+            : base("", "Boolean", value)
+        {
+        }
+
+        public PrimitiveDataNode(decimal value)
+            : base("", "Number", value)
+        {
+        }
+
         public PrimitiveDataNode(PrimitiveDataNodeType type)
             : base("", type.ToString(), type == PrimitiveDataNodeType.String ? "" : null)
         {
@@ -149,9 +198,26 @@ namespace LiquidTechnologies.DataMapper.Runtime
             _nodes = nodes;
         }
 
-        /// <summary>The nodes of the given name and type, in document order.</summary>
+        /// <summary>
+        /// The nodes of the given name and type, in document order. The type "Any" (or none)
+        /// matches every type, and "ArrayList" is another name for "Array".
+        /// </summary>
         public IDataNodeCol this[string name, string nodeType] =>
-            new DataNodeCol(_nodes.Where(n => n.Name == name && n.NodeType == nodeType));
+            new DataNodeCol(_nodes.Where(n => n.Name == name && IsOfType(n, nodeType)));
+
+        private static bool IsOfType(DataNode node, string nodeType)
+        {
+            switch (nodeType)
+            {
+                case null:
+                case "Any":
+                    return true;
+                case "ArrayList":
+                    return node.NodeType == "Array";
+                default:
+                    return node.NodeType == nodeType;
+            }
+        }
 
         public IEnumerator<DataNode> GetEnumerator() => _nodes.GetEnumerator();
 

@@ -60,12 +60,25 @@ namespace LiquidTechnologies.DataMapper.Runtime
         public DataNodeWrapper Debug(int id, string step)
         {
             System.Diagnostics.Debug.WriteLine(string.Format("{0}: {1}", id, step));
-            return GetValue(id);
+            return new DataNodeWrapper(Value, id, this);
         }
 
-        /// <summary>The same value, yielded again by the function of the given id.</summary>
+        /// <summary>
+        /// The value that the function of the given id yielded on the way to this one: this node,
+        /// or the nearest of the nodes it was read or computed from that that function yielded
+        /// (so a test's result gives back the value it tested). Where no such function was on the
+        /// way, the same value, yielded again by the function of the given id.
+        /// </summary>
         public DataNodeWrapper GetValue(int id)
         {
+            List<DataNodeWrapper> level = new List<DataNodeWrapper> { this };
+            while (level.Count > 0)
+            {
+                DataNodeWrapper source = level.FirstOrDefault(nd => nd.Id == id);
+                if (source != null)
+                    return source;
+                level = level.SelectMany(nd => nd.Parents).Where(nd => nd != null).ToList();
+            }
             return new DataNodeWrapper(Value, id, this);
         }
     }

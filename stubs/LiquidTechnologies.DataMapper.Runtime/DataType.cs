@@ -14,6 +14,12 @@ namespace LiquidTechnologies.DataMapper.Runtime
         Boolean,
         Number,
         Decimal,
+        /// <summary>Text, as <see cref="String"/>.</summary>
+        StringX,
+        /// <summary>No type of its own: the value is taken as it is.</summary>
+        VoidType,
+        /// <summary>A whole number within the range of a 32-bit integer.</summary>
+        Int32,
     }
 
     /// <summary>Converts a value in a way of its own during a cast.</summary>
@@ -41,7 +47,10 @@ namespace LiquidTechnologies.DataMapper.Runtime.FunctionLibrary
             switch (type)
             {
                 case RtPrimitiveType.String:
+                case RtPrimitiveType.StringX:
                     return new DataNode(node.Name, "String", node.AsString);
+                case RtPrimitiveType.VoidType:
+                    return new DataNode(node.Name, node.NodeType, data);
                 case RtPrimitiveType.Boolean:
                     if (data is bool)
                         return new DataNode(node.Name, "Boolean", data);
@@ -53,6 +62,14 @@ namespace LiquidTechnologies.DataMapper.Runtime.FunctionLibrary
                     if (text == "0" || text.Equals("false", StringComparison.OrdinalIgnoreCase))
                         return new DataNode(node.Name, "Boolean", false);
                     return null;
+                case RtPrimitiveType.Int32:
+                    DataNode whole = CastTo(transform, id, node, RtPrimitiveType.Number, null);
+                    if (whole == null)
+                        return null;
+                    decimal value = (decimal)whole.Data;
+                    return value == decimal.Truncate(value) && value >= int.MinValue && value <= int.MaxValue
+                        ? new DataNode(node.Name, "Number", value)
+                        : null;
                 default:
                     if (data is decimal)
                         return new DataNode(node.Name, "Number", data);
@@ -64,11 +81,15 @@ namespace LiquidTechnologies.DataMapper.Runtime.FunctionLibrary
             }
         }
 
-        /// <summary>True where the function yields no value, or only null values.</summary>
+        /// <summary>
+        /// True where the function yields no value, or only null values. The values tested are
+        /// the result's parents, so the result leads back to them.
+        /// </summary>
         public static DataNodeWrapper IsNull(ExecutableTransform transform, int id, IEnumerable<DataNodeWrapper> values)
         {
-            bool isNull = values.All(nd => nd == null || nd.Unwrap().Data == null);
-            return new DataNode("", "Boolean", isNull).AsWrapper(id);
+            DataNodeWrapper[] tested = values.Where(nd => nd != null).ToArray();
+            bool isNull = tested.All(nd => nd.Unwrap().Data == null);
+            return new DataNodeWrapper(new DataNode("", "Boolean", isNull), id, tested);
         }
     }
 }
