@@ -72,6 +72,18 @@ namespace DataTransformationApp {
         }
         
         /// <summary>
+        /// This function implements the copy of construct '<item>' that the reader 227 yielded, for the 'Assign' 
+        /// definitions in file 'http://liquid-technologies.com/Examples/Ralvovo.ldt.cs'
+        /// </summary>
+        /// <param name="paramItem0n227">
+        /// The incoming item, which is an instance of data structure 'Object:Assign'
+        /// </param>
+        /// <returns>The item itself, once: the copy hands on the very item it was given</returns>
+        protected virtual IEnumerable<DataNodeWrapper> FnCopyItem0n227(DataNodeWrapper paramItem0n227) {
+            yield return paramItem0n227;
+        }
+        
+        /// <summary>
         /// This function implements the link between the construct 'passthrough' and its parent 'AssignMode' using the 
         /// definition in file 'http://liquid-technologies.com/Examples/Ralvovo.ldt.cs'
         /// </summary>
@@ -632,9 +644,7 @@ namespace DataTransformationApp {
         /// </param>
         /// <returns>The result of function 'If'</returns>
         protected virtual IEnumerable<DataNodeWrapper> FnIf402(DataNodeWrapper paramItem0n227) {
-            // This If is driven by FnIsNull403, which reads VandingIndikator through the same
-            // reader that FnIsNull373 uses. FnIf372 and FnIf402 therefore branch on the same
-            // source field. They differ only in the ids they stamp, 372 and 402.
+            // This is the SlamIndikatorSB variant of the same If, driven by FnIsNull403.
             DataNodeWrapper result = FnIsNull403(paramItem0n227).FirstOrDefault();
             if ((result == null)) {
                 return new DataNodeWrapper[0];
@@ -657,11 +667,10 @@ namespace DataTransformationApp {
         /// </param>
         /// <returns>The result of function 'IsNull'</returns>
         protected virtual IEnumerable<DataNodeWrapper> FnIsNull403(DataNodeWrapper paramItem0n227) {
-            // This reuses FnReadChildItemsVandingIndikator374 and its id chain 374, 375 and 376,
-            // instead of having its own readers. Any change to that reader changes both
-            // FnIsNull373 and this method.
-            return FnReadChildItemsVandingIndikator374(paramItem0n227).Select(
-                        ndVandingIndikator => DataNodeWrapper.Null.Wrap(403, ndVandingIndikator));
+            // Tests SlamIndikatorSB, read through FnReadChildItemsSlamIndikatorSB404 and its id chain
+            // 404, 405 and 406, the field that FnIf402 chooses for.
+            return FnReadChildItemsSlamIndikatorSB404(paramItem0n227).Select(
+                        ndSlamIndikatorSB => DataNodeWrapper.Null.Wrap(403, ndSlamIndikatorSB));
         }
     }
 }

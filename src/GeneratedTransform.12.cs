@@ -44,9 +44,10 @@ namespace DataTransformationApp
     protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n406(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
     {
       {
-        // Delegates to an iterator, so the unwrapping runs lazily, once per enumeration of the
-        // returned sequence.
-        return FnUnwrapChoiceSequenceAndXmlAttributeItems407_Iterator0(paramItem0n227);
+        // Delegates to an iterator (class ff in GeneratedTransform.86.cs, which with fe to fn there
+        // enumerates the functions 403 to 427), so the unwrapping runs lazily, once per enumeration
+        // of the returned sequence.
+        return new ff(-2) { fjl = this, fjk = paramItem0n227 };
       }
     }
     
@@ -70,7 +71,7 @@ namespace DataTransformationApp
       {
           // Deferred to an iterator, so the cast happens only when the result is enumerated, and
           // again on each enumeration.
-          return FnCast408_Iterator0(paramResult403);
+          return new fh(-2) { fjt = this, fju = paramResult403 };
       }
     }
     
@@ -78,13 +79,13 @@ namespace DataTransformationApp
     {
       {
           // Also deferred to an iterator. Enumerating the result twice repeats the read.
-          return FnRefReadChildItemsSlamIndikatorSB409_Iterator0(paramResult403);
+          return new fi(-2) { fkd = this, fkc = paramResult403 };
       }
     }
     
     protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsHovedAfgroede411(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
     {
-      // Reads the HovedAfgroede field as text. It pairs with the Null-typed read at 95, so the
+      // Reads the HovedAfgroede field as text. It pairs with the Null-typed read at 415, so the
       // same field name is looked up under both types.
       return System.Linq.Enumerable.SelectMany(this.FnReadChildItemsValue412(paramItem0n227), (LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndValue) =>
       {
@@ -112,7 +113,7 @@ namespace DataTransformationApp
     protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n413(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
     {
       {
-        return FnUnwrapChoiceSequenceAndXmlAttributeItems414_Iterator0(paramItem0n227);
+        return new fj(-2) { fki = this, fkh = paramItem0n227 };
       }
     }
     
@@ -144,7 +145,7 @@ namespace DataTransformationApp
     protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n417(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
     {
       {
-        return FnUnwrapChoiceSequenceAndXmlAttributeItems418_Iterator0(paramItem0n227);
+        return new fk(-2) { fkn = this, fkm = paramItem0n227 };
       }
     }
     
@@ -187,12 +188,12 @@ namespace DataTransformationApp
     protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n423(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
     {
       {
-        return FnUnwrapChoiceSequenceAndXmlAttributeItems424_Iterator0(paramItem0n227);
+        return new fm(-2) { fkw = this, fkv = paramItem0n227 };
       }
     }
     
     /// <summary>
-    /// Null form of HovedAfgroedeSB, the counterpart of 132.
+    /// Null form of HovedAfgroedeSB, the counterpart of 421.
     /// </summary>
     protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsHovedAfgroedeSB425(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
     {
@@ -218,7 +219,7 @@ namespace DataTransformationApp
     protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n427(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
     {
       {
-        return FnUnwrapChoiceSequenceAndXmlAttributeItems428_Iterator0(paramItem0n227);
+        return new fn(-2) { flb = this, fla = paramItem0n227 };
       }
     }
     
@@ -272,7 +273,7 @@ namespace DataTransformationApp
     {
       return System.Linq.Enumerable.SelectMany(this.FnReadChildItemsValue436(paramItem0n227), (LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndValue) =>
       {
-        // Selects by the Null type. A text Forfrugt is left to the reader at 196.
+        // Selects by the Null type. A text Forfrugt is left to the reader at 431.
         var items = ndValue.Unwrap().Nodes[new[] {"Forfrugt", "Null"}];
         return items.Wrap(435, new []{ndValue}); }
       );
@@ -339,7 +340,7 @@ namespace DataTransformationApp
     }
     
     /// <summary>
-    /// Null form of ForfrugtSB, the counterpart of 260.
+    /// Null form of ForfrugtSB, the counterpart of 441.
     /// </summary>
     protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsForfrugtSB445(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
     {
@@ -378,6 +379,42 @@ namespace DataTransformationApp
         yield return new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper(new LiquidTechnologies.DataMapper.Runtime.SimpleDataNode("null", null, LiquidTechnologies.DataMapper.Runtime.BuiltInSimpleTypes.Null), -2, null);
         
         yield break;
+      }
+    }
+
+    //Unwrap the given DataNodeWrapper parameter, iterating: a JSON item holds no Choice, Sequence list or XmlAttribute nodes, so the item is its own primary DataNode
+    protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnUnwrapChoiceSequenceAndXmlAttributeItems434_Iterator0(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
+    {
+      {
+        // Yields the item once, as the iterators of class ff to fn do for the items before it.
+        yield return paramItem0n227;
+      }
+    }
+
+    //Unwrap the given DataNodeWrapper parameter, iterating: a JSON item holds no Choice, Sequence list or XmlAttribute nodes, so the item is its own primary DataNode
+    protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnUnwrapChoiceSequenceAndXmlAttributeItems438_Iterator0(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
+    {
+      {
+        // Yields the item once, as the iterators of class ff to fn do for the items before it.
+        yield return paramItem0n227;
+      }
+    }
+
+    //Unwrap the given DataNodeWrapper parameter, iterating: a JSON item holds no Choice, Sequence list or XmlAttribute nodes, so the item is its own primary DataNode
+    protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnUnwrapChoiceSequenceAndXmlAttributeItems444_Iterator0(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
+    {
+      {
+        // Yields the item once, as the iterators of class ff to fn do for the items before it.
+        yield return paramItem0n227;
+      }
+    }
+
+    //Unwrap the given DataNodeWrapper parameter, iterating: a JSON item holds no Choice, Sequence list or XmlAttribute nodes, so the item is its own primary DataNode
+    protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnUnwrapChoiceSequenceAndXmlAttributeItems448_Iterator0(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
+    {
+      {
+        // Yields the item once, as the iterators of class ff to fn do for the items before it.
+        yield return paramItem0n227;
       }
     }
   }

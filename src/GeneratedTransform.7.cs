@@ -334,7 +334,15 @@ namespace DataTransformationApp
 			WriteField("HarmoniAreal", FnReadChildItemsHarmoniAreal331(ndItem0n), FnReadChildItemsHarmoniAreal335(ndItem0n), FnConstant339()),
 			WriteField("Jordbundstype", FnReadChildItemsJordbundstype341(ndItem0n), FnReadChildItemsJordbundstype345(ndItem0n), FnConstant349()),
 			WriteField("JordbundstypeNy", FnReadChildItemsJordbundstypeNy351(ndItem0n), FnReadChildItemsJordbundstypeNy355(ndItem0n), FnConstant359()),
-			WriteField("JordbundstypeNySB", FnReadChildItemsJordbundstypeNySB361(ndItem0n)),
+			WriteField("JordbundstypeNySB", FnReadChildItemsJordbundstypeNySB361(ndItem0n), FnReadChildItemsJordbundstypeNySB365(ndItem0n), FnConstant369()),
+			WriteField("VandingIndikator", FnIf372(ndItem0n), FnEmInlineCast371(ndItem0n)),
+			WriteField("VandingIndikatorSB", FnIf382(ndItem0n), FnEmInlineCast381(ndItem0n)),
+			WriteField("SlamIndikator", FnIf392(ndItem0n), FnEmInlineCast391(ndItem0n)),
+			WriteField("SlamIndikatorSB", FnIf402(ndItem0n), FnEmInlineCast401(ndItem0n)),
+			WriteField("HovedAfgroede", FnReadChildItemsHovedAfgroede411(ndItem0n), FnReadChildItemsHovedAfgroede415(ndItem0n), FnConstant419()),
+			WriteField("HovedAfgroedeSB", FnReadChildItemsHovedAfgroedeSB421(ndItem0n), FnReadChildItemsHovedAfgroedeSB425(ndItem0n), FnConstant429()),
+			WriteField("Forfrugt", FnReadChildItemsForfrugt431(ndItem0n), FnReadChildItemsForfrugt435(ndItem0n), FnConstant439()),
+			WriteField("ForfrugtSB", FnReadChildItemsForfrugtSB441(ndItem0n), FnReadChildItemsForfrugtSB445(ndItem0n), FnConstant449()),
 		};
 	}
 }

@@ -1,4 +1,5 @@
 using LiquidTechnologies.DataMapper.Runtime;
+using FunctionLibrary = LiquidTechnologies.DataMapper.Runtime.FunctionLibrary;
 
 namespace DataTransformationApp
 {
@@ -155,6 +156,59 @@ namespace DataTransformationApp
                 {
                     fix.Dispose();
                 }
+            }
+        }
+
+        /// <summary>
+        /// The rest of fc: its fields, and the sequence it hands out. It yields the results of
+        /// FnIf402 for paramItem0n227, each cast to String (the inline cast 401).
+        /// </summary>
+        private sealed partial class fc
+        {
+            private DataNodeWrapper fiq;
+
+            private int fir;
+
+            private int fis;
+
+            public GeneratedTransform fit;
+
+            public DataNodeWrapper paramItem0n227;
+
+            public DataNodeWrapper fiu;
+
+            public DataNodeWrapper fiv;
+
+            public DataNodeWrapper fiw;
+
+            public System.Collections.Generic.IEnumerator<DataNodeWrapper> fix;
+
+            [System.Diagnostics.DebuggerHidden]
+            System.Collections.Generic.IEnumerator<DataNodeWrapper> System.Collections.Generic.IEnumerable<DataNodeWrapper>.GetEnumerator()
+            {
+                fc fc;
+                // Reuse happens only on the creating thread and only before the first enumeration.
+                // Otherwise a separate copy gives each caller its own position.
+                if (System.Environment.CurrentManagedThreadId == fis && fir == -2)
+                {
+                    fir = 0;
+                    fc = this;
+                }
+                else
+                {
+                    fc = new fc(0);
+                    fc.fit = fit;
+                }
+
+                // The captured argument fiu becomes the working parameter for this enumeration.
+                fc.paramItem0n227 = fiu;
+                return fc;
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+            {
+                return ((System.Collections.Generic.IEnumerable<DataNodeWrapper>)this).GetEnumerator();
             }
         }
 
@@ -1171,6 +1225,70 @@ namespace DataTransformationApp
                 // is returned.
                 fn.paramItem0n227 = fla;
                 return fn;
+            }
+        }
+
+        /// <summary>
+        /// The rest of fn: a pass-through step like fj, fk and fm, which yields paramItem0n227
+        /// exactly once.
+        /// </summary>
+        private sealed partial class fn
+        {
+            [System.Diagnostics.DebuggerHidden]
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+            {
+                return ((System.Collections.Generic.IEnumerable<DataNodeWrapper>)this).GetEnumerator();
+            }
+
+            bool System.Collections.IEnumerator.MoveNext()
+            {
+                switch (fky)
+                {
+                    case 0:
+                        fky = -1;
+                        fkx = paramItem0n227;
+                        fky = 1;
+                        return true;
+                    case 1:
+                        fky = -1;
+                        break;
+                }
+                return false;
+            }
+
+            DataNodeWrapper System.Collections.Generic.IEnumerator<DataNodeWrapper>.Current
+            {
+                [System.Diagnostics.DebuggerHidden]
+                get
+                {
+                    return fkx;
+                }
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            void System.Collections.IEnumerator.Reset()
+            {
+                throw new System.NotSupportedException();
+            }
+
+            void System.IDisposable.Dispose()
+            {
+            }
+
+            object System.Collections.IEnumerator.Current
+            {
+                [System.Diagnostics.DebuggerHidden]
+                get
+                {
+                    return fkx;
+                }
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public fn(int result)
+            {
+                fky = result;
+                fkz = System.Environment.CurrentManagedThreadId;
             }
         }
     }

@@ -38,6 +38,10 @@ namespace Transform.Tests
       <EmailAddress>sms</EmailAddress>
       <MobileNumber>28</MobileNumber>
     </KundeStamkort>
+    <FSJournalnummer>true</FSJournalnummer>
+    <HemaNummer>true</HemaNummer>
+    <NyBrugerCVRNr>true</NyBrugerCVRNr>
+    <NyBrugerCVRNrSB>true</NyBrugerCVRNrSB>
   </Ansoeger>
   <DatakildeVersion_003>v3</DatakildeVersion_003>
 </GKEA2023>".ReplaceLineEndings(), TransformBehindCheck.Run(Customer).ReplaceLineEndings());
@@ -48,7 +52,7 @@ namespace Transform.Tests
             Assert.Contains(@"""DatakildeVersion_003"": ""v3""", json);
             Assert.Contains(@"""CustomerSecondaryNumber"": ""False""", json);
 
-            Assert.Equal("12345678\nCVR\nFalse\nFalse\nFalse\nFalse\nFalse\nFalse\nFalse\nFalse\nFalse\n09\n09\nsms\n28\nv3", TransformBehindCheck.Run(Customer, DataNodeFormat.Text).ReplaceLineEndings("\n"));
+            Assert.Equal("12345678\nCVR\nFalse\nFalse\nFalse\nFalse\nFalse\nFalse\nFalse\nFalse\nFalse\n09\n09\nsms\n28\ntrue\ntrue\ntrue\ntrue\nv3", TransformBehindCheck.Run(Customer, DataNodeFormat.Text).ReplaceLineEndings("\n"));
         }
 
         [Fact]

@@ -187,6 +187,12 @@ namespace LiquidTechnologies.DataMapper.Runtime
     public interface IDataNodeCol : IEnumerable<DataNode>
     {
         IDataNodeCol this[string name, string nodeType] { get; }
+
+        /// <summary>The nodes of the given name, of any type.</summary>
+        IDataNodeCol this[string name] { get; }
+
+        /// <summary>The nodes of a name and type given as a pair: { name, type }.</summary>
+        IDataNodeCol this[string[] nameAndType] { get; }
     }
 
     internal partial class DataNodeCol : IDataNodeCol
@@ -204,6 +210,10 @@ namespace LiquidTechnologies.DataMapper.Runtime
         /// </summary>
         public IDataNodeCol this[string name, string nodeType] =>
             new DataNodeCol(_nodes.Where(n => n.Name == name && IsOfType(n, nodeType)));
+
+        public IDataNodeCol this[string name] => this[name, null];
+
+        public IDataNodeCol this[string[] nameAndType] => this[nameAndType[0], nameAndType[1]];
 
         private static bool IsOfType(DataNode node, string nodeType)
         {

@@ -29,6 +29,15 @@ namespace LiquidTechnologies.DataMapper.Runtime
             return Value;
         }
 
+        /// <summary>A JSON null that no mapping function yields (id -1).</summary>
+        public static DataNodeWrapper Null => new DataNodeWrapper(new DataNode("", "Null", null), -1);
+
+        /// <summary>The same value, yielded by the function of the given id from the given parents.</summary>
+        public DataNodeWrapper Wrap(int id, params DataNodeWrapper[] parents)
+        {
+            return new DataNodeWrapper(Value, id, parents);
+        }
+
         /// <summary>
         /// The node this wrapper refers to, where it is a reference; null for a reference that
         /// points at nothing, and for every node that is not a reference.
@@ -85,6 +94,12 @@ namespace LiquidTechnologies.DataMapper.Runtime
 
     public static partial class DataNodeWrapperExtension
     {
+        /// <summary>The node that the wrapper holds.</summary>
+        public static DataNode Unwrap(this DataNodeWrapper wrapper)
+        {
+            return wrapper.Unwrap();
+        }
+
         public static IEnumerable<DataNodeWrapper> Wrap(this IEnumerable<DataNode> nodes, int id, params DataNodeWrapper[] parents)
         {
             return nodes.Select(node => new DataNodeWrapper(node, id, parents));

@@ -27,6 +27,12 @@ namespace LiquidTechnologies.DataMapper.Runtime
 
         protected ParameterCollection Parameters { get; private set; }
 
+        /// <summary>
+        /// The assign mode that passes the source through as it is: as a value of its own it is
+        /// the JSON null, a field given no value.
+        /// </summary>
+        protected DataNode passthrough { get; } = new DataNode("", "Null", null);
+
         /// <summary>The transform that the mapping functions run in: this one.</summary>
         protected ExecutableTransform FmTransform => this;
 

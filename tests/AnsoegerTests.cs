@@ -1,0 +1,40 @@
+using System.Linq;
+using System.Xml.Linq;
+using Xunit;
+
+namespace Transform.Tests
+{
+    public class AnsoegerTests
+    {
+        private static XElement Ansoeger(string ansoeger) =>
+            XDocument.Parse(TransformBehindCheck.Run(@"{""GKEA2023"": {""Ansoeger"": " + ansoeger + "}}")).Root.Element("Ansoeger");
+
+        [Fact]
+        public void KundeStamkortFieldsTakeTheirValueAnEmptyElementForNullOrTheirDefault()
+        {
+            XElement kunde = Ansoeger(@"{""KundeStamkort"": {""CustomerFullName"": ""Jens Hansen"", ""Address1"": null,
+                ""CustomerKeyStructure"": {""CustomerSecondaryNumber"": null}}}").Element("KundeStamkort");
+
+            Assert.Equal("Jens Hansen", kunde.Element("CustomerFullName").Value);
+            Assert.True(kunde.Element("Address1").IsEmpty);
+            Assert.Equal("False", kunde.Element("Address2").Value);
+            Assert.Equal("sms", kunde.Element("EmailAddress").Value);
+            Assert.True(kunde.Element("CustomerKeyStructure").Element("CustomerSecondaryNumber").IsEmpty);
+        }
+
+        [Fact]
+        public void KonsulentIsARecordOfAnsoegerWhoseDefaultsComeFromTheirConstants()
+        {
+            XElement ansoeger = Ansoeger(@"{""FSJournalnummer"": ""J-7"", ""Konsulent"": {""Navn"": ""Karen"", ""Virksomhed"": null}}");
+            XElement konsulent = ansoeger.Element("Konsulent");
+
+            Assert.Equal(new[] { "Navn", "Mobil", "Email", "Virksomhed" }, konsulent.Elements().Select(e => e.Name.LocalName));
+            Assert.Equal("Karen", konsulent.Element("Navn").Value);
+            Assert.Equal("0", konsulent.Element("Mobil").Value);
+            Assert.Equal("true", konsulent.Element("Email").Value);
+            Assert.True(konsulent.Element("Virksomhed").IsEmpty);
+            Assert.Equal("J-7", ansoeger.Element("FSJournalnummer").Value);
+            Assert.Equal("true", ansoeger.Element("HemaNummer").Value);
+        }
+    }
+}
