@@ -42,20 +42,38 @@ namespace DataTransformationApp
             WriteRecord("StyringsData", FnReadChildItemsStyringsData3290(ndGKEA2023), WriteStyringsData3290),
             WriteRecord("SystemData", FnReadChildItemsSystemData3478(ndGKEA2023), WriteSystemData3478),
             WriteRecord("EkstraFelter", FnReadChildItemsEkstraFelter3508(ndGKEA2023), WriteEkstraFelter3508),
+            WriteRecord("Markplan", FnReadChildItemsMarkplan221(ndGKEA2023), WriteMarkplan221),
         };
 
         protected virtual IEnumerable<DataNode>[] WriteAnsoeger17(DataNodeWrapper ndAnsoeger) => new[] {
             WriteRecord("KundeStamkort", FnReadChildItemsKundeStamkort20(ndAnsoeger), WriteKundeStamkort20),
+            WriteRecord("Konsulent", FnReadChildItemsKonsulent154(ndAnsoeger), WriteKonsulent154),
+            WriteField("FSJournalnummer", FnReadChildItemsFSJournalnummer189(ndAnsoeger), FnReadChildItemsFSJournalnummer192(ndAnsoeger), FnConstant195()),
+            WriteField("HemaNummer", FnReadChildItemsHemaNummer197(ndAnsoeger), FnReadChildItemsHemaNummer200(ndAnsoeger), FnConstant203()),
+            WriteField("NyBrugerCVRNr", FnReadChildItemsNyBrugerCVRNr205(ndAnsoeger), FnReadChildItemsNyBrugerCVRNr208(ndAnsoeger), FnConstant211()),
+            WriteField("NyBrugerCVRNrSB", FnReadChildItemsNyBrugerCVRNrSB213(ndAnsoeger), FnReadChildItemsNyBrugerCVRNrSB216(ndAnsoeger), FnConstant219()),
         };
 
         protected virtual IEnumerable<DataNode>[] WriteKundeStamkort20(DataNodeWrapper ndKundeStamkort) => new[] {
             WriteRecord("CustomerKeyStructure", FnReadChildItemsCustomerKeyStructure23(ndKundeStamkort), WriteCustomerKeyStructure23),
+            WriteField("CustomerFullName", FnReadChildItemsCustomerFullName58(ndKundeStamkort), FnReadChildItemsCustomerFullName61(ndKundeStamkort), FnConstant64()),
+            WriteField("Address1", FnReadChildItemsAddress166(ndKundeStamkort), FnReadChildItemsAddress169(ndKundeStamkort), FnConstant72()),
+            WriteField("Address2", FnReadChildItemsAddress274(ndKundeStamkort), FnReadChildItemsAddress277(ndKundeStamkort), FnConstant80()),
+            WriteField("Address3", FnReadChildItemsAddress382(ndKundeStamkort), FnReadChildItemsAddress385(ndKundeStamkort), FnConstant88()),
+            WriteField("Address4", FnReadChildItemsAddress490(ndKundeStamkort), FnReadChildItemsAddress493(ndKundeStamkort), FnConstant96()),
+            WriteField("Address5", FnReadChildItemsAddress598(ndKundeStamkort), FnReadChildItemsAddress5101(ndKundeStamkort), FnConstant104()),
+            WriteField("Address6", FnReadChildItemsAddress6106(ndKundeStamkort), FnReadChildItemsAddress6109(ndKundeStamkort), FnConstant112()),
+            WriteField("Address7", FnReadChildItemsAddress7114(ndKundeStamkort), FnReadChildItemsAddress7117(ndKundeStamkort), FnConstant120()),
+            WriteField("CustomerCommunicationPreference", FnReadChildItemsCustomerCommunicationPreference122(ndKundeStamkort), FnReadChildItemsCustomerCommunicationPreference125(ndKundeStamkort), FnConstant128()),
+            WriteField("CustomerNotificationPreference", FnReadChildItemsCustomerNotificationPreference130(ndKundeStamkort), FnReadChildItemsCustomerNotificationPreference133(ndKundeStamkort), FnConstant136()),
+            WriteField("EmailAddress", FnReadChildItemsEmailAddress138(ndKundeStamkort), FnReadChildItemsEmailAddress141(ndKundeStamkort), FnConstant144()),
+            WriteField("MobileNumber", FnReadChildItemsMobileNumber146(ndKundeStamkort), FnReadChildItemsMobileNumber149(ndKundeStamkort), FnConstant152()),
         };
 
         protected virtual IEnumerable<DataNode>[] WriteCustomerKeyStructure23(DataNodeWrapper ndCustomerKeyStructure) => new[] {
             WriteField("CustomerPrimaryNumber", FnReadChildItemsCustomerPrimaryNumber42(ndCustomerKeyStructure), FnReadChildItemsCustomerPrimaryNumber45(ndCustomerKeyStructure)),
             WriteField("CustomerPrimaryTypeName", FnReadChildItemsCustomerPrimaryTypeName26(ndCustomerKeyStructure), FnReadChildItemsCustomerPrimaryTypeName29(ndCustomerKeyStructure)),
-            WriteField("CustomerSecondaryNumber", FnReadChildItemsCustomerSecondaryNumber50(ndCustomerKeyStructure), FnReadChildItemsCustomerSecondaryNumber53(ndCustomerKeyStructure)),
+            WriteField("CustomerSecondaryNumber", FnReadChildItemsCustomerSecondaryNumber50(ndCustomerKeyStructure), FnReadChildItemsCustomerSecondaryNumber53(ndCustomerKeyStructure), FnConstant56()),
             WriteField("CustomerSecondaryTypeName", FnReadChildItemsCustomerSecondaryTypeName34(ndCustomerKeyStructure), FnReadChildItemsCustomerSecondaryTypeName37(ndCustomerKeyStructure)),
         };
 

@@ -22,9 +22,26 @@ namespace Transform.Tests
       <CustomerKeyStructure>
         <CustomerPrimaryNumber>12345678</CustomerPrimaryNumber>
         <CustomerPrimaryTypeName>CVR</CustomerPrimaryTypeName>
+        <CustomerSecondaryNumber>False</CustomerSecondaryNumber>
         <CustomerSecondaryTypeName />
       </CustomerKeyStructure>
+      <CustomerFullName>False</CustomerFullName>
+      <Address1>False</Address1>
+      <Address2>False</Address2>
+      <Address3>False</Address3>
+      <Address4>False</Address4>
+      <Address5>False</Address5>
+      <Address6>False</Address6>
+      <Address7>False</Address7>
+      <CustomerCommunicationPreference>09</CustomerCommunicationPreference>
+      <CustomerNotificationPreference>09</CustomerNotificationPreference>
+      <EmailAddress>sms</EmailAddress>
+      <MobileNumber>28</MobileNumber>
     </KundeStamkort>
+    <FSJournalnummer>true</FSJournalnummer>
+    <HemaNummer>true</HemaNummer>
+    <NyBrugerCVRNr>true</NyBrugerCVRNr>
+    <NyBrugerCVRNrSB>true</NyBrugerCVRNrSB>
   </Ansoeger>
   <DatakildeVersion_003>v3</DatakildeVersion_003>
 </GKEA2023>".ReplaceLineEndings(), TransformBehindCheck.Run(Customer).ReplaceLineEndings());
@@ -33,9 +50,9 @@ namespace Transform.Tests
             Assert.Contains(@"""CustomerPrimaryNumber"": ""12345678""", json);
             Assert.Contains(@"""CustomerSecondaryTypeName"": null", json);
             Assert.Contains(@"""DatakildeVersion_003"": ""v3""", json);
-            Assert.DoesNotContain("CustomerSecondaryNumber", json);
+            Assert.Contains(@"""CustomerSecondaryNumber"": ""False""", json);
 
-            Assert.Equal("12345678\nCVR\nv3", TransformBehindCheck.Run(Customer, DataNodeFormat.Text).ReplaceLineEndings("\n"));
+            Assert.Equal("12345678\nCVR\nFalse\nFalse\nFalse\nFalse\nFalse\nFalse\nFalse\nFalse\nFalse\n09\n09\nsms\n28\ntrue\ntrue\ntrue\ntrue\nv3", TransformBehindCheck.Run(Customer, DataNodeFormat.Text).ReplaceLineEndings("\n"));
         }
 
         [Fact]

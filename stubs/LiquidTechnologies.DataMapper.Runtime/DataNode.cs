@@ -189,6 +189,45 @@ namespace LiquidTechnologies.DataMapper.Runtime
             return new DataNodeWrapper(this, -2);
         }
 
+        /// <summary>A nameless node that holds the given value, of the type of that value (a whole number as a Number).</summary>
+        public static DataNode CreateConstant<T>(T value)
+        {
+            object data = value;
+            if (data != null && !(data is string) && !(data is bool))
+                data = Convert.ToDecimal(data, CultureInfo.InvariantCulture);
+            return new DataNode("", TypeOf(data), data);
+        }
+
+        /// <summary>The type of the node's value; for a node read from JSON, its JSON type.</summary>
+        public string DataType => NodeType;
+
+        /// <summary>A nameless Boolean node of the given value.</summary>
+        public static DataNode CreateBooleanNode(bool value)
+        {
+            return new DataNode("", "Boolean", value);
+        }
+
+        /// <summary>A nameless Number node of the number written in the given text (invariant culture).</summary>
+        public static DataNode CreateNumberNode(string text)
+        {
+            return new DataNode("", "Number", decimal.Parse(text, NumberStyles.Float, CultureInfo.InvariantCulture));
+        }
+
+        /// <summary>A nameless node of the JSON null.</summary>
+        public static DataNode CreateNullNode()
+        {
+            return new DataNode("", "Null", null);
+        }
+
+        /// <summary>A copy of the node and of all the nodes below it, with no parent.</summary>
+        public DataNode DeepClone()
+        {
+            DataNode clone = new DataNode(Name, NodeType, Data);
+            foreach (DataNode child in _children)
+                clone.AddChild(child.DeepClone());
+            return clone;
+        }
+
         public DataNodeWrapper AsWrapper(int id)
         {
             return new DataNodeWrapper(this, id);
@@ -320,7 +359,10 @@ namespace LiquidTechnologies.DataMapper.Runtime
     {
         IDataNodeCol this[string name, string nodeType] { get; }
 
-        /// <summary>The nodes of the name and type given as a pair: { name, type }.</summary>
+        /// <summary>The nodes of the given name, of any type.</summary>
+        IDataNodeCol this[string name] { get; }
+
+        /// <summary>The nodes of a name and type given as a pair: { name, type }.</summary>
         IDataNodeCol this[string[] nameAndType] { get; }
     }
 
@@ -339,6 +381,8 @@ namespace LiquidTechnologies.DataMapper.Runtime
         /// </summary>
         public IDataNodeCol this[string name, string nodeType] =>
             new DataNodeCol(_nodes.Where(n => n.Name == name && IsOfType(n, nodeType)));
+
+        public IDataNodeCol this[string name] => this[name, null];
 
         public IDataNodeCol this[string[] nameAndType] => this[nameAndType[0], nameAndType[1]];
 
