@@ -1,10 +1,5 @@
 using System.Collections.Generic;
 using LiquidTechnologies.DataMapper.Runtime;
-using LiquidTechnologies.DataMapper.Runtime.ExceptionHandling;
-using LiquidTechnologies.DataMapper.Runtime.OutputFilters;
-using LiquidTechnologies.DataMapper.Runtime.DateTimeFormats;
-using LiquidTechnologies.DataMapper.Runtime.Conversion;
-using LiquidTechnologies.DataMapper.Runtime.Extensions;
 
 namespace DataTransformationApp {
 	public partial class GeneratedTransform : ExecutableTransform {
