@@ -4,12 +4,6 @@ namespace DataTransformationApp {
     using System.Collections.Generic;
     using System.Data;
     using static LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.DataType;
-    using static LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.Double;
-    using static LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.Integer;
-    using static LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.String;
-    using static LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.Collection;
-    using static LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.Logical;
-    using static LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.Xml;
     using LiquidTechnologies.DataMapper.Runtime;
     
     
@@ -17,7 +11,7 @@ namespace DataTransformationApp {
     /// Each reader method is lazy: nothing is read from the source node until the caller enumerates
     /// the result, so a null or missing node surfaces only at enumeration time.
     /// </summary>
-    public class GeneratedTransform : ExecutableTransform {
+    public partial class GeneratedTransform : ExecutableTransform {
         
         #region Function calls
         #region Private methods
@@ -253,35 +247,6 @@ namespace DataTransformationApp {
         /// </summary>
         private IEnumerable<DataNodeWrapper> FnRefReadItemsIndkomstDage1587(DataNodeWrapper paramResult1587) {
             yield return paramResult1587.GetValue(1588);
-        }
-        
-        /// <summary>
-        /// Concatenates the 1590 array items and then the 1589 array items under member 1588. If
-        /// 1588 is absent, the result is empty.
-        /// </summary>
-        private IEnumerable<DataNodeWrapper> FnRefReadChildItemsOekoEfterDatoSBIndikator1592(DataNodeWrapper paramResult1587) {
-            DataNodeWrapper tmpChildNodeArray1;
-            DataNodeWrapper paramResult15831;
-            tmpChildNodeArray1 = paramResult1587.GetValue(1588);
-            if ((tmpChildNodeArray1 != null)) {
-                paramResult15831 = tmpChildNodeArray1.GetValue(1590);
-                if ((paramResult15831 != null)) {
-                    for (int i5 = 0; (i5 < paramResult15831.ArrayLength); i5++) {
-                        yield return paramResult15831.GetItem(i5);
-                    }
-                }
-            }
-            // Member 1588 is fetched a second time instead of reusing the earlier value. The
-            // behaviour is the same as long as GetValue has no side effects.
-            tmpChildNodeArray1 = paramResult1587.GetValue(1588);
-            if ((tmpChildNodeArray1 != null)) {
-                paramResult15831 = tmpChildNodeArray1.GetValue(1589);
-                if ((paramResult15831 != null)) {
-                    for (int i6 = 0; (i6 < paramResult15831.ArrayLength); i6++) {
-                        yield return paramResult15831.GetItem(i6);
-                    }
-                }
-            }
         }
         
         /// <summary>

@@ -137,6 +137,21 @@ namespace LiquidTechnologies.DataMapper.Runtime
             }
             return new DataNodeWrapper(Value, id, this);
         }
+
+        /// <summary>
+        /// The number of items of the array this wrapper holds (its "Item[0-n]" children); 0 for
+        /// a value that is not an array.
+        /// </summary>
+        public int ArrayLength => Value != null && Value.NodeType == "Array" ? Value.Children.Count : 0;
+
+        /// <summary>
+        /// The array's item at <paramref name="index"/> (an "Item[0-n]" node holding the item as
+        /// "Value"), yielded by the same function, read from this array.
+        /// </summary>
+        public DataNodeWrapper GetItem(int index)
+        {
+            return new DataNodeWrapper(Value.Children[index], Id, this);
+        }
     }
 
     public static partial class DataNodeWrapperExtension
