@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using LiquidTechnologies.DataMapper.Runtime;
-using LiquidTechnologies.DataMapper.Runtime.Built_In_Functions;
-using LiquidTechnologies.DataMapper.Runtime.UnitOfMeasure;
 
 namespace DataTransformationApp
 {
