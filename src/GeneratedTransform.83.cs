@@ -2,9 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.XPath;
-using __InheritDecl=LiquidTechnologies.DataMapper.Runtime.DataNodeWrapperInheritDecl;
-using __BaseDeclAxis=LiquidTechnologies.DataMapper.Runtime.BaseDeclarationAxis;
-using __NA = LiquidTechnologies.DataMapper.Runtime.NodeAxis;
 using LiquidTechnologies.DataMapper.Runtime;
 
 namespace DataTransformationApp
