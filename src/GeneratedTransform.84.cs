@@ -23,22 +23,6 @@ namespace DataTransformationApp {
           }
         }
 
-        public IEnumerable<DataNodeWrapper> FnIf372(DataNodeWrapper paramItem0n227)
-        {
-          DataNodeWrapper localResult449;
-          // IsNull turns the lookup into a single result node, so this method always yields
-          // exactly one item, even when the lookup is empty.
-          localResult449 = LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.DataType.IsNull(this, 373, FnReadChildItemsVandingIndikator374(paramItem0n227));
-          yield return localResult449;
-        }
-
-        public IEnumerable<DataNodeWrapper> FnReadChildItemsVandingIndikator374(DataNodeWrapper paramItem0n227)
-        {
-          // The item is yielded as it stands, with no child lookup, so the null test in FnIf372
-          // runs on the item itself.
-          yield return paramItem0n227;
-        }
-
         public IEnumerable<DataNodeWrapper> FnNewNode377()
         {
           // Yields one new empty node per call, tagged with id 377 so the runtime can trace it.
@@ -66,13 +50,6 @@ namespace DataTransformationApp {
           }
         }
 
-        public IEnumerable<DataNodeWrapper> FnRefReadChildItemsVandingIndikator379(DataNodeWrapper paramResult373)
-        {
-          // Reads back the value stored under key 374, the id of the lookup above, so the two ids
-          // must stay in step.
-          yield return paramResult373.GetValue(374);
-        }
-
         public IEnumerable<DataNodeWrapper> FnSummarySB381(DataNodeWrapper paramItem0n227)
         {
           IEnumerator<DataNodeWrapper> localE381;
@@ -88,20 +65,6 @@ namespace DataTransformationApp {
               yield return localResult381;
             }
           }
-        }
-
-        public IEnumerable<DataNodeWrapper> FnIf382(DataNodeWrapper paramItem0n227)
-        {
-          DataNodeWrapper localIsNode385;
-          // Mirrors FnIf372 under its own ids (383 and 384), so changes to one branch are not
-          // carried to the other.
-          localIsNode385 = LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.DataType.IsNull(this, 383, FnReadChildItemsVandingIndikatorSB384(paramItem0n227));
-          yield return localIsNode385;
-        }
-
-        public IEnumerable<DataNodeWrapper> FnReadChildItemsVandingIndikatorSB384(DataNodeWrapper paramItem0n227)
-        {
-          yield return paramItem0n227;
         }
 
         public IEnumerable<DataNodeWrapper> FnNewNode387()
