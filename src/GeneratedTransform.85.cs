@@ -9,14 +9,6 @@ namespace DataTransformationApp
 {
   public partial class GeneratedTransform : ExecutableTransform
   {
-    public IEnumerable<DataNodeWrapper> FnIsNull393(DataNodeWrapper paramItem0n227)
-    {
-      // This yields exactly one result, even when the child reader returns no items, because the
-      // whole sequence goes to IsNull.
-      yield return DataType.IsNull(this, 393, FnReadChildItemsSlamIndikator394(paramItem0n227));
-    }
-
-
     public IEnumerable<DataNodeWrapper> FnReadChildItemsVandingIndikator389(DataNodeWrapper paramResult383)
     {
       foreach (DataNodeWrapper tempDataNodeWrapper1 in FnRefReadChildItemsVandingIndikatorSB389(paramResult383))
@@ -35,28 +27,9 @@ namespace DataTransformationApp
       }
     }
 
-    public IEnumerable<DataNodeWrapper> FnRefReadChildItemsSlamIndikator399(DataNodeWrapper paramResult393)
-    {
-      // This always yields a single item, the value stored under id 394, and never an empty
-      // sequence.
-      yield return paramResult393.GetValue(394);
-    }
-
-    public IEnumerable<DataNodeWrapper> FnRefReadChildItemsVandingIndikatorSB389(DataNodeWrapper paramResult383)
-    {
-      yield return paramResult383.GetValue(384);
-    }
-
     public IEnumerable<DataNodeWrapper> FnParamItem0n227(DataNodeWrapper paramItem0n227)
     {
       yield return paramItem0n227;
-    }
-
-    public IEnumerable<DataNodeWrapper> FnConstant397()
-    {
-      // The constant is built fresh on each enumeration and has no parent nodes.
-      yield return DataNodeWrapperExtension.Wrap(new 
-          PrimitiveDataNode((UInt16)2), 397, new DataNodeWrapper[0]);
     }
 
     public IEnumerable<DataNodeWrapper> FnIf393(DataNodeWrapper paramResult393)
