@@ -6,9 +6,7 @@ using System.Xml.XPath;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Diagnostics.CodeAnalysis;
-using LiquidTechnologies.DumpCollectors;
 using LiquidTechnologies.DataMapper.Runtime;
-using LiquidTechnologies.DataMapper.Runtime.Thin;
 
 namespace DataTransformationApp
 {
