@@ -7,7 +7,7 @@ namespace DataTransformationApp
     /// <summary>
     /// Every step is a lazy iterator, and nothing runs until the caller enumerates the result.
     /// </summary>
-    public class GeneratedTransform : ExecutableTransform
+    public partial class GeneratedTransform : ExecutableTransform
     {
         public IEnumerable<DataNodeWrapper> FnReadItemMandat(DataNodeWrapper paramMandat)
         {

@@ -1,0 +1,83 @@
+using System.Collections.Generic;
+using System.Linq;
+using DataTransformationApp;
+using LiquidTechnologies.DataMapper.Runtime;
+using Xunit;
+
+namespace Transform.Tests
+{
+    /// <summary>The public entry points of parts 75, 84, 85, 87 and 98.</summary>
+    public class MirrorEntryPointTests
+    {
+        private static DataNode Node(string name, string type, object data, params DataNode[] children)
+        {
+            var node = new DataNode(name, type, data);
+            foreach (DataNode child in children)
+                node.AddChild(child);
+            return node;
+        }
+
+        [Fact]
+        public void TheConstantRulesYieldOneTrueTaggedWithTheirId()
+        {
+            using (var transform = new GeneratedTransform())
+            {
+                DataNodeWrapper constant = Assert.Single(transform.mrConstantOutData());
+                Assert.True(constant.Unwrap().AsBoolean);
+                Assert.Equal(96, constant.Id);
+            }
+        }
+
+        [Fact]
+        public void ThePassThroughRulesYieldTheRecordTheyAreGiven()
+        {
+            var record = Node("KundeStamkort", "Object", null).AsWrapper(20);
+            using (var transform = new GeneratedTransform())
+                Assert.Same(record, Assert.Single(transform.KundeStrukturStar(record)));
+        }
+
+        [Fact]
+        public void TheNewNodesYieldTheNumberTwo()
+        {
+            using (var transform = new GeneratedTransform())
+                Assert.Equal(2m, Assert.Single(transform.FnNewNode377()).Unwrap().Data);
+        }
+
+        [Fact]
+        public void TheIndicatorCastsGiveTheIndicatorReadAsANumber()
+        {
+            var value = Node("Value", "Object", null,
+                Node("VandingIndikator", "Boolean", true),
+                Node("VandingIndikatorSB", "Boolean", false),
+                Node("SlamIndikator", "Boolean", true)).AsWrapper(375);
+            using (var transform = new GeneratedTransform())
+            {
+                Assert.Equal(1m, Assert.Single(transform.FnValue378(value)).Unwrap().Data);
+                Assert.Equal(0m, Assert.Single(transform.FnReadChildItemsVandingIndikator389(value)).Unwrap().Data);
+                Assert.Equal(1m, Assert.Single(transform.FnIf393(value)).Unwrap().Data);
+            }
+        }
+
+        /// <summary>A transform whose If 372 yields a true, then a null.</summary>
+        private class IfYieldingTrueAndNull : GeneratedTransform
+        {
+            protected override IEnumerable<DataNodeWrapper> FnIf372(DataNodeWrapper paramItem0n227)
+            {
+                yield return Node("", "Boolean", true).AsWrapper(372);
+                yield return Node("", "Null", null).AsWrapper(372);
+            }
+        }
+
+        [Fact]
+        public void TheSummaryGivesTheIfsValuesAsTextAndDropsANull()
+        {
+            var item = Node("Item[0-n]", "Object", null).AsWrapper(227);
+            using (var transform = new IfYieldingTrueAndNull())
+            {
+                DataNodeWrapper summary = Assert.Single(transform.FnSummary371(item));
+                Assert.Equal("String", summary.Unwrap().NodeType);
+                Assert.Equal("true", summary.Unwrap().Data);
+            }
+        }
+    }
+}
