@@ -34,6 +34,12 @@ namespace LiquidTechnologies.DataMapper.Runtime
         {
             return new DataNodeWrapper(Value, id, this);
         }
+
+        /// <summary>The same value as the output of the function of the given id (a constant that a function yields).</summary>
+        public DataNodeWrapper ConvertTo(int id)
+        {
+            return new DataNodeWrapper(Value, id, Parents);
+        }
     }
 
     public static partial class DataNodeWrapperExtension
@@ -47,6 +53,12 @@ namespace LiquidTechnologies.DataMapper.Runtime
         public static DataNodeWrapper Wrap(this DataNode node, int id, params DataNodeWrapper[] parents)
         {
             return node == null ? null : new DataNodeWrapper(node, id, parents);
+        }
+
+        /// <summary>A new text node holding the given value, not yet yielded by any function (id -1).</summary>
+        public static DataNodeWrapper WrapNew(this string value)
+        {
+            return new DataNodeWrapper(new DataNode("", "String", value), -1);
         }
     }
 }
