@@ -32,6 +32,11 @@ namespace DataTransformationApp
 			var FuncResultCol1821 = IterationCol1818.SelectMany(ndItem0n => {var InnerFuncResultCol1819 = ndItem0n.Unwrap().Nodes["Value", "Object"];return DataNodeWrapperExtension.Wrap(InnerFuncResultCol1819, 1817, ndItem0n);});
 			return FuncResultCol1821;
 		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n1818(DataNodeWrapper paramItem0n1698)
+		{
+			yield return paramItem0n1698;
+		}
  
  
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsOpgoerPligtige1822(DataNodeWrapper paramOpgoerelse1552)
@@ -42,6 +47,11 @@ namespace DataTransformationApp
 			// the nodes returned here.
 			var FuncResultCol1825 = IterationCol1823.SelectMany(ndOpgoerelse => {var InnerFuncResultCol1819 = ndOpgoerelse.Unwrap().Nodes["OpgoerPligtige", "Object"];return DataNodeWrapperExtension.Wrap(InnerFuncResultCol1819, 1822, ndOpgoerelse);});
 			return FuncResultCol1825;
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerelse1823(DataNodeWrapper paramOpgoerelse1552)
+		{
+			yield return paramOpgoerelse1552;
 		}
  
  
@@ -54,6 +64,11 @@ namespace DataTransformationApp
 			var FuncResultCol1828 = IterationCol1826.SelectMany(ndOpgoerPligtige => {var InnerFuncResultCol1819 = ndOpgoerPligtige.Unwrap().Nodes["KravPligtEAPct", "Number"];return DataNodeWrapperExtension.Wrap(InnerFuncResultCol1819, 1825, ndOpgoerPligtige);});
 			return FuncResultCol1828;
 		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerPligtige1826(DataNodeWrapper paramOpgoerPligtige1822)
+		{
+			yield return paramOpgoerPligtige1822;
+		}
  
  
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsKravPligtEAPct1828(DataNodeWrapper paramOpgoerPligtige1822)
@@ -63,6 +78,11 @@ namespace DataTransformationApp
 			// used by the "Number" half so the two results stay distinct.
 			var FuncResultCol1833 = IterationCol1829.SelectMany(ndOpgoerPligtige => {var InnerFuncResultCol1819 = ndOpgoerPligtige.Unwrap().Nodes["KravPligtEAPct", "Null"];return DataNodeWrapperExtension.Wrap(InnerFuncResultCol1819, 1828, ndOpgoerPligtige);});
 			return FuncResultCol1833;
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerPligtige1829(DataNodeWrapper paramOpgoerPligtige1822)
+		{
+			yield return paramOpgoerPligtige1822;
 		}
  
  
@@ -74,6 +94,11 @@ namespace DataTransformationApp
 			var FuncResultCol1838 = IterationCol1834.SelectMany(ndOpgoerPligtige => {var InnerFuncResultCol1819 = ndOpgoerPligtige.Unwrap().Nodes["KravPligtEAHa", "Number"];return DataNodeWrapperExtension.Wrap(InnerFuncResultCol1819, 1833, ndOpgoerPligtige);});
 			return FuncResultCol1838;
 		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerPligtige1834(DataNodeWrapper paramOpgoerPligtige1822)
+		{
+			yield return paramOpgoerPligtige1822;
+		}
  
  
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsKravPligtEAHa1836(DataNodeWrapper paramOpgoerPligtige1822)
@@ -81,6 +106,11 @@ namespace DataTransformationApp
 			var IterationCol1837 = FnRefReadChildItemsOpgoerPligtige1837(paramOpgoerPligtige1822);
 			var FuncResultCol1843 = IterationCol1837.SelectMany(ndOpgoerPligtige => {var InnerFuncResultCol1819 = ndOpgoerPligtige.Unwrap().Nodes["KravPligtEAHa", "Null"];return DataNodeWrapperExtension.Wrap(InnerFuncResultCol1819, 1836, ndOpgoerPligtige);});
 			return FuncResultCol1843;
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerPligtige1837(DataNodeWrapper paramOpgoerPligtige1822)
+		{
+			yield return paramOpgoerPligtige1822;
 		}
  
  
@@ -93,6 +123,11 @@ namespace DataTransformationApp
 			var FuncResultCol1843 = IterationCol1842.SelectMany(ndOpgoerPligtige => {var InnerFuncResultCol1819 = ndOpgoerPligtige.Unwrap().Nodes["KravPligtEAHaSB_PilotReduktion", "Number"];return DataNodeWrapperExtension.Wrap(InnerFuncResultCol1819, 1841, ndOpgoerPligtige);});
 			return FuncResultCol1843;
 		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerPligtige1842(DataNodeWrapper paramOpgoerPligtige1822)
+		{
+			yield return paramOpgoerPligtige1822;
+		}
  
  
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsKravPligtEAHaSB_PilotReduktion1844(DataNodeWrapper paramOpgoerPligtige1822)
@@ -100,6 +135,11 @@ namespace DataTransformationApp
 			var IterationCol1845 = FnRefReadChildItemsOpgoerPligtige1845(paramOpgoerPligtige1822);
 			var FuncResultCol1846 = IterationCol1845.SelectMany(ndOpgoerPligtige => {var InnerFuncResultCol1819 = ndOpgoerPligtige.Unwrap().Nodes["KravPligtEAHaSB_PilotReduktion", "Null"];return DataNodeWrapperExtension.Wrap(InnerFuncResultCol1819, 1844, ndOpgoerPligtige);});
 			return FuncResultCol1846;
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerPligtige1845(DataNodeWrapper paramOpgoerPligtige1822)
+		{
+			yield return paramOpgoerPligtige1822;
 		}
  
  
@@ -111,6 +151,11 @@ namespace DataTransformationApp
 			var FuncResultCol1848 = IterationCol1850.SelectMany(ndOpgoerPligtige => {var InnerFuncResultCol1819 = ndOpgoerPligtige.Unwrap().Nodes["KravHusdyrEAPctLav", "Number"];return DataNodeWrapperExtension.Wrap(InnerFuncResultCol1819, 1849, ndOpgoerPligtige);});
 			return FuncResultCol1848;
 		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerPligtige1850(DataNodeWrapper paramOpgoerPligtige1822)
+		{
+			yield return paramOpgoerPligtige1822;
+		}
  
  
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsKravHusdyrEAPctLav1852(DataNodeWrapper paramOpgoerPligtige1822)
@@ -118,6 +163,11 @@ namespace DataTransformationApp
 			var IterationCol1853 = FnRefReadChildItemsOpgoerPligtige1853(paramOpgoerPligtige1822);
 			var FuncResultCol1854 = IterationCol1853.SelectMany(ndOpgoerPligtige => {var InnerFuncResultCol1819 = ndOpgoerPligtige.Unwrap().Nodes["KravHusdyrEAPctLav", "Null"];return DataNodeWrapperExtension.Wrap(InnerFuncResultCol1819, 1852, ndOpgoerPligtige);});
 			return FuncResultCol1854;
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerPligtige1853(DataNodeWrapper paramOpgoerPligtige1822)
+		{
+			yield return paramOpgoerPligtige1822;
 		}
  
  
@@ -127,6 +177,11 @@ namespace DataTransformationApp
 			var FuncResultCol1859 = IterationCol1858.SelectMany(ndOpgoerPligtige => {var InnerFuncResultCol1819 = ndOpgoerPligtige.Unwrap().Nodes["KravHusdyrEAPctHoej", "Number"];return DataNodeWrapperExtension.Wrap(InnerFuncResultCol1819, 1857, ndOpgoerPligtige);});
 			return FuncResultCol1859;
 		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerPligtige1858(DataNodeWrapper paramOpgoerPligtige1822)
+		{
+			yield return paramOpgoerPligtige1822;
+		}
  
  
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsKravHusdyrEAPctHoej1860(DataNodeWrapper paramOpgoerPligtige1822)
@@ -134,6 +189,11 @@ namespace DataTransformationApp
 			var IterationCol1861 = FnRefReadChildItemsOpgoerPligtige1861(paramOpgoerPligtige1822);
 			var FuncResultCol1863 = IterationCol1861.SelectMany(ndOpgoerPligtige => {var InnerFuncResultCol1819 = ndOpgoerPligtige.Unwrap().Nodes["KravHusdyrEAPctHoej", "Null"];return DataNodeWrapperExtension.Wrap(InnerFuncResultCol1819, 1860, ndOpgoerPligtige);});
 			return FuncResultCol1863;
+		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerPligtige1861(DataNodeWrapper paramOpgoerPligtige1822)
+		{
+			yield return paramOpgoerPligtige1822;
 		}
  
  
@@ -145,6 +205,11 @@ namespace DataTransformationApp
 			var FuncResultCol1868 = IterationCol1866.SelectMany(ndOpgoerPligtige => {var InnerFuncResultCol1819 = ndOpgoerPligtige.Unwrap().Nodes["KravHusdyrEAPct", "Number"];return DataNodeWrapperExtension.Wrap(InnerFuncResultCol1819, 1865, ndOpgoerPligtige);});
 			return FuncResultCol1868;
 		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerPligtige1866(DataNodeWrapper paramOpgoerPligtige1822)
+		{
+			yield return paramOpgoerPligtige1822;
+		}
  
  
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsKravHusdyrEAPct1868(DataNodeWrapper paramOpgoerPligtige1822)
@@ -153,5 +218,19 @@ namespace DataTransformationApp
 			var FuncResultCol1873 = IterationCol1869.SelectMany(ndOpgoerPligtige => {var InnerFuncResultCol1819 = ndOpgoerPligtige.Unwrap().Nodes["KravHusdyrEAPct", "Null"];return DataNodeWrapperExtension.Wrap(InnerFuncResultCol1819, 1868, ndOpgoerPligtige);});
 			return FuncResultCol1873;
 		}
+
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerPligtige1869(DataNodeWrapper paramOpgoerPligtige1822)
+		{
+			yield return paramOpgoerPligtige1822;
+		}
+
+		protected virtual IEnumerable<DataNode>[] WriteOpgoerPligtige1822(DataNodeWrapper ndOpgoerPligtige) => new[] {
+			WriteField("KravPligtEAPct", FnReadChildItemsKravPligtEAPct1825(ndOpgoerPligtige), FnReadChildItemsKravPligtEAPct1828(ndOpgoerPligtige)),
+			WriteField("KravPligtEAHa", FnReadChildItemsKravPligtEAHa1833(ndOpgoerPligtige), FnReadChildItemsKravPligtEAHa1836(ndOpgoerPligtige)),
+			WriteField("KravPligtEAHaSB_PilotReduktion", FnReadChildItemsKravPligtEAHaSB_PilotReduktion1841(ndOpgoerPligtige), FnReadChildItemsKravPligtEAHaSB_PilotReduktion1844(ndOpgoerPligtige)),
+			WriteField("KravHusdyrEAPctLav", FnReadChildItemsKravHusdyrEAPctLav1849(ndOpgoerPligtige), FnReadChildItemsKravHusdyrEAPctLav1852(ndOpgoerPligtige)),
+			WriteField("KravHusdyrEAPctHoej", FnReadChildItemsKravHusdyrEAPctHoej1857(ndOpgoerPligtige), FnReadChildItemsKravHusdyrEAPctHoej1860(ndOpgoerPligtige)),
+			WriteField("KravHusdyrEAPct", FnReadChildItemsKravHusdyrEAPct1865(ndOpgoerPligtige), FnReadChildItemsKravHusdyrEAPct1868(ndOpgoerPligtige)),
+		};
 	}
 }
