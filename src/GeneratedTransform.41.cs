@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using LiquidTechnologies.DataMapper.Runtime;
 using LiquidTechnologies.DataMapper.Runtime.Xml;
-using LiquidTechnologies.DataMapper.Runtime.FileNodes;
-using LiquidTechnologies.DataMapper.Runtime.RegularExpressions;
 
 namespace DataTransformationApp
 {

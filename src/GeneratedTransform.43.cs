@@ -10,18 +10,15 @@ namespace DataTransformationApp
         // Translated from: RefReadChildItems
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerPligtige2073(DataNodeWrapper paramOpgoerPligtige1822)
         {
-            // Yields only index 1 of the parameter wrapper. Nothing shown here calls this method;
-            // the EAOgAlternativer reader uses the index-2 variant below instead.
-            yield return paramOpgoerPligtige1822[1];
+            // Yields the record itself, for the Number reader of EAOgAlternativer (2072).
+            yield return paramOpgoerPligtige1822;
         }
 
         // Translated from: ReadChildItems
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsEAOgAlternativer2075(DataNodeWrapper paramOpgoerPligtige1822)
         {
-            // Reads the wrapped node at index 2 of the parameter, not index 1 as the method above
-            // does, and collects its EAOgAlternativer children of kind "Null". Every field reader
-            // in this file goes through this method, so changing the index or the name pair here
-            // moves all of them. The number 2075 passed to Wrap tags each result with this step.
+            // Collects the record's EAOgAlternativer children of kind "Null". The number 2075
+            // passed to Wrap tags each result with this step.
             return this.FnRefReadChildItemsOpgoerPligtige2076(paramOpgoerPligtige1822).SelectMany(ndOpgoerPligtige => ndOpgoerPligtige.Unwrap().Nodes[new string[] {"EAOgAlternativer", "Null"}].Wrap(2075, ndOpgoerPligtige));
         }
 
@@ -29,9 +26,7 @@ namespace DataTransformationApp
         // Translated from: RefReadChildItems
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerPligtige2076(DataNodeWrapper paramOpgoerPligtige1822)
         {
-            // Index 2 is the slot the EAOgAlternativer lookup reads from. If that slot does not
-            // hold the expected node, every field reader in this file yields nothing.
-            yield return paramOpgoerPligtige1822[2];
+            yield return paramOpgoerPligtige1822;
         }
 
         // Original formula: ConstantR(0)
@@ -44,7 +39,7 @@ namespace DataTransformationApp
             yield return DataNodeWrapper.Invalid;
         }
 
-        // Original formula: $(.EAOgAlternativer).KravFraOpsparing
+        // Original formula: $(.).KravFraOpsparing
         // Translated from: ReadChildItems
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsKravFraOpsparing2080(DataNodeWrapper paramOpgoerPligtige1822)
         {
@@ -54,17 +49,14 @@ namespace DataTransformationApp
             return this.FnRefReadChildItemsOpgoerPligtige2081(paramOpgoerPligtige1822).SelectMany(ndOpgoerPligtige => ndOpgoerPligtige.Unwrap().Nodes[new string[] {"KravFraOpsparing", "Number"}].Wrap(2080, ndOpgoerPligtige));
         }
 
-        // Original formula: ref(Opgoerpligtige=.EAOgAlternativer)
+        // Original formula: ref(Opgoerpligtige=.)
         // Translated from: RefReadChildItems
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerPligtige2081(DataNodeWrapper paramOpgoerPligtige1822)
         {
-            // The records are produced lazily. Each enumeration repeats the whole EAOgAlternativer
-            // lookup, so enumerating several readers walks the same group once for each reader.
-            foreach (var ndEAOgAlternativer in this.FnReadChildItemsEAOgAlternativer2075(paramOpgoerPligtige1822))
-                yield return ndEAOgAlternativer;
+            yield return paramOpgoerPligtige1822;
         }
 
-        // Original formula: $(.EAOgAlternativer).KravFraOpsparing
+        // Original formula: $(.).KravFraOpsparing
         // Translated from: ReadChildItems
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsKravFraOpsparing2083(DataNodeWrapper paramOpgoerPligtige1822)
         {
@@ -74,14 +66,13 @@ namespace DataTransformationApp
             return this.FnRefReadChildItemsOpgoerPligtige2084(paramOpgoerPligtige1822).SelectMany(ndOpgoerPligtige => ndOpgoerPligtige.Unwrap().Nodes[new string[] {"KravFraOpsparing", "Null"}].Wrap(2083, ndOpgoerPligtige));
         }
 
-        // Original formula: ref(Opgoerpligtige=.EAOgAlternativer)
+        // Original formula: ref(Opgoerpligtige=.)
         // Translated from: RefReadChildItems
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerPligtige2084(DataNodeWrapper paramOpgoerPligtige1822)
         {
             // This is identical to the other ref wrappers in the file. Each reader keeps its own
             // copy so that it can be overridden separately.
-            foreach (var ndEAOgAlternativer in this.FnReadChildItemsEAOgAlternativer2075(paramOpgoerPligtige1822))
-                yield return ndEAOgAlternativer;
+            yield return paramOpgoerPligtige1822;
         }
 
         // Original formula: ConstantR(0)
@@ -93,7 +84,7 @@ namespace DataTransformationApp
             yield return DataNodeWrapper.Invalid;
         }
 
-        // Original formula: $(.EAOgAlternativer).KravFraOpsparingNy
+        // Original formula: $(.).KravFraOpsparingNy
         // Translated from: ReadChildItems
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsKravFraOpsparingNy2088(DataNodeWrapper paramOpgoerPligtige1822)
         {
@@ -102,15 +93,14 @@ namespace DataTransformationApp
             return this.FnRefReadChildItemsOpgoerPligtige2089(paramOpgoerPligtige1822).SelectMany(ndOpgoerPligtige => ndOpgoerPligtige.Unwrap().Nodes[new string[] {"KravFraOpsparingNy", "Number"}].Wrap(2088, ndOpgoerPligtige));
         }
 
-        // Original formula: ref(Opgoerpligtige=.EAOgAlternativer)
+        // Original formula: ref(Opgoerpligtige=.)
         // Translated from: RefReadChildItems
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerPligtige2089(DataNodeWrapper paramOpgoerPligtige1822)
         {
-            foreach (var ndEAOgAlternativer in this.FnReadChildItemsEAOgAlternativer2075(paramOpgoerPligtige1822))
-                yield return ndEAOgAlternativer;
+            yield return paramOpgoerPligtige1822;
         }
 
-        // Original formula: $(.EAOgAlternativer).KravFraOpsparingNy
+        // Original formula: $(.).KravFraOpsparingNy
         // Translated from: ReadChildItems
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsKravFraOpsparingNy2091(DataNodeWrapper paramOpgoerPligtige1822)
         {
@@ -119,12 +109,11 @@ namespace DataTransformationApp
             return this.FnRefReadChildItemsOpgoerPligtige2092(paramOpgoerPligtige1822).SelectMany(ndOpgoerPligtige => ndOpgoerPligtige.Unwrap().Nodes[new string[] {"KravFraOpsparingNy", "Null"}].Wrap(2091, ndOpgoerPligtige));
         }
 
-        // Original formula: ref(Opgoerpligtige=.EAOgAlternativer)
+        // Original formula: ref(Opgoerpligtige=.)
         // Translated from: RefReadChildItems
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerPligtige2092(DataNodeWrapper paramOpgoerPligtige1822)
         {
-            foreach (var ndEAOgAlternativer in this.FnReadChildItemsEAOgAlternativer2075(paramOpgoerPligtige1822))
-                yield return ndEAOgAlternativer;
+            yield return paramOpgoerPligtige1822;
         }
 
         // Original formula: ConstantR(0)
@@ -136,7 +125,7 @@ namespace DataTransformationApp
             yield return DataNodeWrapper.Invalid;
         }
 
-        // Original formula: $(.EAOgAlternativer).KravFraOpsparingSB
+        // Original formula: $(.).KravFraOpsparingSB
         // Translated from: ReadChildItems
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsKravFraOpsparingSB2096(DataNodeWrapper paramOpgoerPligtige1822)
         {
@@ -144,15 +133,14 @@ namespace DataTransformationApp
             return this.FnRefReadChildItemsOpgoerPligtige2097(paramOpgoerPligtige1822).SelectMany(ndOpgoerPligtige => ndOpgoerPligtige.Unwrap().Nodes[new string[] {"KravFraOpsparingSB", "Number"}].Wrap(2096, ndOpgoerPligtige));
         }
 
-        // Original formula: ref(Opgoerpligtige=.EAOgAlternativer)
+        // Original formula: ref(Opgoerpligtige=.)
         // Translated from: RefReadChildItems
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerPligtige2097(DataNodeWrapper paramOpgoerPligtige1822)
         {
-            foreach (var ndEAOgAlternativer in this.FnReadChildItemsEAOgAlternativer2075(paramOpgoerPligtige1822))
-                yield return ndEAOgAlternativer;
+            yield return paramOpgoerPligtige1822;
         }
 
-        // Original formula: $(.EAOgAlternativer).KravFraOpsparingSB
+        // Original formula: $(.).KravFraOpsparingSB
         // Translated from: ReadChildItems
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsKravFraOpsparingSB2099(DataNodeWrapper paramOpgoerPligtige1822)
         {
@@ -160,12 +148,11 @@ namespace DataTransformationApp
             return this.FnRefReadChildItemsOpgoerPligtige2100(paramOpgoerPligtige1822).SelectMany(ndOpgoerPligtige => ndOpgoerPligtige.Unwrap().Nodes[new string[] {"KravFraOpsparingSB", "Null"}].Wrap(2099, ndOpgoerPligtige));
         }
 
-        // Original formula: ref(Opgoerpligtige=.EAOgAlternativer)
+        // Original formula: ref(Opgoerpligtige=.)
         // Translated from: RefReadChildItems
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerPligtige2100(DataNodeWrapper paramOpgoerPligtige1822)
         {
-            foreach (var ndEAOgAlternativer in this.FnReadChildItemsEAOgAlternativer2075(paramOpgoerPligtige1822))
-                yield return ndEAOgAlternativer;
+            yield return paramOpgoerPligtige1822;
         }
 
         // Original formula: ConstantR(0)
@@ -176,24 +163,22 @@ namespace DataTransformationApp
             yield return DataNodeWrapper.Invalid;
         }
 
-        // Original formula: $(.EAOgAlternativer).Resultat
+        // Original formula: $(.).Resultat
         // Translated from: ReadChildItems
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsResultat2104(DataNodeWrapper paramOpgoerPligtige1822)
         {
-            // Reads Resultat in its numeric form. When several EAOgAlternativer groups exist,
-            // SelectMany concatenates their values in document order.
+            // Reads Resultat in its numeric form.
             return this.FnRefReadChildItemsOpgoerPligtige2105(paramOpgoerPligtige1822).SelectMany(ndOpgoerPligtige => ndOpgoerPligtige.Unwrap().Nodes[new string[] {"Resultat", "Number"}].Wrap(2104, ndOpgoerPligtige));
         }
 
-        // Original formula: ref(Opgoerpligtige=.EAOgAlternativer)
+        // Original formula: ref(Opgoerpligtige=.)
         // Translated from: RefReadChildItems
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerPligtige2105(DataNodeWrapper paramOpgoerPligtige1822)
         {
-            foreach (var ndEAOgAlternativer in this.FnReadChildItemsEAOgAlternativer2075(paramOpgoerPligtige1822))
-                yield return ndEAOgAlternativer;
+            yield return paramOpgoerPligtige1822;
         }
 
-        // Original formula: $(.EAOgAlternativer).Resultat
+        // Original formula: $(.).Resultat
         // Translated from: ReadChildItems
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsResultat2107(DataNodeWrapper paramOpgoerPligtige1822)
         {
@@ -201,12 +186,11 @@ namespace DataTransformationApp
             return this.FnRefReadChildItemsOpgoerPligtige2108(paramOpgoerPligtige1822).SelectMany(ndOpgoerPligtige => ndOpgoerPligtige.Unwrap().Nodes[new string[] {"Resultat", "Null"}].Wrap(2107, ndOpgoerPligtige));
         }
 
-        // Original formula: ref(Opgoerpligtige=.EAOgAlternativer)
+        // Original formula: ref(Opgoerpligtige=.)
         // Translated from: RefReadChildItems
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerPligtige2108(DataNodeWrapper paramOpgoerPligtige1822)
         {
-            foreach (var ndEAOgAlternativer in this.FnReadChildItemsEAOgAlternativer2075(paramOpgoerPligtige1822))
-                yield return ndEAOgAlternativer;
+            yield return paramOpgoerPligtige1822;
         }
 
         // Original formula: ConstantR(0)
@@ -217,7 +201,7 @@ namespace DataTransformationApp
             yield return DataNodeWrapper.Invalid;
         }
 
-        // Original formula: $(.EAOgAlternativer).Kvotetraek
+        // Original formula: $(.).Kvotetraek
         // Translated from: ReadChildItems
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsKvotetraek2112(DataNodeWrapper paramOpgoerPligtige1822)
         {
@@ -225,15 +209,14 @@ namespace DataTransformationApp
             return this.FnRefReadChildItemsOpgoerPligtige2113(paramOpgoerPligtige1822).SelectMany(ndOpgoerPligtige => ndOpgoerPligtige.Unwrap().Nodes[new string[] {"Kvotetraek", "Number"}].Wrap(2112, ndOpgoerPligtige));
         }
 
-        // Original formula: ref(Opgoerpligtige=.EAOgAlternativer)
+        // Original formula: ref(Opgoerpligtige=.)
         // Translated from: RefReadChildItems
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerPligtige2113(DataNodeWrapper paramOpgoerPligtige1822)
         {
-            foreach (var ndEAOgAlternativer in this.FnReadChildItemsEAOgAlternativer2075(paramOpgoerPligtige1822))
-                yield return ndEAOgAlternativer;
+            yield return paramOpgoerPligtige1822;
         }
 
-        // Original formula: $(.EAOgAlternativer).Kvotetraek
+        // Original formula: $(.).Kvotetraek
         // Translated from: ReadChildItems
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsKvotetraek2115(DataNodeWrapper paramOpgoerPligtige1822)
         {
@@ -241,12 +224,11 @@ namespace DataTransformationApp
             return this.FnRefReadChildItemsOpgoerPligtige2116(paramOpgoerPligtige1822).SelectMany(ndOpgoerPligtige => ndOpgoerPligtige.Unwrap().Nodes[new string[] {"Kvotetraek", "Null"}].Wrap(2115, ndOpgoerPligtige));
         }
 
-        // Original formula: ref(Opgoerpligtige=.EAOgAlternativer)
+        // Original formula: ref(Opgoerpligtige=.)
         // Translated from: RefReadChildItems
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerPligtige2116(DataNodeWrapper paramOpgoerPligtige1822)
         {
-            foreach (var ndEAOgAlternativer in this.FnReadChildItemsEAOgAlternativer2075(paramOpgoerPligtige1822))
-                yield return ndEAOgAlternativer;
+            yield return paramOpgoerPligtige1822;
         }
 
         // Original formula: ConstantR(0)
@@ -257,7 +239,7 @@ namespace DataTransformationApp
             yield return DataNodeWrapper.Invalid;
         }
 
-        // Original formula: $(.EAOgAlternativer).Overskud
+        // Original formula: $(.).Overskud
         // Translated from: ReadChildItems
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsOverskud2120(DataNodeWrapper paramOpgoerPligtige1822)
         {
@@ -265,15 +247,14 @@ namespace DataTransformationApp
             return this.FnRefReadChildItemsOpgoerPligtige2121(paramOpgoerPligtige1822).SelectMany(ndOpgoerPligtige => ndOpgoerPligtige.Unwrap().Nodes[new string[] {"Overskud", "Number"}].Wrap(2120, ndOpgoerPligtige));
         }
 
-        // Original formula: ref(Opgoerpligtige=.EAOgAlternativer)
+        // Original formula: ref(Opgoerpligtige=.)
         // Translated from: RefReadChildItems
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerPligtige2121(DataNodeWrapper paramOpgoerPligtige1822)
         {
-            foreach (var ndEAOgAlternativer in this.FnReadChildItemsEAOgAlternativer2075(paramOpgoerPligtige1822))
-                yield return ndEAOgAlternativer;
+            yield return paramOpgoerPligtige1822;
         }
 
-        // Original formula: $(.EAOgAlternativer).Overskud
+        // Original formula: $(.).Overskud
         // Translated from: ReadChildItems
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsOverskud2123(DataNodeWrapper paramOpgoerPligtige1822)
         {
@@ -281,12 +262,11 @@ namespace DataTransformationApp
             return this.FnRefReadChildItemsOpgoerPligtige2124(paramOpgoerPligtige1822).SelectMany(ndOpgoerPligtige => ndOpgoerPligtige.Unwrap().Nodes[new string[] {"Overskud", "Null"}].Wrap(2123, ndOpgoerPligtige));
         }
 
-        // Original formula: ref(Opgoerpligtige=.EAOgAlternativer)
+        // Original formula: ref(Opgoerpligtige=.)
         // Translated from: RefReadChildItems
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerPligtige2124(DataNodeWrapper paramOpgoerPligtige1822)
         {
-            foreach (var ndEAOgAlternativer in this.FnReadChildItemsEAOgAlternativer2075(paramOpgoerPligtige1822))
-                yield return ndEAOgAlternativer;
+            yield return paramOpgoerPligtige1822;
         }
 
         // Original formula: ConstantR(0)
@@ -297,7 +277,7 @@ namespace DataTransformationApp
             yield return DataNodeWrapper.Invalid;
         }
 
-        // Original formula: $(.EAOgAlternativer).OverskudSB
+        // Original formula: $(.).OverskudSB
         // Translated from: ReadChildItems
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsOverskudSB2128(DataNodeWrapper paramOpgoerPligtige1822)
         {
@@ -305,15 +285,14 @@ namespace DataTransformationApp
             return this.FnRefReadChildItemsOpgoerPligtige2129(paramOpgoerPligtige1822).SelectMany(ndOpgoerPligtige => ndOpgoerPligtige.Unwrap().Nodes[new string[] {"OverskudSB", "Number"}].Wrap(2128, ndOpgoerPligtige));
         }
 
-        // Original formula: ref(Opgoerpligtige=.EAOgAlternativer)
+        // Original formula: ref(Opgoerpligtige=.)
         // Translated from: RefReadChildItems
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerPligtige2129(DataNodeWrapper paramOpgoerPligtige1822)
         {
-            foreach (var ndEAOgAlternativer in this.FnReadChildItemsEAOgAlternativer2075(paramOpgoerPligtige1822))
-                yield return ndEAOgAlternativer;
+            yield return paramOpgoerPligtige1822;
         }
 
-        // Original formula: $(.EAOgAlternativer).OverskudSB
+        // Original formula: $(.).OverskudSB
         // Translated from: ReadChildItems
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsOverskudSB2131(DataNodeWrapper paramOpgoerPligtige1822)
         {

@@ -27,6 +27,11 @@ namespace DataTransformationApp
             });
         }
 
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2356(DataNodeWrapper paramPligtigeEASum2232)
+        {
+            yield return paramPligtigeEASum2232;
+        }
+
         /// <summary>
         /// Null counterpart of the reader above: yields a node only where the fallow value is
         /// present as an explicit null, tagged 2358.
@@ -38,6 +43,11 @@ namespace DataTransformationApp
                 IDataNodeCol nodes = DataNodeWrapperExtension.Unwrap(ndPligtigeEASum).Nodes[new string[] { "PligtHusdyrEA_IndbOmregnEA_Brak", "Null" }];
                 return DataNodeWrapperExtension.Wrap((IEnumerable<DataNode>)nodes, 2358, new DataNodeWrapper[] { ndPligtigeEASum });
             });
+        }
+
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2359(DataNodeWrapper paramPligtigeEASum2232)
+        {
+            yield return paramPligtigeEASum2232;
         }
 
         /// <summary>
@@ -53,6 +63,11 @@ namespace DataTransformationApp
             });
         }
 
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2364(DataNodeWrapper paramPligtigeEASum2232)
+        {
+            yield return paramPligtigeEASum2232;
+        }
+
         /// <summary>
         /// Explicit-null form of the watercourse fallow value, tagged 2366.
         /// </summary>
@@ -63,6 +78,11 @@ namespace DataTransformationApp
                 IDataNodeCol nodes = DataNodeWrapperExtension.Unwrap(ndPligtigeEASum).Nodes[new string[] { "PligtHusdyrEA_IndbOmregnEA_BrakVandloeb", "Null" }];
                 return DataNodeWrapperExtension.Wrap((IEnumerable<DataNode>)nodes, 2366, new DataNodeWrapper[] { ndPligtigeEASum });
             });
+        }
+
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2367(DataNodeWrapper paramPligtigeEASum2232)
+        {
+            yield return paramPligtigeEASum2232;
         }
 
         /// <summary>
@@ -78,6 +98,11 @@ namespace DataTransformationApp
             });
         }
 
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2372(DataNodeWrapper paramPligtigeEASum2232)
+        {
+            yield return paramPligtigeEASum2232;
+        }
+
         /// <summary>
         /// Explicit-null form of the precision farming value, tagged 2374.
         /// </summary>
@@ -88,6 +113,11 @@ namespace DataTransformationApp
                 IDataNodeCol nodes = DataNodeWrapperExtension.Unwrap(ndPligtigeEASum).Nodes[new string[] { "PligtHusdyrEA_IndbOmregnEA_PraecisLandbrug", "Null" }];
                 return DataNodeWrapperExtension.Wrap((IEnumerable<DataNode>)nodes, 2374, new DataNodeWrapper[] { ndPligtigeEASum });
             });
+        }
+
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2375(DataNodeWrapper paramPligtigeEASum2232)
+        {
+            yield return paramPligtigeEASum2232;
         }
 
         /// <summary>
@@ -103,6 +133,11 @@ namespace DataTransformationApp
             });
         }
 
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2380(DataNodeWrapper paramPligtigeEASum2232)
+        {
+            yield return paramPligtigeEASum2232;
+        }
+
         /// <summary>
         /// Explicit-null form of the catch-crop control value, tagged 2382.
         /// </summary>
@@ -113,6 +148,11 @@ namespace DataTransformationApp
                 IDataNodeCol nodes = DataNodeWrapperExtension.Unwrap(ndPligtigeEASum).Nodes[new string[] { "PligtHusdyrEA_Kontrol_EfterAfgroeder", "Null" }];
                 return DataNodeWrapperExtension.Wrap((IEnumerable<DataNode>)nodes, 2382, new DataNodeWrapper[] { ndPligtigeEASum });
             });
+        }
+
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2383(DataNodeWrapper paramPligtigeEASum2232)
+        {
+            yield return paramPligtigeEASum2232;
         }
 
         /// <summary>
@@ -128,6 +168,11 @@ namespace DataTransformationApp
             });
         }
 
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2388(DataNodeWrapper paramPligtigeEASum2232)
+        {
+            yield return paramPligtigeEASum2232;
+        }
+
         /// <summary>
         /// Explicit-null form of the "EfterAfgroederNFiks" control value, tagged 2390.
         /// </summary>
@@ -138,6 +183,11 @@ namespace DataTransformationApp
                 IDataNodeCol nodes = DataNodeWrapperExtension.Unwrap(ndPligtigeEASum).Nodes[new string[] { "PligtHusdyrEA_Kontrol_EfterAfgroederNFiks", "Null" }];
                 return DataNodeWrapperExtension.Wrap((IEnumerable<DataNode>)nodes, 2390, new DataNodeWrapper[] { ndPligtigeEASum });
             });
+        }
+
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2391(DataNodeWrapper paramPligtigeEASum2232)
+        {
+            yield return paramPligtigeEASum2232;
         }
 
         /// <summary>
@@ -153,6 +203,11 @@ namespace DataTransformationApp
             });
         }
 
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2396(DataNodeWrapper paramPligtigeEASum2232)
+        {
+            yield return paramPligtigeEASum2232;
+        }
+
         /// <summary>
         /// Explicit-null form of the "EfterAfgroederTidlig" control value, tagged 2398.
         /// </summary>
@@ -163,6 +218,11 @@ namespace DataTransformationApp
                 IDataNodeCol nodes = DataNodeWrapperExtension.Unwrap(ndPligtigeEASum).Nodes[new string[] { "PligtHusdyrEA_Kontrol_EfterAfgroederTidlig", "Null" }];
                 return DataNodeWrapperExtension.Wrap((IEnumerable<DataNode>)nodes, 2398, new DataNodeWrapper[] { ndPligtigeEASum });
             });
+        }
+
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2399(DataNodeWrapper paramPligtigeEASum2232)
+        {
+            yield return paramPligtigeEASum2232;
         }
 
         /// <summary>
@@ -178,6 +238,11 @@ namespace DataTransformationApp
             });
         }
 
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2404(DataNodeWrapper paramPligtigeEASum2232)
+        {
+            yield return paramPligtigeEASum2232;
+        }
+
         /// <summary>
         /// Explicit-null form of the energy crop control value, tagged 2406.
         /// </summary>
@@ -188,6 +253,11 @@ namespace DataTransformationApp
                 IDataNodeCol nodes = DataNodeWrapperExtension.Unwrap(ndPligtigeEASum).Nodes[new string[] { "PligtHusdyrEA_Kontrol_EnergiAfgroeder", "Null" }];
                 return DataNodeWrapperExtension.Wrap((IEnumerable<DataNode>)nodes, 2406, new DataNodeWrapper[] { ndPligtigeEASum });
             });
+        }
+
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2407(DataNodeWrapper paramPligtigeEASum2232)
+        {
+            yield return paramPligtigeEASum2232;
         }
     }
 }

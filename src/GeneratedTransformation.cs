@@ -8,6 +8,8 @@ using LiquidTechnologies.DataMapper.Runtime.CSharp;
 namespace DataTransformationApp {
 public partial class GeneratedTransform : ExecutableTransform {
 
+// The value whose cast failed in the latest null test (FnIsNull2028); null when none failed.
+DataNodeWrapper basFn00CastErr;
 
 protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsKoebtEA1984(DataNodeWrapper paramKoebtEA1977) {
 IDataNodeCol koebtEA2011 = paramKoebtEA1977.Unwrap().Nodes["KoebtEA"];
@@ -19,6 +21,13 @@ if(ndKoebtEA != null) {
 yield return ndKoebtEA.Wrap(1984, paramKoebtEA1977);
 }
 }
+}
+
+
+protected virtual IEnumerable<DataNodeWrapper> FnConstant1984() {
+{
+// The value FnIsNull1982 gives for a KoebtEA that holds no value: true, which FnIf1981 reads as null.
+yield return true.AsDataNodeWrapper(1984);}
 }
 
 

@@ -27,6 +27,16 @@ namespace LiquidTechnologies.DataMapper.Runtime
 
         protected ParameterCollection Parameters { get; private set; }
 
+        /// <summary>The output document that the nodes this transform makes belong to.</summary>
+        protected DataNode doc { get; } = new DataNode("", "Document", null);
+
+        /// <summary>The node bound under the given id: the one that function yielded last (none where it has yielded none).</summary>
+        protected IDataNodeCol RefReadFrom(int id)
+        {
+            DataNodeWrapper bound = DataNodeWrapper.BoundTo(id);
+            return new DataNodeCol(bound == null ? new DataNode[0] : new[] { bound.Value });
+        }
+
         public virtual void Init(ParameterCollection parameters)
         {
             Parameters = parameters;
