@@ -37,6 +37,7 @@ namespace DataTransformationApp
         protected virtual IEnumerable<DataNode>[] WriteGKEA20234(DataNodeWrapper ndGKEA2023) => new[] {
             WriteRecord("Ansoeger", FnReadChildItemsAnsoeger17(ndGKEA2023), WriteAnsoeger17),
             WriteField("DatakildeVersion_003", FnReadChildItemsDatakildeVersion_0039(ndGKEA2023), FnReadChildItemsDatakildeVersion_00312(ndGKEA2023)),
+            WriteRecord("Kontrol", FnReadChildItemsKontrol2229(ndGKEA2023), WriteKontrol2229),
         };
 
         protected virtual IEnumerable<DataNode>[] WriteAnsoeger17(DataNodeWrapper ndAnsoeger) => new[] {

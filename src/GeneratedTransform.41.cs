@@ -17,9 +17,9 @@ namespace DataTransformationApp
 
 		#region Functoid 'R1' : Read
 		/// <summary>
-		/// This enumerates the children of the record passed in and tags each one with the path
-		/// PligtHusdyrEAALTIndberetSB/Null and id 1930. Every other per-field reader in this class
-		/// starts from this sequence, so changing it changes all of them.
+		/// This reads the record passed in, as a reference to it reads it from the source, and tags
+		/// it with the path PligtHusdyrEAALTIndberetSB/Null and id 1930. Every other per-field reader
+		/// in this class starts from this sequence, so changing it changes all of them.
 		/// </summary>
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerPligtige1930 (DataNodeWrapper paramOpgoerPligtige1822)
 		{
@@ -302,6 +302,14 @@ namespace DataTransformationApp
 		}
 		#endregion
 
+		#endregion
+
+		#region Writer
+		protected virtual IEnumerable<DataNode>[] WriteKoebtEA1977(DataNodeWrapper ndKoebtEA) => new[] {
+			WriteField("EAKoebSalgIndikator", FnIf1981(ndKoebtEA)),
+			WriteRecord("EAKoebSalgSamling", FnReadChildItemsEAKoebSalgSamling1989(ndKoebtEA), WriteEAKoebSalgSamling1989),
+			WriteField("SumKoebSalgAreal", FnReadChildItemsSumKoebSalgAreal2064(ndKoebtEA), FnReadChildItemsSumKoebSalgAreal2067(ndKoebtEA), FnConstant2070()),
+		};
 		#endregion
 	}
 }

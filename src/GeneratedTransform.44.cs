@@ -191,5 +191,18 @@ public partial class GeneratedTransform : ExecutableTransform
     protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsEA_NFiks2190(DataNodeWrapper paramOpgoerEASum2136) =>
         FnRefReadChildItemsOpgoerEASum2191(paramOpgoerEASum2136).SelectMany(ndOpgoerEASum => ndOpgoerEASum.Unwrap().Nodes["EA_NFiks", "Null"].Wrap(2190, ndOpgoerEASum));
 
+    protected virtual IEnumerable<DataNode>[] WriteOpgoerEASum2136(DataNodeWrapper ndOpgoerEASum) => new[] {
+        WriteField("EAIndberetUdloestEftervirk", FnReadChildItemsEAIndberetUdloestEftervirk2139(ndOpgoerEASum), FnReadChildItemsEAIndberetUdloestEftervirk2142(ndOpgoerEASum), FnConstant2145()),
+        WriteField("NKvoteFradragKg", FnReadChildItemsNKvoteFradragKg2147(ndOpgoerEASum), FnReadChildItemsNKvoteFradragKg2150(ndOpgoerEASum), FnConstant2153()),
+        WriteField("NKvoteFradragKgSB", FnReadChildItemsNKvoteFradragKgSB2155(ndOpgoerEASum), FnReadChildItemsNKvoteFradragKgSB2158(ndOpgoerEASum), FnConstant2161()),
+        WriteField("NKvoteFradragEAAltValgtKg", FnReadChildItemsNKvoteFradragEAAltValgtKg2163(ndOpgoerEASum), FnReadChildItemsNKvoteFradragEAAltValgtKg2166(ndOpgoerEASum), FnConstant2169()),
+        WriteField("EAogEA_Tidlige", FnReadChildItemsEAogEA_Tidlige2171(ndOpgoerEASum), FnReadChildItemsEAogEA_Tidlige2174(ndOpgoerEASum), FnConstant2177()),
+        WriteField("EAogEA_TidligeSB", FnReadChildItemsEAogEA_TidligeSB2179(ndOpgoerEASum), FnReadChildItemsEAogEA_TidligeSB2182(ndOpgoerEASum), FnConstant2185()),
+        WriteField("EA_NFiks", FnReadChildItemsEA_NFiks2187(ndOpgoerEASum), FnReadChildItemsEA_NFiks2190(ndOpgoerEASum), FnConstant2193()),
+        WriteField("EA_NFiksSB", FnReadChildItemsEA_NFiksSB2195(ndOpgoerEASum), FnReadChildItemsEA_NFiksSB2198(ndOpgoerEASum), FnConstant2201()),
+        WriteField("PraecisTeknologiIndikator", FnIf2204(ndOpgoerEASum)),
+        WriteField("PraecisTeknologiIndikatorSB", FnIf2213(ndOpgoerEASum)),
+    };
+
 }
 }

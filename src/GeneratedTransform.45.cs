@@ -654,5 +654,34 @@ namespace DataTransformationApp
 				yield return _yieldReturnCurrentRes2226;
 			}
 		}
+
+		protected virtual IEnumerable<DataNode>[] WriteKontrol2229(DataNodeWrapper ndKontrol) => new[] {
+			WriteRecord("PligtigeEASum", FnReadChildItemsPligtigeEASum2232(ndKontrol), WritePligtigeEASum2232),
+		};
+
+		protected virtual IEnumerable<DataNode>[] WritePligtigeEASum2232(DataNodeWrapper ndPligtigeEASum) => new[] {
+			WriteField("PligtHusdyrEA_Indb_EfterAfgroeder", FnReadChildItemsPligtHusdyrEA_Indb_EfterAfgroeder2235(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_Indb_EfterAfgroeder2238(ndPligtigeEASum), FnConstant2241()),
+			WriteField("PligtHusdyrEA_Indb_EfterAfgroederNFiks", FnReadChildItemsPligtHusdyrEA_Indb_EfterAfgroederNFiks2243(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_Indb_EfterAfgroederNFiks2246(ndPligtigeEASum), FnConstant2249()),
+			WriteField("PligtHusdyrEA_Indb_EfterAfgroederTidlig", FnReadChildItemsPligtHusdyrEA_Indb_EfterAfgroederTidlig2251(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_Indb_EfterAfgroederTidlig2254(ndPligtigeEASum), FnConstant2257()),
+			WriteField("PligtHusdyrEA_Indb_EnergiAfgroeder", FnReadChildItemsPligtHusdyrEA_Indb_EnergiAfgroeder2259(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_Indb_EnergiAfgroeder2262(ndPligtigeEASum), FnConstant2265()),
+			WriteField("PligtHusdyrEA_Indb_MellemAfgroeder", FnReadChildItemsPligtHusdyrEA_Indb_MellemAfgroeder2267(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_Indb_MellemAfgroeder2270(ndPligtigeEASum), FnConstant2273()),
+			WriteField("PligtHusdyrEA_Indb_TidligSaaning", FnReadChildItemsPligtHusdyrEA_Indb_TidligSaaning2275(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_Indb_TidligSaaning2278(ndPligtigeEASum), FnConstant2281()),
+			WriteField("PligtHusdyrEA_Indb_Brak", FnReadChildItemsPligtHusdyrEA_Indb_Brak2283(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_Indb_Brak2286(ndPligtigeEASum), FnConstant2289()),
+			WriteField("PligtHusdyrEA_Indb_BrakVandloeb", FnReadChildItemsPligtHusdyrEA_Indb_BrakVandloeb2291(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_Indb_BrakVandloeb2294(ndPligtigeEASum), FnConstant2297()),
+			WriteField("PligtHusdyrEA_Indb_PraecisLandbrug", FnReadChildItemsPligtHusdyrEA_Indb_PraecisLandbrug2299(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_Indb_PraecisLandbrug2302(ndPligtigeEASum), FnConstant2305()),
+			WriteField("PligtHusdyrEA_IndbOmregnEA_EfterAfgroeder", FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_EfterAfgroeder2307(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_EfterAfgroeder2310(ndPligtigeEASum), FnConstant2313()),
+			WriteField("PligtHusdyrEA_IndbOmregnEA_EfterAfgroederNFiks", FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_EfterAfgroederNFiks2315(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_EfterAfgroederNFiks2318(ndPligtigeEASum), FnConstant2321()),
+			WriteField("PligtHusdyrEA_IndbOmregnEA_EfterAfgroederTidlig", FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_EfterAfgroederTidlig2323(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_EfterAfgroederTidlig2326(ndPligtigeEASum), FnConstant2329()),
+			WriteField("PligtHusdyrEA_IndbOmregnEA_EnergiAfgroeder", FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_EnergiAfgroeder2331(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_EnergiAfgroeder2334(ndPligtigeEASum), FnConstant2337()),
+			WriteField("PligtHusdyrEA_IndbOmregnEA_MellemAfgroeder", FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_MellemAfgroeder2339(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_MellemAfgroeder2342(ndPligtigeEASum), FnConstant2345()),
+			WriteField("PligtHusdyrEA_IndbOmregnEA_TidligSaaning", FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_TidligSaaning2347(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_TidligSaaning2350(ndPligtigeEASum), FnConstant2353()),
+			WriteField("PligtHusdyrEA_IndbOmregnEA_Brak", FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_Brak2355(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_Brak2358(ndPligtigeEASum)),
+			WriteField("PligtHusdyrEA_IndbOmregnEA_BrakVandloeb", FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_BrakVandloeb2363(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_BrakVandloeb2366(ndPligtigeEASum)),
+			WriteField("PligtHusdyrEA_IndbOmregnEA_PraecisLandbrug", FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_PraecisLandbrug2371(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_PraecisLandbrug2374(ndPligtigeEASum)),
+			WriteField("PligtHusdyrEA_Kontrol_EfterAfgroeder", FnReadChildItemsPligtHusdyrEA_Kontrol_EfterAfgroeder2379(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_Kontrol_EfterAfgroeder2382(ndPligtigeEASum)),
+			WriteField("PligtHusdyrEA_Kontrol_EfterAfgroederNFiks", FnReadChildItemsPligtHusdyrEA_Kontrol_EfterAfgroederNFiks2387(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_Kontrol_EfterAfgroederNFiks2390(ndPligtigeEASum)),
+			WriteField("PligtHusdyrEA_Kontrol_EfterAfgroederTidlig", FnReadChildItemsPligtHusdyrEA_Kontrol_EfterAfgroederTidlig2395(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_Kontrol_EfterAfgroederTidlig2398(ndPligtigeEASum)),
+			WriteField("PligtHusdyrEA_Kontrol_EnergiAfgroeder", FnReadChildItemsPligtHusdyrEA_Kontrol_EnergiAfgroeder2403(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_Kontrol_EnergiAfgroeder2406(ndPligtigeEASum)),
+		};
 	}
 }

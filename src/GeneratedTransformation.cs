@@ -405,5 +405,21 @@ yield break;
 }
 
 
+protected virtual IEnumerable<DataNode>[] WriteEAKoebSalgSamling1989(DataNodeWrapper ndEAKoebSalgSamling) => new[] {
+WriteRecord("KoebSalg", FnReadChildItemsItem0n1992(ndEAKoebSalgSamling), WriteItem0n1992),
+};
+
+
+protected virtual IEnumerable<DataNode>[] WriteItem0n1992(DataNodeWrapper ndItem0n) => new[] {
+WriteField("Navn", FnReadChildItemsNavn1996(ndItem0n), FnReadChildItemsNavn2000(ndItem0n), FnConstant2004()),
+WriteField("CVR", FnReadChildItemsCVR2006(ndItem0n), FnReadChildItemsCVR2010(ndItem0n), FnConstant2014()),
+WriteField("Areal", FnReadChildItemsAreal2016(ndItem0n), FnReadChildItemsAreal2020(ndItem0n), FnConstant2024()),
+WriteField("OphoertIndikator", FnIf2027(ndItem0n)),
+WriteField("SBTilfoejetIndikator", FnIf2037(ndItem0n)),
+WriteField("BR_Val22833", FnReadChildItemsBR_Val228332046(ndItem0n), FnReadChildItemsBR_Val228332050(ndItem0n)),
+WriteField("EkstraString", FnReadChildItemsEkstraString2054(ndItem0n), FnReadChildItemsEkstraString2058(ndItem0n), FnConstant2062()),
+};
+
+
 }
 }

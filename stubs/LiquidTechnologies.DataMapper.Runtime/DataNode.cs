@@ -151,18 +151,14 @@ namespace LiquidTechnologies.DataMapper.Runtime
 
         private static XmlElement ToXmlElement(XmlDocument document, DataNode node)
         {
-            string name;
+            string name = "Value";
             try
             {
-                name = XmlConvert.VerifyName(node.Name);
+                if (!string.IsNullOrEmpty(node.Name))
+                    name = XmlConvert.VerifyName(node.Name);
             }
             catch (XmlException)
             {
-                name = "Value";
-            }
-            catch (ArgumentNullException)
-            {
-                name = "Value";
             }
             XmlElement element = document.CreateElement(name);
             string xsdType = null;
@@ -281,9 +277,23 @@ namespace LiquidTechnologies.DataMapper.Runtime
 
         public string AsString => Value?.AsString;
 
-        /// <summary>The nodes of the given name and type, in document order.</summary>
+        /// <summary>
+        /// The nodes of the given name and type, in document order. "Any" or null is any type;
+        /// "ArrayList" is "Array".
+        /// </summary>
         public IDataNodeCol this[string name, string nodeType] =>
-            new DataNodeCol(_nodes.Where(n => n.Name == name && n.NodeType == nodeType));
+            new DataNodeCol(_nodes.Where(n => n.Name == name && IsOfType(n, nodeType)));
+
+        private static bool IsOfType(DataNode node, string nodeType)
+        {
+            switch (nodeType)
+            {
+                case null:
+                case "Any": return true;
+                case "ArrayList": return node.NodeType == "Array";
+                default: return node.NodeType == nodeType;
+            }
+        }
 
         public IEnumerator<DataNode> GetEnumerator() => _nodes.GetEnumerator();
 
