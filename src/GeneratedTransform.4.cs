@@ -43,6 +43,7 @@ namespace DataTransformationApp
             WriteRecord("SystemData", FnReadChildItemsSystemData3478(ndGKEA2023), WriteSystemData3478),
             WriteRecord("EkstraFelter", FnReadChildItemsEkstraFelter3508(ndGKEA2023), WriteEkstraFelter3508),
             WriteRecord("Markplan", FnReadChildItemsMarkplan221(ndGKEA2023), WriteMarkplan221),
+            WriteRecord("Kontrol", FnReadChildItemsKontrol2229(ndGKEA2023), WriteKontrol2229),
         };
 
         protected virtual IEnumerable<DataNode>[] WriteAnsoeger17(DataNodeWrapper ndAnsoeger) => new[] {
