@@ -635,6 +635,9 @@ namespace DataTransformationApp {
         protected virtual System.Collections.Generic.IEnumerable<DataNode>[] WriteOpgoerelse1552(DataNodeWrapper ndOpgoerelse) => new[] {
             WriteRecord("OpgoerEAOplysninger", FnReadChildItemsOpgoerEAOplysninger1555(ndOpgoerelse), WriteOpgoerEAOplysninger1555),
             WriteRecord("OpgoerObligatoriske", FnReadChildItemsOpgoerObligatoriske1611(ndOpgoerelse), WriteOpgoerObligatoriske1611),
+            WriteRecord("OpgoerPligtige", FnReadChildItemsOpgoerPligtige1822(ndOpgoerelse), WriteOpgoerPligtige1822),
+            WriteRecord("OpgoerEASum", FnReadChildItemsOpgoerEASum2136(ndOpgoerelse), WriteOpgoerEASum2136),
+            WriteField("BR_Val22833", FnReadChildItemsBR_Val228332221(ndOpgoerelse), FnReadChildItemsBR_Val228332224(ndOpgoerelse), FnConstant2227()),
         };
         
         protected virtual System.Collections.Generic.IEnumerable<DataNode>[] WriteOpgoerEAOplysninger1555(DataNodeWrapper ndOpgoerEAOplysninger) => new[] {

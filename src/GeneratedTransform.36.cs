@@ -175,6 +175,11 @@ namespace DataTransformationApp
             WriteField("MEArealAnsoegtFS", FnReadChildItemsMEArealAnsoegtFS1742(ndItem0n), FnReadChildItemsMEArealAnsoegtFS1746(ndItem0n), FnConstant1750()),
             WriteField("KravObligEndeligt", FnReadChildItemsKravObligEndeligt1752(ndItem0n), FnReadChildItemsKravObligEndeligt1756(ndItem0n), FnConstant1760()),
             WriteField("ObligAltIndberet", FnReadChildItemsObligAltIndberet1762(ndItem0n), FnReadChildItemsObligAltIndberet1766(ndItem0n), FnConstant1770()),
+            WriteField("ObligEAIndberet", FnReadChildItemsObligEAIndberet1772(ndItem0n), FnReadChildItemsObligEAIndberet1776(ndItem0n), FnConstant1780()),
+            WriteField("ObligResultat", FnReadChildItemsObligResultat1782(ndItem0n), FnReadChildItemsObligResultat1786(ndItem0n), FnConstant1790()),
+            WriteField("ObligKvoteFradrag", FnReadChildItemsObligKvoteFradrag1792(ndItem0n), FnReadChildItemsObligKvoteFradrag1796(ndItem0n), FnConstant1800()),
+            WriteField("ObligEAOpfyldKrav", FnReadChildItemsObligEAOpfyldKrav1802(ndItem0n), FnReadChildItemsObligEAOpfyldKrav1806(ndItem0n), FnConstant1810()),
+            WriteField("EkstraDecimal", FnReadChildItemsEkstraDecimal1812(ndItem0n), FnReadChildItemsEkstraDecimal1816(ndItem0n)),
         };
     }
 }

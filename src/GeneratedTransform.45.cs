@@ -657,6 +657,9 @@ namespace DataTransformationApp
 
 		protected virtual IEnumerable<DataNode>[] WriteKontrol2229(DataNodeWrapper ndKontrol) => new[] {
 			WriteRecord("PligtigeEASum", FnReadChildItemsPligtigeEASum2232(ndKontrol), WritePligtigeEASum2232),
+			WriteRecord("ObligatoriskeEASum", FnReadChildItemsObligatoriskeEASum2675(ndKontrol), WriteObligatoriskeEASum2675),
+			WriteRecord("PraecisLandbrugFrivEALdp", FnReadChildItemsPraecisLandbrugFrivEALdp3118(ndKontrol), WritePraecisLandbrugFrivEALdp3118),
+			WriteField("BR_Val22833", FnReadChildItemsBR_Val228333153(ndKontrol), FnReadChildItemsBR_Val228333156(ndKontrol), FnConstant3159()),
 		};
 
 		protected virtual IEnumerable<DataNode>[] WritePligtigeEASum2232(DataNodeWrapper ndPligtigeEASum) => new[] {
@@ -682,6 +685,25 @@ namespace DataTransformationApp
 			WriteField("PligtHusdyrEA_Kontrol_EfterAfgroederNFiks", FnReadChildItemsPligtHusdyrEA_Kontrol_EfterAfgroederNFiks2387(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_Kontrol_EfterAfgroederNFiks2390(ndPligtigeEASum)),
 			WriteField("PligtHusdyrEA_Kontrol_EfterAfgroederTidlig", FnReadChildItemsPligtHusdyrEA_Kontrol_EfterAfgroederTidlig2395(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_Kontrol_EfterAfgroederTidlig2398(ndPligtigeEASum)),
 			WriteField("PligtHusdyrEA_Kontrol_EnergiAfgroeder", FnReadChildItemsPligtHusdyrEA_Kontrol_EnergiAfgroeder2403(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_Kontrol_EnergiAfgroeder2406(ndPligtigeEASum)),
+			WriteField("PligtHusdyrEA_SB_EfterAfgroederTidlig", FnReadChildItemsPligtHusdyrEA_SB_EfterAfgroederTidlig2467(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_SB_EfterAfgroederTidlig2470(ndPligtigeEASum), FnConstant2473()),
+			WriteField("PligtHusdyrEA_SB_EnergiAfgroeder", FnReadChildItemsPligtHusdyrEA_SB_EnergiAfgroeder2475(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_SB_EnergiAfgroeder2478(ndPligtigeEASum), FnConstant2481()),
+			WriteField("PligtHusdyrEA_SB_MellemAfgroeder", FnReadChildItemsPligtHusdyrEA_SB_MellemAfgroeder2483(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_SB_MellemAfgroeder2486(ndPligtigeEASum), FnConstant2489()),
+			WriteField("PligtHusdyrEA_SB_TidligSaaning", FnReadChildItemsPligtHusdyrEA_SB_TidligSaaning2491(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_SB_TidligSaaning2494(ndPligtigeEASum), FnConstant2497()),
+			WriteField("PligtHusdyrEA_SB_Brak", FnReadChildItemsPligtHusdyrEA_SB_Brak2499(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_SB_Brak2502(ndPligtigeEASum), FnConstant2505()),
+			WriteField("PligtHusdyrEA_SB_BrakVandloeb", FnReadChildItemsPligtHusdyrEA_SB_BrakVandloeb2507(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_SB_BrakVandloeb2510(ndPligtigeEASum), FnConstant2513()),
+			WriteField("PligtHusdyrEA_SB_PraecisLandbrug", FnReadChildItemsPligtHusdyrEA_SB_PraecisLandbrug2515(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_SB_PraecisLandbrug2518(ndPligtigeEASum), FnConstant2521()),
+			WriteField("PligtHusdyrEA_ManglHa_EfterAfgroeder", FnReadChildItemsPligtHusdyrEA_ManglHa_EfterAfgroeder2523(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_ManglHa_EfterAfgroeder2526(ndPligtigeEASum)),
+			WriteField("PligtHusdyrEA_ManglHa_EfterAfgroederNFiks", FnReadChildItemsPligtHusdyrEA_ManglHa_EfterAfgroederNFiks2531(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_ManglHa_EfterAfgroederNFiks2534(ndPligtigeEASum)),
+			WriteField("PligtHusdyrEA_ManglHa_EfterAfgroederTidlig", FnReadChildItemsPligtHusdyrEA_ManglHa_EfterAfgroederTidlig2539(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_ManglHa_EfterAfgroederTidlig2542(ndPligtigeEASum)),
+			WriteField("PligtHusdyrEA_ManglHa_EnergiAfgroeder", FnReadChildItemsPligtHusdyrEA_ManglHa_EnergiAfgroeder2547(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_ManglHa_EnergiAfgroeder2550(ndPligtigeEASum)),
+			WriteField("PligtHusdyrEA_ManglHa_MellemAfgroeder", FnReadChildItemsPligtHusdyrEA_ManglHa_MellemAfgroeder2555(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_ManglHa_MellemAfgroeder2558(ndPligtigeEASum)),
+			WriteField("PligtHusdyrEA_ManglHa_TidligSaaning", FnReadChildItemsPligtHusdyrEA_ManglHa_TidligSaaning2563(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_ManglHa_TidligSaaning2566(ndPligtigeEASum)),
+			WriteField("PligtHusdyrEA_ManglHa_Brak", FnReadChildItemsPligtHusdyrEA_ManglHa_Brak2571(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_ManglHa_Brak2574(ndPligtigeEASum)),
+			WriteField("PligtHusdyrEA_ManglHaOmregnEA_TidligSaaning", FnReadChildItemsPligtHusdyrEA_ManglHaOmregnEA_TidligSaaning2635(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_ManglHaOmregnEA_TidligSaaning2638(ndPligtigeEASum)),
+			WriteField("PligtHusdyrEA_ManglHaOmregnEA_Brak", FnReadChildItemsPligtHusdyrEA_ManglHaOmregnEA_Brak2643(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_ManglHaOmregnEA_Brak2646(ndPligtigeEASum)),
+			WriteField("PligtHusdyrEA_ManglHaOmregnEA_BrakVandloeb", FnReadChildItemsPligtHusdyrEA_ManglHaOmregnEA_BrakVandloeb2651(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_ManglHaOmregnEA_BrakVandloeb2654(ndPligtigeEASum)),
+			WriteField("PligtHusdyrEA_ManglHaOmregnEA_PraecisLandbrug", FnReadChildItemsPligtHusdyrEA_ManglHaOmregnEA_PraecisLandbrug2659(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_ManglHaOmregnEA_PraecisLandbrug2662(ndPligtigeEASum)),
+			WriteField("SumPligtHusdyrEA_ManglHaOmregnEA", FnReadChildItemsSumPligtHusdyrEA_ManglHaOmregnEA2667(ndPligtigeEASum), FnReadChildItemsSumPligtHusdyrEA_ManglHaOmregnEA2670(ndPligtigeEASum)),
 		};
 	}
 }

@@ -780,6 +780,8 @@ namespace DataTransformationApp
       protected virtual IEnumerable<DataNode>[] WritePraecisLandbrugFrivEALdp3118(DataNodeWrapper ndPraecisLandbrugFrivEALdp) => new[] {
          WriteField("PLFrivEALdpIndberetFS", FnReadChildItemsPLFrivEALdpIndberetFS3121(ndPraecisLandbrugFrivEALdp), FnReadChildItemsPLFrivEALdpIndberetFS3124(ndPraecisLandbrugFrivEALdp), FnConstant3127()),
          WriteField("PLFrivEALdpIndberetFSSB", FnReadChildItemsPLFrivEALdpIndberetFSSB3129(ndPraecisLandbrugFrivEALdp), FnReadChildItemsPLFrivEALdpIndberetFSSB3132(ndPraecisLandbrugFrivEALdp), FnConstant3135()),
+         WriteField("PLFrivEALdpManglHa", FnReadChildItemsPLFrivEALdpManglHa3137(ndPraecisLandbrugFrivEALdp), FnReadChildItemsPLFrivEALdpManglHa3140(ndPraecisLandbrugFrivEALdp), FnConstant3143()),
+         WriteField("PLFrivEALdpManglHaOmregnEA", FnReadChildItemsPLFrivEALdpManglHaOmregnEA3145(ndPraecisLandbrugFrivEALdp), FnReadChildItemsPLFrivEALdpManglHaOmregnEA3148(ndPraecisLandbrugFrivEALdp)),
       };
    }
 
