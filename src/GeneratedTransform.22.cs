@@ -9,8 +9,7 @@ namespace DataTransformationApp
     public partial class GeneratedTransform : ExecutableTransform
     {
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsMarkEkstraFelter895(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramMarkEkstraFelter863) {
-            /* Constant 897 */
-            yield return LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper.Create(897, LiquidTechnologies.DataMapper.Runtime.DataNode.CreateConstant(897, this.DataContext, "String"), this.DataContext);
+            yield return LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper.Create(895, paramMarkEkstraFelter863, this.DataContext);
         }
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnConstant897() {
             yield return LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper.Create(897, LiquidTechnologies.DataMapper.Runtime.DataNode.CreateConstant(897, this.DataContext, "String"), this.DataContext);
@@ -260,5 +259,19 @@ namespace DataTransformationApp
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnConstant953() {
             yield return LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper.Create(953, LiquidTechnologies.DataMapper.Runtime.DataNode.CreateConstant(953, this.DataContext, "Null"), this.DataContext);
         }
+
+        /// <summary>
+        /// The fields of a MarkEkstraFelter record that this part and the two after it map; its reader
+        /// (id 863) and its first fields are in GeneratedTransform.21.cs.
+        /// </summary>
+        protected virtual IEnumerable<DataNode>[] WriteMarkEkstraFelter863(DataNodeWrapper ndMarkEkstraFelter) => new[] {
+            WriteField("EkstraString5", FnReadChildItemsEkstraString5899(ndMarkEkstraFelter), FnReadChildItemsEkstraString5902(ndMarkEkstraFelter), FnConstant905()),
+            WriteField("EkstraString6", FnReadChildItemsEkstraString6907(ndMarkEkstraFelter), FnReadChildItemsEkstraString6910(ndMarkEkstraFelter), FnConstant913()),
+            WriteField("EkstraString7", FnReadChildItemsEkstraString7915(ndMarkEkstraFelter), FnReadChildItemsEkstraString7918(ndMarkEkstraFelter), FnConstant921()),
+            WriteField("EkstraString8", FnReadChildItemsEkstraString8923(ndMarkEkstraFelter), FnReadChildItemsEkstraString8926(ndMarkEkstraFelter), FnConstant929()),
+            WriteField("EkstraDecimal1", FnReadChildItemsEkstraDecimal1931(ndMarkEkstraFelter), FnReadChildItemsEkstraDecimal1934(ndMarkEkstraFelter), FnConstant937()),
+            WriteField("EkstraDecimal2", FnReadChildItemsEkstraDecimal2939(ndMarkEkstraFelter), FnReadChildItemsEkstraDecimal2942(ndMarkEkstraFelter), FnConstant945()),
+            WriteField("EkstraDecimal3", FnReadChildItemsEkstraDecimal3947(ndMarkEkstraFelter), FnReadChildItemsEkstraDecimal3950(ndMarkEkstraFelter), FnConstant953()),
+        };
     }
 }

@@ -89,6 +89,29 @@ namespace LiquidTechnologies.DataMapper.Runtime
             return new DataNodeWrapper(this, id);
         }
 
+        /// <summary>
+        /// A constant of the given type, created in the given context for the function of the given
+        /// id: a "Null" constant holds no value, a "String" constant the empty text.
+        /// </summary>
+        public static DataNode CreateConstant(int id, DataContext context, string nodeType)
+        {
+            return new DataNode("", nodeType, nodeType == "String" ? "" : null);
+        }
+
+        /// <summary>A copy of this node and of the nodes below it, as the function of the given id yields it.</summary>
+        public DataNodeWrapper CloneDataNode(int id)
+        {
+            return new DataNodeWrapper(Clone(), id);
+        }
+
+        private DataNode Clone()
+        {
+            DataNode copy = new DataNode(Name, NodeType, Data);
+            foreach (DataNode child in _children)
+                copy.AddChild(child.Clone());
+            return copy;
+        }
+
         /// <summary>A document node that holds the given elements.</summary>
         public static DataNode CreateDocument(IEnumerable<DataNode> elements)
         {

@@ -29,6 +29,24 @@ namespace LiquidTechnologies.DataMapper.Runtime
             return Value;
         }
 
+        /// <summary>The node as the function of the given id yields it, in the given context.</summary>
+        public static DataNodeWrapper Create(int id, DataNode value, DataContext context)
+        {
+            return new DataNodeWrapper(value, id);
+        }
+
+        /// <summary>The node of <paramref name="value"/>, yielded again by the function of the given id, in the given context.</summary>
+        public static DataNodeWrapper Create(int id, DataNodeWrapper value, DataContext context)
+        {
+            return new DataNodeWrapper(value.Value, id, value);
+        }
+
+        /// <summary>The wrapped value as a primitive truth value, such as the outcome of a comparison.</summary>
+        public bool ToPrimative()
+        {
+            return Value.AsBoolean;
+        }
+
         /// <summary>The same value, yielded again by the function of the given id.</summary>
         public DataNodeWrapper GetValue(int id)
         {
@@ -41,6 +59,34 @@ namespace LiquidTechnologies.DataMapper.Runtime
         public static IEnumerable<DataNodeWrapper> Wrap(this IEnumerable<DataNode> nodes, int id, params DataNodeWrapper[] parents)
         {
             return nodes.Select(node => new DataNodeWrapper(node, id, parents));
+        }
+
+        /// <summary>
+        /// The children of the given name and type of the wrapped node (with <paramref name="recursive"/>,
+        /// all nodes of that name and type below it), as the function of the given id yields them.
+        /// </summary>
+        public static IEnumerable<DataNodeWrapper> ReadChildItems(DataNodeWrapper parent, string name, string nodeType, int id, bool recursive)
+        {
+            IEnumerable<DataNode> nodes = recursive ? Descendants(parent.Value) : parent.Value.Children;
+            return new DataNodeCol(nodes)[name, nodeType].Wrap(id, parent);
+        }
+
+        private static IEnumerable<DataNode> Descendants(DataNode node)
+        {
+            return node.Children.SelectMany(child => new[] { child }.Concat(Descendants(child)));
+        }
+
+        /// <summary>
+        /// Compares two sequences of values: they are equal where they hold as many values, of the
+        /// same type and the same value, in the same order. The outcome is a boolean node.
+        /// </summary>
+        public static DataNodeWrapper CompareCalc(IEnumerable<DataNodeWrapper> left, IEnumerable<DataNodeWrapper> right, BinaryOperator op, int id)
+        {
+            DataNode[] l = left.Select(nd => nd.Unwrap()).ToArray();
+            DataNode[] r = right.Select(nd => nd.Unwrap()).ToArray();
+            bool equal = l.Length == r.Length
+                && l.Zip(r, (a, b) => a.NodeType == b.NodeType && Equals(a.Data, b.Data)).All(same => same);
+            return new DataNode("", "Boolean", op == BinaryOperator.NotEquality ? !equal : equal).AsWrapper(id);
         }
 
         /// <summary>The node yielded by the function of the given id; null for no node (a failed cast).</summary>

@@ -27,6 +27,11 @@ namespace LiquidTechnologies.DataMapper.Runtime
 
         protected ParameterCollection Parameters { get; private set; }
 
+        private DataContext _dataContext;
+
+        /// <summary>The context that the transform's nodes are created in.</summary>
+        protected DataContext DataContext => _dataContext ?? (_dataContext = new DataContext(this));
+
         public virtual void Init(ParameterCollection parameters)
         {
             Parameters = parameters;
