@@ -1,6 +1,7 @@
 using LiquidTechnologies.DataMapper.Runtime;
 using System;
 using System.Collections.Generic;
+using FunctionLibrary = LiquidTechnologies.DataMapper.Runtime.FunctionLibrary;
 
 namespace DataTransformationApp
 {

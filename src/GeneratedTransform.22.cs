@@ -272,6 +272,17 @@ namespace DataTransformationApp
             WriteField("EkstraDecimal1", FnReadChildItemsEkstraDecimal1931(ndMarkEkstraFelter), FnReadChildItemsEkstraDecimal1934(ndMarkEkstraFelter), FnConstant937()),
             WriteField("EkstraDecimal2", FnReadChildItemsEkstraDecimal2939(ndMarkEkstraFelter), FnReadChildItemsEkstraDecimal2942(ndMarkEkstraFelter), FnConstant945()),
             WriteField("EkstraDecimal3", FnReadChildItemsEkstraDecimal3947(ndMarkEkstraFelter), FnReadChildItemsEkstraDecimal3950(ndMarkEkstraFelter), FnConstant953()),
+            WriteField("EkstraDecimal4", FnReadChildItemsEkstraDecimal4955(ndMarkEkstraFelter), FnReadChildItemsEkstraDecimal4958(ndMarkEkstraFelter), FnConstant961()),
+            WriteField("EkstraInteger1", FnReadChildItemsEkstraInteger1963(ndMarkEkstraFelter), FnReadChildItemsEkstraInteger1966(ndMarkEkstraFelter), FnConstant969()),
+            WriteField("EkstraInteger2", FnReadChildItemsEkstraInteger2971(ndMarkEkstraFelter), FnReadChildItemsEkstraInteger2974(ndMarkEkstraFelter), FnConstant977()),
+            WriteField("EkstraInteger3", FnReadChildItemsEkstraInteger3979(ndMarkEkstraFelter), FnReadChildItemsEkstraInteger3982(ndMarkEkstraFelter), FnConstant985()),
+            WriteField("EkstraInteger4", FnReadChildItemsEkstraInteger4987(ndMarkEkstraFelter), FnReadChildItemsEkstraInteger4990(ndMarkEkstraFelter), FnConstant993()),
+            WriteField("EkstraIndikator1", FnEmInlineCast995(ndMarkEkstraFelter)),
+            WriteField("EkstraIndikator2", FnEmInlineCast1004(ndMarkEkstraFelter)),
+            WriteField("EkstraIndikator3", FnEmInlineCast1013(ndMarkEkstraFelter)),
+            WriteField("EkstraIndikator4", FnEmInlineCast1022(ndMarkEkstraFelter)),
+            WriteField("EkstraDato1", FnReadChildItemsEkstraDato11031(ndMarkEkstraFelter), FnCast1034(ndMarkEkstraFelter), FnConstant1038()),
+            WriteField("EkstraDato2", FnReadChildItemsEkstraDato21040(ndMarkEkstraFelter), FnCast1043(ndMarkEkstraFelter), FnConstant1047()),
         };
     }
 }

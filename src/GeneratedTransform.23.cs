@@ -6,9 +6,6 @@ namespace DataTransformationApp
 	using System.Collections.Generic;
 	using System.Linq;
 	using System.Xml.XPath;
-	using LiquidTechnologies.DataMapper.SimpleValueConverters;
-	using LiquidTechnologies.DataMapper.DistinctValuesWhereConverters;
-	using LiquidTechnologies.DataMapper.StandardExtensions;
 	using LiquidTechnologies.DataMapper.Runtime;
 	
 	
@@ -39,6 +36,12 @@ namespace DataTransformationApp
 			    yield return item;
 		}
 		
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsMarkEkstraFelter957(DataNodeWrapper paramMarkEkstraFelter863)
+		{
+			// The record the reference reader 956 is given, once.
+			yield return paramMarkEkstraFelter863;
+		}
+		
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsEkstraDecimal4958(DataNodeWrapper paramMarkEkstraFelter863)
 		{
 			return FnRefReadChildItemsMarkEkstraFelter959(paramMarkEkstraFelter863)
@@ -54,6 +57,12 @@ namespace DataTransformationApp
 		{
 			foreach (var item in FnReadChildItemsMarkEkstraFelter960(paramMarkEkstraFelter863))
 			    yield return item;
+		}
+		
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsMarkEkstraFelter960(DataNodeWrapper paramMarkEkstraFelter863)
+		{
+			// The record the reference reader 959 is given, once.
+			yield return paramMarkEkstraFelter863;
 		}
 		
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnConstant961()
@@ -80,6 +89,12 @@ namespace DataTransformationApp
 			    yield return item;
 		}
 		
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsMarkEkstraFelter965(DataNodeWrapper paramMarkEkstraFelter863)
+		{
+			// The record the reference reader 964 is given, once.
+			yield return paramMarkEkstraFelter863;
+		}
+		
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsEkstraInteger1966(DataNodeWrapper paramMarkEkstraFelter863)
 		{
 			return FnRefReadChildItemsMarkEkstraFelter967(paramMarkEkstraFelter863)
@@ -95,6 +110,12 @@ namespace DataTransformationApp
 		{
 			foreach (var item in FnReadChildItemsMarkEkstraFelter968(paramMarkEkstraFelter863))
 			    yield return item;
+		}
+		
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsMarkEkstraFelter968(DataNodeWrapper paramMarkEkstraFelter863)
+		{
+			// The record the reference reader 967 is given, once.
+			yield return paramMarkEkstraFelter863;
 		}
 		
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnConstant969()
@@ -119,6 +140,12 @@ namespace DataTransformationApp
 			    yield return item;
 		}
 		
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsMarkEkstraFelter973(DataNodeWrapper paramMarkEkstraFelter863)
+		{
+			// The record the reference reader 972 is given, once.
+			yield return paramMarkEkstraFelter863;
+		}
+		
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsEkstraInteger2974(DataNodeWrapper paramMarkEkstraFelter863)
 		{
 			return FnRefReadChildItemsMarkEkstraFelter975(paramMarkEkstraFelter863)
@@ -133,6 +160,12 @@ namespace DataTransformationApp
 		{
 			foreach (var item in FnReadChildItemsMarkEkstraFelter976(paramMarkEkstraFelter863))
 			    yield return item;
+		}
+		
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsMarkEkstraFelter976(DataNodeWrapper paramMarkEkstraFelter863)
+		{
+			// The record the reference reader 975 is given, once.
+			yield return paramMarkEkstraFelter863;
 		}
 		
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnConstant977()
@@ -157,6 +190,12 @@ namespace DataTransformationApp
 			    yield return item;
 		}
 		
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsMarkEkstraFelter981(DataNodeWrapper paramMarkEkstraFelter863)
+		{
+			// The record the reference reader 980 is given, once.
+			yield return paramMarkEkstraFelter863;
+		}
+		
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsEkstraInteger3982(DataNodeWrapper paramMarkEkstraFelter863)
 		{
 			return FnRefReadChildItemsMarkEkstraFelter983(paramMarkEkstraFelter863)
@@ -171,6 +210,12 @@ namespace DataTransformationApp
 		{
 			foreach (var item in FnReadChildItemsMarkEkstraFelter984(paramMarkEkstraFelter863))
 			    yield return item;
+		}
+		
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsMarkEkstraFelter984(DataNodeWrapper paramMarkEkstraFelter863)
+		{
+			// The record the reference reader 983 is given, once.
+			yield return paramMarkEkstraFelter863;
 		}
 		
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnConstant985()
@@ -195,6 +240,12 @@ namespace DataTransformationApp
 			    yield return item;
 		}
 		
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsMarkEkstraFelter989(DataNodeWrapper paramMarkEkstraFelter863)
+		{
+			// The record the reference reader 988 is given, once.
+			yield return paramMarkEkstraFelter863;
+		}
+		
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsEkstraInteger4990(DataNodeWrapper paramMarkEkstraFelter863)
 		{
 			return FnRefReadChildItemsMarkEkstraFelter991(paramMarkEkstraFelter863)
@@ -209,6 +260,12 @@ namespace DataTransformationApp
 		{
 			foreach (var item in FnReadChildItemsMarkEkstraFelter992(paramMarkEkstraFelter863))
 			    yield return item;
+		}
+		
+		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsMarkEkstraFelter992(DataNodeWrapper paramMarkEkstraFelter863)
+		{
+			// The record the reference reader 991 is given, once.
+			yield return paramMarkEkstraFelter863;
 		}
 		
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnConstant993()
@@ -227,9 +284,9 @@ namespace DataTransformationApp
 		
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnIf996(DataNodeWrapper paramMarkEkstraFelter863)
 		{
-			// Only the first is-null result is used; any further items from FnIsNull997 are
-			// ignored.
-			var _tmp1_ = FnIsNull997(paramMarkEkstraFelter863).FirstOrDefault();
+			// Only the first is-null result is used; any further items from the is-null test 997
+			// (Element10) are ignored.
+			var _tmp1_ = Element10(paramMarkEkstraFelter863).FirstOrDefault();
 			
 			// A missing is-null result yields an empty sequence, so the output gets no value at
 			// all rather than a default or a cast.
@@ -237,12 +294,12 @@ namespace DataTransformationApp
 				return new DataNodeWrapper[0];
 			
 			// When the is-null test is true, the constant true from FnConstant1000 replaces the
-			// missing indicator; otherwise the value goes through FnCast1001. Each result is
+			// missing indicator; otherwise the value goes through the cast 1001 (Element59). Each result is
 			// rewrapped with id 996 and the is-null node as parent.
 			if (_tmp1_.Unwrap().AsBoolean)
 				return FnConstant1000().Select((ifeTrueRes) => ifeTrueRes.Value.Wrap(996, _tmp1_));
 				
-				return FnCast1001(_tmp1_).Select((ifeFalseRes) => ifeFalseRes.Value.Wrap(996, _tmp1_));
+				return Element59(_tmp1_).Select((ifeFalseRes) => ifeFalseRes.Value.Wrap(996, _tmp1_));
 		}
 		
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsEkstraIndikator1998(DataNodeWrapper paramMarkEkstraFelter863)
@@ -258,7 +315,7 @@ namespace DataTransformationApp
 		
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsMarkEkstraFelter999(DataNodeWrapper paramMarkEkstraFelter863)
 		{
-			foreach (var item in FnReadChildItemsMarkEkstraFelter1000(paramMarkEkstraFelter863))
+			foreach (var item in Element11(paramMarkEkstraFelter863))
 			    yield return item;
 		}
 		
@@ -271,8 +328,9 @@ namespace DataTransformationApp
 		
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsEkstraIndikator11002(DataNodeWrapper paramResult997)
 		{
-			// Lazily forwards the indicator read for the is-null parameter node.
-			foreach (var item in FnReadChildItemsEkstraIndikator11003(paramResult997))
+			// Lazily forwards the indicator read for the is-null parameter node: the value 998 that
+			// the is-null test was given (Element55).
+			foreach (var item in Element55(paramResult997))
 			    yield return item;
 		}
 		

@@ -30,7 +30,7 @@ namespace DataTransformationApp
         }
 
         /// <summary>
-        /// Enumerates the me863-qualified Mark-Ekstra-Felter elements under the node. A null
+        /// Yields the Mark-Ekstra-Felter record it is given, once. A null
         /// wrapper yields an empty sequence instead of throwing. Several copies of this reader
         /// differ only in their id, so each mapping step keeps its own entry point.
         /// </summary>
@@ -42,7 +42,7 @@ namespace DataTransformationApp
 
             var nsMarkEkstraFelter = paramMarkEkstraFelter863.Unwrap();
 
-            foreach(var row in nsMarkEkstraFelter.Nodes.GetIterator(new string[] {"me863:Mark-Ekstra-Felter", "element"}))
+            foreach(var row in new[] { nsMarkEkstraFelter })
             {
                 yield return row.Wrap();
             }
@@ -136,7 +136,7 @@ namespace DataTransformationApp
 
             var nsMarkEkstraFelter = paramMarkEkstraFelter863.Unwrap();
 
-            foreach(var row in nsMarkEkstraFelter.Nodes.GetIterator(new string[] {"me863:Mark-Ekstra-Felter", "element"}))
+            foreach(var row in new[] { nsMarkEkstraFelter })
             {
                 yield return row.Wrap();
             }
@@ -212,7 +212,7 @@ namespace DataTransformationApp
 
             var nsMarkEkstraFelter = paramMarkEkstraFelter863.Unwrap();
 
-            foreach(var row in nsMarkEkstraFelter.Nodes.GetIterator(new string[] {"me863:Mark-Ekstra-Felter", "element"}))
+            foreach(var row in new[] { nsMarkEkstraFelter })
             {
                 yield return row.Wrap();
             }
@@ -261,7 +261,7 @@ namespace DataTransformationApp
 
             var nsMarkEkstraFelter = paramMarkEkstraFelter863.Unwrap();
 
-            foreach(var row in nsMarkEkstraFelter.Nodes.GetIterator(new string[] {"me863:Mark-Ekstra-Felter", "element"}))
+            foreach(var row in new[] { nsMarkEkstraFelter })
             {
                 yield return row.Wrap();
             }
@@ -300,7 +300,7 @@ namespace DataTransformationApp
 
             var nsMarkEkstraFelter = paramMarkEkstraFelter863.Unwrap();
 
-            foreach(var row in nsMarkEkstraFelter.Nodes.GetIterator(new string[] {"me863:Mark-Ekstra-Felter", "element"}))
+            foreach(var row in new[] { nsMarkEkstraFelter })
             {
                 yield return row.Wrap();
             }
@@ -332,7 +332,7 @@ namespace DataTransformationApp
 
             var nsMarkEkstraFelter = paramMarkEkstraFelter863.Unwrap();
 
-            foreach(var row in nsMarkEkstraFelter.Nodes.GetIterator(new string[] {"me863:Mark-Ekstra-Felter", "element"}))
+            foreach(var row in new[] { nsMarkEkstraFelter })
             {
                 yield return row.Wrap();
             }
@@ -365,7 +365,7 @@ namespace DataTransformationApp
 
             var nsMarkEkstraFelter = paramMarkEkstraFelter863.Unwrap();
 
-            foreach(var row in nsMarkEkstraFelter.Nodes.GetIterator(new string[] {"me863:Mark-Ekstra-Felter", "element"}))
+            foreach(var row in new[] { nsMarkEkstraFelter })
             {
                 yield return row.Wrap();
             }
@@ -397,9 +397,8 @@ namespace DataTransformationApp
 
             var nsMarkplan = paramMarkplan221.Unwrap();
 
-            // Uses the unqualified Mark-plan name with no prefix, unlike the me863-prefixed
-            // Mark-Ekstra-Felter readers.
-            foreach(var row in nsMarkplan.Nodes.GetIterator(new string[] {"Mark-plan", "element"}))
+            // Yields the plan it is given, once.
+            foreach(var row in new[] { nsMarkplan })
             {
                 yield return row.Wrap();
             }
@@ -417,5 +416,21 @@ namespace DataTransformationApp
                 return ((IEnumerable<DataNode>)nsItem0n).Wrap(1052, new DataNodeWrapper[] { ndEkstraAfgroede });
             });
         }
+
+        protected virtual IEnumerable<DataNode>[] WriteEkstraAfgroedeSamling1049(DataNodeWrapper ndEkstraAfgroedeSamling) => new[] {
+            WriteRecord("EkstraAfgroede", FnReadChildItemsItem0n1052(ndEkstraAfgroedeSamling), WriteItem0n1052),
+        };
+
+        /// <summary>An item of the EkstraAfgroede array: its fields, read through its "Value".</summary>
+        protected virtual IEnumerable<DataNode>[] WriteItem0n1052(DataNodeWrapper ndItem0n) => new[] {
+            WriteField("Marknummer", FnReadChildItemsMarknummer1056(ndItem0n), FnReadChildItemsMarknummer1060(ndItem0n), FnConstant1064()),
+            WriteField("Afgroedekode", FnReadChildItemsAfgroedekode1066(ndItem0n), FnReadChildItemsAfgroedekode1070(ndItem0n), FnConstant1074()),
+            WriteField("NNormAfgroede", FnReadChildItemsNNormAfgroede1076(ndItem0n), FnReadChildItemsNNormAfgroede1080(ndItem0n), FnConstant1084()),
+            WriteField("NKvoteMark", FnReadChildItemsNKvoteMark1086(ndItem0n), FnReadChildItemsNKvoteMark1090(ndItem0n), FnConstant1094()),
+            WriteField("PBehovAfgroede", FnReadChildItemsPBehovAfgroede1096(ndItem0n), FnReadChildItemsPBehovAfgroede1100(ndItem0n), FnConstant1104()),
+            WriteField("PBehovMark", FnReadChildItemsPBehovMark1106(ndItem0n), FnReadChildItemsPBehovMark1110(ndItem0n), FnConstant1114()),
+            WriteField("BR_Val22833", FnReadChildItemsBR_Val228331116(ndItem0n), FnReadChildItemsBR_Val228331120(ndItem0n), FnConstant1124()),
+            WriteField("EkstraFelt", FnReadChildItemsEkstraFelt1126(ndItem0n), FnReadChildItemsEkstraFelt1130(ndItem0n), FnConstant1134()),
+        };
     }
 }

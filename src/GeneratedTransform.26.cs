@@ -265,7 +265,7 @@ namespace DataTransformationApp
     //--------------------------------------------
     protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsMarkplanIndikatorer1136(DataNodeWrapper paramMarkplan221)
     {
-      // Reads Markplan2 from the Markplan221 input and selects its MarkplanIndikatorer object. A
+      // Reads the plan from the Markplan221 input and selects its MarkplanIndikatorer object. A
       // record without indicators gives an empty sequence here.
       return
         from ndMarkplan in     FnRefReadChildItemsMarkplan1137(paramMarkplan221)
@@ -276,7 +276,7 @@ namespace DataTransformationApp
     {
       // Each enumeration reads WrkFile again. Id 1137 ties these nodes to the Markplan221
       // parameter.
-      foreach(DataNodeWrapper nd in Read(WrkFile).AsReadWrapped("Markplan2",1137,paramMarkplan221))
+      foreach(DataNodeWrapper nd in Read(WrkFile).AsReadWrapped("Object",1137,paramMarkplan221))
       {
         yield return nd;
       }
@@ -321,16 +321,16 @@ namespace DataTransformationApp
           select ifeFalseRes.Value.Wrap(1140, ndIfTest);
       }
     }
+
     /// <summary>
-    /// Yields one IsValueSpecified31901 node for each object that FnEmInlineCast1139 produces, and
-    /// none if it produces none.
+    /// Each indicator is written from its inline cast: the defaulting rule's value (the constant
+    /// where the indicator is null), cast. The cast 1139 is FnCastTo1139 (GeneratedTransform.106.cs).
     /// </summary>
-    protected virtual IEnumerable<DataNodeWrapper> FnIsNull1141(DataNodeWrapper paramMarkplanIndikatorer1136)
-    {
-      foreach(DataNodeWrapper nd in FnEmInlineCast1139(paramMarkplanIndikatorer1136))
-      {
-        yield return nd.Unwrap().Nodes["IsValueSpecified31901"].Wrap(1141,nd);
-      }
-    }
+    protected virtual IEnumerable<DataNode>[] WriteMarkplanIndikatorer1136(DataNodeWrapper ndMarkplanIndikatorer) => new[] {
+      WriteField("ForhoejetUdbytteIndikator", FnCastTo1139(ndMarkplanIndikatorer)),
+      WriteField("ForhoejetUdbytteIndikatorSB", FnEmInlineCast1148(ndMarkplanIndikatorer)),
+      WriteField("EkstraAfgroedeIndikator", FnEmInlineCast1157(ndMarkplanIndikatorer)),
+      WriteField("UdsatHoestMFOIndikator", FnEmInlineCast1166(ndMarkplanIndikatorer)),
+    };
   }
 }

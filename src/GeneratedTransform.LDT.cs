@@ -31,20 +31,7 @@ namespace DataTransformationApp {
         /// in place for that first enumeration.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsMarkplanIndikatorer1143(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramMarkplanIndikatorer1136) {
-            RefReadChildItemsMarkplanIndikatorer1143Iterator iterator = new RefReadChildItemsMarkplanIndikatorer1143Iterator(-2);
-            iterator.owner = this;
-            iterator.parameter = paramMarkplanIndikatorer1136;
-            return iterator;
-        }
-        
-        /// <summary>
-        /// No parameter: the value comes entirely from the iterator, and each call returns a fresh
-        /// iterator.
-        /// </summary>
-        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnConstant1144() {
-            Constant1144Iterator iterator = new Constant1144Iterator(-2);
-            iterator.owner = this;
-            return iterator;
+            return FnSelectMarkplanIndikatorer(paramMarkplanIndikatorer1136);
         }
         
         /// <summary>
@@ -52,17 +39,11 @@ namespace DataTransformationApp {
         /// must pass the value that is being cast.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnCast1145(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramResult1141) {
-            Cast1145Iterator iterator = new Cast1145Iterator(-2);
-            iterator.owner = this;
-            iterator.parameter = paramResult1141;
-            return iterator;
+            return FnCastTo1145(paramResult1141);
         }
         
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsForhoejetUdbytteIndikator1146(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramResult1141) {
-            RefReadChildItemsForhoejetUdbytteIndikator1146Iterator iterator = new RefReadChildItemsForhoejetUdbytteIndikator1146Iterator(-2);
-            iterator.owner = this;
-            iterator.parameter = paramResult1141;
-            return iterator;
+            return FnGetResultValue1142(paramResult1141);
         }
         
         /// <summary>
@@ -70,10 +51,7 @@ namespace DataTransformationApp {
         /// flag.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnEmInlineCast1148(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramMarkplanIndikatorer1136) {
-            EmInlineCast1148Iterator iterator = new EmInlineCast1148Iterator(-2);
-            iterator.owner = this;
-            iterator.parameter = paramMarkplanIndikatorer1136;
-            return iterator;
+            return FnCastTo1148(paramMarkplanIndikatorer1136);
         }
         
         /// <summary>
@@ -112,16 +90,6 @@ namespace DataTransformationApp {
         }
         
         /// <summary>
-        /// The null test for this flag. FnIf1149 reads only its first value.
-        /// </summary>
-        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnIsNull1150(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramMarkplanIndikatorer1136) {
-            IsNull1150Iterator iterator = new IsNull1150Iterator(-2);
-            iterator.owner = this;
-            iterator.parameter = paramMarkplanIndikatorer1136;
-            return iterator;
-        }
-        
-        /// <summary>
         /// Same pattern as FnReadChildItemsForhoejetUdbytteIndikator1142, but for the separate
         /// ForhoejetUdbytteIndikatorSB child, with id 1151.
         /// </summary>
@@ -137,10 +105,7 @@ namespace DataTransformationApp {
         /// Lazy, like the other reference readers. It does nothing until enumerated.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsMarkplanIndikatorer1152(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramMarkplanIndikatorer1136) {
-            RefReadChildItemsMarkplanIndikatorer1152Iterator iterator = new RefReadChildItemsMarkplanIndikatorer1152Iterator(-2);
-            iterator.owner = this;
-            iterator.parameter = paramMarkplanIndikatorer1136;
-            return iterator;
+            return FnSelectMarkplanIndikatorerForSB(paramMarkplanIndikatorer1136);
         }
         
         /// <summary>
@@ -263,10 +228,7 @@ namespace DataTransformationApp {
         /// Takes the indicator parent, like the other per-flag methods.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnEmInlineCast1166(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramMarkplanIndikatorer1136) {
-            EmInlineCast1166Iterator iterator = new EmInlineCast1166Iterator(-2);
-            iterator.owner = this;
-            iterator.parameter = paramMarkplanIndikatorer1136;
-            return iterator;
+            return FnCombinedIterationsForMarkplanIndikatorer(paramMarkplanIndikatorer1136);
         }
         
         /// <summary>
@@ -300,10 +262,7 @@ namespace DataTransformationApp {
         /// The null test for FnIf1167. Only its first value is read.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnIsNull1168(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramMarkplanIndikatorer1136) {
-            IsNull1168Iterator iterator = new IsNull1168Iterator(-2);
-            iterator.owner = this;
-            iterator.parameter = paramMarkplanIndikatorer1136;
-            return iterator;
+            return FnCombinedIterationsForMarkplanIndikatorer2(paramMarkplanIndikatorer1136);
         }
         
         /// <summary>
@@ -318,36 +277,25 @@ namespace DataTransformationApp {
         }
         
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsMarkplanIndikatorer1170(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramMarkplanIndikatorer1136) {
-            RefReadChildItemsMarkplanIndikatorer1170Iterator iterator = new RefReadChildItemsMarkplanIndikatorer1170Iterator(-2);
-            iterator.owner = this;
-            iterator.parameter = paramMarkplanIndikatorer1136;
-            return iterator;
+            return FnCombinedIterationsForMarkplanIndikatorer3(paramMarkplanIndikatorer1136);
         }
         
         /// <summary>
         /// The default returned by FnIf1167 when its null test is true.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnConstant1171() {
-            Constant1171Iterator iterator = new Constant1171Iterator(-2);
-            iterator.owner = this;
-            return iterator;
+            return FnNcf4();
         }
         
         /// <summary>
         /// The false branch of FnIf1167.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnCast1172(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramResult1168) {
-            Cast1172Iterator iterator = new Cast1172Iterator(-2);
-            iterator.owner = this;
-            iterator.parameter = paramResult1168;
-            return iterator;
+            return FnCombinedIterationsForResult45(paramResult1168);
         }
         
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsUdsatHoestMFOIndikator1173(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramResult1168) {
-            RefReadChildItemsUdsatHoestMFOIndikator1173Iterator iterator = new RefReadChildItemsUdsatHoestMFOIndikator1173Iterator(-2);
-            iterator.owner = this;
-            iterator.parameter = paramResult1168;
-            return iterator;
+            return FnCombinedIterationsForResult46(paramResult1168);
         }
         
         /// <summary>
@@ -365,10 +313,7 @@ namespace DataTransformationApp {
         }
         
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsMarkplan1176(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramMarkplan221) {
-            RefReadChildItemsMarkplan1176Iterator iterator = new RefReadChildItemsMarkplan1176Iterator(-2);
-            iterator.owner = this;
-            iterator.parameter = paramMarkplan221;
-            return iterator;
+            return FnI7391(paramMarkplan221);
         }
         
         /// <summary>
@@ -386,10 +331,7 @@ namespace DataTransformationApp {
         }
         
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsMarkplanValideringer1179(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramMarkplanValideringer1175) {
-            RefReadChildItemsMarkplanValideringer1179Iterator iterator = new RefReadChildItemsMarkplanValideringer1179Iterator(-2);
-            iterator.owner = this;
-            iterator.parameter = paramMarkplanValideringer1175;
-            return iterator;
+            return FnIt8(paramMarkplanValideringer1175);
         }
         
         /// <summary>
@@ -411,10 +353,7 @@ namespace DataTransformationApp {
         /// from FnRefReadChildItemsMarkplanValideringer1179.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsMarkplanValideringer1182(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramMarkplanValideringer1175) {
-            RefReadChildItemsMarkplanValideringer1182Iterator iterator = new RefReadChildItemsMarkplanValideringer1182Iterator(-2);
-            iterator.owner = this;
-            iterator.parameter = paramMarkplanValideringer1175;
-            return iterator;
+            return FnIt9(paramMarkplanValideringer1175);
         }
         
         /// <summary>
@@ -422,9 +361,230 @@ namespace DataTransformationApp {
         /// from the beginning.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnConstant1184() {
-            Constant1184Iterator iterator = new Constant1184Iterator(-2);
-            iterator.owner = this;
-            return iterator;
+            return FnNcf5();
         }
+        
+        /// <summary>
+        /// Enumerates the constant 1153, the default of ForhoejetUdbytteIndikatorSB: 2, as the
+        /// defaults of the other indicators (1144, 1171).
+        /// </summary>
+        private sealed class Constant1153Iterator : System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> {
+            public GeneratedTransform owner;
+            
+            /// <summary>
+            /// The state -2 of an iterator that is not yet enumerated: each enumeration starts afresh.
+            /// </summary>
+            public Constant1153Iterator(int state) {
+            }
+            
+            public System.Collections.Generic.IEnumerator<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> GetEnumerator() {
+                yield return new LiquidTechnologies.DataMapper.Runtime.PrimitiveDataNode((ushort)2).Wrap(1153);
+            }
+            
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+                return this.GetEnumerator();
+            }
+        }
+        
+        /// <summary>
+        /// Enumerates the cast 1154 of ForhoejetUdbytteIndikatorSB, read back from the null test 1150,
+        /// to an unsigned short, as the cast 1145 of ForhoejetUdbytteIndikator.
+        /// </summary>
+        private sealed class Cast1154Iterator : System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> {
+            public GeneratedTransform owner;
+            public LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper parameter;
+            
+            /// <summary>
+            /// The state -2 of an iterator that is not yet enumerated: each enumeration starts afresh.
+            /// </summary>
+            public Cast1154Iterator(int state) {
+            }
+            
+            public System.Collections.Generic.IEnumerator<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> GetEnumerator() {
+                foreach (LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper nd in this.owner.FnRefReadChildItemsForhoejetUdbytteIndikatorSB1155(this.parameter)) {
+                    LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper castItem = LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.DataType.CastTo(this.owner, 1154, nd.Unwrap(), LiquidTechnologies.DataMapper.Runtime.RtPrimitiveType.UnsignedShort, null).Wrap(1154, nd);
+                    // A value that does not convert gives null and is dropped.
+                    if ((castItem != null)) {
+                        yield return castItem;
+                    }
+                }
+            }
+            
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+                return this.GetEnumerator();
+            }
+        }
+        
+        /// <summary>
+        /// Enumerates the value 1151 (ForhoejetUdbytteIndikatorSB) that the null test 1150 was given.
+        /// </summary>
+        private sealed class RefReadChildItemsForhoejetUdbytteIndikatorSB1155Iterator : System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> {
+            public GeneratedTransform owner;
+            public LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper parameter;
+            
+            /// <summary>
+            /// The state -2 of an iterator that is not yet enumerated: each enumeration starts afresh.
+            /// </summary>
+            public RefReadChildItemsForhoejetUdbytteIndikatorSB1155Iterator(int state) {
+            }
+            
+            public System.Collections.Generic.IEnumerator<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> GetEnumerator() {
+                yield return this.parameter.GetValue(1151);
+            }
+            
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+                return this.GetEnumerator();
+            }
+        }
+        
+        /// <summary>
+        /// Enumerates the inline cast 1157 of the defaulting rule FnIf1158 (EkstraAfgroedeIndikator)
+        /// to a number, as the inline casts 1139 and 1148.
+        /// </summary>
+        private sealed class EmInlineCast1157Iterator : System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> {
+            public GeneratedTransform owner;
+            public LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper parameter;
+            
+            /// <summary>
+            /// The state -2 of an iterator that is not yet enumerated: each enumeration starts afresh.
+            /// </summary>
+            public EmInlineCast1157Iterator(int state) {
+            }
+            
+            public System.Collections.Generic.IEnumerator<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> GetEnumerator() {
+                foreach (LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper nd in this.owner.FnIf1158(this.parameter)) {
+                    LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper castItem = LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.DataType.CastTo(this.owner, 1157, nd.Unwrap(), LiquidTechnologies.DataMapper.Runtime.RtPrimitiveType.Number, null).Wrap(1157, nd);
+                    // A value that does not convert gives null and is dropped.
+                    if ((castItem != null)) {
+                        yield return castItem;
+                    }
+                }
+            }
+            
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+                return this.GetEnumerator();
+            }
+        }
+        
+        /// <summary>
+        /// Enumerates the null test 1159 of EkstraAfgroedeIndikator (1160): one result.
+        /// </summary>
+        private sealed class IsNull1159Iterator : System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> {
+            public GeneratedTransform owner;
+            public LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper parameter;
+            
+            /// <summary>
+            /// The state -2 of an iterator that is not yet enumerated: each enumeration starts afresh.
+            /// </summary>
+            public IsNull1159Iterator(int state) {
+            }
+            
+            public System.Collections.Generic.IEnumerator<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> GetEnumerator() {
+                yield return LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.DataType.IsNull(this.owner, 1159, this.owner.FnReadChildItemsEkstraAfgroedeIndikator1160(this.parameter));
+            }
+            
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+                return this.GetEnumerator();
+            }
+        }
+        
+        /// <summary>
+        /// Enumerates the MarkplanIndikatorer record it is given, once.
+        /// </summary>
+        private sealed class RefReadChildItemsMarkplanIndikatorer1161Iterator : System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> {
+            public GeneratedTransform owner;
+            public LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper parameter;
+            
+            /// <summary>
+            /// The state -2 of an iterator that is not yet enumerated: each enumeration starts afresh.
+            /// </summary>
+            public RefReadChildItemsMarkplanIndikatorer1161Iterator(int state) {
+            }
+            
+            public System.Collections.Generic.IEnumerator<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> GetEnumerator() {
+                yield return this.parameter;
+            }
+            
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+                return this.GetEnumerator();
+            }
+        }
+        
+        /// <summary>
+        /// Enumerates the constant 1162, the default of EkstraAfgroedeIndikator: 2, as the defaults of
+        /// the other indicators.
+        /// </summary>
+        private sealed class Constant1162Iterator : System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> {
+            public GeneratedTransform owner;
+            
+            /// <summary>
+            /// The state -2 of an iterator that is not yet enumerated: each enumeration starts afresh.
+            /// </summary>
+            public Constant1162Iterator(int state) {
+            }
+            
+            public System.Collections.Generic.IEnumerator<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> GetEnumerator() {
+                yield return new LiquidTechnologies.DataMapper.Runtime.PrimitiveDataNode((ushort)2).Wrap(1162);
+            }
+            
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+                return this.GetEnumerator();
+            }
+        }
+        
+        /// <summary>
+        /// Enumerates the cast 1163 of EkstraAfgroedeIndikator, read back from the null test 1159, to an
+        /// unsigned short, as the cast 1145.
+        /// </summary>
+        private sealed class Cast1163Iterator : System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> {
+            public GeneratedTransform owner;
+            public LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper parameter;
+            
+            /// <summary>
+            /// The state -2 of an iterator that is not yet enumerated: each enumeration starts afresh.
+            /// </summary>
+            public Cast1163Iterator(int state) {
+            }
+            
+            public System.Collections.Generic.IEnumerator<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> GetEnumerator() {
+                foreach (LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper nd in this.owner.FnRefReadChildItemsEkstraAfgroedeIndikator1164(this.parameter)) {
+                    LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper castItem = LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.DataType.CastTo(this.owner, 1163, nd.Unwrap(), LiquidTechnologies.DataMapper.Runtime.RtPrimitiveType.UnsignedShort, null).Wrap(1163, nd);
+                    // A value that does not convert gives null and is dropped.
+                    if ((castItem != null)) {
+                        yield return castItem;
+                    }
+                }
+            }
+            
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+                return this.GetEnumerator();
+            }
+        }
+        
+        /// <summary>
+        /// Enumerates the value 1160 (EkstraAfgroedeIndikator) that the null test 1159 was given.
+        /// </summary>
+        private sealed class RefReadChildItemsEkstraAfgroedeIndikator1164Iterator : System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> {
+            public GeneratedTransform owner;
+            public LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper parameter;
+            
+            /// <summary>
+            /// The state -2 of an iterator that is not yet enumerated: each enumeration starts afresh.
+            /// </summary>
+            public RefReadChildItemsEkstraAfgroedeIndikator1164Iterator(int state) {
+            }
+            
+            public System.Collections.Generic.IEnumerator<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> GetEnumerator() {
+                yield return this.parameter.GetValue(1160);
+            }
+            
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+                return this.GetEnumerator();
+            }
+        }
+        
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNode>[] WriteMarkplanValideringer1175(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndMarkplanValideringer) => new[] {
+                WriteField("BR_SumAreal", FnReadChildItemsBR_SumAreal1178(ndMarkplanValideringer), FnReadChildItemsBR_SumAreal1181(ndMarkplanValideringer), FnConstant1184()),
+            };
     }
 }

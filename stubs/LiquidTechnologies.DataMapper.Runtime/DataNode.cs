@@ -24,6 +24,29 @@ namespace LiquidTechnologies.DataMapper.Runtime
             Data = data;
         }
 
+        /// <summary>A primitive node created in the given node context, of the type of its value.</summary>
+        public DataNode(Context.Node context, object value)
+            : this("", TypeOf(value), value)
+        {
+        }
+
+        /// <summary>
+        /// A constant given as text: <paramref name="encoding"/> "String" is plain text, which is
+        /// parsed as <paramref name="dataType"/> ("Integer32": a whole number from -2147483648 to
+        /// 2147483647). No flags (0) are the only setting.
+        /// </summary>
+        public DataNode(string content, int flags, string encoding, string dataType)
+            : this("", dataType == "Integer32" ? "Integer" : dataType, null)
+        {
+            if (flags != 0)
+                throw new NotSupportedException("Constant flags " + flags + " are not supported.");
+            if (encoding != "String")
+                throw new NotSupportedException("Constant encoding " + encoding + " is not supported.");
+            if (dataType != "Integer32")
+                throw new NotSupportedException("Constant type " + dataType + " is not supported.");
+            Data = (decimal)int.Parse(content, NumberStyles.Integer, CultureInfo.InvariantCulture);
+        }
+
         public string Name { get; }
 
         public string NodeType { get; }
@@ -84,9 +107,9 @@ namespace LiquidTechnologies.DataMapper.Runtime
             }
         }
 
-        public DataNodeWrapper AsWrapper(int id)
+        public DataNodeWrapper AsWrapper(int id, params DataNodeWrapper[] parents)
         {
-            return new DataNodeWrapper(this, id);
+            return new DataNodeWrapper(this, id, parents);
         }
 
         /// <summary>
@@ -110,6 +133,29 @@ namespace LiquidTechnologies.DataMapper.Runtime
             foreach (DataNode child in _children)
                 copy.AddChild(child.Clone());
             return copy;
+        }
+
+        /// <summary>A primitive node of the given simple type (see <see cref="SimpleTypeFacade"/>) holding the value.</summary>
+        public static DataNode CreateSimpleTypeNode(string name, string simpleType, object value)
+        {
+            return new DataNode(name, simpleType, ToData(value));
+        }
+
+        /// <summary>A value as a node holds it: whole and decimal numbers as a decimal.</summary>
+        internal static object ToData(object value)
+        {
+            switch (value)
+            {
+                case null:
+                case string _:
+                case bool _:
+                case decimal _:
+                    return value;
+                case IConvertible number:
+                    return number.ToDecimal(CultureInfo.InvariantCulture);
+                default:
+                    return value.ToString();
+            }
         }
 
         /// <summary>A document node that holds the given elements.</summary>
@@ -151,6 +197,16 @@ namespace LiquidTechnologies.DataMapper.Runtime
         {
         }
 
+        public PrimitiveDataNode(bool value)
+            : base("", "Boolean", value)
+        {
+        }
+
+        public PrimitiveDataNode(ushort value)
+            : base("", "Number", (decimal)value)
+        {
+        }
+
         public PrimitiveDataNode(PrimitiveDataNodeType type)
             : base("", type.ToString(), type == PrimitiveDataNodeType.String ? "" : null)
         {
@@ -158,23 +214,69 @@ namespace LiquidTechnologies.DataMapper.Runtime
     }
 
     /// <summary>Nodes selected from a node's children.</summary>
-    public interface IDataNodeCol : IEnumerable<DataNode>
+    public partial interface IDataNodeCol : IEnumerable<DataNode>
     {
         IDataNodeCol this[string name, string nodeType] { get; }
+
+        /// <summary>The nodes of a path of a name and a type, as the indexer of the two selects them.</summary>
+        IDataNodeCol this[string[] nameAndType] { get; }
+
+        /// <summary>Iterates the nodes of a path of a name and a type.</summary>
+        IEnumerable<DataNode> GetIterator(string[] nameAndType);
     }
 
-    internal partial class DataNodeCol : IDataNodeCol
+    public partial class DataNodeCol : IDataNodeCol
     {
-        private readonly IEnumerable<DataNode> _nodes;
+        private IEnumerable<DataNode> _nodes;
 
         public DataNodeCol(IEnumerable<DataNode> nodes)
         {
             _nodes = nodes;
         }
 
-        /// <summary>The nodes of the given name and type, in document order.</summary>
+        /// <summary>An empty collection, to be filled with <see cref="AddRange"/>.</summary>
+        public DataNodeCol()
+            : this(new DataNode[0])
+        {
+        }
+
+        public void AddRange(IEnumerable<DataNode> nodes)
+        {
+            _nodes = _nodes.Concat(nodes.ToArray()).ToArray();
+        }
+
+        /// <summary>The one node that the collection holds, as the function of the given id yields it.</summary>
+        public DataNodeWrapper Wrap(int id)
+        {
+            return new DataNodeWrapper(_nodes.Single(), id);
+        }
+
+        /// <summary>
+        /// The nodes of the given name and type, in document order. "Any" (or no type) selects
+        /// every type; "Nil" is "Null" and "ArrayList" is "Array".
+        /// </summary>
         public IDataNodeCol this[string name, string nodeType] =>
-            new DataNodeCol(_nodes.Where(n => n.Name == name && n.NodeType == nodeType));
+            new DataNodeCol(_nodes.Where(n => n.Name == name && IsOfType(n, nodeType)));
+
+        private static bool IsOfType(DataNode node, string nodeType)
+        {
+            switch (nodeType)
+            {
+                case null:
+                case "Any":
+                    return true;
+                case "Nil":
+                    return node.NodeType == "Null";
+                case "ArrayList":
+                    return node.NodeType == "Array";
+                default:
+                    return node.NodeType == nodeType;
+            }
+        }
+
+        public IDataNodeCol this[string[] nameAndType] => this[nameAndType[0], nameAndType[1]];
+
+        public IEnumerable<DataNode> GetIterator(string[] nameAndType) => this[nameAndType];
 
         public IEnumerator<DataNode> GetEnumerator() => _nodes.GetEnumerator();
 

@@ -1,5 +1,6 @@
 // Stands in for the runtime library LiquidTechnologies.DataMapper.Runtime, which no registry serves:
 // a node as one mapping function hands it to the next, tagged with that function's id.
+using System;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -16,6 +17,12 @@ namespace LiquidTechnologies.DataMapper.Runtime
             Value = value;
             Id = id;
             Parents = parents ?? new DataNodeWrapper[0];
+        }
+
+        /// <summary>A node that no mapping function has yielded yet (id 0), such as a new constant.</summary>
+        public DataNodeWrapper(DataNode value)
+            : this(value, 0)
+        {
         }
 
         public DataNode Value { get; }
@@ -47,10 +54,29 @@ namespace LiquidTechnologies.DataMapper.Runtime
             return Value.AsBoolean;
         }
 
-        /// <summary>The same value, yielded again by the function of the given id.</summary>
+        /// <summary>
+        /// The value that the function of the given id yielded, as this node was computed from it:
+        /// the nearest such node among its parents (a null test keeps the values it tested as its
+        /// parents). Where there is none, the same value, yielded again by the function of that id.
+        /// </summary>
         public DataNodeWrapper GetValue(int id)
         {
-            return new DataNodeWrapper(Value, id, this);
+            return FindSource(nd => nd.Id == id) ?? new DataNodeWrapper(Value, id, this);
+        }
+
+        /// <summary>This node or the nearest of the nodes it was computed from that matches; null if none does.</summary>
+        internal DataNodeWrapper FindSource(Func<DataNodeWrapper, bool> match)
+        {
+            Queue<DataNodeWrapper> queue = new Queue<DataNodeWrapper>(new[] { this });
+            while (queue.Count > 0)
+            {
+                DataNodeWrapper nd = queue.Dequeue();
+                if (match(nd))
+                    return nd;
+                foreach (DataNodeWrapper parent in nd.Parents.Where(p => p != null))
+                    queue.Enqueue(parent);
+            }
+            return null;
         }
     }
 
@@ -87,6 +113,12 @@ namespace LiquidTechnologies.DataMapper.Runtime
             bool equal = l.Length == r.Length
                 && l.Zip(r, (a, b) => a.NodeType == b.NodeType && Equals(a.Data, b.Data)).All(same => same);
             return new DataNode("", "Boolean", op == BinaryOperator.NotEquality ? !equal : equal).AsWrapper(id);
+        }
+
+        /// <summary>The node as a wrapper of no mapping function yet (id 0), with no parents.</summary>
+        public static DataNodeWrapper Wrap(this DataNode node)
+        {
+            return node == null ? null : new DataNodeWrapper(node);
         }
 
         /// <summary>The node yielded by the function of the given id; null for no node (a failed cast).</summary>

@@ -14,6 +14,11 @@ namespace LiquidTechnologies.DataMapper.Runtime
         Boolean,
         Number,
         Decimal,
+        /// <summary>A whole number from 0 to 65535.</summary>
+        UInt16,
+        UnsignedShort = UInt16,
+        /// <summary>A whole number from -2147483648 to 2147483647.</summary>
+        Int32,
     }
 
     /// <summary>Converts a value in a way of its own during a cast.</summary>
@@ -31,6 +36,11 @@ namespace LiquidTechnologies.DataMapper.Runtime.FunctionLibrary
         /// The value of <paramref name="node"/> as the given primitive type, or null where it has
         /// no value of that type (a null value, or text that does not parse): callers drop it.
         /// </summary>
+        public static DataNode CastTo(ExecutableTransform transform, int id, DataNode node, RtPrimitiveType type)
+        {
+            return CastTo(transform, id, node, type, null);
+        }
+
         public static DataNode CastTo(ExecutableTransform transform, int id, DataNode node, RtPrimitiveType type, ICastConverter converter)
         {
             if (node == null || node.Data == null)
@@ -53,6 +63,10 @@ namespace LiquidTechnologies.DataMapper.Runtime.FunctionLibrary
                     if (text == "0" || text.Equals("false", StringComparison.OrdinalIgnoreCase))
                         return new DataNode(node.Name, "Boolean", false);
                     return null;
+                case RtPrimitiveType.UInt16:
+                    return CastToWhole(node, ushort.MinValue, ushort.MaxValue);
+                case RtPrimitiveType.Int32:
+                    return CastToWhole(node, int.MinValue, int.MaxValue);
                 default:
                     if (data is decimal)
                         return new DataNode(node.Name, "Number", data);
@@ -64,11 +78,27 @@ namespace LiquidTechnologies.DataMapper.Runtime.FunctionLibrary
             }
         }
 
-        /// <summary>True where the function yields no value, or only null values.</summary>
+        /// <summary>The value as a whole number within the bounds; null where it is not one.</summary>
+        private static DataNode CastToWhole(DataNode node, decimal min, decimal max)
+        {
+            DataNode number = CastTo(null, 0, node, RtPrimitiveType.Number, null);
+            if (number == null)
+                return null;
+            decimal value = (decimal)number.Data;
+            return value == decimal.Truncate(value) && value >= min && value <= max
+                ? new DataNode(node.Name, "Integer", value)
+                : null;
+        }
+
+        /// <summary>
+        /// True where the function yields no value, or only null values. The values tested are the
+        /// parents of the outcome, so a function given the outcome can read them back (GetValue).
+        /// </summary>
         public static DataNodeWrapper IsNull(ExecutableTransform transform, int id, IEnumerable<DataNodeWrapper> values)
         {
-            bool isNull = values.All(nd => nd == null || nd.Unwrap().Data == null);
-            return new DataNode("", "Boolean", isNull).AsWrapper(id);
+            DataNodeWrapper[] tested = values.Where(nd => nd != null).ToArray();
+            bool isNull = tested.All(nd => nd.Unwrap().Data == null);
+            return new DataNode("", "Boolean", isNull).AsWrapper(id, tested);
         }
     }
 }

@@ -32,6 +32,23 @@ namespace LiquidTechnologies.DataMapper.Runtime
         /// <summary>The context that the transform's nodes are created in.</summary>
         protected DataContext DataContext => _dataContext ?? (_dataContext = new DataContext(this));
 
+        private WorkFile _wrkFile;
+
+        /// <summary>The transform's work file.</summary>
+        protected WorkFile WrkFile => _wrkFile ?? (_wrkFile = new WorkFile());
+
+        /// <summary>Reads records through the given work file.</summary>
+        protected WorkFileReader Read(WorkFile file)
+        {
+            return new WorkFileReader(file);
+        }
+
+        /// <summary>Writes values to the given work file.</summary>
+        protected WorkFileWriter Write(WorkFile file)
+        {
+            return new WorkFileWriter(file);
+        }
+
         public virtual void Init(ParameterCollection parameters)
         {
             Parameters = parameters;
