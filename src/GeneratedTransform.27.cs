@@ -261,5 +261,8 @@ namespace DataTransformationApp
             // Use the p234 parameter
             yield return paramGKEA20234;
         }
+
+        protected virtual IEnumerable<DataNode>[] WriteGoedningskvote1242(DataNodeWrapper ndGoedningskvote) => new IEnumerable<DataNode>[] {
+        };
     }
 }

@@ -585,6 +585,12 @@ namespace DataTransformationApp {
         
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNode>[] WriteMarkplanValideringer1175(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndMarkplanValideringer) => new[] {
                 WriteField("BR_SumAreal", FnReadChildItemsBR_SumAreal1178(ndMarkplanValideringer), FnReadChildItemsBR_SumAreal1181(ndMarkplanValideringer), FnConstant1184()),
+                WriteField("BR_SumVandingAreal", FnReadChildItemsBR_SumVandingAreal1186(ndMarkplanValideringer), FnReadChildItemsBR_SumVandingAreal1189(ndMarkplanValideringer), FnConstant1192()),
+                WriteField("BR_SumHarmoniareal", FnReadChildItemsBR_SumHarmoniareal1194(ndMarkplanValideringer), FnReadChildItemsBR_SumHarmoniareal1197(ndMarkplanValideringer), FnConstant1200()),
+                WriteField("BR_SumFradragsAreal", FnReadChildItemsBR_SumFradragsAreal1202(ndMarkplanValideringer), FnReadChildItemsBR_SumFradragsAreal1205(ndMarkplanValideringer), FnConstant1208()),
+                WriteField("BR_SumPbehov", FnReadChildItemsBR_SumPbehov1210(ndMarkplanValideringer), FnReadChildItemsBR_SumPbehov1213(ndMarkplanValideringer), FnConstant1216()),
+                WriteField("BR_SumGoedningsRegnskab", FnReadChildItemsBR_SumGoedningsRegnskab1218(ndMarkplanValideringer), FnReadChildItemsBR_SumGoedningsRegnskab1221(ndMarkplanValideringer), FnConstant1224()),
+                WriteField("BR_Val22833", FnReadChildItemsBR_Val228331226(ndMarkplanValideringer), FnReadChildItemsBR_Val228331229(ndMarkplanValideringer), FnConstant1232()),
             };
     }
 }
