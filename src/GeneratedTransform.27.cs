@@ -262,7 +262,8 @@ namespace DataTransformationApp
             yield return paramGKEA20234;
         }
 
-        protected virtual IEnumerable<DataNode>[] WriteGoedningskvote1242(DataNodeWrapper ndGoedningskvote) => new IEnumerable<DataNode>[] {
+        protected virtual IEnumerable<DataNode>[] WriteGoedningskvote1242(DataNodeWrapper ndGoedningskvote) => new[] {
+            WriteRecord("GKOplysninger", FnReadChildItemsGKOplysninger1245(ndGoedningskvote), WriteGKOplysninger1245),
         };
     }
 }

@@ -8,8 +8,8 @@ namespace DataTransformationApp
 	public partial class GeneratedTransform : ExecutableTransform
 	{
 		/// <summary>
-		/// Yields the GKOplysninger children of every Goedningskvote ancestor of the given node. If
-		/// no such ancestor exists, the sequence is empty.
+		/// Yields the GKOplysninger children of the given Goedningskvote record (and of every
+		/// Goedningskvote above it). If there is none, the sequence is empty.
 		/// </summary>
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsGKOplysninger1245(DataNodeWrapper paramGoedningskvote1242)
 		{
@@ -17,9 +17,10 @@ namespace DataTransformationApp
 		}
 
 		/// <summary>
-		/// Walks upward from the given node, not including the node itself, and yields every
-		/// ancestor named Goedningskvote, nearest first. The same pattern repeats in each
-		/// FnRefReadChildItems method below.
+		/// Walks upward from the given node, the node itself first, and yields every node on the
+		/// way named Goedningskvote, nearest first: the record it is given, once. Each step wraps
+		/// the parent with the original parameter as context. The same pattern repeats in each
+		/// FnRefReadChildItems method below for the record it reads.
 		/// </summary>
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGoedningskvote1246(DataNodeWrapper paramGoedningskvote1242)
 		{
@@ -27,17 +28,14 @@ namespace DataTransformationApp
 			// away from zero, so the Debug.Fail stop is reached only after the int wraps around.
 			// In practice the walk ends at the root, where the parent is null.
 			int maxLoop = -2;
-			for (DataNodeWrapper result = paramGoedningskvote1242; ; )
+			for (DataNodeWrapper result = paramGoedningskvote1242; ; result = result.Unwrap().ParentNode.Wrap(paramGoedningskvote1242))
 			{
-				// Wrapping with the original parameter keeps the starting node as context for the
-				// wrapped ancestor.
-				result = result.Unwrap().ParentNode.Wrap(paramGoedningskvote1242);
 				if (result == null)
 				{
 					break;
 				}
 
-				// Matches on the definition name only, so every matching ancestor is yielded, not
+				// Matches on the definition name only, so every matching node is yielded, not
 				// just the nearest one.
 				if (result.Unwrap().Definition.Name == "Goedningskvote")
 				{
@@ -69,9 +67,8 @@ namespace DataTransformationApp
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKOplysninger1249(DataNodeWrapper paramGKOplysninger1245)
 		{
 			int maxLoop = -2;
-			for (DataNodeWrapper result = paramGKOplysninger1245; ; )
+			for (DataNodeWrapper result = paramGKOplysninger1245; ; result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245))
 			{
-				result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245);
 				if (result == null)
 				{
 					break;
@@ -106,9 +103,8 @@ namespace DataTransformationApp
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKOplysninger1252(DataNodeWrapper paramGKOplysninger1245)
 		{
 			int maxLoop = -2;
-			for (DataNodeWrapper result = paramGKOplysninger1245; ; )
+			for (DataNodeWrapper result = paramGKOplysninger1245; ; result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245))
 			{
-				result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245);
 				if (result == null)
 				{
 					break;
@@ -154,9 +150,8 @@ namespace DataTransformationApp
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKOplysninger1257(DataNodeWrapper paramGKOplysninger1245)
 		{
 			int maxLoop = -2;
-			for (DataNodeWrapper result = paramGKOplysninger1245; ; )
+			for (DataNodeWrapper result = paramGKOplysninger1245; ; result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245))
 			{
-				result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245);
 				if (result == null)
 				{
 					break;
@@ -189,9 +184,8 @@ namespace DataTransformationApp
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKOplysninger1260(DataNodeWrapper paramGKOplysninger1245)
 		{
 			int maxLoop = -2;
-			for (DataNodeWrapper result = paramGKOplysninger1245; ; )
+			for (DataNodeWrapper result = paramGKOplysninger1245; ; result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245))
 			{
-				result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245);
 				if (result == null)
 				{
 					break;
@@ -224,9 +218,8 @@ namespace DataTransformationApp
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKOplysninger1263(DataNodeWrapper paramGKOplysninger1245)
 		{
 			int maxLoop = -2;
-			for (DataNodeWrapper result = paramGKOplysninger1245; ; )
+			for (DataNodeWrapper result = paramGKOplysninger1245; ; result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245))
 			{
-				result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245);
 				if (result == null)
 				{
 					break;
@@ -349,9 +342,8 @@ namespace DataTransformationApp
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKOplysninger1269(DataNodeWrapper paramGKOplysninger1245)
 		{
 			int maxLoop = -2;
-			for (DataNodeWrapper result = paramGKOplysninger1245; ; )
+			for (DataNodeWrapper result = paramGKOplysninger1245; ; result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245))
 			{
-				result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245);
 				if (result == null)
 				{
 					break;
@@ -511,9 +503,8 @@ namespace DataTransformationApp
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKOplysninger1278(DataNodeWrapper paramGKOplysninger1245)
 		{
 			int maxLoop = -2;
-			for (DataNodeWrapper result = paramGKOplysninger1245; ; )
+			for (DataNodeWrapper result = paramGKOplysninger1245; ; result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245))
 			{
-				result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245);
 				if (result == null)
 				{
 					break;
@@ -595,9 +586,8 @@ namespace DataTransformationApp
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKOplysninger1284(DataNodeWrapper paramGKOplysninger1245)
 		{
 			int maxLoop = -2;
-			for (DataNodeWrapper result = paramGKOplysninger1245; ; )
+			for (DataNodeWrapper result = paramGKOplysninger1245; ; result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245))
 			{
-				result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245);
 				if (result == null)
 				{
 					break;
@@ -630,9 +620,8 @@ namespace DataTransformationApp
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKOplysninger1287(DataNodeWrapper paramGKOplysninger1245)
 		{
 			int maxLoop = -2;
-			for (DataNodeWrapper result = paramGKOplysninger1245; ; )
+			for (DataNodeWrapper result = paramGKOplysninger1245; ; result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245))
 			{
-				result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245);
 				if (result == null)
 				{
 					break;
@@ -672,5 +661,26 @@ namespace DataTransformationApp
 			// type are skipped.
 			return (from ndGKOplysninger in FnRefReadChildItemsGKOplysninger1292(paramGKOplysninger1245) from ndArealGraesRoerGraesEA in ndGKOplysninger.Unwrap().Nodes["ArealGraesRoerGraesEA", "Number"].Wrap(1291, ndGKOplysninger) select ndArealGraesRoerGraesEA);
 		}
+
+		/// <summary>
+		/// The fields of a GKOplysninger record that this part and the next map, in the order of
+		/// their ids.
+		/// </summary>
+		protected virtual System.Collections.Generic.IEnumerable<DataNode>[] WriteGKOplysninger1245(DataNodeWrapper ndGKOplysninger) => new[] {
+			WriteField("KommuneKode", FnReadChildItemsKommuneKode1248(ndGKOplysninger), FnReadChildItemsKommuneKode1251(ndGKOplysninger), FnConstant1254()),
+			WriteField("UdbragtGoedning", FnReadChildItemsUdbragtGoedning1256(ndGKOplysninger)),
+			WriteField("UdbragtGoedningNy", FnReadChildItemsUdbragtGoedningNy1259(ndGKOplysninger)),
+			WriteField("UdbragtGoedningSB", FnReadChildItemsUdbragtGoedningSB1262(ndGKOplysninger)),
+			WriteField("SaerligHarmoniIndikator", FnEmInlineCast1265(ndGKOplysninger)),
+			WriteField("SaerligHarmoniSBIndikator", FnEmInlineCast1274(ndGKOplysninger)),
+			WriteField("SaerligHarmoniEmailAddress", FnReadChildItemsSaerligHarmoniEmailAddress1283(ndGKOplysninger), FnReadChildItemsSaerligHarmoniEmailAddress1286(ndGKOplysninger), FnConstant1289()),
+			WriteField("ArealGraesRoerGraesEA", FnReadChildItemsArealGraesRoerGraesEA1291(ndGKOplysninger), FnReadChildItemsArealGraesRoerGraesEA1294(ndGKOplysninger), FnConstant1297()),
+			WriteField("GrovfoderArealUdenLdb", FnReadChildItemsGrovfoderArealUdenLdb1299(ndGKOplysninger), FnReadChildItemsGrovfoderArealUdenLdb1302(ndGKOplysninger), FnConstant1305()),
+			WriteField("GrovfoderArealUdenObligMREA", FnReadChildItemsGrovfoderArealUdenObligMREA1307(ndGKOplysninger), FnReadChildItemsGrovfoderArealUdenObligMREA1310(ndGKOplysninger), FnConstant1313()),
+			WriteField("AnsoegSaerligHarmoniIndikator", FnEmInlineCast1315(ndGKOplysninger)),
+			WriteField("AnsoegSaerligHarmoniTekst", FnReadChildItemsAnsoegSaerligHarmoniTekst1324(ndGKOplysninger), FnReadChildItemsAnsoegSaerligHarmoniTekst1327(ndGKOplysninger), FnConstant1330()),
+			WriteField("N107Kg65KgValg", FnReadChildItemsN107Kg65KgValg1332(ndGKOplysninger), FnReadChildItemsN107Kg65KgValg1335(ndGKOplysninger), FnConstant1338()),
+			WriteField("N107Kg65KgValgSB", FnReadChildItemsN107Kg65KgValgSB1340(ndGKOplysninger), FnReadChildItemsN107Kg65KgValgSB1343(ndGKOplysninger), FnConstant1346()),
+		};
 	}
 }

@@ -3,6 +3,7 @@ namespace DataTransformationApp
     using System;
     using System.Collections.Generic;
     using System.Linq;
+    using LiquidTechnologies.DataMapper.Runtime;
     using LTReLib = LiquidTechnologies.DataMapper.Runtime;
     
     
@@ -10,8 +11,7 @@ namespace DataTransformationApp
     {
         
         /// <summary>
-        /// Yields the Null-typed GKOplysninger children of the record, once for each GKOplysninger
-        /// child it has. If there is no GKOplysninger child, it yields nothing.
+        /// Yields the GKOplysninger record it is given, once.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LTReLib.DataNodeWrapper> FnRefReadChildItemsGKOplysninger1292(LTReLib.DataNodeWrapper paramGKOplysninger1245)
         {
@@ -20,9 +20,6 @@ namespace DataTransformationApp
             
             {
                 {
-                    // The discarded parameter means every outer item produces the same inner
-                    // sequence. The result count is the number of outer items times the number of
-                    // inner items.
                     Func<LTReLib.DataNodeWrapper, IEnumerable<LTReLib.DataNodeWrapper>> temp462 = ( _ => {
                         var temp386 = paramGKOplysninger1245.Unwrap().Nodes["GKOplysninger", "Null"];
                         // 1294 is also used by FnReadChildItemsArealGraesRoerGraesEA1294. Keep the
@@ -31,8 +28,7 @@ namespace DataTransformationApp
                     });
                     var temp463 = paramGKOplysninger1245.Unwrap().Nodes["GKOplysninger"];
                     var temp464 = temp463.Wrap<LTReLib.DataNode, LTReLib.DataNodeWrapper>(new[] { paramGKOplysninger1245});
-                    var temp465 = temp464
-                                 .SelectMany(temp462);
+                    var temp465 = new[] { paramGKOplysninger1245 };
                     {
                         foreach (var temp466 in temp465)
                         {
@@ -75,8 +71,7 @@ namespace DataTransformationApp
         }
         
         /// <summary>
-        /// Same lookup as FnRefReadChildItemsGKOplysninger1292, but it tags results with 1294 for
-        /// use by FnReadChildItemsArealGraesRoerGraesEA1294.
+        /// Yields the GKOplysninger record it is given, once.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LTReLib.DataNodeWrapper> FnRefReadChildItemsGKOplysninger1295(LTReLib.DataNodeWrapper paramGKOplysninger1245)
         {
@@ -91,8 +86,7 @@ namespace DataTransformationApp
                     });
                     var temp471 = paramGKOplysninger1245.Unwrap().Nodes["GKOplysninger"];
                     var temp472 = temp471.Wrap<LTReLib.DataNode, LTReLib.DataNodeWrapper>(new[] { paramGKOplysninger1245});
-                    var temp473 = temp472
-                                 .SelectMany(temp470);
+                    var temp473 = new[] { paramGKOplysninger1245 };
                     {
                         foreach (var temp474 in temp473)
                         {
@@ -148,8 +142,7 @@ namespace DataTransformationApp
         }
         
         /// <summary>
-        /// GKOplysninger lookup for the 1299 group. It differs from the other Ref methods only in
-        /// the number passed to Wrap.
+        /// Yields the GKOplysninger record it is given, once.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LTReLib.DataNodeWrapper> FnRefReadChildItemsGKOplysninger1300(LTReLib.DataNodeWrapper paramGKOplysninger1245)
         {
@@ -164,8 +157,7 @@ namespace DataTransformationApp
                     });
                     var temp480 = paramGKOplysninger1245.Unwrap().Nodes["GKOplysninger"];
                     var temp481 = temp480.Wrap<LTReLib.DataNode, LTReLib.DataNodeWrapper>(new[] { paramGKOplysninger1245});
-                    var temp482 = temp481
-                                 .SelectMany(temp479);
+                    var temp482 = new[] { paramGKOplysninger1245 };
                     {
                         foreach (var temp483 in temp482)
                         {
@@ -205,7 +197,7 @@ namespace DataTransformationApp
         }
         
         /// <summary>
-        /// GKOplysninger lookup for the 1302 group.
+        /// Yields the GKOplysninger record it is given, once.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LTReLib.DataNodeWrapper> FnRefReadChildItemsGKOplysninger1303(LTReLib.DataNodeWrapper paramGKOplysninger1245)
         {
@@ -220,8 +212,7 @@ namespace DataTransformationApp
                     });
                     var temp488 = paramGKOplysninger1245.Unwrap().Nodes["GKOplysninger"];
                     var temp489 = temp488.Wrap<LTReLib.DataNode, LTReLib.DataNodeWrapper>(new[] { paramGKOplysninger1245});
-                    var temp490 = temp489
-                                 .SelectMany(temp487);
+                    var temp490 = new[] { paramGKOplysninger1245 };
                     {
                         foreach (var temp491 in temp490)
                         {
@@ -277,7 +268,7 @@ namespace DataTransformationApp
         }
         
         /// <summary>
-        /// GKOplysninger lookup for the 1307 group.
+        /// Yields the GKOplysninger record it is given, once.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LTReLib.DataNodeWrapper> FnRefReadChildItemsGKOplysninger1308(LTReLib.DataNodeWrapper paramGKOplysninger1245)
         {
@@ -292,8 +283,7 @@ namespace DataTransformationApp
                     });
                     var temp497 = paramGKOplysninger1245.Unwrap().Nodes["GKOplysninger"];
                     var temp498 = temp497.Wrap<LTReLib.DataNode, LTReLib.DataNodeWrapper>(new[] { paramGKOplysninger1245});
-                    var temp499 = temp498
-                                 .SelectMany(temp496);
+                    var temp499 = new[] { paramGKOplysninger1245 };
                     {
                         foreach (var temp500 in temp499)
                         {
@@ -332,7 +322,7 @@ namespace DataTransformationApp
         }
         
         /// <summary>
-        /// GKOplysninger lookup for the 1310 group.
+        /// Yields the GKOplysninger record it is given, once.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LTReLib.DataNodeWrapper> FnRefReadChildItemsGKOplysninger1311(LTReLib.DataNodeWrapper paramGKOplysninger1245)
         {
@@ -347,8 +337,7 @@ namespace DataTransformationApp
                     });
                     var temp505 = paramGKOplysninger1245.Unwrap().Nodes["GKOplysninger"];
                     var temp506 = temp505.Wrap<LTReLib.DataNode, LTReLib.DataNodeWrapper>(new[] { paramGKOplysninger1245});
-                    var temp507 = temp506
-                                 .SelectMany(temp504);
+                    var temp507 = new[] { paramGKOplysninger1245 };
                     {
                         foreach (var temp508 in temp507)
                         {
@@ -523,7 +512,7 @@ namespace DataTransformationApp
         }
         
         /// <summary>
-        /// GKOplysninger lookup for the 1318 group. The same number is also used by FnIsNull1317.
+        /// Yields the GKOplysninger record it is given, once.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LTReLib.DataNodeWrapper> FnRefReadChildItemsGKOplysninger1319(LTReLib.DataNodeWrapper paramGKOplysninger1245)
         {
@@ -538,8 +527,7 @@ namespace DataTransformationApp
                     });
                     var temp526 = paramGKOplysninger1245.Unwrap().Nodes["GKOplysninger"];
                     var temp527 = temp526.Wrap<LTReLib.DataNode, LTReLib.DataNodeWrapper>(new[] { paramGKOplysninger1245});
-                    var temp528 = temp527
-                                 .SelectMany(temp525);
+                    var temp528 = new[] { paramGKOplysninger1245 };
                     {
                         foreach (var temp529 in temp528)
                         {
@@ -653,7 +641,7 @@ namespace DataTransformationApp
         }
         
         /// <summary>
-        /// GKOplysninger lookup for the 1324 group.
+        /// Yields the GKOplysninger record it is given, once.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LTReLib.DataNodeWrapper> FnRefReadChildItemsGKOplysninger1325(LTReLib.DataNodeWrapper paramGKOplysninger1245)
         {
@@ -668,8 +656,7 @@ namespace DataTransformationApp
                     });
                     var temp541 = paramGKOplysninger1245.Unwrap().Nodes["GKOplysninger"];
                     var temp542 = temp541.Wrap<LTReLib.DataNode, LTReLib.DataNodeWrapper>(new[] { paramGKOplysninger1245});
-                    var temp543 = temp542
-                                 .SelectMany(temp540);
+                    var temp543 = new[] { paramGKOplysninger1245 };
                     {
                         foreach (var temp544 in temp543)
                         {
@@ -708,7 +695,7 @@ namespace DataTransformationApp
         }
         
         /// <summary>
-        /// GKOplysninger lookup for the 1327 group.
+        /// Yields the GKOplysninger record it is given, once.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LTReLib.DataNodeWrapper> FnRefReadChildItemsGKOplysninger1328(LTReLib.DataNodeWrapper paramGKOplysninger1245)
         {
@@ -723,8 +710,7 @@ namespace DataTransformationApp
                     });
                     var temp549 = paramGKOplysninger1245.Unwrap().Nodes["GKOplysninger"];
                     var temp550 = temp549.Wrap<LTReLib.DataNode, LTReLib.DataNodeWrapper>(new[] { paramGKOplysninger1245});
-                    var temp551 = temp550
-                                 .SelectMany(temp548);
+                    var temp551 = new[] { paramGKOplysninger1245 };
                     {
                         foreach (var temp552 in temp551)
                         {
@@ -779,7 +765,7 @@ namespace DataTransformationApp
         }
         
         /// <summary>
-        /// GKOplysninger lookup for the 1332 group.
+        /// Yields the GKOplysninger record it is given, once.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LTReLib.DataNodeWrapper> FnRefReadChildItemsGKOplysninger1333(LTReLib.DataNodeWrapper paramGKOplysninger1245)
         {
@@ -794,8 +780,7 @@ namespace DataTransformationApp
                     });
                     var temp558 = paramGKOplysninger1245.Unwrap().Nodes["GKOplysninger"];
                     var temp559 = temp558.Wrap<LTReLib.DataNode, LTReLib.DataNodeWrapper>(new[] { paramGKOplysninger1245});
-                    var temp560 = temp559
-                                 .SelectMany(temp557);
+                    var temp560 = new[] { paramGKOplysninger1245 };
                     {
                         foreach (var temp561 in temp560)
                         {
@@ -834,7 +819,7 @@ namespace DataTransformationApp
         }
         
         /// <summary>
-        /// GKOplysninger lookup for the 1335 group.
+        /// Yields the GKOplysninger record it is given, once.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LTReLib.DataNodeWrapper> FnRefReadChildItemsGKOplysninger1336(LTReLib.DataNodeWrapper paramGKOplysninger1245)
         {
@@ -849,8 +834,7 @@ namespace DataTransformationApp
                     });
                     var temp566 = paramGKOplysninger1245.Unwrap().Nodes["GKOplysninger"];
                     var temp567 = temp566.Wrap<LTReLib.DataNode, LTReLib.DataNodeWrapper>(new[] { paramGKOplysninger1245});
-                    var temp568 = temp567
-                                 .SelectMany(temp565);
+                    var temp568 = new[] { paramGKOplysninger1245 };
                     {
                         foreach (var temp569 in temp568)
                         {
@@ -906,7 +890,7 @@ namespace DataTransformationApp
         }
         
         /// <summary>
-        /// GKOplysninger lookup for the 1340 group.
+        /// Yields the GKOplysninger record it is given, once.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LTReLib.DataNodeWrapper> FnRefReadChildItemsGKOplysninger1341(LTReLib.DataNodeWrapper paramGKOplysninger1245)
         {
@@ -921,8 +905,7 @@ namespace DataTransformationApp
                     });
                     var temp575 = paramGKOplysninger1245.Unwrap().Nodes["GKOplysninger"];
                     var temp576 = temp575.Wrap<LTReLib.DataNode, LTReLib.DataNodeWrapper>(new[] { paramGKOplysninger1245});
-                    var temp577 = temp576
-                                 .SelectMany(temp574);
+                    var temp577 = new[] { paramGKOplysninger1245 };
                     {
                         foreach (var temp578 in temp577)
                         {
@@ -961,7 +944,7 @@ namespace DataTransformationApp
         }
         
         /// <summary>
-        /// GKOplysninger lookup for the 1343 group.
+        /// Yields the GKOplysninger record it is given, once.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LTReLib.DataNodeWrapper> FnRefReadChildItemsGKOplysninger1344(LTReLib.DataNodeWrapper paramGKOplysninger1245)
         {
@@ -976,8 +959,7 @@ namespace DataTransformationApp
                     });
                     var temp583 = paramGKOplysninger1245.Unwrap().Nodes["GKOplysninger"];
                     var temp584 = temp583.Wrap<LTReLib.DataNode, LTReLib.DataNodeWrapper>(new[] { paramGKOplysninger1245});
-                    var temp585 = temp584
-                                 .SelectMany(temp582);
+                    var temp585 = new[] { paramGKOplysninger1245 };
                     {
                         foreach (var temp586 in temp585)
                         {

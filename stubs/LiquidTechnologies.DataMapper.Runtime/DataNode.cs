@@ -80,10 +80,24 @@ namespace LiquidTechnologies.DataMapper.Runtime
                     return s == "1" || s.Equals("true", StringComparison.OrdinalIgnoreCase);
                 return false;
             }
+            set
+            {
+                Data = value;
+            }
         }
 
         /// <summary>The value as text: numbers in the invariant culture, booleans as true/false, null as "".</summary>
-        public string AsString => FormatValue(Data);
+        public string AsString
+        {
+            get => FormatValue(Data);
+            set => Data = value;
+        }
+
+        /// <summary>The value as text, as <see cref="AsString"/>.</summary>
+        public override string ToString() => AsString;
+
+        /// <summary>What the node is: its name and its type.</summary>
+        public NodeDefinition Definition => new NodeDefinition(Name, NodeType);
 
         public static string FormatValue(object data)
         {
@@ -218,6 +232,15 @@ namespace LiquidTechnologies.DataMapper.Runtime
     {
         IDataNodeCol this[string name, string nodeType] { get; }
 
+        /// <summary>The nodes of the given name, of any type.</summary>
+        IDataNodeCol this[string name] { get; }
+
+        /// <summary>
+        /// The nodes of a path that the filter accepts; "/**" is every node of the collection and
+        /// every node below them, in document order.
+        /// </summary>
+        IEnumerable<DataNode> SelectNodes(string path, Func<DataNode, bool> filter);
+
         /// <summary>The nodes of a path of a name and a type, as the indexer of the two selects them.</summary>
         IDataNodeCol this[string[] nameAndType] { get; }
 
@@ -275,6 +298,20 @@ namespace LiquidTechnologies.DataMapper.Runtime
         }
 
         public IDataNodeCol this[string[] nameAndType] => this[nameAndType[0], nameAndType[1]];
+
+        public IDataNodeCol this[string name] => this[name, "Any"];
+
+        public IEnumerable<DataNode> SelectNodes(string path, Func<DataNode, bool> filter)
+        {
+            if (path != "/**")
+                throw new NotSupportedException("Only the path /** can be selected: " + path);
+            return _nodes.SelectMany(SelfAndBelow).Where(filter);
+        }
+
+        private static IEnumerable<DataNode> SelfAndBelow(DataNode node)
+        {
+            return new[] { node }.Concat(node.Children.SelectMany(SelfAndBelow));
+        }
 
         public IEnumerable<DataNode> GetIterator(string[] nameAndType) => this[nameAndType];
 

@@ -115,6 +115,55 @@ namespace LiquidTechnologies.DataMapper.Runtime
             return new DataNode("", "Boolean", op == BinaryOperator.NotEquality ? !equal : equal).AsWrapper(id);
         }
 
+        /// <summary>The wrapper as a sequence of one.</summary>
+        public static IEnumerable<DataNodeWrapper> Wrap(this DataNodeWrapper node)
+        {
+            yield return node;
+        }
+
+        /// <summary>
+        /// The node, read in the context of the given wrapper: as yielded by the same function, with
+        /// the wrapper as parent; null for no node.
+        /// </summary>
+        public static DataNodeWrapper Wrap(this DataNode node, DataNodeWrapper context)
+        {
+            return node == null ? null : new DataNodeWrapper(node, context.Id, context);
+        }
+
+        /// <summary>The nodes as wrappers of no mapping function yet (id 0), with the given parents.</summary>
+        public static IEnumerable<TWrapper> Wrap<TNode, TWrapper>(this IEnumerable<TNode> nodes, TWrapper[] parents)
+            where TNode : DataNode
+            where TWrapper : DataNodeWrapper
+        {
+            return nodes.Select(node => (TWrapper)new DataNodeWrapper(node, 0, parents));
+        }
+
+        /// <summary>The wrapped node as a sequence of one wrapper of no mapping function yet (id 0), with the given parents.</summary>
+        public static IEnumerable<TWrapper> Wrap<TNode, TWrapper>(this DataNodeWrapper node, TWrapper[] parents)
+            where TNode : DataNode
+            where TWrapper : DataNodeWrapper
+        {
+            return new[] { (TNode)node.Value }.Wrap(parents);
+        }
+
+        /// <summary>A text constant, as the function of this id yields it.</summary>
+        public static DataNodeWrapper Wrap(this int id, string value)
+        {
+            return new DataNodeWrapper(new DataNode("", "String", value), id);
+        }
+
+        /// <summary>The text, as the function of the given id yields it.</summary>
+        public static DataNodeWrapper Wrap(this string value, int id)
+        {
+            return new DataNodeWrapper(new DataNode("", "String", value), id);
+        }
+
+        /// <summary>A null constant (the default where there is no value), as the function of this id yields it.</summary>
+        public static DataNodeWrapper WrapDefaultNullNode(this int id)
+        {
+            return new DataNodeWrapper(new DataNode("", "Null", null), id);
+        }
+
         /// <summary>The node as a wrapper of no mapping function yet (id 0), with no parents.</summary>
         public static DataNodeWrapper Wrap(this DataNode node)
         {

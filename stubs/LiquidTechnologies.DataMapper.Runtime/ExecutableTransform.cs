@@ -32,6 +32,11 @@ namespace LiquidTechnologies.DataMapper.Runtime
         /// <summary>The context that the transform's nodes are created in.</summary>
         protected DataContext DataContext => _dataContext ?? (_dataContext = new DataContext(this));
 
+        private SourceModel _sourceModel;
+
+        /// <summary>The model of the transform's input.</summary>
+        protected SourceModel SourceModel => _sourceModel ?? (_sourceModel = new SourceModel());
+
         private WorkFile _wrkFile;
 
         /// <summary>The transform's work file.</summary>
