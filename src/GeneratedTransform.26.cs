@@ -304,8 +304,8 @@ namespace DataTransformationApp
       // If the test yields no node, neither branch runs and the If produces an empty sequence.
       if(ndIfTest == null) return new DataNodeWrapper[0];
 
-      // The true branch runs when the IsValueSpecified31901 flag on the indicator object reads
-      // true, and emits the fixed value from FnConstant1144.
+      // The true branch runs when the null test finds no ForhoejetUdbytteIndikator value, and
+      // emits the fixed value from FnConstant1144.
       if ((ndIfTest.Unwrap()).AsBoolean)
       {
         return
