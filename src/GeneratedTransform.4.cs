@@ -44,6 +44,7 @@ namespace DataTransformationApp
             WriteRecord("EkstraFelter", FnReadChildItemsEkstraFelter3508(ndGKEA2023), WriteEkstraFelter3508),
             WriteRecord("Markplan", FnReadChildItemsMarkplan221(ndGKEA2023), WriteMarkplan221),
             WriteRecord("Kontrol", FnReadChildItemsKontrol2229(ndGKEA2023), WriteKontrol2229),
+            WriteRecord("Goedningskvote", FnReadChildItemsGoedningskvote1242(ndGKEA2023), WriteGoedningskvote1242),
         };
 
         protected virtual IEnumerable<DataNode>[] WriteAnsoeger17(DataNodeWrapper ndAnsoeger) => new[] {

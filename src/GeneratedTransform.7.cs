@@ -313,6 +313,10 @@ namespace DataTransformationApp
 
 		protected virtual IEnumerable<DataNode>[] WriteMarkplan221(DataNodeWrapper ndMarkplan) => new[] {
 			WriteRecord("MarkSamling", FnReadChildItemsMarkSamling224(ndMarkplan), WriteMarkSamling224),
+			WriteRecord("EkstraAfgroedeSamling", FnReadChildItemsEkstraAfgroedeSamling1049(ndMarkplan), WriteEkstraAfgroedeSamling1049),
+			WriteRecord("MarkplanIndikatorer", FnReadChildItemsMarkplanIndikatorer1136(ndMarkplan), WriteMarkplanIndikatorer1136),
+			WriteRecord("MarkplanValideringer", FnReadChildItemsMarkplanValideringer1175(ndMarkplan), WriteMarkplanValideringer1175),
+			WriteField("SumEAArealHa", FnReadChildItemsSumEAArealHa1234(ndMarkplan), FnReadChildItemsSumEAArealHa1237(ndMarkplan), FnConstant1240()),
 		};
 
 		protected virtual IEnumerable<DataNode>[] WriteMarkSamling224(DataNodeWrapper ndMarkSamling) => new[] {

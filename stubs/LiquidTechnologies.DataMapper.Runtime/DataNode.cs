@@ -31,6 +31,29 @@ namespace LiquidTechnologies.DataMapper.Runtime
         {
         }
 
+        /// <summary>A primitive node created in the given node context, of the type of its value.</summary>
+        public DataNode(Context.Node context, object value)
+            : this("", TypeOf(value), value)
+        {
+        }
+
+        /// <summary>
+        /// A constant given as text: <paramref name="encoding"/> "String" is plain text, which is
+        /// parsed as <paramref name="dataType"/> ("Integer32": a whole number from -2147483648 to
+        /// 2147483647). No flags (0) are the only setting.
+        /// </summary>
+        public DataNode(string content, int flags, string encoding, string dataType)
+            : this("", dataType == "Integer32" ? "Integer" : dataType, null)
+        {
+            if (flags != 0)
+                throw new NotSupportedException("Constant flags " + flags + " are not supported.");
+            if (encoding != "String")
+                throw new NotSupportedException("Constant encoding " + encoding + " is not supported.");
+            if (dataType != "Integer32")
+                throw new NotSupportedException("Constant type " + dataType + " is not supported.");
+            Data = (decimal)int.Parse(content, NumberStyles.Integer, CultureInfo.InvariantCulture);
+        }
+
         public string Name { get; }
 
         public string NodeType { get; private set; }
@@ -97,10 +120,24 @@ namespace LiquidTechnologies.DataMapper.Runtime
                     return s == "1" || s.Equals("true", StringComparison.OrdinalIgnoreCase);
                 return false;
             }
+            set
+            {
+                Data = value;
+            }
         }
 
         /// <summary>The value as text: numbers in the invariant culture, booleans as true/false, null as "".</summary>
-        public string AsString => FormatValue(Data);
+        public string AsString
+        {
+            get => FormatValue(Data);
+            set => Data = value;
+        }
+
+        /// <summary>The value as text, as <see cref="AsString"/>.</summary>
+        public override string ToString() => AsString;
+
+        /// <summary>What the node is: its name and its type.</summary>
+        public NodeDefinition Definition => new NodeDefinition(Name, NodeType);
 
         public static string FormatValue(object data)
         {
@@ -228,9 +265,55 @@ namespace LiquidTechnologies.DataMapper.Runtime
             return clone;
         }
 
-        public DataNodeWrapper AsWrapper(int id)
+        public DataNodeWrapper AsWrapper(int id, params DataNodeWrapper[] parents)
         {
-            return new DataNodeWrapper(this, id);
+            return new DataNodeWrapper(this, id, parents);
+        }
+
+        /// <summary>
+        /// A constant of the given type, created in the given context for the function of the given
+        /// id: a "Null" constant holds no value, a "String" constant the empty text.
+        /// </summary>
+        public static DataNode CreateConstant(int id, DataContext context, string nodeType)
+        {
+            return new DataNode("", nodeType, nodeType == "String" ? "" : null);
+        }
+
+        /// <summary>A copy of this node and of the nodes below it, as the function of the given id yields it.</summary>
+        public DataNodeWrapper CloneDataNode(int id)
+        {
+            return new DataNodeWrapper(Clone(), id);
+        }
+
+        private DataNode Clone()
+        {
+            DataNode copy = new DataNode(Name, NodeType, Data);
+            foreach (DataNode child in _children)
+                copy.AddChild(child.Clone());
+            return copy;
+        }
+
+        /// <summary>A primitive node of the given simple type (see <see cref="SimpleTypeFacade"/>) holding the value.</summary>
+        public static DataNode CreateSimpleTypeNode(string name, string simpleType, object value)
+        {
+            return new DataNode(name, simpleType, ToData(value));
+        }
+
+        /// <summary>A value as a node holds it: whole and decimal numbers as a decimal.</summary>
+        internal static object ToData(object value)
+        {
+            switch (value)
+            {
+                case null:
+                case string _:
+                case bool _:
+                case decimal _:
+                    return value;
+                case IConvertible number:
+                    return number.ToDecimal(CultureInfo.InvariantCulture);
+                default:
+                    return value.ToString();
+            }
         }
 
         /// <summary>A node that the given transform makes for a value of its own: no name and no value yet.</summary>
@@ -434,20 +517,19 @@ namespace LiquidTechnologies.DataMapper.Runtime
         {
         }
 
-        public PrimitiveDataNode(PrimitiveDataNodeType type)
-            : base("", type.ToString(), type == PrimitiveDataNodeType.String ? "" : null)
+        public PrimitiveDataNode(ushort value)
+            : base("", "Number", (decimal)value)
         {
         }
 
-        /// <summary>A number, held as a decimal as every number of the tree is.</summary>
-        public PrimitiveDataNode(ushort value)
-            : base("", "Number", (decimal)value)
+        public PrimitiveDataNode(PrimitiveDataNodeType type)
+            : base("", type.ToString(), type == PrimitiveDataNodeType.String ? "" : null)
         {
         }
     }
 
     /// <summary>Nodes selected from a node's children.</summary>
-    public interface IDataNodeCol : IEnumerable<DataNode>
+    public partial interface IDataNodeCol : IEnumerable<DataNode>
     {
         IDataNodeCol this[string name, string nodeType] { get; }
 
@@ -465,17 +547,43 @@ namespace LiquidTechnologies.DataMapper.Runtime
 
         /// <summary>The first node's value as text, or null when there is no node.</summary>
         string AsString { get; }
+
+        /// <summary>
+        /// The nodes of a path that the filter accepts; "/**" is every node of the collection and
+        /// every node below them, in document order.
+        /// </summary>
+        IEnumerable<DataNode> SelectNodes(string path, Func<DataNode, bool> filter);
+
+        /// <summary>Iterates the nodes of a path of a name and a type.</summary>
+        IEnumerable<DataNode> GetIterator(string[] nameAndType);
     }
 
-    internal partial class DataNodeCol : IDataNodeCol
+    public partial class DataNodeCol : IDataNodeCol
     {
-        private readonly IEnumerable<DataNode> _nodes;
+        private IEnumerable<DataNode> _nodes;
 
         private readonly DataNode _owner;
 
         public DataNodeCol(IEnumerable<DataNode> nodes)
         {
             _nodes = nodes;
+        }
+
+        /// <summary>An empty collection, to be filled with <see cref="AddRange"/>.</summary>
+        public DataNodeCol()
+            : this(new DataNode[0])
+        {
+        }
+
+        public void AddRange(IEnumerable<DataNode> nodes)
+        {
+            _nodes = _nodes.Concat(nodes.ToArray()).ToArray();
+        }
+
+        /// <summary>The one node that the collection holds, as the function of the given id yields it.</summary>
+        public DataNodeWrapper Wrap(int id)
+        {
+            return new DataNodeWrapper(_nodes.Single(), id);
         }
 
         /// <summary>The children of <paramref name="owner"/>.</summary>
@@ -514,6 +622,20 @@ namespace LiquidTechnologies.DataMapper.Runtime
                 default: return node.NodeType == nodeType;
             }
         }
+
+        public IEnumerable<DataNode> SelectNodes(string path, Func<DataNode, bool> filter)
+        {
+            if (path != "/**")
+                throw new NotSupportedException("Only the path /** can be selected: " + path);
+            return _nodes.SelectMany(SelfAndBelow).Where(filter);
+        }
+
+        private static IEnumerable<DataNode> SelfAndBelow(DataNode node)
+        {
+            return new[] { node }.Concat(node.Children.SelectMany(SelfAndBelow));
+        }
+
+        public IEnumerable<DataNode> GetIterator(string[] nameAndType) => this[nameAndType];
 
         public IEnumerator<DataNode> GetEnumerator() => _nodes.GetEnumerator();
 

@@ -18,6 +18,8 @@ namespace LiquidTechnologies.DataMapper.Runtime
         StringX,
         /// <summary>No type of its own: the value is taken as it is.</summary>
         VoidType,
+        UInt16,
+        UnsignedShort = UInt16,
         /// <summary>A whole number within the range of a 32-bit integer.</summary>
         Int32,
     }
@@ -37,6 +39,11 @@ namespace LiquidTechnologies.DataMapper.Runtime.FunctionLibrary
         /// The value of <paramref name="node"/> as the given primitive type, or null where it has
         /// no value of that type (a null value, or text that does not parse): callers drop it.
         /// </summary>
+        public static DataNode CastTo(ExecutableTransform transform, int id, DataNode node, RtPrimitiveType type)
+        {
+            return CastTo(transform, id, node, type, null);
+        }
+
         public static DataNode CastTo(ExecutableTransform transform, int id, DataNode node, RtPrimitiveType type, ICastConverter converter)
         {
             if (node == null || node.Data == null)
@@ -62,14 +69,10 @@ namespace LiquidTechnologies.DataMapper.Runtime.FunctionLibrary
                     if (text == "0" || text.Equals("false", StringComparison.OrdinalIgnoreCase))
                         return new DataNode(node.Name, "Boolean", false);
                     return null;
+                case RtPrimitiveType.UInt16:
+                    return CastToWhole(node, ushort.MinValue, ushort.MaxValue);
                 case RtPrimitiveType.Int32:
-                    DataNode whole = CastTo(transform, id, node, RtPrimitiveType.Number, null);
-                    if (whole == null)
-                        return null;
-                    decimal value = (decimal)whole.Data;
-                    return value == decimal.Truncate(value) && value >= int.MinValue && value <= int.MaxValue
-                        ? new DataNode(node.Name, "Number", value)
-                        : null;
+                    return CastToWhole(node, int.MinValue, int.MaxValue);
                 default:
                     if (data is decimal)
                         return new DataNode(node.Name, "Number", data);
@@ -81,9 +84,21 @@ namespace LiquidTechnologies.DataMapper.Runtime.FunctionLibrary
             }
         }
 
+        /// <summary>The value as a whole number within the bounds; null where it is not one.</summary>
+        private static DataNode CastToWhole(DataNode node, decimal min, decimal max)
+        {
+            DataNode number = CastTo(null, 0, node, RtPrimitiveType.Number, null);
+            if (number == null)
+                return null;
+            decimal value = (decimal)number.Data;
+            return value == decimal.Truncate(value) && value >= min && value <= max
+                ? new DataNode(node.Name, "Integer", value)
+                : null;
+        }
+
         /// <summary>
-        /// True where the function yields no value, or only null values. The values tested are
-        /// the result's parents, so the result leads back to them.
+        /// True where the function yields no value, or only null values. The values tested are the
+        /// parents of the outcome, so a function given the outcome can read them back (GetValue).
         /// </summary>
         public static DataNodeWrapper IsNull(ExecutableTransform transform, int id, IEnumerable<DataNodeWrapper> values)
         {
