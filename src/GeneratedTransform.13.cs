@@ -501,5 +501,56 @@ namespace DataTransformationApp
       foreach (LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper VarItem0n229 in paramItem0n227)
         yield return VarItem0n229;
     }
+
+    /// <summary>
+    /// Writes the fields of a "Mark" item that ids 451 to 894 map, in that order; the item's other
+    /// fields are written by the parts that map them. Each field is taken at the top of its chain:
+    /// its If or cast where it has one, else its value reader, then its "Null" reader, then its
+    /// default.
+    /// </summary>
+    protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNode>[] WriteItem0n227(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndItem0n) => new[] {
+        WriteField("EfterAfgroede", FnReadChildItemsEfterAfgroede451(ndItem0n), FnReadChildItemsEfterAfgroede455(ndItem0n), FnConstant459()),
+        WriteField("EfterAfgroedeSB", FnReadChildItemsEfterAfgroedeSB461(ndItem0n), FnReadChildItemsEfterAfgroedeSB465(ndItem0n), FnConstant469()),
+        WriteField("OevrigeFradragsArealerIkkeEA", FnReadChildItemsOevrigeFradragsArealerIkkeEA471(ndItem0n), FnReadChildItemsOevrigeFradragsArealerIkkeEA475(ndItem0n), FnConstant479()),
+        WriteField("OevrigeFradragsArealerIkkeEASB", FnReadChildItemsOevrigeFradragsArealerIkkeEASB481(ndItem0n), FnReadChildItemsOevrigeFradragsArealerIkkeEASB485(ndItem0n), FnConstant489()),
+        WriteField("EfterAfgroedeAreal", FnReadChildItemsEfterAfgroedeAreal491(ndItem0n), FnReadChildItemsEfterAfgroedeAreal495(ndItem0n)),
+        WriteField("Fosfortal", FnReadChildItemsFosfortal501(ndItem0n), FnReadChildItemsFosfortal505(ndItem0n)),
+        WriteField("FosfortalSB", FnReadChildItemsFosfortalSB511(ndItem0n), FnReadChildItemsFosfortalSB515(ndItem0n)),
+        WriteField("NFradragForFrugt", FnReadChildItemsNFradragForFrugt521(ndItem0n), FnReadChildItemsNFradragForFrugt525(ndItem0n)),
+        WriteField("NNormAfgroede", FnReadChildItemsNNormAfgroede531(ndItem0n), FnReadChildItemsNNormAfgroede535(ndItem0n)),
+        WriteField("NNormEfterAfgroede", FnReadChildItemsNNormEfterAfgroede541(ndItem0n), FnReadChildItemsNNormEfterAfgroede545(ndItem0n), FnConstant549()),
+        WriteField("NKorrektion", FnReadChildItemsNKorrektion551(ndItem0n), FnReadChildItemsNKorrektion555(ndItem0n), FnConstant559()),
+        WriteField("NKorrektionSB", FnReadChildItemsNKorrektionSB561(ndItem0n), FnReadChildItemsNKorrektionSB565(ndItem0n), FnConstant569()),
+        WriteField("KorrektionNPrognose", FnReadChildItemsKorrektionNPrognose571(ndItem0n), FnReadChildItemsKorrektionNPrognose575(ndItem0n), FnConstant579()),
+        WriteField("NKvoteHa", FnReadChildItemsNKvoteHa581(ndItem0n), FnReadChildItemsNKvoteHa585(ndItem0n), FnConstant589()),
+        WriteField("NKvoteMark", FnReadChildItemsNKvoteMark591(ndItem0n), FnReadChildItemsNKvoteMark595(ndItem0n), FnConstant599()),
+        WriteField("PBehovHovedAfgroede", FnReadChildItemsPBehovHovedAfgroede601(ndItem0n), FnReadChildItemsPBehovHovedAfgroede605(ndItem0n), FnConstant609()),
+        WriteField("PBehovEfterAfgroede", FnReadChildItemsPBehovEfterAfgroede611(ndItem0n), FnReadChildItemsPBehovEfterAfgroede615(ndItem0n), FnConstant619()),
+        WriteField("PBehovMark", FnReadChildItemsPBehovMark621(ndItem0n), FnReadChildItemsPBehovMark625(ndItem0n), FnConstant629()),
+        WriteField("BiomasseSlaetIndikator", FnEmInlineCast631(ndItem0n)),
+        WriteField("ID15", FnReadChildItemsID15641(ndItem0n), FnReadChildItemsID15645(ndItem0n), FnConstant649()),
+        WriteField("KystvandOpland", FnReadChildItemsKystvandOpland651(ndItem0n), FnReadChildItemsKystvandOpland655(ndItem0n), FnConstant659()),
+        WriteField("MFOGraesudlaegEAIndikator", FnIf662(ndItem0n)),
+        WriteField("NFrivilligMRIndikator", FnIf672(ndItem0n)),
+        WriteField("ObligatoriskeEAIndikator", FnEmInlineCast681(ndItem0n), FnIf682(ndItem0n)),
+        WriteField("ObligatoriskeEAIndikatorSB", FnEmInlineCast691(ndItem0n), FnIf692(ndItem0n)),
+        WriteField("PligtigeOgHusdyrEAIndikator", FnEmInlineCast701(ndItem0n), FnIf702(ndItem0n)),
+        WriteField("PligtigeOgHusdyrEAIndikatorSB", FnIf712(ndItem0n), FnReadChildItemsPligtigeOgHusdyrEAIndikatorSB714(ndItem0n)),
+        WriteField("SaaTidspunktEA_Dato", FnReadChildItemsSaaTidspunktEA_Dato721(ndItem0n), FnReadChildItemsSaaTidspunktEA_Dato726(ndItem0n), FnConstant730()),
+        WriteField("SaaTidspunktEA_DatoSB", FnReadChildItemsSaaTidspunktEA_DatoSB732(ndItem0n), FnReadChildItemsSaaTidspunktEA_DatoSB737(ndItem0n), FnConstant741()),
+        WriteField("EAEllerAlternativType", FnReadChildItemsEAEllerAlternativType743(ndItem0n), FnReadChildItemsEAEllerAlternativType747(ndItem0n), FnConstant751()),
+        WriteField("EAEllerAlternativTypeSB", FnReadChildItemsEAEllerAlternativTypeSB753(ndItem0n), FnReadChildItemsEAEllerAlternativTypeSB757(ndItem0n)),
+        WriteField("PraecisionsLandbrug", FnReadChildItemsPraecisionsLandbrug763(ndItem0n), FnReadChildItemsPraecisionsLandbrug767(ndItem0n)),
+        WriteField("PraecisionsLandbrugSB", FnReadChildItemsPraecisionsLandbrugSB773(ndItem0n), FnReadChildItemsPraecisionsLandbrugSB777(ndItem0n)),
+        WriteField("ArealOmregnetTilEA", FnReadChildItemsArealOmregnetTilEA783(ndItem0n), FnReadChildItemsArealOmregnetTilEA787(ndItem0n)),
+        WriteField("FoderEnhederHa", FnReadChildItemsFoderEnhederHa793(ndItem0n), FnReadChildItemsFoderEnhederHa797(ndItem0n), FnConstant801()),
+        WriteField("FoderEnhederMark", FnReadChildItemsFoderEnhederMark803(ndItem0n), FnReadChildItemsFoderEnhederMark807(ndItem0n), FnConstant811()),
+        WriteField("BR_OblBrKravKystVandPctSats", FnReadChildItemsBR_OblBrKravKystVandPctSats813(ndItem0n), FnReadChildItemsBR_OblBrKravKystVandPctSats817(ndItem0n), FnConstant821()),
+        WriteField("BR_KvoteReduktionPrMark", FnReadChildItemsBR_KvoteReduktionPrMark823(ndItem0n), FnReadChildItemsBR_KvoteReduktionPrMark827(ndItem0n), FnConstant831()),
+        WriteField("BR_Val22833", FnReadChildItemsBR_Val22833833(ndItem0n), FnReadChildItemsBR_Val22833837(ndItem0n), FnConstant841()),
+        WriteField("BR_FSLdpData", FnReadChildItemsBR_FSLdpData843(ndItem0n), FnReadChildItemsBR_FSLdpData847(ndItem0n), FnConstant851()),
+        WriteField("BR_SkaerpetFosforLoftPct", FnReadChildItemsBR_SkaerpetFosforLoftPct853(ndItem0n), FnReadChildItemsBR_SkaerpetFosforLoftPct857(ndItem0n), FnConstant861()),
+        WriteRecord("MarkEkstraFelter", FnReadChildItemsMarkEkstraFelter863(ndItem0n), WriteMarkEkstraFelter863),
+    };
   }
 }

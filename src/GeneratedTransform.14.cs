@@ -22,6 +22,11 @@ namespace DataTransformationApp
             return FnRefReadChildItemsItem0n497(paramItem0n227).SelectMany(ndItem0n => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(496, ndItem0n));
         }
         
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n497(DataNodeWrapper paramItem0n227)
+        {
+            yield return paramItem0n227;
+        }
+        
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsFosfortal501(DataNodeWrapper paramItem0n227)
         {
             // The id passed to Wrap (501) must match this method's number, and ndValue is kept as
@@ -32,6 +37,11 @@ namespace DataTransformationApp
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsValue502(DataNodeWrapper paramItem0n227)
         {
             return FnRefReadChildItemsItem0n503(paramItem0n227).SelectMany(ndItem0n => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(502, ndItem0n));
+        }
+        
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n503(DataNodeWrapper paramItem0n227)
+        {
+            yield return paramItem0n227;
         }
         
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsFosfortal505(DataNodeWrapper paramItem0n227)
@@ -47,6 +57,11 @@ namespace DataTransformationApp
             return FnRefReadChildItemsItem0n507(paramItem0n227).SelectMany(ndItem0n => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(506, ndItem0n));
         }
         
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n507(DataNodeWrapper paramItem0n227)
+        {
+            yield return paramItem0n227;
+        }
+        
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsFosfortalSB511(DataNodeWrapper paramItem0n227)
         {
             // "FosfortalSB" is a separate member from "Fosfortal" and must stay its own chain.
@@ -58,6 +73,11 @@ namespace DataTransformationApp
             return FnRefReadChildItemsItem0n513(paramItem0n227).SelectMany(ndItem0n => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(512, ndItem0n));
         }
         
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n513(DataNodeWrapper paramItem0n227)
+        {
+            yield return paramItem0n227;
+        }
+        
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsFosfortalSB515(DataNodeWrapper paramItem0n227)
         {
             return FnReadChildItemsValue516(paramItem0n227).SelectMany(ndValue => ndValue.Unwrap().Nodes["FosfortalSB", "Null"].Wrap(515, ndValue));
@@ -66,6 +86,11 @@ namespace DataTransformationApp
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsValue516(DataNodeWrapper paramItem0n227)
         {
             return FnRefReadChildItemsItem0n517(paramItem0n227).SelectMany(ndItem0n => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(516, ndItem0n));
+        }
+        
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n517(DataNodeWrapper paramItem0n227)
+        {
+            yield return paramItem0n227;
         }
         
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsNFradragForFrugt521(DataNodeWrapper paramItem0n227)
@@ -80,6 +105,11 @@ namespace DataTransformationApp
             return FnRefReadChildItemsItem0n523(paramItem0n227).SelectMany(ndItem0n => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(522, ndItem0n));
         }
         
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n523(DataNodeWrapper paramItem0n227)
+        {
+            yield return paramItem0n227;
+        }
+        
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsNFradragForFrugt525(DataNodeWrapper paramItem0n227)
         {
             return FnReadChildItemsValue526(paramItem0n227).SelectMany(ndValue => ndValue.Unwrap().Nodes["NFradragForFrugt", "Null"].Wrap(525, ndValue));
@@ -88,6 +118,11 @@ namespace DataTransformationApp
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsValue526(DataNodeWrapper paramItem0n227)
         {
             return FnRefReadChildItemsItem0n527(paramItem0n227).SelectMany(ndItem0n => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(526, ndItem0n));
+        }
+        
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n527(DataNodeWrapper paramItem0n227)
+        {
+            yield return paramItem0n227;
         }
         
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsNNormAfgroede531(DataNodeWrapper paramItem0n227)
@@ -102,6 +137,11 @@ namespace DataTransformationApp
             return FnRefReadChildItemsItem0n533(paramItem0n227).SelectMany(ndItem0n => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(532, ndItem0n));
         }
         
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n533(DataNodeWrapper paramItem0n227)
+        {
+            yield return paramItem0n227;
+        }
+        
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsNNormAfgroede535(DataNodeWrapper paramItem0n227)
         {
             // Keep the "Null" readers paired with their "Number" readers (535 with 531) when
@@ -112,6 +152,11 @@ namespace DataTransformationApp
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsValue536(DataNodeWrapper paramItem0n227)
         {
             return FnRefReadChildItemsItem0n537(paramItem0n227).SelectMany(ndItem0n => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(536, ndItem0n));
+        }
+        
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n537(DataNodeWrapper paramItem0n227)
+        {
+            yield return paramItem0n227;
         }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using LiquidTechnologies.DataMapper.Runtime;
-using LiquidTechnologies.DataMapper.Runtime.DataQuality;
 
 namespace DataTransformationApp
 {
@@ -230,6 +229,19 @@ namespace DataTransformationApp
 		protected virtual IEnumerable<DataNodeWrapper> FnConstant579()
 		{
 			yield return new DataNodeWrapper(CreateConstNode(ConvertNumber(Mappings.NumsD[0])));
+		}
+		/// <summary>
+		/// The mapping tables that FnConstant549 to FnConstant579 take their values from, one per
+		/// defaulted field (NNormEfterAfgroede, NKorrektion, NKorrektionSB, KorrektionNPrognose).
+		/// Each holds 0, the default that the record's other Number fields are given
+		/// (FnConstant339 to FnConstant359).
+		/// </summary>
+		protected static class Mappings
+		{
+			public static readonly string[] NumsA = { "0" };
+			public static readonly string[] NumsB = { "0" };
+			public static readonly string[] NumsC = { "0" };
+			public static readonly string[] NumsD = { "0" };
 		}
 		/// <summary>
 		/// Number reader for "NKvoteHa"; the Null variant is read by the 585 chain, which reaches

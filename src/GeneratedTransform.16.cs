@@ -398,9 +398,9 @@ namespace DataTransformationApp
         }
         
         /// <summary>
-        /// Inline cast over the item node; the conversion itself is done lazily inside
-        /// GeneratedClassemInlineCast630 when the sequence is enumerated, so nothing is converted
-        /// by this call.
+        /// Inline cast over the item node; the conversion itself is done lazily by
+        /// FnRefReadChildItemsBiomasseSlaetIndikator636 (id 631) when the sequence is enumerated,
+        /// so nothing is converted by this call.
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnEmInlineCast631(DataNodeWrapper paramItem0n227)
         {
@@ -410,8 +410,284 @@ namespace DataTransformationApp
                 int i_630_0 = -2;
                 var ts_630_0 = this;
                 var t_630_0 = paramItem0n227;
-                return new GeneratedClassemInlineCast630(i_630_0){tts630 = ts_630_0, ttt630 = t_630_0};
+                return ts_630_0.FnRefReadChildItemsBiomasseSlaetIndikator636(t_630_0);
             }
+        }
+
+        /// <summary>
+        /// The enumerators below yield one value each. Like the compiler's iterators they start
+        /// in state -2: the first GetEnumerator on the creating thread takes the object itself,
+        /// any other gets a fresh copy, so each enumeration yields the value again.
+        /// </summary>
+        private abstract class GeneratedClassOnce : System.Collections.Generic.IEnumerable<DataNodeWrapper>, System.Collections.IEnumerable, System.Collections.Generic.IEnumerator<DataNodeWrapper>, System.Collections.IEnumerator, System.IDisposable
+        {
+            private DataNodeWrapper current;
+
+            private int state;
+
+            private int initialThreadId;
+
+            protected GeneratedClassOnce(int state)
+            {
+                this.state = state;
+                initialThreadId = System.Environment.CurrentManagedThreadId;
+            }
+
+            protected abstract GeneratedClassOnce Fresh();
+
+            protected abstract DataNodeWrapper Value();
+
+            System.Collections.Generic.IEnumerator<DataNodeWrapper> System.Collections.Generic.IEnumerable<DataNodeWrapper>.GetEnumerator()
+            {
+                if (System.Environment.CurrentManagedThreadId == initialThreadId && state == -2)
+                {
+                    state = 0;
+                    return this;
+                }
+                return Fresh();
+            }
+
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+            {
+                return ((System.Collections.Generic.IEnumerable<DataNodeWrapper>)this).GetEnumerator();
+            }
+
+            bool System.Collections.IEnumerator.MoveNext()
+            {
+                if (state != 0)
+                    return false;
+                state = -1;
+                current = Value();
+                return true;
+            }
+
+            DataNodeWrapper System.Collections.Generic.IEnumerator<DataNodeWrapper>.Current => current;
+
+            object System.Collections.IEnumerator.Current => current;
+
+            void System.Collections.IEnumerator.Reset()
+            {
+                throw new System.NotSupportedException();
+            }
+
+            void System.IDisposable.Dispose()
+            {
+                state = -1;
+            }
+        }
+
+        /// <summary>Enumerates FnRefReadChildItemsItem0n587: the record it is given, once.</summary>
+        private sealed class GeneratedClassreadChildItems586 : GeneratedClassOnce
+        {
+            public GeneratedTransform tts586;
+
+            public DataNodeWrapper ttt586;
+
+            public GeneratedClassreadChildItems586(int state) : base(state)
+            {
+            }
+
+            protected override GeneratedClassOnce Fresh() => new GeneratedClassreadChildItems586(0) { tts586 = tts586, ttt586 = ttt586 };
+
+            protected override DataNodeWrapper Value() => ttt586;
+        }
+
+        /// <summary>Enumerates FnRefReadChildItemsItem0n593: the record it is given, once.</summary>
+        private sealed class GeneratedClassreadChildItems592 : GeneratedClassOnce
+        {
+            public GeneratedTransform tts592;
+
+            public DataNodeWrapper ttt592;
+
+            public GeneratedClassreadChildItems592(int state) : base(state)
+            {
+            }
+
+            protected override GeneratedClassOnce Fresh() => new GeneratedClassreadChildItems592(0) { tts592 = tts592, ttt592 = ttt592 };
+
+            protected override DataNodeWrapper Value() => ttt592;
+        }
+
+        /// <summary>Enumerates FnRefReadChildItemsItem0n597: the record it is given, once.</summary>
+        private sealed class GeneratedClassreadChildItems596 : GeneratedClassOnce
+        {
+            public GeneratedTransform tts596;
+
+            public DataNodeWrapper ttt596;
+
+            public GeneratedClassreadChildItems596(int state) : base(state)
+            {
+            }
+
+            protected override GeneratedClassOnce Fresh() => new GeneratedClassreadChildItems596(0) { tts596 = tts596, ttt596 = ttt596 };
+
+            protected override DataNodeWrapper Value() => ttt596;
+        }
+
+        /// <summary>Enumerates FnRefReadChildItemsItem0n603: the record it is given, once.</summary>
+        private sealed class GeneratedClassreadChildItems602 : GeneratedClassOnce
+        {
+            public GeneratedTransform tts602;
+
+            public DataNodeWrapper ttt602;
+
+            public GeneratedClassreadChildItems602(int state) : base(state)
+            {
+            }
+
+            protected override GeneratedClassOnce Fresh() => new GeneratedClassreadChildItems602(0) { tts602 = tts602, ttt602 = ttt602 };
+
+            protected override DataNodeWrapper Value() => ttt602;
+        }
+
+        /// <summary>Enumerates FnRefReadChildItemsItem0n607: the record it is given, once.</summary>
+        private sealed class GeneratedClassreadChildItems606 : GeneratedClassOnce
+        {
+            public GeneratedTransform tts606;
+
+            public DataNodeWrapper ttt606;
+
+            public GeneratedClassreadChildItems606(int state) : base(state)
+            {
+            }
+
+            protected override GeneratedClassOnce Fresh() => new GeneratedClassreadChildItems606(0) { tts606 = tts606, ttt606 = ttt606 };
+
+            protected override DataNodeWrapper Value() => ttt606;
+        }
+
+        /// <summary>Enumerates FnRefReadChildItemsItem0n613: the record it is given, once.</summary>
+        private sealed class GeneratedClassreadChildItems612 : GeneratedClassOnce
+        {
+            public GeneratedTransform tts612;
+
+            public DataNodeWrapper ttt612;
+
+            public GeneratedClassreadChildItems612(int state) : base(state)
+            {
+            }
+
+            protected override GeneratedClassOnce Fresh() => new GeneratedClassreadChildItems612(0) { tts612 = tts612, ttt612 = ttt612 };
+
+            protected override DataNodeWrapper Value() => ttt612;
+        }
+
+        /// <summary>Enumerates FnRefReadChildItemsItem0n617: the record it is given, once.</summary>
+        private sealed class GeneratedClassreadChildItems616 : GeneratedClassOnce
+        {
+            public GeneratedTransform tts616;
+
+            public DataNodeWrapper ttt616;
+
+            public GeneratedClassreadChildItems616(int state) : base(state)
+            {
+            }
+
+            protected override GeneratedClassOnce Fresh() => new GeneratedClassreadChildItems616(0) { tts616 = tts616, ttt616 = ttt616 };
+
+            protected override DataNodeWrapper Value() => ttt616;
+        }
+
+        /// <summary>Enumerates FnRefReadChildItemsItem0n623: the record it is given, once.</summary>
+        private sealed class GeneratedClassreadChildItems622 : GeneratedClassOnce
+        {
+            public GeneratedTransform tts622;
+
+            public DataNodeWrapper ttt622;
+
+            public GeneratedClassreadChildItems622(int state) : base(state)
+            {
+            }
+
+            protected override GeneratedClassOnce Fresh() => new GeneratedClassreadChildItems622(0) { tts622 = tts622, ttt622 = ttt622 };
+
+            protected override DataNodeWrapper Value() => ttt622;
+        }
+
+        /// <summary>Enumerates FnRefReadChildItemsItem0n627: the record it is given, once.</summary>
+        private sealed class GeneratedClassreadChildItems626 : GeneratedClassOnce
+        {
+            public GeneratedTransform tts626;
+
+            public DataNodeWrapper ttt626;
+
+            public GeneratedClassreadChildItems626(int state) : base(state)
+            {
+            }
+
+            protected override GeneratedClassOnce Fresh() => new GeneratedClassreadChildItems626(0) { tts626 = tts626, ttt626 = ttt626 };
+
+            protected override DataNodeWrapper Value() => ttt626;
+        }
+
+        /// <summary>Enumerates FnConstant589: the default of NKvoteHa, the number 0, once.</summary>
+        private sealed class GeneratedClassconstant588 : GeneratedClassOnce
+        {
+            public GeneratedTransform tts588;
+
+            public GeneratedClassconstant588(int state) : base(state)
+            {
+            }
+
+            protected override GeneratedClassOnce Fresh() => new GeneratedClassconstant588(0) { tts588 = tts588 };
+
+            protected override DataNodeWrapper Value() => tts588.CreateConstNode(0m).AsWrapper(589);
+        }
+
+        /// <summary>Enumerates FnConstant599: the default of NKvoteMark, the number 0, once.</summary>
+        private sealed class GeneratedClassconstant598 : GeneratedClassOnce
+        {
+            public GeneratedTransform tts598;
+
+            public GeneratedClassconstant598(int state) : base(state)
+            {
+            }
+
+            protected override GeneratedClassOnce Fresh() => new GeneratedClassconstant598(0) { tts598 = tts598 };
+
+            protected override DataNodeWrapper Value() => tts598.CreateConstNode(0m).AsWrapper(599);
+        }
+
+        /// <summary>Enumerates FnConstant609: the default of PBehovHovedAfgroede, the number 0, once.</summary>
+        private sealed class GeneratedClassconstant608 : GeneratedClassOnce
+        {
+            public GeneratedTransform tts608;
+
+            public GeneratedClassconstant608(int state) : base(state)
+            {
+            }
+
+            protected override GeneratedClassOnce Fresh() => new GeneratedClassconstant608(0) { tts608 = tts608 };
+
+            protected override DataNodeWrapper Value() => tts608.CreateConstNode(0m).AsWrapper(609);
+        }
+
+        /// <summary>Enumerates FnConstant619: the default of PBehovEfterAfgroede, the number 0, once.</summary>
+        private sealed class GeneratedClassconstant618 : GeneratedClassOnce
+        {
+            public GeneratedTransform tts618;
+
+            public GeneratedClassconstant618(int state) : base(state)
+            {
+            }
+
+            protected override GeneratedClassOnce Fresh() => new GeneratedClassconstant618(0) { tts618 = tts618 };
+
+            protected override DataNodeWrapper Value() => tts618.CreateConstNode(0m).AsWrapper(619);
+        }
+
+        /// <summary>Enumerates FnConstant629: the default of PBehovMark, the number 0, once.</summary>
+        private sealed class GeneratedClassconstant628 : GeneratedClassOnce
+        {
+            public GeneratedTransform tts628;
+
+            public GeneratedClassconstant628(int state) : base(state)
+            {
+            }
+
+            protected override GeneratedClassOnce Fresh() => new GeneratedClassconstant628(0) { tts628 = tts628 };
+
+            protected override DataNodeWrapper Value() => tts628.CreateConstNode(0m).AsWrapper(629);
         }
     }
 }

@@ -133,6 +133,16 @@ namespace DataTransformationApp
             }
         }
 
+        /// <summary>
+        /// Yields the record it is given, once, for the SaaTidspunktEA_Dato item readers.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsSaaTidspunktEA_Dato715(DataNodeWrapper paramItem0n227)
+        {
+            {
+                yield return paramItem0n227;
+            }
+        }
+
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsSaaTidspunktEA_Dato721(DataNodeWrapper paramItem0n227)
         {
             // Reads the date field under its String tag. The same field under the Null tag is read
@@ -272,6 +282,16 @@ namespace DataTransformationApp
         {
             {
                 yield break;
+            }
+        }
+
+        /// <summary>
+        /// Yields the record it is given, once, for the EAEllerAlternativType item readers.
+        /// </summary>
+        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsEAEllerAlternativType731(DataNodeWrapper paramItem0n227)
+        {
+            {
+                yield return paramItem0n227;
             }
         }
 

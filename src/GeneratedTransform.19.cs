@@ -19,6 +19,12 @@ namespace DataTransformationApp
         }
 
         // Enumerate items for a DataNodeWrapper
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n755(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
+        {
+            yield return paramItem0n227;
+        }
+
+        // Enumerate items for a DataNodeWrapper
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsEAEllerAlternativTypeSB757(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
         {
             // Reads the "EAEllerAlternativTypeSB" child only in its "Null" form, so a record where
@@ -37,6 +43,12 @@ namespace DataTransformationApp
                 .SelectMany(ndItem0n => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(758, ndItem0n));
         }
 
+        // Enumerate items for a DataNodeWrapper
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n759(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
+        {
+            yield return paramItem0n227;
+        }
+
         // Enumerate the matching child items for a DataNodeWrapper
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsPraecisionsLandbrug763(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
         {
@@ -52,6 +64,12 @@ namespace DataTransformationApp
         {
             return this.FnRefReadChildItemsItem0n765(paramItem0n227)
                 .SelectMany(ndItem0n => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(764, ndItem0n));
+        }
+
+        // Enumerate items for a DataNodeWrapper
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n765(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
+        {
+            yield return paramItem0n227;
         }
 
         // Enumerate the matching child items for a DataNodeWrapper
@@ -73,6 +91,12 @@ namespace DataTransformationApp
                 .SelectMany(ndItem0n => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(768, ndItem0n));
         }
 
+        // Enumerate items for a DataNodeWrapper
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n769(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
+        {
+            yield return paramItem0n227;
+        }
+
         // Enumerate the matching child items for a DataNodeWrapper
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsPraecisionsLandbrugSB773(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
         {
@@ -90,6 +114,12 @@ namespace DataTransformationApp
                 .SelectMany(ndItem0n => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(774, ndItem0n));
         }
 
+        // Enumerate items for a DataNodeWrapper
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n775(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
+        {
+            yield return paramItem0n227;
+        }
+
         // Enumerate the matching child items for a DataNodeWrapper
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsPraecisionsLandbrugSB777(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
         {
@@ -102,6 +132,12 @@ namespace DataTransformationApp
         {
             return this.FnRefReadChildItemsItem0n779(paramItem0n227)
                 .SelectMany(ndItem0n => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(778, ndItem0n));
+        }
+
+        // Enumerate items for a DataNodeWrapper
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n779(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
+        {
+            yield return paramItem0n227;
         }
 
         // Enumerate the matching child items for a DataNodeWrapper
@@ -120,6 +156,12 @@ namespace DataTransformationApp
                 .SelectMany(ndItem0n => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(784, ndItem0n));
         }
 
+        // Enumerate items for a DataNodeWrapper
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n785(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
+        {
+            yield return paramItem0n227;
+        }
+
         // Enumerate the matching child items for a DataNodeWrapper
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsArealOmregnetTilEA787(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
         {
@@ -132,6 +174,12 @@ namespace DataTransformationApp
         {
             return this.FnRefReadChildItemsItem0n789(paramItem0n227)
                 .SelectMany(ndItem0n => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(788, ndItem0n));
+        }
+
+        // Enumerate items for a DataNodeWrapper
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n789(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
+        {
+            yield return paramItem0n227;
         }
 
         // Enumerate the matching child items for a DataNodeWrapper
@@ -149,6 +197,12 @@ namespace DataTransformationApp
         {
             return this.FnRefReadChildItemsItem0n795(paramItem0n227)
                 .SelectMany(ndItem0n => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(794, ndItem0n));
+        }
+
+        // Enumerate items for a DataNodeWrapper
+        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n795(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
+        {
+            yield return paramItem0n227;
         }
 
         // Enumerate the matching child items for a DataNodeWrapper

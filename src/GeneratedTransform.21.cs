@@ -7,11 +7,6 @@ namespace DataTransformationApp
 	using System.Xml.XPath;
 
 	using LiquidTechnologies.DataMapper.Runtime;
-	using LiquidTechnologies.DataMapper.Runtime.Xml;
-	using LiquidTechnologies.DataMapper.Runtime.CSharp;
-	using LiquidTechnologies.DataMapper.Runtime.Edifact;
-	using LiquidTechnologies.DataMapper.Runtime.Tradacoms;
-	using LiquidTechnologies.DataMapper.Runtime.X12;
 	public partial class GeneratedTransform : LiquidTechnologies.DataMapper.Runtime.ExecutableTransform
 	{
 		
@@ -21,16 +16,14 @@ namespace DataTransformationApp
 
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsValue844(DataNodeWrapper paramItem0n227)
 		{
-			// Flattens each array entry into its "Value" object children, so one item with three
-			// entries can yield up to three nodes; each result is wrapped with id 844 and keeps
-			// its entry as parent.
+			// Steps from the item into its "Value" object children; each result is wrapped with
+			// id 844 and keeps the item as parent.
 			return FnRefReadChildItemsItem0n845(paramItem0n227).SelectMany(ndItem0n => ((IDataNodeCol)ndItem0n.Unwrap().Nodes["Value", "Object"]).Wrap((int)844, ndItem0n));
 		}
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n845(DataNodeWrapper paramItem0n227)
 		{
-			// Streams the "BR_FSLdpData" array entries lazily; with no such array under the item,
-			// nothing is yielded and every reader built on this one yields nothing too.
-			foreach (DataNodeWrapper ndItem0n in paramItem0n227.Unwrap().Nodes["BR_FSLdpData", "Array"].Wrap(845, paramItem0n227)) yield return ndItem0n;
+			// Yields the item it is given, once.
+			yield return paramItem0n227;
 		}
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsBR_FSLdpData847(DataNodeWrapper paramItem0n227)
 		{
@@ -47,7 +40,7 @@ namespace DataTransformationApp
 		}
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n849(DataNodeWrapper paramItem0n227)
 		{
-			foreach (DataNodeWrapper ndItem0n in paramItem0n227.Unwrap().Nodes["BR_FSLdpData", "Array"].Wrap(849, paramItem0n227)) yield return ndItem0n;
+			yield return paramItem0n227;
 		}
 		protected virtual IEnumerable<DataNodeWrapper> FnConstant851()
 		{
@@ -68,9 +61,7 @@ namespace DataTransformationApp
 		}
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n855(DataNodeWrapper paramItem0n227)
 		{
-			// An item with an empty or absent "BR_SkaerpetFosforLoftPct" array yields no entries,
-			// so both the number and null readers above it come back empty.
-			foreach (DataNodeWrapper ndItem0n in paramItem0n227.Unwrap().Nodes["BR_SkaerpetFosforLoftPct", "Array"].Wrap(855, paramItem0n227)) yield return ndItem0n;
+			yield return paramItem0n227;
 		}
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsBR_SkaerpetFosforLoftPct857(DataNodeWrapper paramItem0n227)
 		{
@@ -84,7 +75,7 @@ namespace DataTransformationApp
 		}
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n859(DataNodeWrapper paramItem0n227)
 		{
-			foreach (DataNodeWrapper ndItem0n in paramItem0n227.Unwrap().Nodes["BR_SkaerpetFosforLoftPct", "Array"].Wrap(859, paramItem0n227)) yield return ndItem0n;
+			yield return paramItem0n227;
 		}
 		protected virtual IEnumerable<DataNodeWrapper> FnConstant861()
 		{
@@ -104,20 +95,17 @@ namespace DataTransformationApp
 		}
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n865(DataNodeWrapper paramItem0n227)
 		{
-			// Iterates the "MarkEkstraFelter" array held under the item itself, not under a value.
-			foreach (DataNodeWrapper ndItem0n in paramItem0n227.Unwrap().Nodes["MarkEkstraFelter", "Array"].Wrap(865, paramItem0n227)) yield return ndItem0n;
+			yield return paramItem0n227;
 		}
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsEkstraString1867(DataNodeWrapper paramMarkEkstraFelter863)
 		{
-			// Takes a node from the 863 reader and looks for a further "MarkEkstraFelter" array
-			// inside it, so the string is found only when that nested array is present.
+			// Takes a node from the 863 reader and reads "EkstraString1" inside it.
 			return FnRefReadChildItemsMarkEkstraFelter868(paramMarkEkstraFelter863).SelectMany(ndMarkEkstraFelter => ((IDataNodeCol)ndMarkEkstraFelter.Unwrap().Nodes["EkstraString1", "String"]).Wrap((int)867, ndMarkEkstraFelter));
 		}
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsMarkEkstraFelter868(DataNodeWrapper paramMarkEkstraFelter863)
 		{
-			// Wrapped with id 868 and the passed node as parent, so each nested entry traces back
-			// to the object it came from.
-			foreach (DataNodeWrapper ndMarkEkstraFelter in paramMarkEkstraFelter863.Unwrap().Nodes["MarkEkstraFelter", "Array"].Wrap(868, paramMarkEkstraFelter863)) yield return ndMarkEkstraFelter;
+			// Yields the "MarkEkstraFelter" object it is given, once.
+			yield return paramMarkEkstraFelter863;
 		}
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsEkstraString1870(DataNodeWrapper paramMarkEkstraFelter863)
 		{
@@ -127,7 +115,7 @@ namespace DataTransformationApp
 		}
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsMarkEkstraFelter871(DataNodeWrapper paramMarkEkstraFelter863)
 		{
-			foreach (DataNodeWrapper ndMarkEkstraFelter in paramMarkEkstraFelter863.Unwrap().Nodes["MarkEkstraFelter", "Array"].Wrap(871, paramMarkEkstraFelter863)) yield return ndMarkEkstraFelter;
+			yield return paramMarkEkstraFelter863;
 		}
 		protected virtual IEnumerable<DataNodeWrapper> FnConstant873()
 		{
@@ -137,12 +125,12 @@ namespace DataTransformationApp
 
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsEkstraString2875(DataNodeWrapper paramMarkEkstraFelter863)
 		{
-			// Same nested walk as "EkstraString1", keyed to "EkstraString2" and using ids 875/876.
+			// Same walk as "EkstraString1", keyed to "EkstraString2" and using ids 875/876.
 			return FnRefReadChildItemsMarkEkstraFelter876(paramMarkEkstraFelter863).SelectMany(ndMarkEkstraFelter => ((IDataNodeCol)ndMarkEkstraFelter.Unwrap().Nodes["EkstraString2", "String"]).Wrap((int)875, ndMarkEkstraFelter));
 		}
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsMarkEkstraFelter876(DataNodeWrapper paramMarkEkstraFelter863)
 		{
-			foreach (DataNodeWrapper ndMarkEkstraFelter in paramMarkEkstraFelter863.Unwrap().Nodes["MarkEkstraFelter", "Array"].Wrap(876, paramMarkEkstraFelter863)) yield return ndMarkEkstraFelter;
+			yield return paramMarkEkstraFelter863;
 		}
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsEkstraString2878(DataNodeWrapper paramMarkEkstraFelter863)
 		{
@@ -151,7 +139,7 @@ namespace DataTransformationApp
 		}
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsMarkEkstraFelter879(DataNodeWrapper paramMarkEkstraFelter863)
 		{
-			foreach (DataNodeWrapper ndMarkEkstraFelter in paramMarkEkstraFelter863.Unwrap().Nodes["MarkEkstraFelter", "Array"].Wrap(879, paramMarkEkstraFelter863)) yield return ndMarkEkstraFelter;
+			yield return paramMarkEkstraFelter863;
 		}
 		protected virtual IEnumerable<DataNodeWrapper> FnConstant881()
 		{
@@ -161,12 +149,12 @@ namespace DataTransformationApp
 
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsEkstraString3883(DataNodeWrapper paramMarkEkstraFelter863)
 		{
-			// Same nested walk for "EkstraString3", using ids 883/884.
+			// Same walk for "EkstraString3", using ids 883/884.
 			return FnRefReadChildItemsMarkEkstraFelter884(paramMarkEkstraFelter863).SelectMany(ndMarkEkstraFelter => ((IDataNodeCol)ndMarkEkstraFelter.Unwrap().Nodes["EkstraString3", "String"]).Wrap((int)883, ndMarkEkstraFelter));
 		}
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsMarkEkstraFelter884(DataNodeWrapper paramMarkEkstraFelter863)
 		{
-			foreach (DataNodeWrapper ndMarkEkstraFelter in paramMarkEkstraFelter863.Unwrap().Nodes["MarkEkstraFelter", "Array"].Wrap(884, paramMarkEkstraFelter863)) yield return ndMarkEkstraFelter;
+			yield return paramMarkEkstraFelter863;
 		}
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsEkstraString3886(DataNodeWrapper paramMarkEkstraFelter863)
 		{
@@ -175,7 +163,7 @@ namespace DataTransformationApp
 		}
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsMarkEkstraFelter887(DataNodeWrapper paramMarkEkstraFelter863)
 		{
-			foreach (DataNodeWrapper ndMarkEkstraFelter in paramMarkEkstraFelter863.Unwrap().Nodes["MarkEkstraFelter", "Array"].Wrap(887, paramMarkEkstraFelter863)) yield return ndMarkEkstraFelter;
+			yield return paramMarkEkstraFelter863;
 		}
 		protected virtual IEnumerable<DataNodeWrapper> FnConstant889()
 		{
@@ -185,18 +173,28 @@ namespace DataTransformationApp
 
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsEkstraString4891(DataNodeWrapper paramMarkEkstraFelter863)
 		{
-			// Same nested walk for "EkstraString4", using ids 891/892.
+			// Same walk for "EkstraString4", using ids 891/892.
 			return FnRefReadChildItemsMarkEkstraFelter892(paramMarkEkstraFelter863).SelectMany(ndMarkEkstraFelter => ((IDataNodeCol)ndMarkEkstraFelter.Unwrap().Nodes["EkstraString4", "String"]).Wrap((int)891, ndMarkEkstraFelter));
 		}
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsMarkEkstraFelter892(DataNodeWrapper paramMarkEkstraFelter863)
 		{
-			foreach (DataNodeWrapper ndMarkEkstraFelter in paramMarkEkstraFelter863.Unwrap().Nodes["MarkEkstraFelter", "Array"].Wrap(892, paramMarkEkstraFelter863)) yield return ndMarkEkstraFelter;
+			yield return paramMarkEkstraFelter863;
 		}
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsEkstraString4894(DataNodeWrapper paramMarkEkstraFelter863)
 		{
 			// Null form of "EkstraString4"; it depends on FnRefReadChildItemsMarkEkstraFelter895
-			// to supply the nested array entries.
+			// to supply the "MarkEkstraFelter" object.
 			return FnRefReadChildItemsMarkEkstraFelter895(paramMarkEkstraFelter863).SelectMany(ndMarkEkstraFelter => ((IDataNodeCol)ndMarkEkstraFelter.Unwrap().Nodes["EkstraString4", "Null"]).Wrap((int)894, ndMarkEkstraFelter));
 		}
+
+		/// <summary>
+		/// Writes the fields of a "MarkEkstraFelter" object that ids 867 to 894 map, in that order.
+		/// </summary>
+		protected virtual IEnumerable<DataNode>[] WriteMarkEkstraFelter863(DataNodeWrapper ndMarkEkstraFelter) => new[] {
+			WriteField("EkstraString1", FnReadChildItemsEkstraString1867(ndMarkEkstraFelter), FnReadChildItemsEkstraString1870(ndMarkEkstraFelter), FnConstant873()),
+			WriteField("EkstraString2", FnReadChildItemsEkstraString2875(ndMarkEkstraFelter), FnReadChildItemsEkstraString2878(ndMarkEkstraFelter), FnConstant881()),
+			WriteField("EkstraString3", FnReadChildItemsEkstraString3883(ndMarkEkstraFelter), FnReadChildItemsEkstraString3886(ndMarkEkstraFelter), FnConstant889()),
+			WriteField("EkstraString4", FnReadChildItemsEkstraString4891(ndMarkEkstraFelter), FnReadChildItemsEkstraString4894(ndMarkEkstraFelter)),
+		};
 	}
 }

@@ -14,19 +14,6 @@ namespace DataTransformationApp
 			yield return paramItem0n227;
 		}
 
-		public IEnumerable<DataNodeWrapper> FnIsNull633(DataNodeWrapper paramItem0n227)
-		{
-			// IsNull is given the whole sequence from the pass-through reader, so it sees exactly
-			// the one item passed in.
-			DataNodeWrapper result633 = FL.DataType.IsNull(this, 633, this.FnReadChildItemsBiomasseSlaetIndikator634(paramItem0n227));
-			yield return result633;
-		}
-
-		public IEnumerable<DataNodeWrapper> FnReadChildItemsBiomasseSlaetIndikator634(DataNodeWrapper paramItem0n227)
-		{
-			yield return paramItem0n227;
-		}
-
 		public IEnumerable<DataNodeWrapper> FnHandle637()
 		{
 			// Constant default of 2, typed as UInt16 and tagged with node id 637.
@@ -46,11 +33,6 @@ namespace DataTransformationApp
 					yield return wtfChild0n227;
 				}
 			}
-		}
-
-		public IEnumerable<DataNodeWrapper> FnIf632(DataNodeWrapper paramItem0n227)
-		{
-			yield return paramItem0n227;
 		}
 
 		public IEnumerable<DataNodeWrapper> FnHandle620()
@@ -74,7 +56,7 @@ namespace DataTransformationApp
 			foreach (DataNodeWrapper child0n227 in this.FnIf632(paramItem0n227))
 			{
 				// Same cast-and-filter step as above, but to UNS1 under node id 631, reading its
-				// items through FnIf632, which passes its argument through unchanged.
+				// items through FnIf632.
 				DataNodeWrapper wtfChild0n227 = DataNodeWrapperExtension.Wrap(FL.DataType.CastTo(this, 631, DataNodeWrapperExtension.Unwrap(child0n227), RtPrimitiveType.UNS1, null), 631, child0n227);
 				if (null != wtfChild0n227)
 				{

@@ -34,6 +34,9 @@ namespace LiquidTechnologies.DataMapper.Runtime
 
         public IReadOnlyList<DataNode> Children => _children;
 
+        /// <summary>The top node of the tree that holds this node (the node itself when it has no parent).</summary>
+        public DataNode RootNode => ParentNode == null ? this : ParentNode.RootNode;
+
         /// <summary>The children, looked up by name and type.</summary>
         public IDataNodeCol Nodes => new DataNodeCol(_children);
 
@@ -89,6 +92,21 @@ namespace LiquidTechnologies.DataMapper.Runtime
             return new DataNodeWrapper(this, id);
         }
 
+        /// <summary>A constant node for a primitive value: text, a boolean, or a number.</summary>
+        internal static DataNode ConstantOf(object value)
+        {
+            string type = TypeOf(value);
+            if (type == "Number" && !(value is decimal))
+                value = Convert.ToDecimal(value, CultureInfo.InvariantCulture);
+            return new DataNode("", type, value);
+        }
+
+        /// <summary>A constant text, as the value of a mapping function (id 0: the caller gives none).</summary>
+        public static DataNodeWrapper CreateConstantString(string value)
+        {
+            return new DataNode("", "String", value).AsWrapper(0);
+        }
+
         /// <summary>A document node that holds the given elements.</summary>
         public static DataNode CreateDocument(IEnumerable<DataNode> elements)
         {
@@ -128,6 +146,12 @@ namespace LiquidTechnologies.DataMapper.Runtime
         {
         }
 
+        /// <summary>A primitive value of any type: text, a boolean or a number.</summary>
+        public PrimitiveDataNode(object value)
+            : base("", TypeOf(value), ConstantOf(value).Data)
+        {
+        }
+
         public PrimitiveDataNode(PrimitiveDataNodeType type)
             : base("", type.ToString(), type == PrimitiveDataNodeType.String ? "" : null)
         {
@@ -138,6 +162,12 @@ namespace LiquidTechnologies.DataMapper.Runtime
     public interface IDataNodeCol : IEnumerable<DataNode>
     {
         IDataNodeCol this[string name, string nodeType] { get; }
+
+        /// <summary>The nodes by a key of name and type: { name, nodeType }.</summary>
+        IDataNodeCol this[string[] key] { get; }
+
+        /// <summary>The nodes of the given name, of any type; the schema name and the namespaces do not narrow it.</summary>
+        IDataNodeCol SimpleFind(string name, string schemaName, System.Xml.XmlNamespaceManager namespaces);
     }
 
     internal partial class DataNodeCol : IDataNodeCol
@@ -149,9 +179,13 @@ namespace LiquidTechnologies.DataMapper.Runtime
             _nodes = nodes;
         }
 
-        /// <summary>The nodes of the given name and type, in document order.</summary>
+        /// <summary>The nodes of the given name and type (null or "Any": any type), in document order.</summary>
         public IDataNodeCol this[string name, string nodeType] =>
-            new DataNodeCol(_nodes.Where(n => n.Name == name && n.NodeType == nodeType));
+            new DataNodeCol(_nodes.Where(n => n.Name == name && (nodeType == null || nodeType == "Any" || n.NodeType == nodeType)));
+
+        public IDataNodeCol this[string[] key] => this[key[0], key[1]];
+
+        public IDataNodeCol SimpleFind(string name, string schemaName, System.Xml.XmlNamespaceManager namespaces) => this[name, null];
 
         public IEnumerator<DataNode> GetEnumerator() => _nodes.GetEnumerator();
 

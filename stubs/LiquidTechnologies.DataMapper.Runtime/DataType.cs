@@ -14,6 +14,10 @@ namespace LiquidTechnologies.DataMapper.Runtime
         Boolean,
         Number,
         Decimal,
+        /// <summary>An unsigned integer of two bytes (0 to 65535).</summary>
+        uint16,
+        /// <summary>An unsigned integer of one byte (0 to 255).</summary>
+        UNS1,
     }
 
     /// <summary>Converts a value in a way of its own during a cast.</summary>
@@ -53,6 +57,13 @@ namespace LiquidTechnologies.DataMapper.Runtime.FunctionLibrary
                     if (text == "0" || text.Equals("false", StringComparison.OrdinalIgnoreCase))
                         return new DataNode(node.Name, "Boolean", false);
                     return null;
+                case RtPrimitiveType.uint16:
+                case RtPrimitiveType.UNS1:
+                    DataNode whole = CastTo(transform, id, node, RtPrimitiveType.Number, null);
+                    decimal max = type == RtPrimitiveType.uint16 ? ushort.MaxValue : byte.MaxValue;
+                    return whole != null && (decimal)whole.Data >= 0 && (decimal)whole.Data <= max && decimal.Truncate((decimal)whole.Data) == (decimal)whole.Data
+                        ? whole
+                        : null;
                 default:
                     if (data is decimal)
                         return new DataNode(node.Name, "Number", data);

@@ -2,6 +2,9 @@
 // the base of a generated transform, its licence registration and its parameters.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Xml;
 
 namespace LiquidTechnologies.DataMapper.Runtime
 {
@@ -45,6 +48,27 @@ namespace LiquidTechnologies.DataMapper.Runtime
         }
 
         public abstract IEnumerable<DataNode> Execute();
+
+        /// <summary>The input the transform was initialised with (its first parameter); null before Init or without one.</summary>
+        protected DataNodeWrapper Input =>
+            Parameters != null && Parameters.Count > 0 ? Parameters.Values.First().AsWrapper(0) : null;
+
+        /// <summary>The namespace prefixes that the mapping's paths use; none are registered.</summary>
+        protected XmlNamespaceManager XmlNamespaceManager { get; } = new XmlNamespaceManager(new NameTable());
+
+        /// <summary>A constant node for a primitive value: text, a boolean, or a number.</summary>
+        protected DataNode CreateConstNode(object value)
+        {
+            return DataNode.ConstantOf(value);
+        }
+
+        /// <summary>A number from a number or from its text in the invariant culture; a FormatException where it is none.</summary>
+        protected decimal ConvertNumber(object value)
+        {
+            if (value is string text)
+                return decimal.Parse(text.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture);
+            return Convert.ToDecimal(value, CultureInfo.InvariantCulture);
+        }
 
         public virtual void Dispose()
         {
