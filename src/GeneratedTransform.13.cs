@@ -501,5 +501,6 @@ namespace DataTransformationApp
       foreach (LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper VarItem0n229 in paramItem0n227)
         yield return VarItem0n229;
     }
+
   }
 }

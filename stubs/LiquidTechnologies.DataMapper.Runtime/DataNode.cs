@@ -64,6 +64,9 @@ namespace LiquidTechnologies.DataMapper.Runtime
 
         public IReadOnlyList<DataNode> Children => _children;
 
+        /// <summary>The top node of the tree that holds this node (the node itself when it has no parent).</summary>
+        public DataNode RootNode => ParentNode == null ? this : ParentNode.RootNode;
+
         /// <summary>The children, looked up by name and type.</summary>
         public IDataNodeCol Nodes => new DataNodeCol(_children, this);
 
@@ -468,6 +471,21 @@ namespace LiquidTechnologies.DataMapper.Runtime
             return element;
         }
 
+        /// <summary>A constant node for a primitive value: text, a boolean, or a number.</summary>
+        internal static DataNode ConstantOf(object value)
+        {
+            string type = TypeOf(value);
+            if (type == "Number" && !(value is decimal))
+                value = Convert.ToDecimal(value, CultureInfo.InvariantCulture);
+            return new DataNode("", type, value);
+        }
+
+        /// <summary>A constant text, as the value of a mapping function (id 0: the caller gives none).</summary>
+        public static DataNodeWrapper CreateConstantString(string value)
+        {
+            return new DataNode("", "String", value).AsWrapper(0);
+        }
+
         /// <summary>A document node that holds the given elements.</summary>
         public static DataNode CreateDocument(IEnumerable<DataNode> elements)
         {
@@ -522,6 +540,12 @@ namespace LiquidTechnologies.DataMapper.Runtime
         {
         }
 
+        /// <summary>A primitive value of any type: text, a boolean or a number.</summary>
+        public PrimitiveDataNode(object value)
+            : base("", TypeOf(value), ConstantOf(value).Data)
+        {
+        }
+
         public PrimitiveDataNode(PrimitiveDataNodeType type)
             : base("", type.ToString(), type == PrimitiveDataNodeType.String ? "" : null)
         {
@@ -556,6 +580,9 @@ namespace LiquidTechnologies.DataMapper.Runtime
 
         /// <summary>Iterates the nodes of a path of a name and a type.</summary>
         IEnumerable<DataNode> GetIterator(string[] nameAndType);
+
+        /// <summary>The nodes of the given name, of any type; the schema name and the namespaces do not narrow it.</summary>
+        IDataNodeCol SimpleFind(string name, string schemaName, System.Xml.XmlNamespaceManager namespaces);
     }
 
     public partial class DataNodeCol : IDataNodeCol
@@ -636,6 +663,8 @@ namespace LiquidTechnologies.DataMapper.Runtime
         }
 
         public IEnumerable<DataNode> GetIterator(string[] nameAndType) => this[nameAndType];
+
+        public IDataNodeCol SimpleFind(string name, string schemaName, System.Xml.XmlNamespaceManager namespaces) => this[name, null];
 
         public IEnumerator<DataNode> GetEnumerator() => _nodes.GetEnumerator();
 

@@ -22,6 +22,10 @@ namespace LiquidTechnologies.DataMapper.Runtime
         UnsignedShort = UInt16,
         /// <summary>A whole number within the range of a 32-bit integer.</summary>
         Int32,
+        /// <summary>An unsigned integer of two bytes (0 to 65535).</summary>
+        uint16,
+        /// <summary>An unsigned integer of one byte (0 to 255).</summary>
+        UNS1,
     }
 
     /// <summary>Converts a value in a way of its own during a cast.</summary>
@@ -73,6 +77,13 @@ namespace LiquidTechnologies.DataMapper.Runtime.FunctionLibrary
                     return CastToWhole(node, ushort.MinValue, ushort.MaxValue);
                 case RtPrimitiveType.Int32:
                     return CastToWhole(node, int.MinValue, int.MaxValue);
+                case RtPrimitiveType.uint16:
+                case RtPrimitiveType.UNS1:
+                    DataNode whole = CastTo(transform, id, node, RtPrimitiveType.Number, null);
+                    decimal max = type == RtPrimitiveType.uint16 ? ushort.MaxValue : byte.MaxValue;
+                    return whole != null && (decimal)whole.Data >= 0 && (decimal)whole.Data <= max && decimal.Truncate((decimal)whole.Data) == (decimal)whole.Data
+                        ? whole
+                        : null;
                 default:
                     if (data is decimal)
                         return new DataNode(node.Name, "Number", data);
