@@ -36,15 +36,15 @@ namespace DataTransformationApp
 
         protected virtual IEnumerable<DataNode>[] WriteGKEA20234(DataNodeWrapper ndGKEA2023) => new[] {
             WriteRecord("Ansoeger", FnReadChildItemsAnsoeger17(ndGKEA2023), WriteAnsoeger17),
-            WriteField("DatakildeVersion_003", FnReadChildItemsDatakildeVersion_0039(ndGKEA2023), FnReadChildItemsDatakildeVersion_00312(ndGKEA2023)),
-            WriteRecord("Opgoerelse", FnReadChildItemsOpgoerelse1552(ndGKEA2023), WriteOpgoerelse1552),
             WriteRecord("Bemaerkninger", FnReadChildItemsBemaerkninger3161(ndGKEA2023), WriteBemaerkninger3161),
+            WriteField("DatakildeVersion_003", FnReadChildItemsDatakildeVersion_0039(ndGKEA2023), FnReadChildItemsDatakildeVersion_00312(ndGKEA2023)),
+            WriteRecord("EkstraFelter", FnReadChildItemsEkstraFelter3508(ndGKEA2023), WriteEkstraFelter3508),
+            WriteRecord("Goedningskvote", FnReadChildItemsGoedningskvote1242(ndGKEA2023), WriteGoedningskvote1242),
+            WriteRecord("Kontrol", FnReadChildItemsKontrol2229(ndGKEA2023), WriteKontrol2229),
+            WriteRecord("Markplan", FnReadChildItemsMarkplan221(ndGKEA2023), WriteMarkplan221),
+            WriteRecord("Opgoerelse", FnReadChildItemsOpgoerelse1552(ndGKEA2023), WriteOpgoerelse1552),
             WriteRecord("StyringsData", FnReadChildItemsStyringsData3290(ndGKEA2023), WriteStyringsData3290),
             WriteRecord("SystemData", FnReadChildItemsSystemData3478(ndGKEA2023), WriteSystemData3478),
-            WriteRecord("EkstraFelter", FnReadChildItemsEkstraFelter3508(ndGKEA2023), WriteEkstraFelter3508),
-            WriteRecord("Markplan", FnReadChildItemsMarkplan221(ndGKEA2023), WriteMarkplan221),
-            WriteRecord("Kontrol", FnReadChildItemsKontrol2229(ndGKEA2023), WriteKontrol2229),
-            WriteRecord("Goedningskvote", FnReadChildItemsGoedningskvote1242(ndGKEA2023), WriteGoedningskvote1242),
         };
 
         protected virtual IEnumerable<DataNode>[] WriteAnsoeger17(DataNodeWrapper ndAnsoeger) => new[] {
