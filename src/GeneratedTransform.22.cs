@@ -9,8 +9,7 @@ namespace DataTransformationApp
     public partial class GeneratedTransform : ExecutableTransform
     {
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsMarkEkstraFelter895(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramMarkEkstraFelter863) {
-            /* Constant 897 */
-            yield return LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper.Create(897, LiquidTechnologies.DataMapper.Runtime.DataNode.CreateConstant(897, this.DataContext, "String"), this.DataContext);
+            yield return LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper.Create(895, paramMarkEkstraFelter863, this.DataContext);
         }
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnConstant897() {
             yield return LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper.Create(897, LiquidTechnologies.DataMapper.Runtime.DataNode.CreateConstant(897, this.DataContext, "String"), this.DataContext);

@@ -261,5 +261,11 @@ namespace DataTransformationApp
             // Use the p234 parameter
             yield return paramGKEA20234;
         }
+
+        protected virtual IEnumerable<DataNode>[] WriteGoedningskvote1242(DataNodeWrapper ndGoedningskvote) => new[] {
+            WriteRecord("GKOplysninger", FnReadChildItemsGKOplysninger1245(ndGoedningskvote), WriteGKOplysninger1245),
+            WriteRecord("GKNKvote", FnReadChildItemsGKNKvote1356(ndGoedningskvote), WriteGKNKvote1356),
+            WriteField("BR_Val22833", FnReadChildItemsBR_Val228331544(ndGoedningskvote), FnReadChildItemsBR_Val228331547(ndGoedningskvote), FnConstant1550()),
+        };
     }
 }

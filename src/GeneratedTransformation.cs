@@ -8,6 +8,8 @@ using LiquidTechnologies.DataMapper.Runtime.CSharp;
 namespace DataTransformationApp {
 public partial class GeneratedTransform : ExecutableTransform {
 
+// The value whose cast failed in the latest null test (FnIsNull2028); null when none failed.
+DataNodeWrapper basFn00CastErr;
 
 protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsKoebtEA1984(DataNodeWrapper paramKoebtEA1977) {
 IDataNodeCol koebtEA2011 = paramKoebtEA1977.Unwrap().Nodes["KoebtEA"];
@@ -19,6 +21,13 @@ if(ndKoebtEA != null) {
 yield return ndKoebtEA.Wrap(1984, paramKoebtEA1977);
 }
 }
+}
+
+
+protected virtual IEnumerable<DataNodeWrapper> FnConstant1984() {
+{
+// The value FnIsNull1982 gives for a KoebtEA that holds no value: true, which FnIf1981 reads as null.
+yield return true.AsDataNodeWrapper(1984);}
 }
 
 
@@ -394,6 +403,22 @@ yield break;
 }
 }
 }
+
+
+protected virtual IEnumerable<DataNode>[] WriteEAKoebSalgSamling1989(DataNodeWrapper ndEAKoebSalgSamling) => new[] {
+WriteRecord("KoebSalg", FnReadChildItemsItem0n1992(ndEAKoebSalgSamling), WriteItem0n1992),
+};
+
+
+protected virtual IEnumerable<DataNode>[] WriteItem0n1992(DataNodeWrapper ndItem0n) => new[] {
+WriteField("Navn", FnReadChildItemsNavn1996(ndItem0n), FnReadChildItemsNavn2000(ndItem0n), FnConstant2004()),
+WriteField("CVR", FnReadChildItemsCVR2006(ndItem0n), FnReadChildItemsCVR2010(ndItem0n), FnConstant2014()),
+WriteField("Areal", FnReadChildItemsAreal2016(ndItem0n), FnReadChildItemsAreal2020(ndItem0n), FnConstant2024()),
+WriteField("OphoertIndikator", FnIf2027(ndItem0n)),
+WriteField("SBTilfoejetIndikator", FnIf2037(ndItem0n)),
+WriteField("BR_Val22833", FnReadChildItemsBR_Val228332046(ndItem0n), FnReadChildItemsBR_Val228332050(ndItem0n)),
+WriteField("EkstraString", FnReadChildItemsEkstraString2054(ndItem0n), FnReadChildItemsEkstraString2058(ndItem0n), FnConstant2062()),
+};
 
 
 }

@@ -31,6 +31,29 @@ namespace LiquidTechnologies.DataMapper.Runtime
         {
         }
 
+        /// <summary>A primitive node created in the given node context, of the type of its value.</summary>
+        public DataNode(Context.Node context, object value)
+            : this("", TypeOf(value), value)
+        {
+        }
+
+        /// <summary>
+        /// A constant given as text: <paramref name="encoding"/> "String" is plain text, which is
+        /// parsed as <paramref name="dataType"/> ("Integer32": a whole number from -2147483648 to
+        /// 2147483647). No flags (0) are the only setting.
+        /// </summary>
+        public DataNode(string content, int flags, string encoding, string dataType)
+            : this("", dataType == "Integer32" ? "Integer" : dataType, null)
+        {
+            if (flags != 0)
+                throw new NotSupportedException("Constant flags " + flags + " are not supported.");
+            if (encoding != "String")
+                throw new NotSupportedException("Constant encoding " + encoding + " is not supported.");
+            if (dataType != "Integer32")
+                throw new NotSupportedException("Constant type " + dataType + " is not supported.");
+            Data = (decimal)int.Parse(content, NumberStyles.Integer, CultureInfo.InvariantCulture);
+        }
+
         public string Name { get; }
 
         public string NodeType { get; private set; }
@@ -41,8 +64,11 @@ namespace LiquidTechnologies.DataMapper.Runtime
 
         public IReadOnlyList<DataNode> Children => _children;
 
+        /// <summary>The top node of the tree that holds this node (the node itself when it has no parent).</summary>
+        public DataNode RootNode => ParentNode == null ? this : ParentNode.RootNode;
+
         /// <summary>The children, looked up by name and type.</summary>
-        public IDataNodeCol Nodes => new DataNodeCol(_children);
+        public IDataNodeCol Nodes => new DataNodeCol(_children, this);
 
         /// <summary>
         /// A virtual child of <paramref name="parent"/> named <paramref name="name"/>: a fresh node
@@ -97,10 +123,24 @@ namespace LiquidTechnologies.DataMapper.Runtime
                     return s == "1" || s.Equals("true", StringComparison.OrdinalIgnoreCase);
                 return false;
             }
+            set
+            {
+                Data = value;
+            }
         }
 
         /// <summary>The value as text: numbers in the invariant culture, booleans as true/false, null as "".</summary>
-        public string AsString => FormatValue(Data);
+        public string AsString
+        {
+            get => FormatValue(Data);
+            set => Data = value;
+        }
+
+        /// <summary>The value as text, as <see cref="AsString"/>.</summary>
+        public override string ToString() => AsString;
+
+        /// <summary>What the node is: its name and its type.</summary>
+        public NodeDefinition Definition => new NodeDefinition(Name, NodeType);
 
         public static string FormatValue(object data)
         {
@@ -228,9 +268,55 @@ namespace LiquidTechnologies.DataMapper.Runtime
             return clone;
         }
 
-        public DataNodeWrapper AsWrapper(int id)
+        public DataNodeWrapper AsWrapper(int id, params DataNodeWrapper[] parents)
         {
-            return new DataNodeWrapper(this, id);
+            return new DataNodeWrapper(this, id, parents);
+        }
+
+        /// <summary>
+        /// A constant of the given type, created in the given context for the function of the given
+        /// id: a "Null" constant holds no value, a "String" constant the empty text.
+        /// </summary>
+        public static DataNode CreateConstant(int id, DataContext context, string nodeType)
+        {
+            return new DataNode("", nodeType, nodeType == "String" ? "" : null);
+        }
+
+        /// <summary>A copy of this node and of the nodes below it, as the function of the given id yields it.</summary>
+        public DataNodeWrapper CloneDataNode(int id)
+        {
+            return new DataNodeWrapper(Clone(), id);
+        }
+
+        private DataNode Clone()
+        {
+            DataNode copy = new DataNode(Name, NodeType, Data);
+            foreach (DataNode child in _children)
+                copy.AddChild(child.Clone());
+            return copy;
+        }
+
+        /// <summary>A primitive node of the given simple type (see <see cref="SimpleTypeFacade"/>) holding the value.</summary>
+        public static DataNode CreateSimpleTypeNode(string name, string simpleType, object value)
+        {
+            return new DataNode(name, simpleType, ToData(value));
+        }
+
+        /// <summary>A value as a node holds it: whole and decimal numbers as a decimal.</summary>
+        internal static object ToData(object value)
+        {
+            switch (value)
+            {
+                case null:
+                case string _:
+                case bool _:
+                case decimal _:
+                    return value;
+                case IConvertible number:
+                    return number.ToDecimal(CultureInfo.InvariantCulture);
+                default:
+                    return value.ToString();
+            }
         }
 
         /// <summary>A node that the given transform makes for a value of its own: no name and no value yet.</summary>
@@ -293,6 +379,113 @@ namespace LiquidTechnologies.DataMapper.Runtime
                 _attributes.Add(new DataNode(attribute.Name, attribute.NodeType, attribute.Data));
         }
 
+        private readonly int _id = -1;
+
+        /// <summary>A value node made by the function of the given id, of the JSON type of the value.</summary>
+        public DataNode(object value, int id)
+            : this("", TypeOf(value), value)
+        {
+            _id = id;
+        }
+
+        /// <summary>The node as the function that made it yields it.</summary>
+        public DataNodeWrapper Wrap()
+        {
+            return new DataNodeWrapper(this, _id);
+        }
+
+        /// <summary>The node itself, where a node stands in for its wrapper.</summary>
+        public DataNode Unwrap()
+        {
+            return this;
+        }
+
+        /// <summary>The value the node holds (the same as <see cref="Data"/>).</summary>
+        public object Value => Data;
+
+        /// <summary>The nodes this node refers to: a node read from a document refers to itself.</summary>
+        public IDataNodeCol Referent => new DataNodeCol(new[] { this });
+
+        /// <summary>
+        /// The value as the primitive type <typeparamref name="T"/> (Boolean, String or Decimal);
+        /// a value that does not convert gives a "Null" node, which holds no value.
+        /// </summary>
+        public DataNode CastInline<T>()
+        {
+            RtPrimitiveType type = typeof(T) == typeof(bool) ? RtPrimitiveType.Boolean
+                : typeof(T) == typeof(string) ? RtPrimitiveType.String
+                : RtPrimitiveType.Decimal;
+            return FunctionLibrary.DataType.CastTo(null, _id, this, type, null) ?? new DataNode(Name, "Null", null);
+        }
+
+        /// <summary>The value as text (see <see cref="AsString"/>).</summary>
+        public static explicit operator string(DataNode node)
+        {
+            return node?.AsString;
+        }
+
+        /// <summary>
+        /// The node as an XML element: named after the node (or "Value"), holding its value as text
+        /// and its type as xsi:type (xsi:nil for a null value); an object's or array's children
+        /// become child elements.
+        /// </summary>
+        public static explicit operator XmlNode(DataNode node)
+        {
+            if (node == null)
+                return null;
+            return ToXmlElement(new XmlDocument(), node);
+        }
+
+        private const string XsiNamespace = "http://www.w3.org/2001/XMLSchema-instance";
+
+        private static XmlElement ToXmlElement(XmlDocument document, DataNode node)
+        {
+            string name = "Value";
+            try
+            {
+                if (!string.IsNullOrEmpty(node.Name))
+                    name = XmlConvert.VerifyName(node.Name);
+            }
+            catch (XmlException)
+            {
+            }
+            XmlElement element = document.CreateElement(name);
+            string xsdType = null;
+            switch (node.NodeType)
+            {
+                case "String": xsdType = "string"; break;
+                case "Number": xsdType = "decimal"; break;
+                case "Integer": xsdType = "long"; break;
+                case "Boolean": xsdType = "boolean"; break;
+            }
+            if (xsdType != null)
+            {
+                element.SetAttribute("type", XsiNamespace, "xs:" + xsdType);
+                element.InnerText = node.AsString;
+            }
+            else if (node.Children.Count == 0 && node.Data == null)
+                element.SetAttribute("nil", XsiNamespace, "true");
+            else
+                foreach (DataNode child in node.Children)
+                    element.AppendChild(ToXmlElement(document, child));
+            return element;
+        }
+
+        /// <summary>A constant node for a primitive value: text, a boolean, or a number.</summary>
+        internal static DataNode ConstantOf(object value)
+        {
+            string type = TypeOf(value);
+            if (type == "Number" && !(value is decimal))
+                value = Convert.ToDecimal(value, CultureInfo.InvariantCulture);
+            return new DataNode("", type, value);
+        }
+
+        /// <summary>A constant text, as the value of a mapping function (id 0: the caller gives none).</summary>
+        public static DataNodeWrapper CreateConstantString(string value)
+        {
+            return new DataNode("", "String", value).AsWrapper(0);
+        }
+
         /// <summary>A document node that holds the given elements.</summary>
         public static DataNode CreateDocument(IEnumerable<DataNode> elements)
         {
@@ -342,49 +535,108 @@ namespace LiquidTechnologies.DataMapper.Runtime
         {
         }
 
-        public PrimitiveDataNode(PrimitiveDataNodeType type)
-            : base("", type.ToString(), type == PrimitiveDataNodeType.String ? "" : null)
+        public PrimitiveDataNode(ushort value)
+            : base("", "Number", (decimal)value)
         {
         }
 
-        /// <summary>A number, held as a decimal as every number of the tree is.</summary>
-        public PrimitiveDataNode(ushort value)
-            : base("", "Number", (decimal)value)
+        /// <summary>A primitive value of any type: text, a boolean or a number.</summary>
+        public PrimitiveDataNode(object value)
+            : base("", TypeOf(value), ConstantOf(value).Data)
+        {
+        }
+
+        public PrimitiveDataNode(PrimitiveDataNodeType type)
+            : base("", type.ToString(), type == PrimitiveDataNodeType.String ? "" : null)
         {
         }
     }
 
     /// <summary>Nodes selected from a node's children.</summary>
-    public interface IDataNodeCol : IEnumerable<DataNode>
+    public partial interface IDataNodeCol : IEnumerable<DataNode>
     {
         IDataNodeCol this[string name, string nodeType] { get; }
 
-        /// <summary>The nodes of the given name, of any type.</summary>
+        /// <summary>The nodes of the name and type given as a pair { name, type }.</summary>
+        IDataNodeCol this[string[] nameAndType] { get; }
+
+        /// <summary>
+        /// The nodes of that name, of any type: the node itself where it bears the name (a
+        /// reference to the record it is), else its children of that name.
+        /// </summary>
         IDataNodeCol this[string name] { get; }
 
-        /// <summary>The nodes of a name and type given as a pair: { name, type }.</summary>
-        IDataNodeCol this[string[] nameAndType] { get; }
+        /// <summary>The first node, or null when there is none.</summary>
+        DataNode Value { get; }
+
+        /// <summary>The first node's value as text, or null when there is no node.</summary>
+        string AsString { get; }
+
+        /// <summary>
+        /// The nodes of a path that the filter accepts; "/**" is every node of the collection and
+        /// every node below them, in document order.
+        /// </summary>
+        IEnumerable<DataNode> SelectNodes(string path, Func<DataNode, bool> filter);
+
+        /// <summary>Iterates the nodes of a path of a name and a type.</summary>
+        IEnumerable<DataNode> GetIterator(string[] nameAndType);
+
+        /// <summary>The nodes of the given name, of any type; the schema name and the namespaces do not narrow it.</summary>
+        IDataNodeCol SimpleFind(string name, string schemaName, System.Xml.XmlNamespaceManager namespaces);
     }
 
-    internal partial class DataNodeCol : IDataNodeCol
+    public partial class DataNodeCol : IDataNodeCol
     {
-        private readonly IEnumerable<DataNode> _nodes;
+        private IEnumerable<DataNode> _nodes;
+
+        private readonly DataNode _owner;
 
         public DataNodeCol(IEnumerable<DataNode> nodes)
         {
             _nodes = nodes;
         }
 
+        /// <summary>An empty collection, to be filled with <see cref="AddRange"/>.</summary>
+        public DataNodeCol()
+            : this(new DataNode[0])
+        {
+        }
+
+        public void AddRange(IEnumerable<DataNode> nodes)
+        {
+            _nodes = _nodes.Concat(nodes.ToArray()).ToArray();
+        }
+
+        /// <summary>The one node that the collection holds, as the function of the given id yields it.</summary>
+        public DataNodeWrapper Wrap(int id)
+        {
+            return new DataNodeWrapper(_nodes.Single(), id);
+        }
+
+        /// <summary>The children of <paramref name="owner"/>.</summary>
+        public DataNodeCol(IEnumerable<DataNode> nodes, DataNode owner)
+            : this(nodes)
+        {
+            _owner = owner;
+        }
+
+        public IDataNodeCol this[string[] nameAndType] => this[nameAndType[0], nameAndType[1]];
+
+        public IDataNodeCol this[string name] =>
+            _owner != null && _owner.Name == name
+                ? new DataNodeCol(new[] { _owner })
+                : new DataNodeCol(_nodes.Where(n => n.Name == name));
+
+        public DataNode Value => _nodes.FirstOrDefault();
+
+        public string AsString => Value?.AsString;
+
         /// <summary>
-        /// The nodes of the given name and type, in document order. "Any" (or null) is any type,
-        /// "ArrayList" an array and "Nil" a null.
+        /// The nodes of the given name and type, in document order. "Any" or null is any type;
+        /// "ArrayList" is "Array".
         /// </summary>
         public IDataNodeCol this[string name, string nodeType] =>
             new DataNodeCol(_nodes.Where(n => n.Name == name && IsOfType(n, nodeType)));
-
-        public IDataNodeCol this[string name] => this[name, null];
-
-        public IDataNodeCol this[string[] nameAndType] => this[nameAndType[0], nameAndType[1]];
 
         private static bool IsOfType(DataNode node, string nodeType)
         {
@@ -397,6 +649,22 @@ namespace LiquidTechnologies.DataMapper.Runtime
                 default: return node.NodeType == nodeType;
             }
         }
+
+        public IEnumerable<DataNode> SelectNodes(string path, Func<DataNode, bool> filter)
+        {
+            if (path != "/**")
+                throw new NotSupportedException("Only the path /** can be selected: " + path);
+            return _nodes.SelectMany(SelfAndBelow).Where(filter);
+        }
+
+        private static IEnumerable<DataNode> SelfAndBelow(DataNode node)
+        {
+            return new[] { node }.Concat(node.Children.SelectMany(SelfAndBelow));
+        }
+
+        public IEnumerable<DataNode> GetIterator(string[] nameAndType) => this[nameAndType];
+
+        public IDataNodeCol SimpleFind(string name, string schemaName, System.Xml.XmlNamespaceManager namespaces) => this[name, null];
 
         public IEnumerator<DataNode> GetEnumerator() => _nodes.GetEnumerator();
 
