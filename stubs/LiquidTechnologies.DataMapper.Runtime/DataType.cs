@@ -26,6 +26,14 @@ namespace LiquidTechnologies.DataMapper.Runtime
         uint16,
         /// <summary>An unsigned integer of one byte (0 to 255).</summary>
         UNS1,
+        /// <summary>Text, as <see cref="String"/>.</summary>
+        RtString = String,
+        /// <summary>True or false, as <see cref="Boolean"/>.</summary>
+        RtBoolean = Boolean,
+        /// <summary>A whole number of any size.</summary>
+        DtInteger = UNS1 + 1,
+        /// <summary>A calendar date, held as the text yyyy-MM-dd.</summary>
+        Date,
     }
 
     /// <summary>Converts a value in a way of its own during a cast.</summary>
@@ -77,6 +85,14 @@ namespace LiquidTechnologies.DataMapper.Runtime.FunctionLibrary
                     return CastToWhole(node, ushort.MinValue, ushort.MaxValue);
                 case RtPrimitiveType.Int32:
                     return CastToWhole(node, int.MinValue, int.MaxValue);
+                case RtPrimitiveType.DtInteger:
+                    return CastToWhole(node, decimal.MinValue, decimal.MaxValue);
+                case RtPrimitiveType.Date:
+                    if (data is DateTime dt)
+                        return new DataNode(node.Name, "String", dt.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
+                    return DateTime.TryParse(node.AsString.Trim(), CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind, out DateTime date)
+                        ? new DataNode(node.Name, "String", date.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture))
+                        : null;
                 case RtPrimitiveType.uint16:
                 case RtPrimitiveType.UNS1:
                     DataNode whole = CastTo(transform, id, node, RtPrimitiveType.Number, null);
