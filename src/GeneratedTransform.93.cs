@@ -50,11 +50,6 @@ namespace DataTransformationApp
 			}
 		}
 
-		private System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsObligatoriskeEAIndikator684(DataNodeWrapper paramItem0n227)
-		{
-			yield return paramItem0n227;
-		}
-
 		/// <summary>
 		/// Yields a single constant node holding the ushort value 2, whatever the input.
 		/// </summary>
@@ -95,13 +90,6 @@ namespace DataTransformationApp
 			}
 		}
 
-		private System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsObligatoriskeEAIndikator689(DataNodeWrapper paramResult683)
-		{
-			// Yields one entry even when GetValue returns null; the caller's null check filters
-			// it.
-			yield return paramResult683.GetValue(684);
-		}
-
 		private System.Collections.Generic.IEnumerable<DataNodeWrapper> FnIf691(DataNodeWrapper paramItem0n227)
 		{
 			{
@@ -140,9 +128,5 @@ namespace DataTransformationApp
 			}
 		}
 
-		private System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsObligatoriskeEAIndikatorSB694(DataNodeWrapper paramItem0n227)
-		{
-			yield return paramItem0n227;
-		}
 	}
 }
