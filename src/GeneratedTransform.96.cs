@@ -2,6 +2,7 @@ namespace DataTransformationApp
 {
     using System.Collections.Generic;
     using LiquidTechnologies.DataMapper.Runtime;
+    using FunctionLibrary = LiquidTechnologies.DataMapper.Runtime.FunctionLibrary;
     
     
     /// <summary>
@@ -14,13 +15,6 @@ namespace DataTransformationApp
             // The parameter is never read, so this yields exactly one true node under id 730
             // whatever is passed, including null.
             yield return new PrimitiveDataNode(true).Wrap(730, new DataNodeWrapper[0]);
-        }
-        
-        public IEnumerable<DataNodeWrapper> FnReadChildItemsSaaTidspunktEA_DatoSB737(DataNodeWrapper paramItem0n227)
-        {
-            // Passes the item through unchanged, so the date cast sees the item itself as its only
-            // child.
-            yield return paramItem0n227;
         }
         
         public IEnumerable<DataNodeWrapper> FnReadItemEA_DatoSB737(DataNodeWrapper paramItem0n227)

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Transform.Tests
 {
-    /// <summary>The public entry points of parts 75, 84, 85, 87 and 98.</summary>
+    /// <summary>The public entry points of parts 75, 84, 85, 87, 96 and 98.</summary>
     public class MirrorEntryPointTests
     {
         private static DataNode Node(string name, string type, object data, params DataNode[] children)
@@ -78,6 +78,25 @@ namespace Transform.Tests
                 Assert.Equal("String", summary.Unwrap().NodeType);
                 Assert.Equal("true", summary.Unwrap().Data);
             }
+        }
+
+        /// <summary>A transform whose SaaTidspunktEA_DatoSB reader 737 yields a date, a date-time and text that is no date.</summary>
+        private class DatesRead : GeneratedTransform
+        {
+            protected override IEnumerable<DataNodeWrapper> FnReadChildItemsSaaTidspunktEA_DatoSB737(DataNodeWrapper paramItem0n227)
+            {
+                foreach (string text in new[] { "2023-04-01", "2023-05-02T10:30:00", "soon" })
+                    yield return Node("SaaTidspunktEA_DatoSB", "String", text).AsWrapper(737);
+            }
+        }
+
+        [Fact]
+        public void TheDateCastGivesTheDatesReadAndDropsWhatIsNoDate()
+        {
+            var item = Node("Item[0-n]", "Object", null).AsWrapper(227);
+            using (var transform = new DatesRead())
+                Assert.Equal(new[] { "2023-04-01", "2023-05-02" },
+                    transform.FnReadItemEA_DatoSB737(item).Select(nd => nd.Unwrap().AsString));
         }
     }
 }
