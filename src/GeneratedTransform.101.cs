@@ -33,46 +33,6 @@ namespace DataTransformationApp
 
 #line hidden
         /// <summary>
-        /// Each child value is cast to node form and kept only if the cast gives a non-null
-        /// wrapper; an empty source gives an empty sequence.
-        /// </summary>
-        private IEnumerable<DataNodeWrapper> FnRefReadChildItemsEkstraIndikator31020(DataNodeWrapper paramResult1006)
-        {
-            foreach (var sourceItem in this.FnRefReadChildItemsEkstraIndikator21011(paramResult1006))
-            {
-                var castItem = DataType.CastTo(this, 1010, sourceItem.Unwrap(), RtPrimitiveType.Node, null).Wrap(1010, sourceItem);
-                // CastTo can return null when the value cannot become a node; the check drops
-                // those items so callers only ever see non-null results.
-                if (!ReferenceEquals(castItem, null))
-                {
-                    yield return castItem;
-                }
-            }
-        }
-
-#line hidden
-        private IEnumerable<DataNodeWrapper> FnRefReadChildItemsEkstraIndikator21011(DataNodeWrapper paramResult1006)
-        {
-            yield return paramResult1006.GetValue(1007);
-        }
-
-#line hidden
-        private IEnumerable<DataNodeWrapper> FnIf1014(DataNodeWrapper paramMarkEkstraFelter863)
-        {
-            // The null test is run over the whole sequence from the pass-through reader, so the
-            // result is a single flag rather than one value per child.
-            var isNullResult = DataType.IsNull(this, 1015, this.FnReadChildItemsEkstraIndikator31016(paramMarkEkstraFelter863));
-            yield return isNullResult;
-        }
-
-#line hidden
-        private IEnumerable<DataNodeWrapper> FnReadChildItemsEkstraIndikator31016(DataNodeWrapper paramMarkEkstraFelter863)
-        {
-            yield return paramMarkEkstraFelter863;
-        }
-
-#line hidden
-        /// <summary>
         /// The parameter is handed on unchanged to the child reader, which reads value 1007 from
         /// it.
         /// </summary>

@@ -34,6 +34,8 @@ namespace LiquidTechnologies.DataMapper.Runtime
         DtInteger = UNS1 + 1,
         /// <summary>A calendar date, held as the text yyyy-MM-dd.</summary>
         Date,
+        /// <summary>A node as it is: its type and value are kept.</summary>
+        Node,
     }
 
     /// <summary>Converts a value in a way of its own during a cast.</summary>
@@ -69,6 +71,7 @@ namespace LiquidTechnologies.DataMapper.Runtime.FunctionLibrary
                 case RtPrimitiveType.StringX:
                     return new DataNode(node.Name, "String", node.AsString);
                 case RtPrimitiveType.VoidType:
+                case RtPrimitiveType.Node:
                     return new DataNode(node.Name, node.NodeType, data);
                 case RtPrimitiveType.Boolean:
                     if (data is bool)

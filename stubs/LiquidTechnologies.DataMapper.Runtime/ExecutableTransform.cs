@@ -144,6 +144,12 @@ namespace LiquidTechnologies.DataMapper.Runtime
         /// <summary>The undefined value: a node with no value, yielded by no function (id -1).</summary>
         protected DataNodeWrapper Undefined => new DataNode("", "Null", null).AsWrapper(-1);
 
+        /// <summary>The value null (a JSON null), yielded by no function (id -1).</summary>
+        protected DataNodeWrapper Null()
+        {
+            return new DataNode("", "Null", null).AsWrapper(-1);
+        }
+
         /// <summary>
         /// The constant of function <paramref name="id"/> whose value is an empty collection: a
         /// node with no value.
