@@ -1,5 +1,6 @@
 #pragma warning disable 0660, 0661
 using LiquidTechnologies.DataMapper.Runtime;
+using FunctionLibrary = LiquidTechnologies.DataMapper.Runtime.FunctionLibrary;
 using System.Collections;
 using System.Collections.Generic;
 namespace DataTransformationApp
