@@ -1,6 +1,5 @@
 namespace DataTransformationApp
 {
-	using Support;
 	using System;
 	using System.Collections;
 	using System.Collections.Generic;
@@ -8,14 +7,12 @@ namespace DataTransformationApp
 	using System.Xml.XPath;
 
 	using LiquidTechnologies.DataMapper.Runtime;
-	using LiquidTechnologies.DataMapper.Runtime.Engine;
-	using LiquidTechnologies.DataMapper.Runtime.Extensions;
 
 	/// <summary>
 	/// A generated transform that converts your source documents into your target formats.
 	/// This is the primary class you should use to transform the data.
 	/// </summary>
-	public class GeneratedTransform : ExecutableTransform 
+	public partial class GeneratedTransform : ExecutableTransform 
 	{
 		private IEnumerable<DataNodeWrapper> ff_M_UC_6E_d(DataNodeWrapper self)
 		{

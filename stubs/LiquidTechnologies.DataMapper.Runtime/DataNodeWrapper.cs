@@ -352,6 +352,28 @@ namespace LiquidTechnologies.DataMapper.Runtime
             return new DataNodeWrapper(Value, id, Parents);
         }
 
+        /// <summary>The value as text (see <see cref="DataNode.AsString"/>).</summary>
+        public string ValueAsString => Value.AsString;
+
+        /// <summary>
+        /// The children of the node named <paramref name="name"/>, of the type
+        /// <paramref name="nodeType"/> (null: any), in document order, each read from this wrapper
+        /// (not tagged with a function's id); with <paramref name="deep"/>, the descendants at every
+        /// depth below the node too. The tree's nodes are in no namespace: a
+        /// <paramref name="namespaceUri"/> other than none (null or "") matches nothing.
+        /// </summary>
+        public IEnumerable<DataNodeWrapper> GetChildElementsAndAttributes(string name, string namespaceUri, string nodeType, bool deep)
+        {
+            IEnumerable<DataNode> nodes = deep ? Descendants(Value) : Value.Children;
+            return nodes.Where(n => string.IsNullOrEmpty(namespaceUri) && n.Name == name && (nodeType == null || n.NodeType == nodeType))
+                .Select(n => new DataNodeWrapper(n, -2, this));
+        }
+
+        private static IEnumerable<DataNode> Descendants(DataNode node)
+        {
+            return node.Children.SelectMany(child => new[] { child }.Concat(Descendants(child)));
+        }
+
         /// <summary>
         /// The number of items of the array this wrapper holds (its "Item[0-n]" children); 0 for
         /// a value that is not an array.
