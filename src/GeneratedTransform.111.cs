@@ -7,7 +7,7 @@ namespace DataTransformationApp
 	/// Each helper returns a one-element sequence so callers can treat pass-through and constant
 	/// steps alike.
 	/// </summary>
-	public class GeneratedTransform : ExecutableTransform
+	public partial class GeneratedTransform : ExecutableTransform
 	{
 		#pragma warning disable 219, 162
 
