@@ -7,7 +7,7 @@ using LiquidTechnologies.DataMapper.Runtime.Functions;
 namespace DataTransformationApp
 {
   [Transform(CompilerVersion="5.3.2:1", SchemaInFormat="XML", SchemaOutFormat="XML")]
-  public class GeneratedTransform : ExecutableTransform
+  public partial class GeneratedTransform : ExecutableTransform
   {
     /// <summary>
     /// Yields the incoming node unchanged as a one-item sequence; a null argument comes out as one
