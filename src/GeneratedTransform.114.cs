@@ -1,11 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using LiquidTechnologies.DataMapper.Runtime;
-using LiquidTechnologies.DataMapper.Runtime.PrimitiveTypes;
 using LiquidTechnologies.DataMapper.Runtime.FunctionLibrary;
-using LiquidTechnologies.DataMapper.Runtime.UserExtensions;
-using B2BDataObjects = GeneratedAssembly_a6c5aaae_96f5_4faa_aa3c_a7a6c648f0d4;
-using WQSB2BDataObjects = GeneratedAssembly_a90e09f7_06d3_4615_9c6b_b0b79c8ce4e3;
 
 
 namespace DataTransformationApp

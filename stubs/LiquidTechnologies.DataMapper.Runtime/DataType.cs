@@ -32,6 +32,8 @@ namespace LiquidTechnologies.DataMapper.Runtime
         RtBoolean = Boolean,
         /// <summary>A whole number of any size.</summary>
         DtInteger = UNS1 + 1,
+        /// <summary>A whole number of any size, as <see cref="DtInteger"/>.</summary>
+        Unbounded_Whole_Number = DtInteger,
         /// <summary>A calendar date, held as the text yyyy-MM-dd.</summary>
         Date,
         /// <summary>A node as it is: its type and value are kept.</summary>
