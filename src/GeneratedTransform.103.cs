@@ -1,5 +1,7 @@
 #pragma warning disable 675,108
 
+using LiquidTechnologies.DataMapper.Runtime;
+
 namespace DataTransformationApp
 {
     public partial class GeneratedTransform : LiquidTechnologies.DataMapper.Runtime.ExecutableTransform
@@ -1111,6 +1113,61 @@ namespace DataTransformationApp
                     }
                 }
                 return false;
+            }
+        }
+
+        /// <summary>
+        /// The rest of oy: its fields. Like pa, it yields paramMarkEkstraFelter863 exactly once.
+        /// </summary>
+        private sealed partial class oy
+        {
+            private LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper hfr;
+            private int hfs;
+            private int hft;
+            public LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper hfu;
+            public GeneratedTransform hfv;
+            public LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramMarkEkstraFelter863;
+        }
+
+        /// <summary>
+        /// The rest of pi: its current item, reset, dispose and constructor, as in the other
+        /// constant-true helpers.
+        /// </summary>
+        private sealed partial class pi
+        {
+            LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper System.Collections.Generic.IEnumerator<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>.Current
+            {
+                [System.Diagnostics.DebuggerHidden]
+                get
+                {
+                    return this.hhr;
+                }
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            void System.Collections.IEnumerator.Reset()
+            {
+                throw new System.NotSupportedException();
+            }
+
+            void System.IDisposable.Dispose()
+            {
+            }
+
+            object System.Collections.IEnumerator.Current
+            {
+                [System.Diagnostics.DebuggerHidden]
+                get
+                {
+                    return this.hhr;
+                }
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public pi(int state)
+            {
+                this.hhs = state;
+                this.hht = System.Environment.CurrentManagedThreadId;
             }
         }
     }
