@@ -925,5 +925,88 @@ namespace DataTransformationApp {
                 return ((System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>)(this)).GetEnumerator();
             }
         }
+
+        /// <summary>
+        /// The rest of ss: its fields and the sequence it hands out, as in sz, the other step
+        /// that yields the constant (ushort)2.
+        /// </summary>
+        private sealed partial class ss {
+
+            private LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper hyu;
+
+            private int hyv;
+
+            private int hyw;
+
+            public GeneratedTransform transform;
+
+            [System.Diagnostics.DebuggerHidden()]
+            System.Collections.Generic.IEnumerator<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>.GetEnumerator() {
+                GeneratedTransform.ss result;
+                if (((System.Environment.CurrentManagedThreadId == this.hyw) 
+                            && (this.hyv == -2))) {
+                    this.hyv = 0;
+                    result = this;
+                } else {
+                    result = new GeneratedTransform.ss(0);
+                    result.transform = this.transform;
+                }
+                return result;
+            }
+
+            [System.Diagnostics.DebuggerHidden()]
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+                return ((System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>)(this)).GetEnumerator();
+            }
+        }
+
+        /// <summary>
+        /// The rest of tc: a pass-through step like sy, which yields paramGKOplysninger1245
+        /// exactly once.
+        /// </summary>
+        private sealed partial class tc {
+
+            bool System.Collections.IEnumerator.MoveNext() {
+                switch (this.state) {
+                    case 0:
+                        this.state = -1;
+                        this.current = paramGKOplysninger1245;
+                        this.state = 1;
+                        return true;
+                    case 1:
+                        this.state = -1;
+                        break;
+                }
+                return false;
+            }
+
+            LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper System.Collections.Generic.IEnumerator<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>.Current {
+                [System.Diagnostics.DebuggerHidden()]
+                get {
+                    return this.current;
+                }
+            }
+
+            [System.Diagnostics.DebuggerHidden()]
+            void System.Collections.IEnumerator.Reset() {
+                throw new System.NotSupportedException();
+            }
+
+            void System.IDisposable.Dispose() {
+            }
+
+            object System.Collections.IEnumerator.Current {
+                [System.Diagnostics.DebuggerHidden()]
+                get {
+                    return this.current;
+                }
+            }
+
+            [System.Diagnostics.DebuggerHidden()]
+            public tc(int state) {
+                this.state = state;
+                this.statePHI = System.Environment.CurrentManagedThreadId;
+            }
+        }
     }
 }
