@@ -1019,5 +1019,74 @@ iterator.paramGKNKvote1356 = ipq;
 return iterator;
 }
 }
+
+/// <summary>
+/// The rest of vr: its fields.
+/// </summary>
+private sealed partial class vr {
+private LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper inn;
+
+private int ino;
+
+private int inp;
+
+public LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper inq;
+
+public GeneratedTransform inr;
+
+public LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramGKNKvote1356;
+}
+
+/// <summary>
+/// The rest of wc: like vr, it yields paramGKNKvote1356 exactly once.
+/// </summary>
+private sealed partial class wc {
+[System.Diagnostics.DebuggerHidden]
+System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+return ((System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>)(this)).GetEnumerator();
+}
+
+bool System.Collections.IEnumerator.MoveNext() {
+switch (ipo) {
+case 0:
+ipo = -1;
+ipn = paramGKNKvote1356;
+ipo = 1;
+return true;
+case 1:
+ipo = -1;
+break;
+}
+return false;
+}
+
+LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper System.Collections.Generic.IEnumerator<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>.Current {
+[System.Diagnostics.DebuggerHidden]
+get {
+return ipn;
+}
+}
+
+[System.Diagnostics.DebuggerHidden]
+void System.Collections.IEnumerator.Reset() {
+throw new System.NotSupportedException();
+}
+
+void System.IDisposable.Dispose() {
+}
+
+object System.Collections.IEnumerator.Current {
+[System.Diagnostics.DebuggerHidden]
+get {
+return ipn;
+}
+}
+
+[System.Diagnostics.DebuggerHidden]
+public wc(int __state) {
+ipo = __state;
+ipp = System.Environment.CurrentManagedThreadId;
+}
+}
 }
 }
