@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 
 using LiquidTechnologies.DataMapper.Runtime;
 
-using LiquidTechnologies.DataMapper.Runtime.BundledFunctions;
 
 namespace DataTransformationApp
 {
