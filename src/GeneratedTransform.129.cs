@@ -36,20 +36,6 @@ namespace DataTransformationApp
     }
 
     /// <summary>
-    /// Always yields exactly one item, even when the child read finds nothing, because IsNull
-    /// reduces the whole sequence to a single result.
-    /// </summary>
-    private System.Collections.Generic.IEnumerable<DataNodeWrapper> FnIsNull2028(
-      DataNodeWrapper paramItem0n1992)
-    {
-      yield return
-        LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.DataType.IsNull(
-          this,
-          2028,
-          FnReadChildItemsOphoertIndikator2029(paramItem0n1992));
-    }
-
-    /// <summary>
     /// Passes the current item through unchanged as a one-item sequence, so it can stand where a
     /// function result is expected.
     /// </summary>
@@ -57,16 +43,6 @@ namespace DataTransformationApp
       DataNodeWrapper paramItem0n1992)
     {
       yield return paramItem0n1992;
-    }
-
-    private System.Collections.Generic.IEnumerable<DataNodeWrapper> FnConstant2032()
-    {
-      // Wrapped with an empty source array, since a constant is not derived from any input item.
-      yield return
-        DataNodeWrapperExtension.Wrap(
-          new PrimitiveDataNode((ushort)2),
-          2032,
-          new DataNodeWrapper[0]);
     }
 
     /// <summary>
@@ -125,16 +101,6 @@ namespace DataTransformationApp
           yield return convertedItem;
         }
       }
-    }
-
-    private System.Collections.Generic.IEnumerable<DataNodeWrapper> FnIsNull2038(
-      DataNodeWrapper paramItem0n1992)
-    {
-      yield return
-        LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.DataType.IsNull(
-          this,
-          2038,
-          FnReadChildItemsSBTilfoejetIndikator2039(paramItem0n1992));
     }
 
     private System.Collections.Generic.IEnumerable<DataNodeWrapper> FnInputItem2(
