@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using LiquidTechnologies.DataMapper.Runtime;
 using LiquidTechnologies.DataMapper.Runtime.FunctionLibrary;
-using LiquidTechnologies.DataMapper.Runtime.Rendering;
 
 namespace DataTransformationApp
 {
@@ -23,13 +22,6 @@ namespace DataTransformationApp
             }
         }
 
-        private IEnumerable<DataNodeWrapper> FnRefReadChildItemsPraecisTeknologiIndikator2210(DataNodeWrapper paramResult2205)
-        {
-            // Yields exactly one item, even when the child value is absent, so the absence is left
-            // for the cast or null check downstream to handle.
-            yield return paramResult2205.GetValue(2206);
-        }
-
         private IEnumerable<DataNodeWrapper> FnCastTo2212(DataNodeWrapper paramOpgoerEASum2136)
         {
             foreach (DataNodeWrapper item in this.FnIf2213(paramOpgoerEASum2136))
@@ -42,13 +34,6 @@ namespace DataTransformationApp
                     yield return result;
                 }
             }
-        }
-
-        private IEnumerable<DataNodeWrapper> FnIsNull2214(DataNodeWrapper paramOpgoerEASum2136)
-        {
-            // Emits a single flag for whether the child value is missing, rather than the value
-            // itself.
-            yield return DataType.IsNull((ExecutableTransform)this, 2214, this.FnReadChildItemsPraecisTeknologiIndikatorSB2215(paramOpgoerEASum2136));
         }
 
         private IEnumerable<DataNodeWrapper> FnRefParamOpgoerEASum2136(DataNodeWrapper paramOpgoerEASum2136)
@@ -74,11 +59,6 @@ namespace DataTransformationApp
                     yield return result;
                 }
             }
-        }
-
-        private IEnumerable<DataNodeWrapper> FnRefReadChildItemsPraecisTeknologiIndikatorSB2219(DataNodeWrapper paramResult2214)
-        {
-            yield return paramResult2214.GetValue(2215);
         }
 
         private IEnumerable<DataNodeWrapper> FnRefParamOpgoerelse1552A(DataNodeWrapper paramOpgoerelse1552)
