@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Transform.Tests
 {
-    /// <summary>The public entry points of parts 75, 84, 85, 87, 96 and 98.</summary>
+    /// <summary>The public entry points of parts 72-133 (75, 84, 85, 87, 96, 98, 108, 109, 112-115, 124, 130, 131).</summary>
     public class MirrorEntryPointTests
     {
         private static DataNode Node(string name, string type, object data, params DataNode[] children)
@@ -97,6 +97,58 @@ namespace Transform.Tests
             using (var transform = new DatesRead())
                 Assert.Equal(new[] { "2023-04-01", "2023-05-02" },
                     transform.FnReadItemEA_DatoSB737(item).Select(nd => nd.Unwrap().AsString));
+        }
+
+        [Fact]
+        public void TheNullTestOfAnIndicatorIsTrueOnlyWhereTheRecordHasNone()
+        {
+            using (var transform = new GeneratedTransform())
+            {
+                var with = Node("GKOplysninger", "Object", null, Node("SaerligHarmoniIndikator", "Boolean", false)).AsWrapper(1245);
+                var without = Node("GKOplysninger", "Object", null).AsWrapper(1245);
+                Assert.False(Assert.Single(transform.FnGKOplysninger1245_Step7(with)).Unwrap().AsBoolean);
+                Assert.True(Assert.Single(transform.FnGKOplysninger1245_Step7(without)).Unwrap().AsBoolean);
+            }
+        }
+
+        [Fact]
+        public void TheResultGivesBackTheValueTheNullTestTested()
+        {
+            var indicator = Node("AnsoegSaerligHarmoniIndikator", "Boolean", true).AsWrapper(1318);
+            using (var transform = new GeneratedTransform())
+            {
+                DataNodeWrapper tested = LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.DataType.IsNull(transform, 1317, new[] { indicator });
+                Assert.Same(indicator, Assert.Single(transform.Resultat(tested)));
+            }
+        }
+
+        [Fact]
+        public void TheBooleanCastGivesTheValueAsTrueOrFalseAndDropsWhatIsNeither()
+        {
+            using (var transform = new GeneratedTransform())
+            {
+                Assert.Equal(true, Assert.Single(transform.FnCreateMap2040n2049(Node("", "String", "1").AsWrapper(2038))).Unwrap().Data);
+                Assert.Empty(transform.FnCreateMap2040n2049(Node("", "String", "maybe").AsWrapper(2038)));
+            }
+        }
+
+        /// <summary>A transform whose NPrognoseDato reader 1371 yields a whole number, a fraction and a text.</summary>
+        private class PrognosisDatesRead : GeneratedTransform
+        {
+            protected override IEnumerable<DataNodeWrapper> FnReadChildItemsNPrognoseDato1371(DataNodeWrapper paramGKNKvote1356)
+            {
+                foreach (string text in new[] { "20230401", "2.5", "x" })
+                    yield return Node("NPrognoseDato", "String", text).AsWrapper(1371);
+            }
+        }
+
+        [Fact]
+        public void TheWholeNumberCastKeepsOnlyWholeNumbers()
+        {
+            var record = Node("GKNKvote", "Object", null).AsWrapper(1356);
+            using (var transform = new PrognosisDatesRead())
+                Assert.Equal(new object[] { 20230401m },
+                    transform.FnIsValidPrognoseDato1366(record).Select(nd => nd.Unwrap().Data));
         }
     }
 }
