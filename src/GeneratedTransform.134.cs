@@ -10,7 +10,7 @@ namespace DataTransformationApp
     /// Each member is an iterator, so nothing runs until the runtime enumerates the result, and
     /// each yields exactly one node.
     /// </summary>
-    public class GeneratedTransform : ExecutableTransform
+    public partial class GeneratedTransform : ExecutableTransform
     {
         #region Inputs
 
