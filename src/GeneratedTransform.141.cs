@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Xsl;
 using LiquidTechnologies.DataMapper.Runtime;
 namespace DataTransformationApp {
-    public class GeneratedTransform : ExecutableTransform {
+    public partial class GeneratedTransform : ExecutableTransform {
         /// <summary>
         /// Lazy iterator yielding exactly one wrapped constant true with no child nodes, so this
         /// predicate always holds; each enumeration builds a new node.
