@@ -1026,5 +1026,84 @@ namespace DataTransformationApp
 				return enumerator;
 			}
 		}
+
+		/// <summary>
+		/// The fields of aiv: kzr is the current item, kzs the state, kzt the creating thread, kzu
+		/// the value captured when the sequence was built and kzv the transform; like aiw, it
+		/// yields paramPligtigeEASum2232 exactly once.
+		/// </summary>
+		private sealed partial class aiv
+		{
+			private LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper kzr;
+			private int kzs;
+			private int kzt;
+			public LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramPligtigeEASum2232;
+			public LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper kzu;
+			public GeneratedTransform kzv;
+		}
+
+		/// <summary>
+		/// The rest of ajg: a single-item sequence of a constant true node, like aix, aja and ajd,
+		/// wrapped with 2345, the next of their ids.
+		/// </summary>
+		private sealed partial class ajg
+		{
+			[System.Diagnostics.DebuggerHidden]
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+			{
+				return ((System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>)this).GetEnumerator();
+			}
+
+			bool System.Collections.IEnumerator.MoveNext()
+			{
+				switch (lbs)
+				{
+				case 0:
+					lbs = -1;
+					lbr = LiquidTechnologies.DataMapper.Runtime.DataNodeWrapperExtension.Wrap((LiquidTechnologies.DataMapper.Runtime.DataNode)new LiquidTechnologies.DataMapper.Runtime.PrimitiveDataNode(true), 2345, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[0]);
+					lbs = 1;
+					return true;
+				case 1:
+					lbs = -1;
+					break;
+				}
+				return false;
+			}
+
+			LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper System.Collections.Generic.IEnumerator<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>.Current
+			{
+				[System.Diagnostics.DebuggerHidden]
+				get
+				{
+					return lbr;
+				}
+			}
+
+			[System.Diagnostics.DebuggerHidden]
+			void System.Collections.IEnumerator.Reset()
+			{
+				throw new System.NotSupportedException();
+			}
+
+			void System.IDisposable.Dispose()
+			{
+			}
+
+			object System.Collections.IEnumerator.Current
+			{
+				[System.Diagnostics.DebuggerHidden]
+				get
+				{
+					return lbr;
+				}
+			}
+
+			[System.Diagnostics.DebuggerHidden]
+			public ajg(int initialState)
+			{
+				lbs = initialState;
+				lbt = System.Environment.CurrentManagedThreadId;
+			}
+		}
 	}
 }
