@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using LiquidTechnologies.DataMapper.Runtime;
-using LiquidTechnologies.DataMapper.Runtime.Functions;
 
 namespace DataTransformationApp
 {
