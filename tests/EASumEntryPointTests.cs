@@ -23,5 +23,16 @@ namespace Transform.Tests
                 Assert.Same(record, Assert.Single(transform.PrimPribetalingsgrundlagSum101(record)));
             }
         }
+
+        [Fact]
+        public void ObligatoriskeEASumPropertiesYieldOneTrueOfTheirId()
+        {
+            using (var transform = new GeneratedTransform())
+            {
+                var flag = Assert.Single(transform.paramObligatoriskeEASum752);
+                Assert.True(flag.Unwrap().AsBoolean);
+                Assert.Equal(2820, flag.Id);
+            }
+        }
     }
 }
