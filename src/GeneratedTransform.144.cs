@@ -8,7 +8,7 @@ namespace DataTransformationApp
 	/// Each getter is an iterator, so its body runs only when the returned sequence is enumerated,
 	/// and it runs again on every enumeration.
 	/// </summary>
-	public class GeneratedTransform : LiquidTechnologies.DataMapper.Runtime.ExecutableTransform
+	public partial class GeneratedTransform : LiquidTechnologies.DataMapper.Runtime.ExecutableTransform
     {
 
 		/// <summary>
