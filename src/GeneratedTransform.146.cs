@@ -1057,5 +1057,84 @@ namespace DataTransformationApp
 				return enumerator;
 			}
 		}
+
+		/// <summary>
+		/// The fields of arl: mnt is the current item, mnu the state, mnv the creating thread, mnw
+		/// the node captured when the sequence was built and mnx the transform.
+		/// </summary>
+		private sealed partial class arl
+		{
+			private DataNodeWrapper mnt;
+			private int mnu;
+			private int mnv;
+			public DataNodeWrapper paramObligatoriskeEASum2675;
+			public DataNodeWrapper mnw;
+			public GeneratedTransform mnx;
+		}
+
+		/// <summary>
+		/// The rest of arw: a constant sequence like arn, arq and art, tagged with the next of their
+		/// mapping positions, 2940.
+		/// </summary>
+		private sealed partial class arw
+		{
+			[System.Diagnostics.DebuggerHidden]
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+			{
+				return ((IEnumerable<DataNodeWrapper>)this).GetEnumerator();
+			}
+
+			bool System.Collections.IEnumerator.MoveNext()
+			{
+				switch (mpu)
+				{
+				default:
+					return false;
+				case 0:
+					mpu = -1;
+					mpt = new PrimitiveDataNode(true).Wrap(2940);
+					mpu = 1;
+					return true;
+				case 1:
+					mpu = -1;
+					return false;
+				}
+			}
+
+			DataNodeWrapper IEnumerator<DataNodeWrapper>.Current
+			{
+				[System.Diagnostics.DebuggerHidden]
+				get
+				{
+					return mpt;
+				}
+			}
+
+			[System.Diagnostics.DebuggerHidden]
+			void System.Collections.IEnumerator.Reset()
+			{
+				throw new NotSupportedException();
+			}
+
+			void IDisposable.Dispose()
+			{
+			}
+
+			object System.Collections.IEnumerator.Current
+			{
+				[System.Diagnostics.DebuggerHidden]
+				get
+				{
+					return mpt;
+				}
+			}
+
+			[System.Diagnostics.DebuggerHidden]
+			public arw(int state)
+			{
+				mpu = state;
+				mpv = System.Environment.CurrentManagedThreadId;
+			}
+		}
 	}
 }
