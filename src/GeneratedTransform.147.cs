@@ -2,14 +2,13 @@ using System.Dynamic;
 using System.Collections;
 using System.Collections.Generic;
 using LiquidTechnologies.DataMapper.Runtime;
-using LiquidTechnologies.DataMapper.Runtime.Validation;
 
 namespace DataTransformationApp
 {
     /// <summary>
     /// Auto-generated transformation class
     /// </summary>
-    public class GeneratedTransform : ExecutableTransform
+    public partial class GeneratedTransform : ExecutableTransform
     {
 		#region Non-declaration function definitions
 
