@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using LiquidTechnologies.DataMapper.Runtime;
-using LiquidTechnologies.DataMapper.Runtime.Injection;
 
 
 namespace DataTransformationApp
@@ -10,23 +9,8 @@ namespace DataTransformationApp
     /// Each assignment in this transform gets its own member, even where the bodies match, so one
     /// target field's mapping can change without touching another.
     /// </summary>
-    public class GeneratedTransform : LiquidTechnologies.DataMapper.Runtime.ExecutableTransform
+    public partial class GeneratedTransform : LiquidTechnologies.DataMapper.Runtime.ExecutableTransform
     {
-        /// <summary>
-        /// Iterator bodies run only when the sequence is enumerated, and each pass-through yields
-        /// exactly one element, the argument itself. A null argument therefore gives a one-element
-        /// sequence holding null, not an empty one.
-        /// </summary>
-        private global::System.Collections.Generic.IEnumerable<DataNodeWrapper> PassObligatoriskeEASum1(DataNodeWrapper paramObligatoriskeEASum2675)
-        {
-            yield return paramObligatoriskeEASum2675;
-        }
-
-        private global::System.Collections.Generic.IEnumerable<DataNodeWrapper> PassObligatoriskeEASum2(DataNodeWrapper paramObligatoriskeEASum2675)
-        {
-            yield return paramObligatoriskeEASum2675;
-        }
-
         #region Assign Statement 10 on line 54
 
         #region Functoid call ConstantbooleanTrue732 on line 55
@@ -59,11 +43,6 @@ namespace DataTransformationApp
 
         #endregion
 
-        private global::System.Collections.Generic.IEnumerable<DataNodeWrapper> PassObligatoriskeEASum3(DataNodeWrapper paramObligatoriskeEASum2675)
-        {
-            yield return paramObligatoriskeEASum2675;
-        }
-
         #region Assign Statement 13 on line 69
 
         #region Functoid call ConstantbooleanTrue735 on line 70
@@ -90,11 +69,6 @@ namespace DataTransformationApp
 
         #endregion
 
-        private global::System.Collections.Generic.IEnumerable<DataNodeWrapper> PassObligatoriskeEASum4(DataNodeWrapper paramObligatoriskeEASum2675)
-        {
-            yield return paramObligatoriskeEASum2675;
-        }
-
         #region Assign Statement 15 on line 77
 
         #region Functoid call ConstantbooleanTrue738 on line 78
@@ -117,11 +91,6 @@ namespace DataTransformationApp
         }
 
         #endregion
-
-        private global::System.Collections.Generic.IEnumerable<DataNodeWrapper> PassObligatoriskeEASum5(DataNodeWrapper paramObligatoriskeEASum2675)
-        {
-            yield return paramObligatoriskeEASum2675;
-        }
 
         #endregion
     }
