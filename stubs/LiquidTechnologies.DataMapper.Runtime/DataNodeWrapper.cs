@@ -237,6 +237,15 @@ namespace LiquidTechnologies.DataMapper.Runtime
             return new DataNode("", DataNode.TypeOf(value), value).AsWrapper(-2);
         }
 
+        /// <summary>
+        /// A node given to a custom function as a parameter, as a wrapper: yielded by no mapping
+        /// function of its own (id -1); null for no node.
+        /// </summary>
+        public static DataNodeWrapper Wrap(this DataNode node)
+        {
+            return node == null ? null : new DataNodeWrapper(node);
+        }
+
         /// <summary>The node yielded by the function of the given id; null for no node (a failed cast).</summary>
         public static DataNodeWrapper Wrap(this DataNode node, int id, params DataNodeWrapper[] parents)
         {
