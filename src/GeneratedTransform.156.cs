@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections;
 using LiquidTechnologies.DataMapper.Runtime;
+using FunctionLibrary = LiquidTechnologies.DataMapper.Runtime.FunctionLibrary;
 #pragma warning disable 1591
 namespace DataTransformationApp{
 public partial class GeneratedTransform: ExecutableTransform

@@ -155,17 +155,6 @@ namespace DataTransformationApp
         }
 
         /// <summary>
-        /// DefParam function placeholder. Override this function to implement the native equivalent of MapForce user function 'DefParam'
-        /// </summary>
-        /// <param name="paramResult3234">The evaluated result:http://www.altova.com/mapforce/functions/structure/defparam|result.Item[1]</param>
-        /// <returns>IEnumerable&lt;DataNodeWrapper&gt;.</returns>
-        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsLaastIndikator3240(DataNodeWrapper paramResult3234)
-        {
-            // The base version returns an empty sequence.
-            yield break;
-        }
-
-        /// <summary>
         /// ReadChildItems function placeholder. Override this function to implement the native equivalent of MapForce user function 'ReadChildItems'
         /// </summary>
         /// <param name="paramItem0n3167">The evaluated result:http://www.altova.com/mapforce/functions/structure/readchilditems|Item.Item[1]</param>

@@ -20,6 +20,8 @@ namespace LiquidTechnologies.DataMapper.Runtime
         VoidType,
         /// <summary>A whole number within the range of a 32-bit integer.</summary>
         Int32,
+        /// <summary>A floating-point number, held as a decimal as every number of the tree is.</summary>
+        Double,
     }
 
     /// <summary>Converts a value in a way of its own during a cast.</summary>
