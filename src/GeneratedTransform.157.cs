@@ -51,12 +51,6 @@ namespace DataTransformationApp {
 			}
 		}
 
-		private IEnumerable<DataNodeWrapper> FnIsNull3274(DataNodeWrapper paramBemaerkninger3161) {
-			// The whole child sequence goes to a single IsNull call, so exactly one result is
-			// yielded however many children there are.
-			yield return DataType.IsNull(this, 3274, FnReadChildItemsPolitiAnmeldIndikator3275(paramBemaerkninger3161));
-		}
-
 		private IEnumerable<DataNodeWrapper> FnBemaerkninger3161(DataNodeWrapper paramBemaerkninger3161) {
 			yield return paramBemaerkninger3161;
 		}

@@ -146,6 +146,12 @@ namespace LiquidTechnologies.DataMapper.Runtime
             return new DataNode("", "String", text).AsWrapper(-2);
         }
 
+        /// <summary>The node of the given wrapper; null for no wrapper.</summary>
+        protected static DataNode Unwrap(DataNodeWrapper wrapper)
+        {
+            return wrapper?.Unwrap();
+        }
+
         public virtual void Dispose()
         {
         }
