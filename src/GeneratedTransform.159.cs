@@ -9,13 +9,6 @@ namespace DataTransformationApp
 	/// </summary>
 	public partial class GeneratedTransform : ExecutableTransform
 	{
-		private IEnumerable<DataNodeWrapper> FnReadChildItemsFSTilsagnDataIndlaestDato3300(DataNodeWrapper paramTidsfrister3293)
-		{
-			// Passes the deadline node through unchanged, so the cast sees exactly one item per
-			// call.
-			yield return paramTidsfrister3293;
-		}
-
 		private IEnumerable<DataNodeWrapper> FnCastFSTilsagnDataIndlaestDato3299(DataNodeWrapper paramTidsfrister3293)
 		{
 			var var3293 = paramTidsfrister3293;
@@ -40,11 +33,6 @@ namespace DataTransformationApp
 		{
 			// Yields one constant true node with no parents for the output mapping.
 			yield return new PrimitiveDataNode(true).Wrap(3303, new DataNodeWrapper[0]);
-		}
-
-		private IEnumerable<DataNodeWrapper> FnReadChildItemsObligKravIndlaestDato3309(DataNodeWrapper paramTidsfrister3293)
-		{
-			yield return paramTidsfrister3293;
 		}
 
 		private IEnumerable<DataNodeWrapper> FnCastObligKravIndlaestDato3308(DataNodeWrapper paramTidsfrister3293)
