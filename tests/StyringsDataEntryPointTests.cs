@@ -1,0 +1,24 @@
+using DataTransformationApp;
+using LiquidTechnologies.DataMapper.Runtime;
+using Xunit;
+
+namespace Transform.Tests
+{
+    /// <summary>The public steps that parts 162 and up add over the StyringsData and EkstraFelter records.</summary>
+    public class StyringsDataEntryPointTests
+    {
+        [Fact]
+        public void IndicatorCastGivesTheTextOfItsIfResult()
+        {
+            var record = new DataNode("StyringsIndikatorer", "Object", null);
+            record.AddChild(new DataNode("SenestModtagetDato", "String", "x"));
+            using (var transform = new GeneratedTransform())
+            {
+                var value = Assert.Single(transform.FnCast3374(record.AsWrapper(3362)));
+                Assert.Equal("String", value.Unwrap().NodeType);
+                Assert.Equal(3374, value.Id);
+                Assert.Equal(3375, Assert.Single(value.Parents).Id);
+            }
+        }
+    }
+}
