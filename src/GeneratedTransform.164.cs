@@ -37,16 +37,6 @@ namespace DataTransformationApp
 			isNull = FLib.DataType.IsNull(this,(ushort)3394,FnReadChildItemsSagsbehandletIndikator3395(paramStyringsIndikatorer3362));
 			yield return isNull;
 		}
-		private IEnumerable<DataNodeWrapper> FnReadChildItemsSagsbehandletIndikator3395(DataNodeWrapper paramStyringsIndikatorer3362)
-		{
-			yield return paramStyringsIndikatorer3362;
-		}
-		private IEnumerable<DataNodeWrapper> FnConstant3397()
-		{
-			DataNodeWrapper constant;
-			constant = DataNodeWrapperExtension.Wrap(new PrimitiveDataNode((ushort)2),(ushort)3397);
-			yield return constant;
-		}
 		/// <summary>
 		/// Casts the IsNull result read back through id 3395 to primitive type code 786, yielding
 		/// nothing when the cast returns null.
@@ -60,14 +50,6 @@ namespace DataTransformationApp
 				if (converted != null)
 					yield return converted;
 			}
-		}
-		private IEnumerable<DataNodeWrapper> FnRefReadChildItemsSagsbehandletIndikator3399(DataNodeWrapper paramResult3394)
-		{
-			DataNodeWrapper value;
-			// Reads slot 3395 on the result node, matching the id of
-			// FnReadChildItemsSagsbehandletIndikator3395 rather than this method's own id.
-			value = paramResult3394.GetValue((ushort)3395);
-			yield return value;
 		}
 		/// <summary>
 		/// Follows the same pattern as FnCastSagsbehandletIndikator3392, driven by FnIf3402.
