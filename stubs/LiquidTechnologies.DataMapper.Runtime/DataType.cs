@@ -22,6 +22,10 @@ namespace LiquidTechnologies.DataMapper.Runtime
         Int32,
         /// <summary>A floating-point number, held as a decimal as every number of the tree is.</summary>
         Double,
+        /// <summary>Text, as <see cref="String"/>.</summary>
+        STRING = String,
+        /// <summary>True or false, as <see cref="Boolean"/>.</summary>
+        BOOL = Boolean,
     }
 
     /// <summary>Converts a value in a way of its own during a cast.</summary>
