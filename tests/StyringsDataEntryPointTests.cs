@@ -20,5 +20,14 @@ namespace Transform.Tests
                 Assert.Equal(3375, Assert.Single(value.Parents).Id);
             }
         }
+
+        [Fact]
+        public void ValueReadBackIsTheIndicatorTheNullTestTested()
+        {
+            var indicator = new DataNodeWrapper(new DataNode("BR_GKEAKoertIndikator", "Boolean", true), 3413);
+            var isNull = new DataNodeWrapper(new DataNode("", "Boolean", false), 3412, indicator);
+            using (var transform = new GeneratedTransform())
+                Assert.Same(indicator, Assert.Single(transform.GenEval_3678_33(isNull)));
+        }
     }
 }
