@@ -7,11 +7,7 @@ namespace DataTransformationApp
    using System.Collections;       // Auto-inserted for externally created functions
    using System.Collections.Generic;// Auto-inserted for externally created functions
    using LiquidTechnologies.DataMapper.Runtime;// Auto-inserted to include the core LiquidTechnologies runtime library
-   using LiquidTechnologies.DataMapper.XPath;// Auto-inserted to include the XPath library
-   using LiquidTechnologies.DataMapper.EDI;// Auto-inserted to process segmented EDI documents
-   using LiquidTechnologies.DataMapper.FixedFile;// Auto-inserted to process segmented and delimited fixed file documents
    using System.Runtime.Serialization;// Auto inserted to support serialisation
-   using LiquidTechnologies.DataMapper.Runtime.Debugging;// Auto-inserted to support transform debugging
 
       /// <summary>
       /// There are no comments for this transform.
