@@ -29,5 +29,16 @@ namespace Transform.Tests
             using (var transform = new GeneratedTransform())
                 Assert.Same(indicator, Assert.Single(transform.GenEval_3678_33(isNull)));
         }
+
+        [Fact]
+        public void EmptyValueIsTheNumberTwoOfItsId()
+        {
+            using (var transform = new GeneratedTransform())
+            {
+                var empty = Assert.Single(transform.FnEmpty3662());
+                Assert.Equal(2m, empty.Unwrap().Data);
+                Assert.Equal(3662, empty.Id);
+            }
+        }
     }
 }
