@@ -9,7 +9,7 @@ namespace DataTransformationApp
 	/// Each step returns a lazy sequence of wrapped nodes; nothing is read or cast until the caller
 	/// enumerates the result.
 	/// </summary>
-	public class GeneratedTransform : ExecutableTransform
+	public partial class GeneratedTransform : ExecutableTransform
 	{
 		protected IEnumerable<DataNodeWrapper> FnReadChildItemsNumberForBilagsnummerQname(DataNodeWrapper paramResult3668)
 		{
