@@ -3,6 +3,7 @@ using System.Collections;
 using LiquidTechnologies.DataMapper.Runtime;
 
 using LiquidTechnologies.DataMapper.Runtime.FunctionLibrary;
+using FunctionLibrary = LiquidTechnologies.DataMapper.Runtime.FunctionLibrary;
 
 namespace DataTransformationApp
 {
