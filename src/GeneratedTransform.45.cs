@@ -654,5 +654,56 @@ namespace DataTransformationApp
 				yield return _yieldReturnCurrentRes2226;
 			}
 		}
+
+		protected virtual IEnumerable<DataNode>[] WriteKontrol2229(DataNodeWrapper ndKontrol) => new[] {
+			WriteRecord("PligtigeEASum", FnReadChildItemsPligtigeEASum2232(ndKontrol), WritePligtigeEASum2232),
+			WriteRecord("ObligatoriskeEASum", FnReadChildItemsObligatoriskeEASum2675(ndKontrol), WriteObligatoriskeEASum2675),
+			WriteRecord("PraecisLandbrugFrivEALdp", FnReadChildItemsPraecisLandbrugFrivEALdp3118(ndKontrol), WritePraecisLandbrugFrivEALdp3118),
+			WriteField("BR_Val22833", FnReadChildItemsBR_Val228333153(ndKontrol), FnReadChildItemsBR_Val228333156(ndKontrol), FnConstant3159()),
+		};
+
+		protected virtual IEnumerable<DataNode>[] WritePligtigeEASum2232(DataNodeWrapper ndPligtigeEASum) => new[] {
+			WriteField("PligtHusdyrEA_Indb_EfterAfgroeder", FnReadChildItemsPligtHusdyrEA_Indb_EfterAfgroeder2235(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_Indb_EfterAfgroeder2238(ndPligtigeEASum), FnConstant2241()),
+			WriteField("PligtHusdyrEA_Indb_EfterAfgroederNFiks", FnReadChildItemsPligtHusdyrEA_Indb_EfterAfgroederNFiks2243(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_Indb_EfterAfgroederNFiks2246(ndPligtigeEASum), FnConstant2249()),
+			WriteField("PligtHusdyrEA_Indb_EfterAfgroederTidlig", FnReadChildItemsPligtHusdyrEA_Indb_EfterAfgroederTidlig2251(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_Indb_EfterAfgroederTidlig2254(ndPligtigeEASum), FnConstant2257()),
+			WriteField("PligtHusdyrEA_Indb_EnergiAfgroeder", FnReadChildItemsPligtHusdyrEA_Indb_EnergiAfgroeder2259(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_Indb_EnergiAfgroeder2262(ndPligtigeEASum), FnConstant2265()),
+			WriteField("PligtHusdyrEA_Indb_MellemAfgroeder", FnReadChildItemsPligtHusdyrEA_Indb_MellemAfgroeder2267(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_Indb_MellemAfgroeder2270(ndPligtigeEASum), FnConstant2273()),
+			WriteField("PligtHusdyrEA_Indb_TidligSaaning", FnReadChildItemsPligtHusdyrEA_Indb_TidligSaaning2275(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_Indb_TidligSaaning2278(ndPligtigeEASum), FnConstant2281()),
+			WriteField("PligtHusdyrEA_Indb_Brak", FnReadChildItemsPligtHusdyrEA_Indb_Brak2283(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_Indb_Brak2286(ndPligtigeEASum), FnConstant2289()),
+			WriteField("PligtHusdyrEA_Indb_BrakVandloeb", FnReadChildItemsPligtHusdyrEA_Indb_BrakVandloeb2291(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_Indb_BrakVandloeb2294(ndPligtigeEASum), FnConstant2297()),
+			WriteField("PligtHusdyrEA_Indb_PraecisLandbrug", FnReadChildItemsPligtHusdyrEA_Indb_PraecisLandbrug2299(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_Indb_PraecisLandbrug2302(ndPligtigeEASum), FnConstant2305()),
+			WriteField("PligtHusdyrEA_IndbOmregnEA_EfterAfgroeder", FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_EfterAfgroeder2307(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_EfterAfgroeder2310(ndPligtigeEASum), FnConstant2313()),
+			WriteField("PligtHusdyrEA_IndbOmregnEA_EfterAfgroederNFiks", FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_EfterAfgroederNFiks2315(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_EfterAfgroederNFiks2318(ndPligtigeEASum), FnConstant2321()),
+			WriteField("PligtHusdyrEA_IndbOmregnEA_EfterAfgroederTidlig", FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_EfterAfgroederTidlig2323(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_EfterAfgroederTidlig2326(ndPligtigeEASum), FnConstant2329()),
+			WriteField("PligtHusdyrEA_IndbOmregnEA_EnergiAfgroeder", FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_EnergiAfgroeder2331(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_EnergiAfgroeder2334(ndPligtigeEASum), FnConstant2337()),
+			WriteField("PligtHusdyrEA_IndbOmregnEA_MellemAfgroeder", FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_MellemAfgroeder2339(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_MellemAfgroeder2342(ndPligtigeEASum), FnConstant2345()),
+			WriteField("PligtHusdyrEA_IndbOmregnEA_TidligSaaning", FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_TidligSaaning2347(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_TidligSaaning2350(ndPligtigeEASum), FnConstant2353()),
+			WriteField("PligtHusdyrEA_IndbOmregnEA_Brak", FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_Brak2355(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_Brak2358(ndPligtigeEASum)),
+			WriteField("PligtHusdyrEA_IndbOmregnEA_BrakVandloeb", FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_BrakVandloeb2363(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_BrakVandloeb2366(ndPligtigeEASum)),
+			WriteField("PligtHusdyrEA_IndbOmregnEA_PraecisLandbrug", FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_PraecisLandbrug2371(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_IndbOmregnEA_PraecisLandbrug2374(ndPligtigeEASum)),
+			WriteField("PligtHusdyrEA_Kontrol_EfterAfgroeder", FnReadChildItemsPligtHusdyrEA_Kontrol_EfterAfgroeder2379(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_Kontrol_EfterAfgroeder2382(ndPligtigeEASum)),
+			WriteField("PligtHusdyrEA_Kontrol_EfterAfgroederNFiks", FnReadChildItemsPligtHusdyrEA_Kontrol_EfterAfgroederNFiks2387(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_Kontrol_EfterAfgroederNFiks2390(ndPligtigeEASum)),
+			WriteField("PligtHusdyrEA_Kontrol_EfterAfgroederTidlig", FnReadChildItemsPligtHusdyrEA_Kontrol_EfterAfgroederTidlig2395(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_Kontrol_EfterAfgroederTidlig2398(ndPligtigeEASum)),
+			WriteField("PligtHusdyrEA_Kontrol_EnergiAfgroeder", FnReadChildItemsPligtHusdyrEA_Kontrol_EnergiAfgroeder2403(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_Kontrol_EnergiAfgroeder2406(ndPligtigeEASum)),
+			WriteField("PligtHusdyrEA_SB_EfterAfgroederTidlig", FnReadChildItemsPligtHusdyrEA_SB_EfterAfgroederTidlig2467(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_SB_EfterAfgroederTidlig2470(ndPligtigeEASum), FnConstant2473()),
+			WriteField("PligtHusdyrEA_SB_EnergiAfgroeder", FnReadChildItemsPligtHusdyrEA_SB_EnergiAfgroeder2475(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_SB_EnergiAfgroeder2478(ndPligtigeEASum), FnConstant2481()),
+			WriteField("PligtHusdyrEA_SB_MellemAfgroeder", FnReadChildItemsPligtHusdyrEA_SB_MellemAfgroeder2483(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_SB_MellemAfgroeder2486(ndPligtigeEASum), FnConstant2489()),
+			WriteField("PligtHusdyrEA_SB_TidligSaaning", FnReadChildItemsPligtHusdyrEA_SB_TidligSaaning2491(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_SB_TidligSaaning2494(ndPligtigeEASum), FnConstant2497()),
+			WriteField("PligtHusdyrEA_SB_Brak", FnReadChildItemsPligtHusdyrEA_SB_Brak2499(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_SB_Brak2502(ndPligtigeEASum), FnConstant2505()),
+			WriteField("PligtHusdyrEA_SB_BrakVandloeb", FnReadChildItemsPligtHusdyrEA_SB_BrakVandloeb2507(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_SB_BrakVandloeb2510(ndPligtigeEASum), FnConstant2513()),
+			WriteField("PligtHusdyrEA_SB_PraecisLandbrug", FnReadChildItemsPligtHusdyrEA_SB_PraecisLandbrug2515(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_SB_PraecisLandbrug2518(ndPligtigeEASum), FnConstant2521()),
+			WriteField("PligtHusdyrEA_ManglHa_EfterAfgroeder", FnReadChildItemsPligtHusdyrEA_ManglHa_EfterAfgroeder2523(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_ManglHa_EfterAfgroeder2526(ndPligtigeEASum)),
+			WriteField("PligtHusdyrEA_ManglHa_EfterAfgroederNFiks", FnReadChildItemsPligtHusdyrEA_ManglHa_EfterAfgroederNFiks2531(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_ManglHa_EfterAfgroederNFiks2534(ndPligtigeEASum)),
+			WriteField("PligtHusdyrEA_ManglHa_EfterAfgroederTidlig", FnReadChildItemsPligtHusdyrEA_ManglHa_EfterAfgroederTidlig2539(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_ManglHa_EfterAfgroederTidlig2542(ndPligtigeEASum)),
+			WriteField("PligtHusdyrEA_ManglHa_EnergiAfgroeder", FnReadChildItemsPligtHusdyrEA_ManglHa_EnergiAfgroeder2547(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_ManglHa_EnergiAfgroeder2550(ndPligtigeEASum)),
+			WriteField("PligtHusdyrEA_ManglHa_MellemAfgroeder", FnReadChildItemsPligtHusdyrEA_ManglHa_MellemAfgroeder2555(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_ManglHa_MellemAfgroeder2558(ndPligtigeEASum)),
+			WriteField("PligtHusdyrEA_ManglHa_TidligSaaning", FnReadChildItemsPligtHusdyrEA_ManglHa_TidligSaaning2563(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_ManglHa_TidligSaaning2566(ndPligtigeEASum)),
+			WriteField("PligtHusdyrEA_ManglHa_Brak", FnReadChildItemsPligtHusdyrEA_ManglHa_Brak2571(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_ManglHa_Brak2574(ndPligtigeEASum)),
+			WriteField("PligtHusdyrEA_ManglHaOmregnEA_TidligSaaning", FnReadChildItemsPligtHusdyrEA_ManglHaOmregnEA_TidligSaaning2635(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_ManglHaOmregnEA_TidligSaaning2638(ndPligtigeEASum)),
+			WriteField("PligtHusdyrEA_ManglHaOmregnEA_Brak", FnReadChildItemsPligtHusdyrEA_ManglHaOmregnEA_Brak2643(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_ManglHaOmregnEA_Brak2646(ndPligtigeEASum)),
+			WriteField("PligtHusdyrEA_ManglHaOmregnEA_BrakVandloeb", FnReadChildItemsPligtHusdyrEA_ManglHaOmregnEA_BrakVandloeb2651(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_ManglHaOmregnEA_BrakVandloeb2654(ndPligtigeEASum)),
+			WriteField("PligtHusdyrEA_ManglHaOmregnEA_PraecisLandbrug", FnReadChildItemsPligtHusdyrEA_ManglHaOmregnEA_PraecisLandbrug2659(ndPligtigeEASum), FnReadChildItemsPligtHusdyrEA_ManglHaOmregnEA_PraecisLandbrug2662(ndPligtigeEASum)),
+			WriteField("SumPligtHusdyrEA_ManglHaOmregnEA", FnReadChildItemsSumPligtHusdyrEA_ManglHaOmregnEA2667(ndPligtigeEASum), FnReadChildItemsSumPligtHusdyrEA_ManglHaOmregnEA2670(ndPligtigeEASum)),
+		};
 	}
 }

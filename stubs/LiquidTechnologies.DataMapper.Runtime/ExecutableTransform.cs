@@ -3,6 +3,8 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
+using System.Linq;
 using System.Xml;
 
 namespace LiquidTechnologies.DataMapper.Runtime
@@ -83,6 +85,43 @@ namespace LiquidTechnologies.DataMapper.Runtime
         /// <summary>The transform that the mapping functions run in: this one.</summary>
         protected ExecutableTransform FmTransform => this;
 
+        /// <summary>The output document that the nodes this transform makes belong to.</summary>
+        protected DataNode doc { get; } = new DataNode("", "Document", null);
+
+        /// <summary>The node bound under the given id: the one that function yielded last (none where it has yielded none).</summary>
+        protected IDataNodeCol RefReadFrom(int id)
+        {
+            DataNodeWrapper bound = DataNodeWrapper.BoundTo(id);
+            return new DataNodeCol(bound == null ? new DataNode[0] : new[] { bound.Value });
+        }
+
+        private DataContext _dataContext;
+
+        /// <summary>The context that the transform's nodes are created in.</summary>
+        protected DataContext DataContext => _dataContext ?? (_dataContext = new DataContext(this));
+
+        private SourceModel _sourceModel;
+
+        /// <summary>The model of the transform's input.</summary>
+        protected SourceModel SourceModel => _sourceModel ?? (_sourceModel = new SourceModel());
+
+        private WorkFile _wrkFile;
+
+        /// <summary>The transform's work file.</summary>
+        protected WorkFile WrkFile => _wrkFile ?? (_wrkFile = new WorkFile());
+
+        /// <summary>Reads records through the given work file.</summary>
+        protected WorkFileReader Read(WorkFile file)
+        {
+            return new WorkFileReader(file);
+        }
+
+        /// <summary>Writes values to the given work file.</summary>
+        protected WorkFileWriter Write(WorkFile file)
+        {
+            return new WorkFileWriter(file);
+        }
+
         public virtual void Init(ParameterCollection parameters)
         {
             Parameters = parameters;
@@ -150,6 +189,27 @@ namespace LiquidTechnologies.DataMapper.Runtime
         protected static DataNode Unwrap(DataNodeWrapper wrapper)
         {
             return wrapper?.Unwrap();
+        }
+
+        /// <summary>The input the transform was initialised with (its first parameter); null before Init or without one.</summary>
+        protected DataNodeWrapper Input =>
+            Parameters != null && Parameters.Count > 0 ? Parameters.Values.First().AsWrapper(0) : null;
+
+        /// <summary>The namespace prefixes that the mapping's paths use; none are registered.</summary>
+        protected XmlNamespaceManager XmlNamespaceManager { get; } = new XmlNamespaceManager(new NameTable());
+
+        /// <summary>A constant node for a primitive value: text, a boolean, or a number.</summary>
+        protected DataNode CreateConstNode(object value)
+        {
+            return DataNode.ConstantOf(value);
+        }
+
+        /// <summary>A number from a number or from its text in the invariant culture; a FormatException where it is none.</summary>
+        protected decimal ConvertNumber(object value)
+        {
+            if (value is string text)
+                return decimal.Parse(text.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture);
+            return Convert.ToDecimal(value, CultureInfo.InvariantCulture);
         }
 
         public virtual void Dispose()
