@@ -38,6 +38,12 @@ namespace LiquidTechnologies.DataMapper.Runtime
         Date,
         /// <summary>A node as it is: its type and value are kept.</summary>
         Node,
+        /// <summary>A floating-point number, held as a decimal as every number of the tree is.</summary>
+        Double,
+        /// <summary>Text, as <see cref="String"/>.</summary>
+        STRING = String,
+        /// <summary>True or false, as <see cref="Boolean"/>.</summary>
+        BOOL = Boolean,
     }
 
     /// <summary>Converts a value in a way of its own during a cast.</summary>

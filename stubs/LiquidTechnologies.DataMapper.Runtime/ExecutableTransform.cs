@@ -191,6 +191,12 @@ namespace LiquidTechnologies.DataMapper.Runtime
             return new DataNode("", "String", text).AsWrapper(-2);
         }
 
+        /// <summary>The node of the given wrapper; null for no wrapper.</summary>
+        protected static DataNode Unwrap(DataNodeWrapper wrapper)
+        {
+            return wrapper?.Unwrap();
+        }
+
         /// <summary>The input the transform was initialised with (its first parameter); null before Init or without one.</summary>
         protected DataNodeWrapper Input =>
             Parameters != null && Parameters.Count > 0 ? Parameters.Values.First().AsWrapper(0) : null;
