@@ -1005,5 +1005,154 @@ namespace DataTransformationApp
         return ((System.Collections.Generic.IEnumerable<DataNodeWrapper>)this).GetEnumerator();
       }
     }
+    
+    /// <summary>
+    /// The rest of da: its fields and the sequence it hands out, as in db, a pass-through with the
+    /// argument captured in exv.
+    /// </summary>
+    private sealed partial class da
+    {
+      private DataNodeWrapper exs;
+      private int ext;
+      private int exu;
+      
+      public DataNodeWrapper paramItem0n227;
+      
+      public DataNodeWrapper exv;
+      
+      public GeneratedTransform exw;
+      
+      [System.Diagnostics.DebuggerHidden]
+      System.Collections.Generic.IEnumerator<DataNodeWrapper> System.Collections.Generic.IEnumerable<DataNodeWrapper>.GetEnumerator()
+      {
+        GeneratedTransform.da enumerator;
+        if ((System.Environment.CurrentManagedThreadId == exu) && (ext == -2))
+        {
+          ext = 0;
+          enumerator = this;
+        }
+        else
+        {
+          enumerator = new GeneratedTransform.da(0);
+          enumerator.exw = exw;
+        }
+        enumerator.paramItem0n227 = exv;
+        return enumerator;
+      }
+      
+      [System.Diagnostics.DebuggerHidden]
+      System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+      {
+        return ((System.Collections.Generic.IEnumerable<DataNodeWrapper>)this).GetEnumerator();
+      }
+    }
+    
+    /// <summary>
+    /// The rest of dl: the cast with id 318 (FnReadChildItemsHarmoniArealIndikator318 in
+    /// GeneratedTransform.82.cs), enumerated as dg enumerates its cast: every non-null result of
+    /// casting to a string the items that FnRefReadChildItemsHarmoniArealIndikator319 reads from
+    /// paramResult313.
+    /// </summary>
+    private sealed partial class dl
+    {
+      bool System.Collections.IEnumerator.MoveNext()
+      {
+        bool completed = false;
+        try
+        {
+          switch (ezv)
+          {
+            case 0:
+            ezv = -1;
+            fab = ezx.FnRefReadChildItemsHarmoniArealIndikator319(paramResult313).GetEnumerator();
+            ezv = 1;
+            break;
+            case 2:
+            ezv = 1;
+            break;
+            default:
+            completed = true;
+            return false;
+          }
+          while (fab.MoveNext())
+          {
+            ezz = fab.Current;
+            faa = LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.DataType.CastTo(ezx, 318, ezz.Unwrap(), RtPrimitiveType.String, null).Wrap(318, ezz);
+            if ((faa != null))
+            {
+              ezu = faa;
+              ezv = 2;
+              completed = true;
+              return true;
+            }
+          }
+          ReleaseSource();
+          completed = true;
+          return false;
+        }
+        finally
+        {
+          if (completed == false)
+          {
+            ((System.IDisposable)this).Dispose();
+          }
+        }
+      }
+      DataNodeWrapper System.Collections.Generic.IEnumerator<DataNodeWrapper>.Current
+      {
+        [System.Diagnostics.DebuggerHidden]
+        get
+        {
+          return ezu;
+        }
+      }
+      
+      [System.Diagnostics.DebuggerHidden]
+      void System.Collections.IEnumerator.Reset()
+      {
+        throw new System.NotSupportedException();
+      }
+      
+      void System.IDisposable.Dispose()
+      {
+        switch (ezv)
+        {
+          case 1:
+          case 2:
+          try
+          {
+          }
+          finally
+          {
+            ReleaseSource();
+          }
+          break;
+        }
+      }
+      object System.Collections.IEnumerator.Current
+      {
+        [System.Diagnostics.DebuggerHidden]
+        get
+        {
+          return ezu;
+        }
+      }
+      
+      [System.Diagnostics.DebuggerHidden]
+      public dl(int initialState)
+      {
+        ezv = initialState;
+        ezw = System.Environment.CurrentManagedThreadId;
+      }
+      
+      private void ReleaseSource()
+      {
+        ezv = -1;
+        if ((fab != null))
+        {
+          fab.Dispose();
+        }
+      }
+    }
   }
 }
