@@ -21,11 +21,7 @@ namespace DataTransformationApp
 
     protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsTimeStamps3327(DataNodeWrapper paramTimeStamps3314)
     {
-      // A range whose lower and upper bounds are equal selects exactly one position, here 2. With
-      // no field at that position the sequence is empty and nothing downstream is produced.
-      foreach(DataTreeElement field0 in paramTimeStamps3314.Unwrap().Field)
-        if (field0.PositionAndSize.ItemPosition >= 2 && field0.PositionAndSize.ItemPosition <= 2)
-          yield return field0.Wrap(-2);
+      yield return paramTimeStamps3314;
     }
 
     protected virtual IEnumerable<DataNodeWrapper> FnCast3329(DataNodeWrapper paramTimeStamps3314)
@@ -47,11 +43,7 @@ namespace DataTransformationApp
 
     protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsTimeStamps3331(DataNodeWrapper paramTimeStamps3314)
     {
-      // This selects position 3 only, which is the Null-typed reader's source. The String reader
-      // for TimeStamp_2 uses position 2.
-      foreach(DataTreeElement field0 in paramTimeStamps3314.Unwrap().Field)
-        if (field0.PositionAndSize.ItemPosition >= 3 && field0.PositionAndSize.ItemPosition <= 3)
-          yield return field0.Wrap(-2);
+      yield return paramTimeStamps3314;
     }
 
     protected virtual IEnumerable<DataNodeWrapper> FnConstant3333()
@@ -72,9 +64,7 @@ namespace DataTransformationApp
 
     protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsTimeStamps3336(DataNodeWrapper paramTimeStamps3314)
     {
-      foreach(DataTreeElement field0 in paramTimeStamps3314.Unwrap().Field)
-        if (field0.PositionAndSize.ItemPosition >= 2 && field0.PositionAndSize.ItemPosition <= 2)
-          yield return field0.Wrap(-2);
+      yield return paramTimeStamps3314;
     }
 
     protected virtual IEnumerable<DataNodeWrapper> FnCast3338(DataNodeWrapper paramTimeStamps3314)
@@ -94,9 +84,7 @@ namespace DataTransformationApp
 
     protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsTimeStamps3340(DataNodeWrapper paramTimeStamps3314)
     {
-      foreach(DataTreeElement field0 in paramTimeStamps3314.Unwrap().Field)
-        if (field0.PositionAndSize.ItemPosition >= 3 && field0.PositionAndSize.ItemPosition <= 3)
-          yield return field0.Wrap(-2);
+      yield return paramTimeStamps3314;
     }
 
     protected virtual IEnumerable<DataNodeWrapper> FnConstant3342()
@@ -115,10 +103,7 @@ namespace DataTransformationApp
 
     protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsTimeStamps3345(DataNodeWrapper paramTimeStamps3314)
     {
-      // TimeStamp_4 is read from position 5, not 4. Position 4 belongs to SenestModtagetDato.
-      foreach(DataTreeElement field0 in paramTimeStamps3314.Unwrap().Field)
-        if (field0.PositionAndSize.ItemPosition >= 5 && field0.PositionAndSize.ItemPosition <= 5)
-          yield return field0.Wrap(-2);
+      yield return paramTimeStamps3314;
     }
 
     protected virtual IEnumerable<DataNodeWrapper> FnCast3347(DataNodeWrapper paramTimeStamps3314)
@@ -138,9 +123,7 @@ namespace DataTransformationApp
 
     protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsTimeStamps3349(DataNodeWrapper paramTimeStamps3314)
     {
-      foreach(DataTreeElement field0 in paramTimeStamps3314.Unwrap().Field)
-        if (field0.PositionAndSize.ItemPosition >= 5 && field0.PositionAndSize.ItemPosition <= 5)
-          yield return field0.Wrap(-2);
+      yield return paramTimeStamps3314;
     }
 
     protected virtual IEnumerable<DataNodeWrapper> FnConstant3351()
@@ -159,11 +142,7 @@ namespace DataTransformationApp
 
     protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsTimeStamps3354(DataNodeWrapper paramTimeStamps3314)
     {
-      // SenestModtagetDato under its String type is read from position 4. The Null-typed reader at
-      // FnRefReadChildItemsTimeStamps3358 uses the same position.
-      foreach(DataTreeElement field0 in paramTimeStamps3314.Unwrap().Field)
-        if (field0.PositionAndSize.ItemPosition >= 4 && field0.PositionAndSize.ItemPosition <= 4)
-          yield return field0.Wrap(-2);
+      yield return paramTimeStamps3314;
     }
 
     protected virtual IEnumerable<DataNodeWrapper> FnCast3356(DataNodeWrapper paramTimeStamps3314)
@@ -183,9 +162,7 @@ namespace DataTransformationApp
 
     protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsTimeStamps3358(DataNodeWrapper paramTimeStamps3314)
     {
-      foreach(DataTreeElement field0 in paramTimeStamps3314.Unwrap().Field)
-        if (field0.PositionAndSize.ItemPosition >= 4 && field0.PositionAndSize.ItemPosition <= 4)
-          yield return field0.Wrap(-2);
+      yield return paramTimeStamps3314;
     }
 
     /// <summary>
@@ -208,11 +185,7 @@ namespace DataTransformationApp
 
     protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsStyringsData3363(DataNodeWrapper paramStyringsData3290)
     {
-      // StyringsIndikatorer is reached through position 8 of StyringsData. Other positions give an
-      // empty sequence and no indicators.
-      foreach(DataTreeElement field0 in paramStyringsData3290.Unwrap().Field)
-        if (field0.PositionAndSize.ItemPosition >= 8 && field0.PositionAndSize.ItemPosition <= 8)
-          yield return field0.Wrap(-2);
+      yield return paramStyringsData3290;
     }
 
     protected virtual IEnumerable<DataNodeWrapper> FnEmInlineCast3365(DataNodeWrapper paramStyringsIndikatorer3362)
@@ -296,7 +269,7 @@ namespace DataTransformationApp
 
     protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsKvægUndtagGebyrInfoGivetIndikator3372(DataNodeWrapper paramResult3367)
     {
-      // This selects position 8 of the If result node, the same position used on StyringsData.
+      // This selects position 8 of the If result node.
       foreach(DataTreeElement field0 in paramResult3367.Unwrap().Field)
         if (field0.PositionAndSize.ItemPosition >= 8 && field0.PositionAndSize.ItemPosition <= 8)
           yield return field0.Wrap(-2);

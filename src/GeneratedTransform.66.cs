@@ -18,9 +18,7 @@ namespace DataTransformationApp
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsStyringsData3420(DataNodeWrapper paramStyringsData3290)
 		{
-			// The parent is reached through its "Nil" entry, and the step is wrapped with -2,
-			// unlike the reads that tag results with their own number.
-			return paramStyringsData3290.Unwrap().Nodes["StyringsData", "Nil"].Wrap(-2, paramStyringsData3290);
+			return new DataNodeWrapper[] { paramStyringsData3290 };
 		}
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsSagsType3422(DataNodeWrapper paramStyringsTyper3419)
@@ -32,7 +30,7 @@ namespace DataTransformationApp
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsStyringsTyper3423(DataNodeWrapper paramStyringsTyper3419)
 		{
-			return paramStyringsTyper3419.Unwrap().Nodes["StyringsTyper", "Object"].Wrap(-2, paramStyringsTyper3419);
+			return new DataNodeWrapper[] { paramStyringsTyper3419 };
 		}
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsSagsType3425(DataNodeWrapper paramStyringsTyper3419)
@@ -44,7 +42,7 @@ namespace DataTransformationApp
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsStyringsTyper3426(DataNodeWrapper paramStyringsTyper3419)
 		{
-			return paramStyringsTyper3419.Unwrap().Nodes["StyringsTyper", "Object"].Wrap(-2, paramStyringsTyper3419);
+			return new DataNodeWrapper[] { paramStyringsTyper3419 };
 		}
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnConstant3428()
@@ -62,7 +60,7 @@ namespace DataTransformationApp
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsStyringsTyper3431(DataNodeWrapper paramStyringsTyper3419)
 		{
-			return paramStyringsTyper3419.Unwrap().Nodes["StyringsTyper", "Object"].Wrap(-2, paramStyringsTyper3419);
+			return new DataNodeWrapper[] { paramStyringsTyper3419 };
 		}
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsBrevType3433(DataNodeWrapper paramStyringsTyper3419)
@@ -73,7 +71,7 @@ namespace DataTransformationApp
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsStyringsTyper3434(DataNodeWrapper paramStyringsTyper3419)
 		{
-			return paramStyringsTyper3419.Unwrap().Nodes["StyringsTyper", "Object"].Wrap(-2, paramStyringsTyper3419);
+			return new DataNodeWrapper[] { paramStyringsTyper3419 };
 		}
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnConstant3436()
@@ -90,7 +88,7 @@ namespace DataTransformationApp
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsStyringsTyper3439(DataNodeWrapper paramStyringsTyper3419)
 		{
-			return paramStyringsTyper3419.Unwrap().Nodes["StyringsTyper", "Object"].Wrap(-2, paramStyringsTyper3419);
+			return new DataNodeWrapper[] { paramStyringsTyper3419 };
 		}
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsOpgaveUdgangsType3441(DataNodeWrapper paramStyringsTyper3419)
@@ -101,7 +99,7 @@ namespace DataTransformationApp
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsStyringsTyper3442(DataNodeWrapper paramStyringsTyper3419)
 		{
-			return paramStyringsTyper3419.Unwrap().Nodes["StyringsTyper", "Object"].Wrap(-2, paramStyringsTyper3419);
+			return new DataNodeWrapper[] { paramStyringsTyper3419 };
 		}
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnConstant3444()
@@ -119,7 +117,7 @@ namespace DataTransformationApp
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsStyringsData3447(DataNodeWrapper paramStyringsData3290)
 		{
-			return paramStyringsData3290.Unwrap().Nodes["StyringsData", "Nil"].Wrap(-2, paramStyringsData3290);
+			return new DataNodeWrapper[] { paramStyringsData3290 };
 		}
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsOrdningsAarMinus13449(DataNodeWrapper paramStyringsData3290)
@@ -130,7 +128,7 @@ namespace DataTransformationApp
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsStyringsData3450(DataNodeWrapper paramStyringsData3290)
 		{
-			return paramStyringsData3290.Unwrap().Nodes["StyringsData", "Nil"].Wrap(-2, paramStyringsData3290);
+			return new DataNodeWrapper[] { paramStyringsData3290 };
 		}
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnConstant3452()
@@ -147,7 +145,7 @@ namespace DataTransformationApp
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsStyringsData3455(DataNodeWrapper paramStyringsData3290)
 		{
-			return paramStyringsData3290.Unwrap().Nodes["StyringsData", "Nil"].Wrap(-2, paramStyringsData3290);
+			return new DataNodeWrapper[] { paramStyringsData3290 };
 		}
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsFilter_HovedAfgroede3457(DataNodeWrapper paramStyringsData3290)
@@ -158,7 +156,7 @@ namespace DataTransformationApp
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsStyringsData3458(DataNodeWrapper paramStyringsData3290)
 		{
-			return paramStyringsData3290.Unwrap().Nodes["StyringsData", "Nil"].Wrap(-2, paramStyringsData3290);
+			return new DataNodeWrapper[] { paramStyringsData3290 };
 		}
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnConstant3460()
@@ -176,7 +174,7 @@ namespace DataTransformationApp
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsStyringsData3463(DataNodeWrapper paramStyringsData3290)
 		{
-			return paramStyringsData3290.Unwrap().Nodes["StyringsData", "Nil"].Wrap(-2, paramStyringsData3290);
+			return new DataNodeWrapper[] { paramStyringsData3290 };
 		}
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsFilter_KystvandMarkPlanEA3465(DataNodeWrapper paramStyringsData3290)
@@ -187,7 +185,7 @@ namespace DataTransformationApp
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsStyringsData3466(DataNodeWrapper paramStyringsData3290)
 		{
-			return paramStyringsData3290.Unwrap().Nodes["StyringsData", "Nil"].Wrap(-2, paramStyringsData3290);
+			return new DataNodeWrapper[] { paramStyringsData3290 };
 		}
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnConstant3468()
@@ -205,7 +203,7 @@ namespace DataTransformationApp
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsStyringsData3471(DataNodeWrapper paramStyringsData3290)
 		{
-			return paramStyringsData3290.Unwrap().Nodes["StyringsData", "Nil"].Wrap(-2, paramStyringsData3290);
+			return new DataNodeWrapper[] { paramStyringsData3290 };
 		}
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsBR_Val228333473(DataNodeWrapper paramStyringsData3290)
@@ -216,7 +214,7 @@ namespace DataTransformationApp
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsStyringsData3474(DataNodeWrapper paramStyringsData3290)
 		{
-			return paramStyringsData3290.Unwrap().Nodes["StyringsData", "Nil"].Wrap(-2, paramStyringsData3290);
+			return new DataNodeWrapper[] { paramStyringsData3290 };
 		}
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnConstant3476()

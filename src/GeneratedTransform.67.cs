@@ -8,8 +8,8 @@ namespace DataTransformationApp
     using System.Xml.XPath;
     
     /// <summary>
-    /// Each read step comes in a pair: a FnRef method runs an XPath under the GKEA2023:Root node,
-    /// and its partner selects a typed child from every hit and wraps it with its own numeric id.
+    /// Each read step comes in a pair: a FnRef method yields the record it is given, once,
+    /// and its partner selects a typed child from it and wraps it with its own numeric id.
     /// The number suffixes must stay unique, because every Wrap call is keyed by them and they also
     /// tell apart methods that share the same field name.
     /// </summary>
@@ -18,7 +18,7 @@ namespace DataTransformationApp
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsSystemData3478(DataNodeWrapper paramGKEA20234)
         {
-            // SelectMany flattens the results, so each SystemData hit adds zero or more wrapped
+            // SelectMany flattens the results, so each GKEA2023 record adds zero or more wrapped
             // "Object" children. An input with no SystemData yields an empty sequence, not an
             // error.
             return FnRefReadChildItemsGKEA20233479(paramGKEA20234).SelectMany(ndGKEA2023 => ndGKEA2023.Unwrap().Nodes[new[] { "SystemData", "Object" }].Wrap(3478, ndGKEA2023));
@@ -26,9 +26,7 @@ namespace DataTransformationApp
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKEA20233479(DataNodeWrapper paramGKEA20234)
         {
-            // The XPath is evaluated from the GKEA2023:Root node that SearchRootNode finds, not
-            // from the node passed in. Because of that, the path begins at the root's children.
-            foreach (DataNodeWrapper item in paramGKEA20234.Unwrap().XPath(SearchRootNode(@"GKEA2023:Root", paramGKEA20234.Unwrap()), @"GKEA2023:SystemData", "fndGkea2023"))
+            foreach (DataNodeWrapper item in paramGKEA20234)
             {
                 yield return item;
             }
@@ -41,10 +39,7 @@ namespace DataTransformationApp
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsSystemData3482(DataNodeWrapper paramSystemData3478)
         {
-            // The path here is still given from the root, even though the parameter is a
-            // SystemData node. If SystemData appears more than once, every Ordning under any of
-            // them is returned.
-            foreach (DataNodeWrapper item in paramSystemData3478.Unwrap().XPath(SearchRootNode(@"GKEA2023:Root", paramSystemData3478.Unwrap()), @"GKEA2023:SystemData/GKEA2023:Ordning", "fndOrdning"))
+            foreach (DataNodeWrapper item in paramSystemData3478)
             {
                 yield return item;
             }
@@ -57,7 +52,7 @@ namespace DataTransformationApp
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsSystemData3485(DataNodeWrapper paramSystemData3478)
         {
-            foreach (DataNodeWrapper item in paramSystemData3478.Unwrap().XPath(SearchRootNode(@"GKEA2023:Root", paramSystemData3478.Unwrap()), @"GKEA2023:SystemData/GKEA2023:Sagstype", "fndSagsType"))
+            foreach (DataNodeWrapper item in paramSystemData3478)
             {
                 yield return item;
             }
@@ -70,7 +65,7 @@ namespace DataTransformationApp
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsSystemData3488(DataNodeWrapper paramSystemData3478)
         {
-            foreach (DataNodeWrapper item in paramSystemData3478.Unwrap().XPath(SearchRootNode(@"GKEA2023:Root", paramSystemData3478.Unwrap()), @"GKEA2023:SystemData/GKEA2023:OrdningsAar", "fndOrdningsaar"))
+            foreach (DataNodeWrapper item in paramSystemData3478)
             {
                 yield return item;
             }
@@ -83,7 +78,7 @@ namespace DataTransformationApp
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsSystemData3491(DataNodeWrapper paramSystemData3478)
         {
-            foreach (DataNodeWrapper item in paramSystemData3478.Unwrap().XPath(SearchRootNode(@"GKEA2023:Root", paramSystemData3478.Unwrap()), @"GKEA2023:SystemData/GKEA2023:JournalNummer", "fndJournalNummer"))
+            foreach (DataNodeWrapper item in paramSystemData3478)
             {
                 yield return item;
             }
@@ -98,7 +93,7 @@ namespace DataTransformationApp
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsSystemData3494(DataNodeWrapper paramSystemData3478)
         {
-            foreach (DataNodeWrapper item in paramSystemData3478.Unwrap().XPath(SearchRootNode(@"GKEA2023:Root", paramSystemData3478.Unwrap()), @"GKEA2023:SystemData/GKEA2023:ModtagetDato", "fndModtagetDato"))
+            foreach (DataNodeWrapper item in paramSystemData3478)
             {
                 yield return item;
             }
@@ -118,14 +113,14 @@ namespace DataTransformationApp
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsModtagetDato3497(DataNodeWrapper paramSystemData3478)
         {
             // This reads the "Null" form of ModtagetDato, unlike FnReadChildItemsModtagetDato3493,
-            // which reads the "String" form. Both run the same XPath, so they differ only in the
+            // which reads the "String" form. Both read the same record, so they differ only in the
             // key passed to Nodes.
             return FnRefReadChildItemsSystemData3498(paramSystemData3478).SelectMany(ndSystemData => ndSystemData.Unwrap().Nodes[new[] { "ModtagetDato", "Null" }].Wrap(3497, ndSystemData));
         }
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsSystemData3498(DataNodeWrapper paramSystemData3478)
         {
-            foreach (DataNodeWrapper item in paramSystemData3478.Unwrap().XPath(SearchRootNode(@"GKEA2023:Root", paramSystemData3478.Unwrap()), @"GKEA2023:SystemData/GKEA2023:ModtagetDato", "fndModtagetDato"))
+            foreach (DataNodeWrapper item in paramSystemData3478)
             {
                 yield return item;
             }
@@ -151,7 +146,7 @@ namespace DataTransformationApp
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsSystemData3503(DataNodeWrapper paramSystemData3478)
         {
-            foreach (DataNodeWrapper item in paramSystemData3478.Unwrap().XPath(SearchRootNode(@"GKEA2023:Root", paramSystemData3478.Unwrap()), @"GKEA2023:SystemData/GKEA2023:SkemaDataVersion", "fndSkemaDataVersion"))
+            foreach (DataNodeWrapper item in paramSystemData3478)
             {
                 yield return item;
             }
@@ -159,14 +154,14 @@ namespace DataTransformationApp
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsSkemaInfoPathVersion3505(DataNodeWrapper paramSystemData3478)
         {
-            // This reads SkemaInfoPathVersion as a string under id 3505. It shares the root-based
-            // lookup used by the other version field.
+            // This reads SkemaInfoPathVersion as a string under id 3505. It is read from the
+            // SystemData record, as the other version field is.
             return FnRefReadChildItemsSystemData3506(paramSystemData3478).SelectMany(ndSystemData => ndSystemData.Unwrap().Nodes[new[] { "SkemaInfoPathVersion", "String" }].Wrap(3505, ndSystemData));
         }
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsSystemData3506(DataNodeWrapper paramSystemData3478)
         {
-            foreach (DataNodeWrapper item in paramSystemData3478.Unwrap().XPath(SearchRootNode(@"GKEA2023:Root", paramSystemData3478.Unwrap()), @"GKEA2023:SystemData/GKEA2023:SkemaInfoPathVersion", "fndSkemaInfoPathVersion"))
+            foreach (DataNodeWrapper item in paramSystemData3478)
             {
                 yield return item;
             }
@@ -174,14 +169,14 @@ namespace DataTransformationApp
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsEkstraFelter3508(DataNodeWrapper paramGKEA20234)
         {
-            // EkstraFelter is read as an "Object" child from the root, in the same way as
-            // SystemData, and its wrapped hits are passed on to the EkstraString readers.
+            // EkstraFelter is read as an "Object" child of the GKEA2023 record, in the same way as
+            // SystemData, and its wrapped records are passed on to the EkstraString readers.
             return FnRefReadChildItemsGKEA20233509(paramGKEA20234).SelectMany(ndGKEA2023 => ndGKEA2023.Unwrap().Nodes[new[] { "EkstraFelter", "Object" }].Wrap(3508, ndGKEA2023));
         }
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKEA20233509(DataNodeWrapper paramGKEA20234)
         {
-            foreach (DataNodeWrapper item in paramGKEA20234.Unwrap().XPath(SearchRootNode(@"GKEA2023:Root", paramGKEA20234.Unwrap()), @"GKEA2023:EkstraFelter", "fndEkstraFelter"))
+            foreach (DataNodeWrapper item in paramGKEA20234)
             {
                 yield return item;
             }
@@ -194,9 +189,7 @@ namespace DataTransformationApp
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsEkstraFelter3512(DataNodeWrapper paramEkstraFelter3508)
         {
-            // The EkstraString paths are again resolved from the root, so the EkstraFelter node
-            // passed in only serves to locate that root.
-            foreach (DataNodeWrapper item in paramEkstraFelter3508.Unwrap().XPath(SearchRootNode(@"GKEA2023:Root", paramEkstraFelter3508.Unwrap()), @"GKEA2023:EkstraFelter/GKEA2023:EkstraString1", "fndEkstraString1"))
+            foreach (DataNodeWrapper item in paramEkstraFelter3508)
             {
                 yield return item;
             }
@@ -204,7 +197,7 @@ namespace DataTransformationApp
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsEkstraString13514(DataNodeWrapper paramEkstraFelter3508)
         {
-            // This pairs with FnReadChildItemsEkstraString13511 over the same XPath but reads the
+            // This pairs with FnReadChildItemsEkstraString13511 over the same record but reads the
             // "Null" key, so empty or absent EkstraString1 values get their own wrapped sequence
             // under id 3514.
             return FnRefReadChildItemsEkstraFelter3515(paramEkstraFelter3508).SelectMany(ndEkstraFelter => ndEkstraFelter.Unwrap().Nodes[new[] { "EkstraString1", "Null" }].Wrap(3514, ndEkstraFelter));
@@ -212,7 +205,7 @@ namespace DataTransformationApp
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsEkstraFelter3515(DataNodeWrapper paramEkstraFelter3508)
         {
-            foreach (DataNodeWrapper item in paramEkstraFelter3508.Unwrap().XPath(SearchRootNode(@"GKEA2023:Root", paramEkstraFelter3508.Unwrap()), @"GKEA2023:EkstraFelter/GKEA2023:EkstraString1", "fndEkstraString1"))
+            foreach (DataNodeWrapper item in paramEkstraFelter3508)
             {
                 yield return item;
             }
@@ -235,7 +228,7 @@ namespace DataTransformationApp
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsEkstraFelter3520(DataNodeWrapper paramEkstraFelter3508)
         {
-            foreach (DataNodeWrapper item in paramEkstraFelter3508.Unwrap().XPath(SearchRootNode(@"GKEA2023:Root", paramEkstraFelter3508.Unwrap()), @"GKEA2023:EkstraFelter/GKEA2023:EkstraString2", "fndEkstraString2"))
+            foreach (DataNodeWrapper item in paramEkstraFelter3508)
             {
                 yield return item;
             }
@@ -250,7 +243,7 @@ namespace DataTransformationApp
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsEkstraFelter3523(DataNodeWrapper paramEkstraFelter3508)
         {
-            foreach (DataNodeWrapper item in paramEkstraFelter3508.Unwrap().XPath(SearchRootNode(@"GKEA2023:Root", paramEkstraFelter3508.Unwrap()), @"GKEA2023:EkstraFelter/GKEA2023:EkstraString2", "fndEkstraString2"))
+            foreach (DataNodeWrapper item in paramEkstraFelter3508)
             {
                 yield return item;
             }
@@ -273,7 +266,7 @@ namespace DataTransformationApp
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsEkstraFelter3528(DataNodeWrapper paramEkstraFelter3508)
         {
-            foreach (DataNodeWrapper item in paramEkstraFelter3508.Unwrap().XPath(SearchRootNode(@"GKEA2023:Root", paramEkstraFelter3508.Unwrap()), @"GKEA2023:EkstraFelter/GKEA2023:EkstraString3", "fndEkstraString3"))
+            foreach (DataNodeWrapper item in paramEkstraFelter3508)
             {
                 yield return item;
             }
@@ -288,7 +281,7 @@ namespace DataTransformationApp
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsEkstraFelter3531(DataNodeWrapper paramEkstraFelter3508)
         {
-            foreach (DataNodeWrapper item in paramEkstraFelter3508.Unwrap().XPath(SearchRootNode(@"GKEA2023:Root", paramEkstraFelter3508.Unwrap()), @"GKEA2023:EkstraFelter/GKEA2023:EkstraString3", "fndEkstraString3"))
+            foreach (DataNodeWrapper item in paramEkstraFelter3508)
             {
                 yield return item;
             }

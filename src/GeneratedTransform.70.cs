@@ -289,7 +289,7 @@ namespace DataTransformationApp
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity")]
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsEkstraDato13675(DataNodeWrapper paramEkstraFelter3508) {
             // This returns every EkstraDato1/String child. Callers that need one value must pick
-            // it themselves, as FnCast3678 does with First().
+            // it themselves, as FnCast3678 does with Take(1).
             return from ndEkstraFelter in FnRefReadChildItemsEkstraFelter3676(paramEkstraFelter3508)
                    from ndEkstraDato1String in ndEkstraFelter.Unwrap().Nodes["EkstraDato1", "String"].Wrap(3675, ndEkstraFelter)
                    select ndEkstraDato1String;
@@ -309,12 +309,13 @@ namespace DataTransformationApp
         /// </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1822:MarkMembersAsStatic")]
         protected virtual IEnumerable<DataNodeWrapper> FnCast3678(DataNodeWrapper paramEkstraFelter3508) {
-            // Only the first String child is used; any further ones are ignored. First() throws
-            // InvalidOperationException when the child is absent. Convert.ToDateTime throws
+            // Only the first String child is used; any further ones are ignored. With no child
+            // nothing is yielded. Convert.ToDateTime throws
             // FormatException when the text is not a date under the invariant culture; text in the
-            // form yyyy-MM-dd parses the same on any machine. Because of yield, these exceptions
-            // surface only when the caller enumerates.
-            yield return ParserCore.FromNativeToDate(Convert.ToDateTime(FnReadChildItemsEkstraDato13675(paramEkstraFelter3508).ConvertToString().First(), System.Globalization.DateTimeFormatInfo.InvariantInfo));
+            // form yyyy-MM-dd parses the same on any machine. Because of yield, that exception
+            // surfaces only when the caller enumerates.
+            foreach (string text in FnReadChildItemsEkstraDato13675(paramEkstraFelter3508).ConvertToString().Take(1))
+                yield return ParserCore.FromNativeToDate(Convert.ToDateTime(text, System.Globalization.DateTimeFormatInfo.InvariantInfo));
         }
 
         /// <summary>
@@ -374,9 +375,10 @@ namespace DataTransformationApp
         /// </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1822:MarkMembersAsStatic")]
         protected virtual IEnumerable<DataNodeWrapper> FnCast3687(DataNodeWrapper paramEkstraFelter3508) {
-            // Only the first EkstraDato2/String child is parsed. A missing child throws from
-            // First(), and unparseable text throws from Convert.ToDateTime, both on enumeration.
-            yield return ParserCore.FromNativeToDate(Convert.ToDateTime(FnReadChildItemsEkstraDato23684(paramEkstraFelter3508).ConvertToString().First(), System.Globalization.DateTimeFormatInfo.InvariantInfo));
+            // Only the first EkstraDato2/String child is parsed. A missing child yields nothing,
+            // and unparseable text throws from Convert.ToDateTime on enumeration.
+            foreach (string text in FnReadChildItemsEkstraDato23684(paramEkstraFelter3508).ConvertToString().Take(1))
+                yield return ParserCore.FromNativeToDate(Convert.ToDateTime(text, System.Globalization.DateTimeFormatInfo.InvariantInfo));
         }
 
         /// <summary>

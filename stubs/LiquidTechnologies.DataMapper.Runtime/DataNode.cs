@@ -189,25 +189,6 @@ namespace LiquidTechnologies.DataMapper.Runtime
             }
         }
 
-        /// <summary>
-        /// The nodes that <paramref name="path"/> leads to from <paramref name="root"/>: steps joined
-        /// by '/', each matched by its local name (the part after a prefix "ns:") against the
-        /// children of the nodes the step before led to, starting at the root's children. The
-        /// last argument names the query and is not used. Nothing where the root is null.
-        /// </summary>
-        public IEnumerable<DataNodeWrapper> XPath(DataNode root, string path, string name)
-        {
-            if (root == null)
-                return Enumerable.Empty<DataNodeWrapper>();
-            IEnumerable<DataNode> nodes = new[] { root };
-            foreach (string step in path.Split('/'))
-            {
-                string local = step.Substring(step.IndexOf(':') + 1);
-                nodes = nodes.SelectMany(n => n.Children.Where(c => c.Name == local)).ToList();
-            }
-            return nodes.Select(n => n.AsWrapper(-2));
-        }
-
         /// <summary>The names from below the document's top value down to the node, joined by '/'.</summary>
         private static string PathOf(DataNode node)
         {

@@ -64,19 +64,6 @@ namespace LiquidTechnologies.DataMapper.Runtime
         public static readonly IDataNodeCol conNodeCol_c308ef7a7ca44286 = new DataNodeCol(new DataNode[0]);
 
         /// <summary>
-        /// The node itself or its nearest ancestor whose name is the local name (after a prefix
-        /// "ns:") of <paramref name="qualifiedName"/>; null where there is none.
-        /// </summary>
-        protected DataNode SearchRootNode(string qualifiedName, DataNode node)
-        {
-            string local = qualifiedName.Substring(qualifiedName.IndexOf(':') + 1);
-            for (DataNode n = node; n != null; n = n.ParentNode)
-                if (n.Name == local)
-                    return n;
-            return null;
-        }
-
-        /// <summary>
         /// The assign mode that passes the source through as it is: as a value of its own it is
         /// the JSON null, a field given no value.
         /// </summary>

@@ -1,0 +1,47 @@
+using System.Xml.Linq;
+using Xunit;
+
+namespace Transform.Tests
+{
+    /// <summary>The records that the readers of parts 64, 66 and 67 read from: SystemData, EkstraFelter, StyringsData and its records.</summary>
+    public class SystemDataTests
+    {
+        [Fact]
+        public void RecordsGiveTheValuesOfTheirFields()
+        {
+            const string json = @"{""GKEA2023"": {
+                ""SystemData"": {""Ordning"": ""GKEA"", ""JournalNummer"": ""J-1"", ""SkemaInfoPathVersion"": ""4.2""},
+                ""EkstraFelter"": {""EkstraString1"": ""a"", ""EkstraString3"": ""c""},
+                ""StyringsData"": {""OrdningsAarMinus1"": 2022, ""BR_Val22833"": ""x"",
+                    ""TimeStamps"": {""TimeStamp_2"": ""t2"", ""TimeStamp_4"": ""t4"", ""SenestModtagetDato"": ""2023-03-03""},
+                    ""StyringsIndikatorer"": {""XMLUploadIndikator"": true, ""SagsbehandletIndikator"": false},
+                    ""StyringsTyper"": {""SagsType"": 5, ""OpgaveUdgangsType"": 7}}}}";
+            XElement gkea = XDocument.Parse(TransformBehindCheck.Run(json)).Root;
+
+            XElement system = gkea.Element("SystemData");
+            Assert.Equal("GKEA", system.Element("Ordning").Value);
+            Assert.Equal("J-1", system.Element("JournalNummer").Value);
+            Assert.Equal("4.2", system.Element("SkemaInfoPathVersion").Value);
+            XElement extra = gkea.Element("EkstraFelter");
+            Assert.Equal("a", extra.Element("EkstraString1").Value);
+            Assert.Equal("c", extra.Element("EkstraString3").Value);
+            // No EkstraDato1 at all: its cast yields nothing, so its default (an empty date) is written.
+            Assert.True(extra.Element("EkstraDato1").IsEmpty);
+            XElement styring = gkea.Element("StyringsData");
+            Assert.Equal("2022", styring.Element("OrdningsAarMinus1").Value);
+            Assert.Equal("x", styring.Element("BR_Val22833").Value);
+            XElement stamps = styring.Element("TimeStamps");
+            Assert.Equal("t2", stamps.Element("TimeStamp_2").Value);
+            Assert.Equal("2", stamps.Element("TimeStamp_3").Value);
+            Assert.Equal("t4", stamps.Element("TimeStamp_4").Value);
+            Assert.Equal("2023-03-03", stamps.Element("SenestModtagetDato").Value);
+            XElement indikatorer = styring.Element("StyringsIndikatorer");
+            Assert.Equal("1", indikatorer.Element("XMLUploadIndikator").Value);
+            Assert.Equal("0", indikatorer.Element("SagsbehandletIndikator").Value);
+            XElement typer = styring.Element("StyringsTyper");
+            Assert.Equal("5", typer.Element("SagsType").Value);
+            Assert.Equal("8", typer.Element("BrevType").Value);
+            Assert.Equal("7", typer.Element("OpgaveUdgangsType").Value);
+        }
+    }
+}
