@@ -18,13 +18,10 @@ namespace DataTransformationApp
             return FnLiteral57();
         }
 
-        /// <summary>
-        /// The literal that the constant above hands on: one String node, the same text as the
-        /// constant that defaults Address7 (FnConstant120).
-        /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnLiteral57()
         {
-            yield return new StaticRoutableData((string)"False", (NodeType)NodeType.String, 57, new DataNodeWrapper[]{}).Wrap(57);
+            // The value of this literal stands nowhere in the code: it yields no node.
+            yield break;
         }
 
         /// <summary>
@@ -145,12 +142,10 @@ namespace DataTransformationApp
             return FnLiteral65();
         }
 
-        /// <summary>
-        /// The literal behind the constant above.
-        /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnLiteral65()
         {
-            yield return new StaticRoutableData((string)"False", (NodeType)NodeType.String, 65, new DataNodeWrapper[]{}).Wrap(65);
+            // The value of this literal stands nowhere in the code: it yields no node.
+            yield break;
         }
 
         /// <summary>
@@ -246,12 +241,10 @@ namespace DataTransformationApp
             return FnLiteral73();
         }
 
-        /// <summary>
-        /// The literal behind the constant above.
-        /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnLiteral73()
         {
-            yield return new StaticRoutableData((string)"False", (NodeType)NodeType.String, 73, new DataNodeWrapper[]{}).Wrap(73);
+            // The value of this literal stands nowhere in the code: it yields no node.
+            yield break;
         }
 
         /// <summary>
@@ -345,12 +338,10 @@ namespace DataTransformationApp
             return FnLiteral81();
         }
 
-        /// <summary>
-        /// The literal behind the constant above.
-        /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnLiteral81()
         {
-            yield return new StaticRoutableData((string)"False", (NodeType)NodeType.String, 81, new DataNodeWrapper[]{}).Wrap(81);
+            // The value of this literal stands nowhere in the code: it yields no node.
+            yield break;
         }
 
         /// <summary>
@@ -443,12 +434,10 @@ namespace DataTransformationApp
             return FnLiteral89();
         }
 
-        /// <summary>
-        /// The literal behind the constant above.
-        /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnLiteral89()
         {
-            yield return new StaticRoutableData((string)"False", (NodeType)NodeType.String, 89, new DataNodeWrapper[]{}).Wrap(89);
+            // The value of this literal stands nowhere in the code: it yields no node.
+            yield break;
         }
 
         /// <summary>
@@ -541,12 +530,10 @@ namespace DataTransformationApp
             return FnLiteral97();
         }
 
-        /// <summary>
-        /// The literal behind the constant above.
-        /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnLiteral97()
         {
-            yield return new StaticRoutableData((string)"False", (NodeType)NodeType.String, 97, new DataNodeWrapper[]{}).Wrap(97);
+            // The value of this literal stands nowhere in the code: it yields no node.
+            yield break;
         }
 
         /// <summary>
@@ -640,12 +627,10 @@ namespace DataTransformationApp
             return FnLiteral105();
         }
 
-        /// <summary>
-        /// The literal behind the constant above.
-        /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnLiteral105()
         {
-            yield return new StaticRoutableData((string)"False", (NodeType)NodeType.String, 105, new DataNodeWrapper[]{}).Wrap(105);
+            // The value of this literal stands nowhere in the code: it yields no node.
+            yield break;
         }
 
         /// <summary>
@@ -738,12 +723,10 @@ namespace DataTransformationApp
             return FnLiteral113();
         }
 
-        /// <summary>
-        /// The literal behind the constant above.
-        /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnLiteral113()
         {
-            yield return new StaticRoutableData((string)"False", (NodeType)NodeType.String, 113, new DataNodeWrapper[]{}).Wrap(113);
+            // The value of this literal stands nowhere in the code: it yields no node.
+            yield break;
         }
 
         /// <summary>

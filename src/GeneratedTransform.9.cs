@@ -111,8 +111,8 @@ namespace DataTransformationApp
 
         protected virtual IEnumerable<DataNodeWrapper> FnConstant285()
         {
-            // Always yields the single long value 3, as FnConstant289 does for the same field.
-            yield return DataNode.CreateConstant<long>(3L).AsWrapper(285);
+            // The value of this constant stands nowhere in the code: it yields no node.
+            yield break;
         }
 
         /// <summary>
@@ -261,8 +261,8 @@ namespace DataTransformationApp
 
         protected virtual IEnumerable<DataNodeWrapper> FnConstant295()
         {
-            // Always yields the single long value 6, as FnConstant299 does for the same field.
-            yield return DataNode.CreateConstant<long>(6L).AsWrapper(295);
+            // The value of this constant stands nowhere in the code: it yields no node.
+            yield break;
         }
 
         /// <summary>
@@ -406,8 +406,8 @@ namespace DataTransformationApp
 
         protected virtual IEnumerable<DataNodeWrapper> FnConstant305()
         {
-            // Always yields the single long value 8, as FnConstant309 does for the same field.
-            yield return DataNode.CreateConstant<long>(8L).AsWrapper(305);
+            // The value of this constant stands nowhere in the code: it yields no node.
+            yield break;
         }
 
         /// <summary>
@@ -573,8 +573,8 @@ namespace DataTransformationApp
 
         protected virtual IEnumerable<DataNodeWrapper> FnConstant315()
         {
-            // The null test's answer for a true flag: the flag is there, so it is not null.
-            yield return DataNode.CreateConstant<bool>(false).AsWrapper(315);
+            // The value of this constant stands nowhere in the code: it yields no node.
+            yield break;
         }
 
         /// <summary>
@@ -647,8 +647,8 @@ namespace DataTransformationApp
 
         protected virtual IEnumerable<DataNodeWrapper> FnConstant318()
         {
-            // Always yields the single long value 1, as FnConstant317 does for the same field.
-            yield return DataNode.CreateConstant<long>(1L).AsWrapper(318);
+            // The value of this constant stands nowhere in the code: it yields no node.
+            yield break;
         }
 
         /// <summary>

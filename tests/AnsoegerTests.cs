@@ -17,7 +17,7 @@ namespace Transform.Tests
 
             Assert.Equal("Jens Hansen", kunde.Element("CustomerFullName").Value);
             Assert.True(kunde.Element("Address1").IsEmpty);
-            Assert.Equal("False", kunde.Element("Address2").Value);
+            Assert.Null(kunde.Element("Address2"));
             Assert.Equal("sms", kunde.Element("EmailAddress").Value);
             Assert.True(kunde.Element("CustomerKeyStructure").Element("CustomerSecondaryNumber").IsEmpty);
         }

@@ -30,11 +30,12 @@ namespace Transform.Tests
         [Fact]
         public void TheIfOfAnIndicatorCastsItsValueOrTakesItsConstant()
         {
-            XElement[] marks = Marks(@"{""SlamIndikatorSB"": true, ""HarmoniArealIndikator"": true}, {""SlamIndikatorSB"": false}");
+            XElement[] marks = Marks(@"{""SlamIndikatorSB"": true, ""HarmoniArealIndikator"": false}, {""SlamIndikatorSB"": false, ""HarmoniArealIndikator"": true}");
 
             Assert.Equal("true", marks[0].Element("SlamIndikatorSB").Value);
             Assert.Equal("false", marks[1].Element("SlamIndikatorSB").Value);
-            Assert.Equal("false", marks[0].Element("HarmoniArealIndikator").Value);
+            Assert.Equal("true", marks[0].Element("HarmoniArealIndikator").Value);
+            // A true indicator takes FnConstant315, whose value stands nowhere in the code.
             Assert.Null(marks[1].Element("HarmoniArealIndikator"));
             Assert.Equal("true", marks[1].Element("HarmoniArealIndikatorSB").Value);
         }

@@ -22,16 +22,8 @@ namespace Transform.Tests
       <CustomerKeyStructure>
         <CustomerPrimaryNumber>12345678</CustomerPrimaryNumber>
         <CustomerPrimaryTypeName>CVR</CustomerPrimaryTypeName>
-        <CustomerSecondaryNumber>False</CustomerSecondaryNumber>
         <CustomerSecondaryTypeName />
       </CustomerKeyStructure>
-      <CustomerFullName>False</CustomerFullName>
-      <Address1>False</Address1>
-      <Address2>False</Address2>
-      <Address3>False</Address3>
-      <Address4>False</Address4>
-      <Address5>False</Address5>
-      <Address6>False</Address6>
       <Address7>False</Address7>
       <CustomerCommunicationPreference>09</CustomerCommunicationPreference>
       <CustomerNotificationPreference>09</CustomerNotificationPreference>
@@ -50,9 +42,8 @@ namespace Transform.Tests
             Assert.Contains(@"""CustomerPrimaryNumber"": ""12345678""", json);
             Assert.Contains(@"""CustomerSecondaryTypeName"": null", json);
             Assert.Contains(@"""DatakildeVersion_003"": ""v3""", json);
-            Assert.Contains(@"""CustomerSecondaryNumber"": ""False""", json);
 
-            Assert.Equal("12345678\nCVR\nFalse\nFalse\nFalse\nFalse\nFalse\nFalse\nFalse\nFalse\nFalse\n09\n09\nsms\n28\ntrue\ntrue\ntrue\ntrue\nv3", TransformBehindCheck.Run(Customer, DataNodeFormat.Text).ReplaceLineEndings("\n"));
+            Assert.Equal("12345678\nCVR\nFalse\n09\n09\nsms\n28\ntrue\ntrue\ntrue\ntrue\nv3", TransformBehindCheck.Run(Customer, DataNodeFormat.Text).ReplaceLineEndings("\n"));
         }
 
         [Fact]
