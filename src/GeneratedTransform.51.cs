@@ -395,5 +395,429 @@ namespace DataTransformationApp
         };
     }
     #endregion
+
+    /// <summary>
+    /// The enumerators that the functions above hand out. Those of the FnRefReadChildItems
+    /// functions yield the PligtigeEASum record they are given, once, as aiv does.
+    /// </summary>
+    private sealed class amq : IEnumerable<DataNodeWrapper>
+    {
+      public GeneratedTransform lrq;
+      public DataNodeWrapper lrp;
+
+      public amq(int state)
+      {
+      }
+
+      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      {
+        yield return lrp;
+      }
+
+      IEnumerator IEnumerable.GetEnumerator()
+      {
+        return GetEnumerator();
+      }
+    }
+
+    private sealed class amr : IEnumerable<DataNodeWrapper>
+    {
+      public GeneratedTransform lrv;
+      public DataNodeWrapper lru;
+
+      public amr(int state)
+      {
+      }
+
+      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      {
+        yield return lru;
+      }
+
+      IEnumerator IEnumerable.GetEnumerator()
+      {
+        return GetEnumerator();
+      }
+    }
+
+    private sealed class ams : IEnumerable<DataNodeWrapper>
+    {
+      public GeneratedTransform lrz;
+
+      public ams(int state)
+      {
+      }
+
+      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      {
+        // The value of this constant stands nowhere in the code: it yields no node.
+        yield break;
+      }
+
+      IEnumerator IEnumerable.GetEnumerator()
+      {
+        return GetEnumerator();
+      }
+    }
+
+    private sealed class amt : IEnumerable<DataNodeWrapper>
+    {
+      public GeneratedTransform lse;
+      public DataNodeWrapper lsd;
+
+      public amt(int state)
+      {
+      }
+
+      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      {
+        yield return lsd;
+      }
+
+      IEnumerator IEnumerable.GetEnumerator()
+      {
+        return GetEnumerator();
+      }
+    }
+
+    private sealed class amu : IEnumerable<DataNodeWrapper>
+    {
+      public GeneratedTransform lsj;
+      public DataNodeWrapper lsi;
+
+      public amu(int state)
+      {
+      }
+
+      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      {
+        yield return lsi;
+      }
+
+      IEnumerator IEnumerable.GetEnumerator()
+      {
+        return GetEnumerator();
+      }
+    }
+
+    private sealed class amv : IEnumerable<DataNodeWrapper>
+    {
+      public GeneratedTransform lsn;
+
+      public amv(int state)
+      {
+      }
+
+      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      {
+        // The value of this constant stands nowhere in the code: it yields no node.
+        yield break;
+      }
+
+      IEnumerator IEnumerable.GetEnumerator()
+      {
+        return GetEnumerator();
+      }
+    }
+
+    private sealed class amw : IEnumerable<DataNodeWrapper>
+    {
+      public GeneratedTransform lss;
+      public DataNodeWrapper lsr;
+
+      public amw(int state)
+      {
+      }
+
+      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      {
+        yield return lsr;
+      }
+
+      IEnumerator IEnumerable.GetEnumerator()
+      {
+        return GetEnumerator();
+      }
+    }
+
+    private sealed class amx : IEnumerable<DataNodeWrapper>
+    {
+      public GeneratedTransform lsx;
+      public DataNodeWrapper lsw;
+
+      public amx(int state)
+      {
+      }
+
+      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      {
+        yield return lsw;
+      }
+
+      IEnumerator IEnumerable.GetEnumerator()
+      {
+        return GetEnumerator();
+      }
+    }
+
+    private sealed class amy : IEnumerable<DataNodeWrapper>
+    {
+      public GeneratedTransform ltb;
+
+      public amy(int state)
+      {
+      }
+
+      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      {
+        // The value of this constant stands nowhere in the code: it yields no node.
+        yield break;
+      }
+
+      IEnumerator IEnumerable.GetEnumerator()
+      {
+        return GetEnumerator();
+      }
+    }
+
+    private sealed class amz : IEnumerable<DataNodeWrapper>
+    {
+      public GeneratedTransform ltg;
+      public DataNodeWrapper ltf;
+
+      public amz(int state)
+      {
+      }
+
+      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      {
+        yield return ltf;
+      }
+
+      IEnumerator IEnumerable.GetEnumerator()
+      {
+        return GetEnumerator();
+      }
+    }
+
+    private sealed class ana : IEnumerable<DataNodeWrapper>
+    {
+      public GeneratedTransform ltl;
+      public DataNodeWrapper ltk;
+
+      public ana(int state)
+      {
+      }
+
+      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      {
+        yield return ltk;
+      }
+
+      IEnumerator IEnumerable.GetEnumerator()
+      {
+        return GetEnumerator();
+      }
+    }
+
+    private sealed class anb : IEnumerable<DataNodeWrapper>
+    {
+      public GeneratedTransform ltp;
+
+      public anb(int state)
+      {
+      }
+
+      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      {
+        // The value of this constant stands nowhere in the code: it yields no node.
+        yield break;
+      }
+
+      IEnumerator IEnumerable.GetEnumerator()
+      {
+        return GetEnumerator();
+      }
+    }
+
+    private sealed class anc : IEnumerable<DataNodeWrapper>
+    {
+      public GeneratedTransform ltu;
+      public DataNodeWrapper ltt;
+
+      public anc(int state)
+      {
+      }
+
+      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      {
+        yield return ltt;
+      }
+
+      IEnumerator IEnumerable.GetEnumerator()
+      {
+        return GetEnumerator();
+      }
+    }
+
+    private sealed class ane : IEnumerable<DataNodeWrapper>
+    {
+      public GeneratedTransform ltz;
+      public DataNodeWrapper lty;
+
+      public ane(int state)
+      {
+      }
+
+      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      {
+        yield return lty;
+      }
+
+      IEnumerator IEnumerable.GetEnumerator()
+      {
+        return GetEnumerator();
+      }
+    }
+
+    private sealed class anf : IEnumerable<DataNodeWrapper>
+    {
+      public GeneratedTransform lud;
+
+      public anf(int state)
+      {
+      }
+
+      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      {
+        // The value of this constant stands nowhere in the code: it yields no node.
+        yield break;
+      }
+
+      IEnumerator IEnumerable.GetEnumerator()
+      {
+        return GetEnumerator();
+      }
+    }
+
+    private sealed class ang : IEnumerable<DataNodeWrapper>
+    {
+      public GeneratedTransform lui;
+      public DataNodeWrapper luh;
+
+      public ang(int state)
+      {
+      }
+
+      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      {
+        yield return luh;
+      }
+
+      IEnumerator IEnumerable.GetEnumerator()
+      {
+        return GetEnumerator();
+      }
+    }
+
+    private sealed class anh : IEnumerable<DataNodeWrapper>
+    {
+      public GeneratedTransform lun;
+      public DataNodeWrapper lum;
+
+      public anh(int state)
+      {
+      }
+
+      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      {
+        yield return lum;
+      }
+
+      IEnumerator IEnumerable.GetEnumerator()
+      {
+        return GetEnumerator();
+      }
+    }
+
+    private sealed class ani : IEnumerable<DataNodeWrapper>
+    {
+      public GeneratedTransform lur;
+
+      public ani(int state)
+      {
+      }
+
+      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      {
+        // The value of this constant stands nowhere in the code: it yields no node.
+        yield break;
+      }
+
+      IEnumerator IEnumerable.GetEnumerator()
+      {
+        return GetEnumerator();
+      }
+    }
+
+    private sealed class anj : IEnumerable<DataNodeWrapper>
+    {
+      public GeneratedTransform luw;
+      public DataNodeWrapper luv;
+
+      public anj(int state)
+      {
+      }
+
+      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      {
+        yield return luv;
+      }
+
+      IEnumerator IEnumerable.GetEnumerator()
+      {
+        return GetEnumerator();
+      }
+    }
+
+    private sealed class ank : IEnumerable<DataNodeWrapper>
+    {
+      public GeneratedTransform lvb;
+      public DataNodeWrapper lva;
+
+      public ank(int state)
+      {
+      }
+
+      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      {
+        yield return lva;
+      }
+
+      IEnumerator IEnumerable.GetEnumerator()
+      {
+        return GetEnumerator();
+      }
+    }
+
+    private sealed class anl : IEnumerable<DataNodeWrapper>
+    {
+      public GeneratedTransform lvf;
+
+      public anl(int state)
+      {
+      }
+
+      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      {
+        // The value of this constant stands nowhere in the code: it yields no node.
+        yield break;
+      }
+
+      IEnumerator IEnumerable.GetEnumerator()
+      {
+        return GetEnumerator();
+      }
+    }
   }
 }
