@@ -14,7 +14,7 @@ namespace DataTransformationApp {
 		}
 
 		private IEnumerable<DataNodeWrapper> FnDo3259(DataNodeWrapper paramResult3254) {
-			foreach(var paramResult3258 in FnRefReadChildItemsEkstraIndikator3260(paramResult3254)) {
+			foreach(var paramResult3258 in FnReadChildItemsPolitiAnmeldIndikator3260(paramResult3254)) {
 				// A cast that comes back null is skipped, so this can yield fewer items than its
 				// source, or none.
 				var paramCast3259 = DataType.CastTo(this, 3259, Unwrap(paramResult3258), (RtPrimitiveType)786, null).Wrap(3259, paramResult3258);
@@ -49,6 +49,12 @@ namespace DataTransformationApp {
 					yield return paramCast3272;
 				}
 			}
+		}
+
+		private IEnumerable<DataNodeWrapper> FnIsNull3274(DataNodeWrapper paramBemaerkninger3161) {
+			// The whole child sequence goes to a single IsNull call, so exactly one result is
+			// yielded however many children there are.
+			yield return DataType.IsNull(this, 3274, FnReadChildItemsPolitiAnmeldIndikator3275(paramBemaerkninger3161));
 		}
 
 		private IEnumerable<DataNodeWrapper> FnBemaerkninger3161(DataNodeWrapper paramBemaerkninger3161) {

@@ -25,12 +25,12 @@ namespace DataTransformationApp
 
         /// <summary>
         /// Resolves the input node against the fixed path
-        /// "Praecis_Landbrug/FrivEALdpManglHa_paragraph"; each reader has its own copy of this
+        /// "GKEA2023/Kontrol/PraecisLandbrugFrivEALdp"; each reader has its own copy of this
         /// lookup, so changing the path in one does not affect the others.
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPraecisLandbrugFrivEALdp3138(DataNodeWrapper paramPraecisLandbrugFrivEALdp3118)
         {
-            return LiquidTechnologies.DataMapper.Runtime.DataNode.ReadParentItems(paramPraecisLandbrugFrivEALdp3118.Unwrap(), "Praecis_Landbrug/FrivEALdpManglHa_paragraph");
+            return LiquidTechnologies.DataMapper.Runtime.DataNode.ReadParentItems(paramPraecisLandbrugFrivEALdp3118.Unwrap(), "GKEA2023/Kontrol/PraecisLandbrugFrivEALdp");
         }
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace DataTransformationApp
 
         protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPraecisLandbrugFrivEALdp3141(DataNodeWrapper paramPraecisLandbrugFrivEALdp3118)
         {
-            return LiquidTechnologies.DataMapper.Runtime.DataNode.ReadParentItems(paramPraecisLandbrugFrivEALdp3118.Unwrap(), "Praecis_Landbrug/FrivEALdpManglHa_paragraph");
+            return LiquidTechnologies.DataMapper.Runtime.DataNode.ReadParentItems(paramPraecisLandbrugFrivEALdp3118.Unwrap(), "GKEA2023/Kontrol/PraecisLandbrugFrivEALdp");
         }
 
         /// <summary>
@@ -69,7 +69,7 @@ namespace DataTransformationApp
 
         protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPraecisLandbrugFrivEALdp3146(DataNodeWrapper paramPraecisLandbrugFrivEALdp3118)
         {
-            return LiquidTechnologies.DataMapper.Runtime.DataNode.ReadParentItems(paramPraecisLandbrugFrivEALdp3118.Unwrap(), "Praecis_Landbrug/FrivEALdpManglHa_paragraph");
+            return LiquidTechnologies.DataMapper.Runtime.DataNode.ReadParentItems(paramPraecisLandbrugFrivEALdp3118.Unwrap(), "GKEA2023/Kontrol/PraecisLandbrugFrivEALdp");
         }
 
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsPLFrivEALdpManglHaOmregnEA3148(DataNodeWrapper paramPraecisLandbrugFrivEALdp3118)
@@ -82,7 +82,7 @@ namespace DataTransformationApp
 
         protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPraecisLandbrugFrivEALdp3149(DataNodeWrapper paramPraecisLandbrugFrivEALdp3118)
         {
-            return LiquidTechnologies.DataMapper.Runtime.DataNode.ReadParentItems(paramPraecisLandbrugFrivEALdp3118.Unwrap(), "Praecis_Landbrug/FrivEALdpManglHa_paragraph");
+            return LiquidTechnologies.DataMapper.Runtime.DataNode.ReadParentItems(paramPraecisLandbrugFrivEALdp3118.Unwrap(), "GKEA2023/Kontrol/PraecisLandbrugFrivEALdp");
         }
 
         /// <summary>
@@ -279,7 +279,7 @@ namespace DataTransformationApp
 
         protected virtual IEnumerable<DataNode>[] WriteBemaerkninger3161(DataNodeWrapper ndBemaerkninger) => new[] {
             WriteRecord("BemaerkningerSamling", FnReadChildItemsBemaerkningerSamling3164(ndBemaerkninger), WriteBemaerkningerSamling3164),
-            WriteField("PolitiAnmeldIndikator", FnEmInlineCast3272(ndBemaerkninger)),
+            WriteField("PolitiAnmeldIndikator", FnVeneStatusInd3167(ndBemaerkninger)),
             WriteField("OverdragelseDato", FnReadChildItemsOverdragelseDato3281(ndBemaerkninger), FnReadChildItemsOverdragelseDato3285(ndBemaerkninger), FnConstant3288()),
         };
 
@@ -296,7 +296,7 @@ namespace DataTransformationApp
             WriteField("BrevIndikator", Fn3222(ndItem0n)),
             WriteField("LaastIndikator", Fn3232(ndItem0n)),
             WriteField("EkstraString", FnReadChildItemsEkstraString3242(ndItem0n), FnReadChildItemsEkstraString3246(ndItem0n)),
-            WriteField("EkstraIndikator", FnEmInlineCast3252(ndItem0n)),
+            WriteField("EkstraIndikator", FnCastTo3252(ndItem0n)),
             WriteField("BR_Val22833", FnReadChildItemsBR_Val228333262(ndItem0n), FnReadChildItemsBR_Val228333266(ndItem0n)),
         };
     }

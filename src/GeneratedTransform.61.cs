@@ -256,14 +256,14 @@ namespace DataTransformationApp {
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnIf3223(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
             // Scalar IF / THEN Loaded
             // IF
-            LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ifeIfRes = System.Linq.Enumerable.FirstOrDefault<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnIsNull3224(paramItem0n3167));
+            LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ifeIfRes = System.Linq.Enumerable.FirstOrDefault<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.Fn3224(paramItem0n3167));
             // The null test always yields exactly one item, so this branch runs only if
-            // FnIsNull3224 is overridden to yield nothing. It returns an empty array so the
+            // Fn3224 yields nothing. It returns an empty array so the
             // caller's Select gets an empty sequence, not null.
             if (ifeIfRes == null) {
                 return new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[0];
             }
-            // AsBoolean is read from the value FnIsNull3224 produced, which is true when the
+            // AsBoolean is read from the value Fn3224 produced, which is true when the
             // BrevIndikator read found no node.
             if (ifeIfRes.Unwrap().AsBoolean) {
                 // Every result in this branch is wrapped with id 3223 and the condition node as
@@ -272,30 +272,16 @@ namespace DataTransformationApp {
                 return System.Linq.Enumerable.Select(this.Fn3228(), (ifeTrueRes => ifeTrueRes.Value.Wrap(3223, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
                                     ifeIfRes})));
             }
-            // The node passed to the cast is ifeIfRes, the result of the null test. The cast can
-            // yield zero items, so this branch may produce an empty sequence.
+            // The node passed to the cast is ifeIfRes, the result of the null test, which keeps the
+            // tested value for the cast to read back. The cast can yield zero items, so this
+            // branch may produce an empty sequence.
             return System.Linq.Enumerable.Select(this.Fn3229(ifeIfRes), (ifeFalseRes => ifeFalseRes.Value.Wrap(3223, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
                                     ifeIfRes})));
         }
         
         /// <summary>
-        /// Always yields exactly one boolean: true when the BrevIndikator sequence is empty, false
-        /// when it has at least one node.
-        /// </summary>
-        protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnIsNull3224(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
-            // Inline Any
-                System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> sgv3224 = this.FnReadChildItemsBrevIndikator3225(paramItem0n3167);
-                // Any stops at the first node, so only enough of the child read is run to decide
-                // emptiness. An empty or missing Value child also counts as null here.
-                yield return LiquidTechnologies.DataMapper.Runtime.DataNodeWrapperExtension.Wrap<bool>(!System.Linq.Enumerable.Any(sgv3224), this);
-                // This yield break ends the iterator after its one item, so callers can rely on a
-                // single result.
-                yield break;
-        }
-        
-        /// <summary>
-        /// Reads BrevIndikator as a Boolean-typed child. The result is only counted by FnIsNull3224
-        /// and is not passed on to the cast.
+        /// Reads BrevIndikator as a Boolean-typed child. Fn3224 tests it, and the cast reads it back
+        /// from that test's result.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsBrevIndikator3225(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
             return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnReadChildItemsValue3226(paramItem0n3167), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndValue) => {

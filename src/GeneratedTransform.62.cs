@@ -15,19 +15,7 @@ namespace DataTransformationApp
         /// <summary>
         /// The file that each Constant below reads, kept once read.
         /// </summary>
-        private DataNode m_c3238, m_c3250, m_c3258, m_c3270;
-
-        /// <summary>
-        /// DefParam function placeholder. Override this function to implement the native equivalent of MapForce user function 'DefParam'
-        /// </summary>
-        /// <param name="paramResult3224">The evaluated result:http://www.altova.com/mapforce/functions/structure/defparam|result</param>
-        /// <returns>IEnumerable&lt;DataNodeWrapper&gt;.</returns>
-        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsBrevIndikator3230(DataNodeWrapper paramResult3224)
-        {
-            // The base version yields an empty sequence. Anything built on this reference stays
-            // empty until a derived class overrides it.
-            yield break;
-        }
+        private DataNode m_c3250, m_c3270;
 
         /// <summary>
         /// DefParam function placeholder. Override this function to implement the native equivalent of MapForce user function 'DefParam'
@@ -36,10 +24,8 @@ namespace DataTransformationApp
         /// <returns>IEnumerable&lt;DataNodeWrapper&gt;.</returns>
         protected virtual IEnumerable<DataNodeWrapper> FnIf3233(DataNodeWrapper paramItem0n3167)
         {
-            // Only the first IsNull result is used, and any further items are ignored. The base
-            // FnIsNull3234 yields nothing, so unless it is overridden this method always takes the
-            // empty branch below.
-            DataNodeWrapper result = FnIsNull3234(paramItem0n3167).FirstOrDefault();
+            // Only the first IsNull result is used, and any further items are ignored.
+            DataNodeWrapper result = FnReadChildItemsLaastIndikator3234(paramItem0n3167).FirstOrDefault();
             // No IsNull result means no output at all. The fallback constant is not substituted in
             // this case.
             if (null == result)
@@ -48,31 +34,19 @@ namespace DataTransformationApp
                 // enumerate the result.
                 return new DataNodeWrapper[] { };
             }
-            // True means the input counts as null, so the reference data from the constant is used
-            // in its place.
+            // True means the input counts as null, so the constant is used in its place.
             if (result.Unwrap().AsBoolean)
             {
                 // Each constant item is re-wrapped with this step's id 3233, and the IsNull result
                 // is its parent.
-                return FnConstant3238().Select(ifeTrueRes => ifeTrueRes.Value.Wrap(3233, result));
+                return FnNumber3238().Select(ifeTrueRes => ifeTrueRes.Value.Wrap(3233, result));
             }
             else
             {
-                // The cast receives the IsNull result, not paramItem0n3167 itself. An override of
-                // FnCast3239 must read the value through that wrapper.
-                return FnCast3239(result).Select(ifeFalseRes => ifeFalseRes.Value.Wrap(3233, result));
+                // The cast receives the IsNull result, not paramItem0n3167 itself, and reads the
+                // tested value back from it.
+                return FnCastTo3239(result).Select(ifeFalseRes => ifeFalseRes.Value.Wrap(3233, result));
             }
-        }
-
-        /// <summary>
-        /// IsNull function placeholder. Override this function to implement the native equivalent of MapForce user function 'IsNull'
-        /// </summary>
-        /// <param name="paramItem0n3167">The evaluated result:http://www.altova.com/mapforce/functions/node/isnull|object</param>
-        /// <returns>IEnumerable&lt;DataNodeWrapper&gt;.</returns>
-        protected virtual IEnumerable<DataNodeWrapper> FnIsNull3234(DataNodeWrapper paramItem0n3167)
-        {
-            // The base version yields nothing, which makes FnIf3233 return an empty sequence.
-            yield break;
         }
 
         /// <summary>
@@ -104,7 +78,7 @@ namespace DataTransformationApp
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsValue3236(DataNodeWrapper paramItem0n3167)
         {
             // Each item supplied by FnRefReadChildItemsItem0n3237 contributes all of its
-            // Object-typed "Value" children. With the base reference there are none.
+            // Object-typed "Value" children.
             return FnRefReadChildItemsItem0n3237(paramItem0n3167).SelectMany(ndItem0n =>
             {
                 IDataNodeCol nds;
@@ -120,38 +94,7 @@ namespace DataTransformationApp
         /// <returns>IEnumerable&lt;DataNodeWrapper&gt;.</returns>
         protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n3237(DataNodeWrapper paramItem0n3167)
         {
-            // The base version is empty, which leaves the whole LaastIndikator chain above it
-            // empty until this is overridden.
-            yield break;
-        }
-
-        /// <summary>
-        /// Constant function placeholder. Override this function to implement the native equivalent of MapForce user function 'Constant'
-        /// </summary>
-        /// <returns>IEnumerable&lt;DataNodeWrapper&gt;.</returns>
-        protected virtual IEnumerable<DataNodeWrapper> FnConstant3238()
-        {
-            // The XML file is read lazily on the first enumeration and cached in m_c3238 for the
-            // life of this instance. Because this is an iterator, nothing is read until a caller
-            // enumerates it.
-            if (null == m_c3238)
-                m_c3238 = _Context.ReadXmlFile(@"BasicERTest.xml", false);
-            // Exactly one item is yielded: the root of the loaded file, wrapped for the data
-            // mapper.
-            yield return m_c3238.ToDataNodeWrapper();
-            yield break;
-        }
-
-        /// <summary>
-        /// Cast function placeholder. Override this function to implement the native equivalent of MapForce user function 'Cast'
-        /// </summary>
-        /// <param name="paramResult3234">The evaluated result:http://www.w3.org/2001/XMLSchema-instance/cast|result</param>
-        /// <returns>IEnumerable&lt;DataNodeWrapper&gt;.</returns>
-        protected virtual IEnumerable<DataNodeWrapper> FnCast3239(DataNodeWrapper paramResult3234)
-        {
-            // The base version yields nothing. With it, a non-null input in FnIf3233 also produces
-            // an empty result.
-            yield break;
+            yield return paramItem0n3167;
         }
 
         /// <summary>
@@ -197,9 +140,7 @@ namespace DataTransformationApp
         /// <returns>IEnumerable&lt;DataNodeWrapper&gt;.</returns>
         protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n3244(DataNodeWrapper paramItem0n3167)
         {
-            // The base version is empty, so the String EkstraString chain yields nothing until
-            // this is overridden.
-            yield break;
+            yield return paramItem0n3167;
         }
 
         /// <summary>
@@ -246,9 +187,7 @@ namespace DataTransformationApp
         /// <returns>IEnumerable&lt;DataNodeWrapper&gt;.</returns>
         protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n3248(DataNodeWrapper paramItem0n3167)
         {
-            // The base version is empty, so the Null EkstraString chain yields nothing until this
-            // is overridden.
-            yield break;
+            yield return paramItem0n3167;
         }
 
         /// <summary>
@@ -257,23 +196,12 @@ namespace DataTransformationApp
         /// <returns>IEnumerable&lt;DataNodeWrapper&gt;.</returns>
         protected virtual IEnumerable<DataNodeWrapper> FnConstant3250()
         {
-            // The same lazy, per-instance caching as FnConstant3238 applies, but in the separate
-            // field m_c3250.
+            // The file is cached in m_c3250 on the first enumeration and reused afterwards by this
+            // instance.
             if (null == m_c3250)
                 m_c3250 = _Context.ReadXmlFile(@"BasicERTest.xml", false);
             // A single item is yielded: the wrapped root of the loaded file.
             yield return m_c3250.ToDataNodeWrapper();
-            yield break;
-        }
-
-        /// <summary>
-        /// EmInlineCast function placeholder. Override this function to implement the native equivalent of MapForce user function 'EmInlineCast'
-        /// </summary>
-        /// <param name="paramItem0n3167">The evaluated result:http://www.w3.org/2001/XMLSchema-instance/cast|operand#Item0</param>
-        /// <returns>IEnumerable&lt;DataNodeWrapper&gt;.</returns>
-        protected virtual IEnumerable<DataNodeWrapper> FnEmInlineCast3252(DataNodeWrapper paramItem0n3167)
-        {
-            // The base version returns an empty sequence.
             yield break;
         }
 
@@ -284,38 +212,26 @@ namespace DataTransformationApp
         /// <returns>IEnumerable&lt;DataNodeWrapper&gt;.</returns>
         protected virtual IEnumerable<DataNodeWrapper> FnIf3253(DataNodeWrapper paramItem0n3167)
         {
-            // Only the first IsNull result is used. The base FnIsNull3254 yields nothing, so
-            // without an override this method always returns empty.
-            DataNodeWrapper result = FnIsNull3254(paramItem0n3167).FirstOrDefault();
+            // Only the first IsNull result is used.
+            DataNodeWrapper result = FnReadChildItemsEkstraIndikator3254(paramItem0n3167).FirstOrDefault();
             // No IsNull result means no output. The constant fallback is not used in this case.
             if (null == result)
             {
                 return new DataNodeWrapper[] { };
             }
-            // True means the input counts as null, so the reference data from FnConstant3258
-            // replaces it.
+            // True means the input counts as null, so the constant replaces it.
             if (result.Unwrap().AsBoolean)
             {
                 // Each constant item is re-wrapped with step id 3253, and the IsNull result is its
                 // parent.
-                return FnConstant3258().Select(ifeTrueRes => ifeTrueRes.Value.Wrap(3253, result));
+                return FnReadChildItemsLstStdCstr().Select(ifeTrueRes => ifeTrueRes.Value.Wrap(3253, result));
             }
             else
             {
-                // The cast receives the IsNull result rather than the original input.
-                return FnCast3259(result).Select(ifeFalseRes => ifeFalseRes.Value.Wrap(3253, result));
+                // The cast receives the IsNull result rather than the original input, and reads
+                // the tested value back from it.
+                return FnDo3259(result).Select(ifeFalseRes => ifeFalseRes.Value.Wrap(3253, result));
             }
-        }
-
-        /// <summary>
-        /// IsNull function placeholder. Override this function to implement the native equivalent of MapForce user function 'IsNull'
-        /// </summary>
-        /// <param name="paramItem0n3167">The evaluated result:http://www.altova.com/mapforce/functions/node/isnull|object</param>
-        /// <returns>IEnumerable&lt;DataNodeWrapper&gt;.</returns>
-        protected virtual IEnumerable<DataNodeWrapper> FnIsNull3254(DataNodeWrapper paramItem0n3167)
-        {
-            // The base version yields nothing, which makes FnIf3253 return an empty sequence.
-            yield break;
         }
 
         /// <summary>
@@ -359,47 +275,7 @@ namespace DataTransformationApp
         /// <returns>IEnumerable&lt;DataNodeWrapper&gt;.</returns>
         protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n3257(DataNodeWrapper paramItem0n3167)
         {
-            // The base version is empty, so the EkstraIndikator chain yields nothing until this is
-            // overridden.
-            yield break;
-        }
-
-        /// <summary>
-        /// Constant function placeholder. Override this function to implement the native equivalent of MapForce user function 'Constant'
-        /// </summary>
-        /// <returns>IEnumerable&lt;DataNodeWrapper&gt;.</returns>
-        protected virtual IEnumerable<DataNodeWrapper> FnConstant3258()
-        {
-            // The file is cached in m_c3258 on the first enumeration and reused afterwards by this
-            // instance.
-            if (null == m_c3258)
-                m_c3258 = _Context.ReadXmlFile(@"BasicERTest.xml", false);
-            // A single item is yielded: the wrapped root of the loaded file.
-            yield return m_c3258.ToDataNodeWrapper();
-            yield break;
-        }
-
-        /// <summary>
-        /// Cast function placeholder. Override this function to implement the native equivalent of MapForce user function 'Cast'
-        /// </summary>
-        /// <param name="paramResult3254">The evaluated result:http://www.w3.org/2001/XMLSchema-instance/cast|result</param>
-        /// <returns>IEnumerable&lt;DataNodeWrapper&gt;.</returns>
-        protected virtual IEnumerable<DataNodeWrapper> FnCast3259(DataNodeWrapper paramResult3254)
-        {
-            // The base version yields nothing, so the non-null branch of FnIf3253 produces an
-            // empty result.
-            yield break;
-        }
-
-        /// <summary>
-        /// DefParam function placeholder. Override this function to implement the native equivalent of MapForce user function 'DefParam'
-        /// </summary>
-        /// <param name="paramResult3254">The evaluated result:http://www.altova.com/mapforce/functions/structure/defparam|result.Item[1]</param>
-        /// <returns>IEnumerable&lt;DataNodeWrapper&gt;.</returns>
-        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsEkstraIndikator3260(DataNodeWrapper paramResult3254)
-        {
-            // The base version returns an empty sequence.
-            yield break;
+            yield return paramItem0n3167;
         }
 
         /// <summary>
@@ -444,9 +320,7 @@ namespace DataTransformationApp
         /// <returns>IEnumerable&lt;DataNodeWrapper&gt;.</returns>
         protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n3264(DataNodeWrapper paramItem0n3167)
         {
-            // The base version is empty, so the String BR_Val22833 chain yields nothing until this
-            // is overridden.
-            yield break;
+            yield return paramItem0n3167;
         }
 
         /// <summary>
@@ -491,9 +365,7 @@ namespace DataTransformationApp
         /// <returns>IEnumerable&lt;DataNodeWrapper&gt;.</returns>
         protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n3268(DataNodeWrapper paramItem0n3167)
         {
-            // The base version is empty, so the Null BR_Val22833 chain yields nothing until this
-            // is overridden.
-            yield break;
+            yield return paramItem0n3167;
         }
 
         /// <summary>
@@ -508,17 +380,6 @@ namespace DataTransformationApp
                 m_c3270 = _Context.ReadXmlFile(@"BasicERTest.xml", false);
             // A single item is yielded: the wrapped root of the loaded file.
             yield return m_c3270.ToDataNodeWrapper();
-            yield break;
-        }
-
-        /// <summary>
-        /// EmInlineCast function placeholder. Override this function to implement the native equivalent of MapForce user function 'EmInlineCast'
-        /// </summary>
-        /// <param name="paramBemaerkninger3161">The evaluated result:http://www.w3.org/2001/XMLSchema-instance/cast|operand</param>
-        /// <returns>IEnumerable&lt;DataNodeWrapper&gt;.</returns>
-        protected virtual IEnumerable<DataNodeWrapper> FnEmInlineCast3272(DataNodeWrapper paramBemaerkninger3161)
-        {
-            // The base version returns an empty sequence.
             yield break;
         }
 

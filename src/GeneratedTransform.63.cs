@@ -37,19 +37,10 @@ namespace DataTransformationApp
 			}
 			else
 			{				
-				// FnCast3278 gets the null-test node rather than the remarks node, so the flag it
-				// reads is looked up beneath that node.
+				// FnCast3278 gets the null-test node rather than the remarks node, and reads the
+				// tested flag back from it.
 				return FnCast3278(result).Select(ifeFalseRes => ifeFalseRes.Value.Wrap(3273, result));
 			}
-		}
-		
-		/// <summary>
-		/// Yields one Boolean per PolitiAnmeldIndikator item read as Boolean, true where that item
-		/// unwraps to null.
-		/// </summary>
-		protected virtual IEnumerable<DataNodeWrapper> FnIsNull3274(DataNodeWrapper paramBemaerkninger3161)
-		{
-			return FnReadChildItemsPolitiAnmeldIndikator3275(paramBemaerkninger3161).Select(isNullRes => Object.ReferenceEquals(isNullRes.Unwrap(), null).Wrap(3274, paramBemaerkninger3161));
 		}
 		
 		/// <summary>
@@ -75,15 +66,12 @@ namespace DataTransformationApp
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnCast3278(DataNodeWrapper paramResult3274)
 		{
-			return FnReadChildItemsPolitiAnmeldIndikator3275(paramResult3274).Select(opRes => opRes.AsString().Wrap(3278, paramResult3274));
+			return FnRefReadChildItemsPolitiAnmeldIndikator3279(paramResult3274).Select(opRes => opRes.AsString().Wrap(3278, paramResult3274));
 		}
 		
-		/// <summary>
-		/// Nothing in this class calls this method.
-		/// </summary>
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPolitiAnmeldIndikator3279(DataNodeWrapper paramResult3274)
 		{
-			return new DataNodeWrapper[] { paramResult3274 };
+			return new DataNodeWrapper[] { paramResult3274.GetValue(3275) };
 		}
 		
 		/// <summary>

@@ -188,27 +188,18 @@ namespace DataTransformationApp
       yield return paramStyringsData3290;
     }
 
-    protected virtual IEnumerable<DataNodeWrapper> FnEmInlineCast3365(DataNodeWrapper paramStyringsIndikatorer3362)
-    {
-      foreach(DataTreeElement field0 in paramStyringsIndikatorer3362.Unwrap().Field)
-        if (field0.PositionAndSize.ItemPosition >= 32 && field0.PositionAndSize.ItemPosition <= 34)
-          yield return field0.Wrap(-2);
-    }
-
     protected virtual IEnumerable<DataNodeWrapper> FnIf3366(DataNodeWrapper paramStyringsIndikatorer3362)
     {
-      // Only the first indicator node that is present counts. FnIsNull3367 yields nothing when the
-      // node is missing or IsNull, so result3367 is null only in that case.
+      // FnIsNull3367 yields exactly one result, whether the indicator is present or missing.
       var result3367 = this.FnIsNull3367(paramStyringsIndikatorer3362).FirstOrDefault();
-      // With no indicator node the If yields an empty sequence, not a default pair. The target
-      // item is then left out rather than filled with false/true.
+      // With no null-test result the If yields an empty sequence.
       if (result3367 == null)
       {
         return new DataNodeWrapper[0];
       }
 
-      // The test is on IsNil, not on the flag's own value. A nil-marked indicator takes the
-      // constant branch, and an indicator with a value takes the cast branch.
+      // A null or missing indicator takes the constant branch, and an indicator with a value
+      // takes the cast branch.
       if (result3367.Unwrap().AsBoolean)
       {
         // Each constant is rewrapped with id 3366 and result3367 as its parent, so the output
@@ -218,75 +209,24 @@ namespace DataTransformationApp
             this.FnConstant3370()
           select ifeTrueRes.Value.Wrap(3366, result3367);
       }
-      // The false branch reads fields at positions 32 to 34 of the IsNil result node, not of the
-      // StyringsIndikatorer node.
+      // The false branch reads the tested indicator back from the null-test result.
       return 
         from ifeFalseRes in 
           this.FnCast3371(result3367)
         select ifeFalseRes.Value.Wrap(3366, result3367);
     }
 
-    protected virtual IEnumerable<DataNodeWrapper> FnIsNull3367(DataNodeWrapper paramStyringsIndikatorer3362)
-    {
-      // Skipping IsNull nodes means an absent indicator yields nothing, while a nil one still
-      // yields IsNil = true.
-      foreach(DataTreeElement KvægUndtagGebyrInfoGivetIndikator3368 in paramStyringsIndikatorer3362.Unwrap().Nodes["KvægUndtagGebyrInfoGivetIndikator", "Boolean"])
-        if (!KvægUndtagGebyrInfoGivetIndikator3368.IsNull)
-          yield return KvægUndtagGebyrInfoGivetIndikator3368.IsNil.Wrap(3367);
-    }
-
     protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsKvægUndtagGebyrInfoGivetIndikator3368(DataNodeWrapper paramStyringsIndikatorer3362)
     {
       return 
-        from ndStyringsIndikatorer in this.FnRefReadChildItemsStyringsIndikatorer3369(paramStyringsIndikatorer3362)
+        from ndStyringsIndikatorer in this.FnRefStyringsIndikatorer3369(paramStyringsIndikatorer3362)
         from ndKvægUndtagGebyrInfoGivetIndikator in ndStyringsIndikatorer.Unwrap().Nodes["KvægUndtagGebyrInfoGivetIndikator", "Boolean"].Wrap(3368, ndStyringsIndikatorer)
         select ndKvægUndtagGebyrInfoGivetIndikator;
     }
 
-    protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsStyringsIndikatorer3369(DataNodeWrapper paramStyringsIndikatorer3362)
-    {
-      foreach(DataTreeElement field0 in paramStyringsIndikatorer3362.Unwrap().Field)
-        if (field0.PositionAndSize.ItemPosition >= 32 && field0.PositionAndSize.ItemPosition <= 34)
-          yield return field0.Wrap(-2);
-    }
-
-    protected virtual IEnumerable<DataNodeWrapper> FnConstant3370()
-    {
-      // Any integer modulo 1 is 0, so both guards always pass. The sequence always holds exactly
-      // two booleans, false first and then true. Callers that take FirstOrDefault get false.
-      if (3373 % 1 == 0)
-        yield return "false".ConvertTo(DataItemType.Boolean).Wrap(3370);
-      if (3378 % 1 == 0)
-        yield return "true".ConvertTo(DataItemType.Boolean).Wrap(3370);
-    }
-
-    protected virtual IEnumerable<DataNodeWrapper> FnCast3371(DataNodeWrapper paramResult3367)
-    {
-      foreach(DataTreeElement ScannerElement in paramResult3367.Unwrap().Field)
-        if (ScannerElement.PositionAndSize.ItemPosition >= 32 && ScannerElement.PositionAndSize.ItemPosition <= 34)
-          yield return ScannerElement.Wrap(-2);
-    }
-
-    protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsKvægUndtagGebyrInfoGivetIndikator3372(DataNodeWrapper paramResult3367)
-    {
-      // This selects position 8 of the If result node.
-      foreach(DataTreeElement field0 in paramResult3367.Unwrap().Field)
-        if (field0.PositionAndSize.ItemPosition >= 8 && field0.PositionAndSize.ItemPosition <= 8)
-          yield return field0.Wrap(-2);
-    }
-
-    protected virtual IEnumerable<DataNodeWrapper> FnEmInlineCast3374(DataNodeWrapper paramStyringsIndikatorer3362)
-    {
-      foreach(DataTreeElement field0 in paramStyringsIndikatorer3362.Unwrap().Field)
-        if (field0.PositionAndSize.ItemPosition >= 32 && field0.PositionAndSize.ItemPosition <= 34)
-          yield return field0.Wrap(-2);
-    }
-
     protected virtual IEnumerable<DataNodeWrapper> FnIf3375(DataNodeWrapper paramStyringsIndikatorer3362)
     {
-      // This block has the same shape as FnIf3366. Its null test comes from FnIsNull3376, which
-      // reads SenestModtagetDato as a String under the indicator node, not
-      // KvægUndtagGebyrInfoGivetIndikator.
+      // This block has the same shape as FnIf3366, for UdviklingsModeIndikator.
       var result3367 = this.FnIsNull3376(paramStyringsIndikatorer3362).FirstOrDefault();
       if (result3367 == null)
       {
@@ -306,18 +246,9 @@ namespace DataTransformationApp
         select ifeFalseRes.Value.Wrap(3375, result3367);
     }
 
-    protected virtual IEnumerable<DataNodeWrapper> FnIsNull3376(DataNodeWrapper paramStyringsIndikatorer3362)
-    {
-      // The loop variable name is shared with the indicator reader, but the node read here is
-      // SenestModtagetDato.
-      foreach(DataTreeElement KvægUndtagGebyrInfoGivetIndikator3368 in paramStyringsIndikatorer3362.Unwrap().Nodes["SenestModtagetDato", "String"])
-        if (!KvægUndtagGebyrInfoGivetIndikator3368.IsNull)
-          yield return KvægUndtagGebyrInfoGivetIndikator3368.IsNil.Wrap(3376);
-    }
-
     protected virtual IEnumerable<DataNode>[] WriteStyringsIndikatorer3362(DataNodeWrapper ndStyringsIndikatorer) => new[] {
-      WriteField("KvægUndtagGebyrInfoGivetIndikator", FnEmInlineCast3365(ndStyringsIndikatorer)),
-      WriteField("UdviklingsModeIndikator", FnEmInlineCast3374(ndStyringsIndikatorer)),
+      WriteField("KvægUndtagGebyrInfoGivetIndikator", FnCast3365(ndStyringsIndikatorer)),
+      WriteField("UdviklingsModeIndikator", FnCast3374(ndStyringsIndikatorer)),
       WriteField("XMLUploadIndikator", FnEmInlineCast3383(ndStyringsIndikatorer)),
       WriteField("SagsbehandletIndikator", FnEmInlineCast3392(ndStyringsIndikatorer)),
       WriteField("AutoIndsendtIndikator", FnEmInlineCast3401(ndStyringsIndikatorer)),

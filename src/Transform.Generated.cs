@@ -27,6 +27,13 @@ namespace DataTransformationApp
 				}
 			}
 		}
+		IEnumerable<DataNodeWrapper> Fn3224(DataNodeWrapper paramItem0n3167)
+		{
+			var values = FnReadChildItemsBrevIndikator3225(paramItem0n3167);
+			// Yields exactly one node, even when the indicator read returns no items.
+			var isNull = DataType.IsNull(this, 3224, values);
+			yield return isNull;
+		}
 		IEnumerable<DataNodeWrapper> Fn3228()
 		{
 			// Fixed constant 2, stored as ushort.
@@ -34,7 +41,7 @@ namespace DataTransformationApp
 		}
 		IEnumerable<DataNodeWrapper> Fn3229(DataNodeWrapper paramResult3224)
 		{
-			foreach (var source in FnRefReadChildItemsBrevIndikator3230(paramResult3224))
+			foreach (var source in FnGetValue3225(paramResult3224))
 			{
 				// Casts to the primitive type numbered 786 rather than to String; null results are
 				// skipped.

@@ -1,3 +1,5 @@
+using System.Linq;
+using System.Xml.Linq;
 using Xunit;
 
 namespace Transform.Tests
@@ -10,8 +12,10 @@ namespace Transform.Tests
         {
             const string json = @"{""GKEA2023"": {""Bemaerkninger"": {""OverdragelseDato"": ""2024-01-02"",
                 ""BemaerkningerSamling"": {""Bemaerkning"": [
-                    {""DatoTid"": ""2024-05-06T07:08"", ""Init"": ""AB"", ""Tekst"": ""hej"", ""SagsType"": 3, ""OpgaveUdgangsType"": 7},
-                    {""DatoTid"": null, ""Init"": null, ""Tekst"": null, ""SagsType"": null, ""OpgaveUdgangsType"": null},
+                    {""DatoTid"": ""2024-05-06T07:08"", ""Init"": ""AB"", ""Tekst"": ""hej"", ""SagsType"": 3, ""OpgaveUdgangsType"": 7,
+                     ""EkstraString"": ""ekstra"", ""BR_Val22833"": ""br""},
+                    {""DatoTid"": null, ""Init"": null, ""Tekst"": null, ""SagsType"": null, ""OpgaveUdgangsType"": null,
+                     ""EkstraString"": null, ""BR_Val22833"": null},
                     {}]}}}}";
             Assert.Equal(
 @"<GKEA2023>
@@ -24,6 +28,10 @@ namespace Transform.Tests
         <SagsType>3</SagsType>
         <OpgaveUdgangsType>7</OpgaveUdgangsType>
         <BrevIndikator>2</BrevIndikator>
+        <LaastIndikator>2</LaastIndikator>
+        <EkstraString>ekstra</EkstraString>
+        <EkstraIndikator>2</EkstraIndikator>
+        <BR_Val22833>br</BR_Val22833>
       </Bemaerkning>
       <Bemaerkning>
         <DatoTid />
@@ -32,17 +40,33 @@ namespace Transform.Tests
         <SagsType />
         <OpgaveUdgangsType />
         <BrevIndikator>2</BrevIndikator>
+        <LaastIndikator>2</LaastIndikator>
+        <EkstraString />
+        <EkstraIndikator>2</EkstraIndikator>
+        <BR_Val22833 />
       </Bemaerkning>
       <Bemaerkning>
         <DatoTid>Hejsa</DatoTid>
         <Tekst />
         <OpgaveUdgangsType />
         <BrevIndikator>2</BrevIndikator>
+        <LaastIndikator>2</LaastIndikator>
+        <EkstraIndikator>2</EkstraIndikator>
       </Bemaerkning>
     </BemaerkningerSamling>
+    <PolitiAnmeldIndikator>3</PolitiAnmeldIndikator>
     <OverdragelseDato>2024-01-02</OverdragelseDato>
   </Bemaerkninger>
 </GKEA2023>".ReplaceLineEndings(), TransformBehindCheck.Run(json).ReplaceLineEndings());
+        }
+
+        [Fact]
+        public void IndicatorIsReadBackFromItsNullTestOrGivesTheConstantOfItsIf()
+        {
+            const string json = @"{""GKEA2023"": {""Bemaerkninger"": {""BemaerkningerSamling"": {""Bemaerkning"": [
+                {""BrevIndikator"": true}, {""BrevIndikator"": false}, {""BrevIndikator"": null}]}}}}";
+            XElement samling = XDocument.Parse(TransformBehindCheck.Run(json)).Root.Element("Bemaerkninger").Element("BemaerkningerSamling");
+            Assert.Equal(new[] { "1", "0", "2" }, samling.Elements("Bemaerkning").Select(item => item.Element("BrevIndikator").Value));
         }
 
         [Fact]
@@ -53,6 +77,7 @@ namespace Transform.Tests
             Assert.Equal(
 @"<GKEA2023>
   <Bemaerkninger>
+    <PolitiAnmeldIndikator>3</PolitiAnmeldIndikator>
     <OverdragelseDato />
   </Bemaerkninger>
   <StyringsData>

@@ -11,11 +11,12 @@ namespace Transform.Tests
         public void IndicatorCastGivesTheTextOfItsIfResult()
         {
             var record = new DataNode("StyringsIndikatorer", "Object", null);
-            record.AddChild(new DataNode("SenestModtagetDato", "String", "x"));
+            record.AddChild(new DataNode("UdviklingsModeIndikator", "Boolean", true));
             using (var transform = new GeneratedTransform())
             {
                 var value = Assert.Single(transform.FnCast3374(record.AsWrapper(3362)));
                 Assert.Equal("String", value.Unwrap().NodeType);
+                Assert.Equal("1", value.Unwrap().AsString);
                 Assert.Equal(3374, value.Id);
                 Assert.Equal(3375, Assert.Single(value.Parents).Id);
             }
