@@ -23,18 +23,8 @@ namespace DataTransformationApp
 			return Enumerable.Select(FnCast328(result), ifeFalseRes => ifeFalseRes.Value.Wrap(322, result));
 		}
 
-		protected virtual IEnumerable<DataNodeWrapper> FnIsNull323(DataNodeWrapper paramItem0n227)
-		{
-			DataNodeWrapper ndValue = FnReadChildItemsHarmoniArealIndikatorSB324(paramItem0n227).FirstOrDefault();
-			// A missing node and a node whose DataType is "Null" count the same, so both lead to
-			// the true default.
-			yield return DataNode.CreateBooleanNode(ndValue == null || (ndValue.Unwrap() as DataNode).DataType == "Null").Wrap(323);
-		}
-
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsHarmoniArealIndikatorSB324(DataNodeWrapper paramItem0n227)
 		{
-			// Only the first Value object found is used by FnIsNull323. Further matches are
-			// ignored there.
 			return FnReadChildItemsValue325(paramItem0n227).SelectMany(ndValue => (ndValue.Unwrap() as DataNode).Nodes["HarmoniArealIndikatorSB", "Boolean"].Wrap(324, ndValue));
 		}
 
@@ -57,17 +47,10 @@ namespace DataTransformationApp
 
 		protected virtual IEnumerable<DataNodeWrapper> FnCast328(DataNodeWrapper paramResult323)
 		{
-			// The filter query is evaluated twice, once for the null check and once for the value.
+			// The read-back is evaluated twice, once for the null check and once for the value.
 			// If nothing matches, the result is an explicit null node rather than an empty
 			// sequence, so the caller always gets one item.
 			yield return (FnRefReadChildItemsHarmoniArealIndikatorSB329(paramResult323).FirstOrDefault() == null ? DataNode.CreateNullNode() : (FnRefReadChildItemsHarmoniArealIndikatorSB329(paramResult323).FirstOrDefault().Unwrap() as DataNode).DeepClone()).Wrap(328, paramResult323);
-		}
-
-		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsHarmoniArealIndikatorSB329(DataNodeWrapper paramResult323)
-		{
-			// Keeps only indicator nodes whose DataType is "Null". This is the same string
-			// FnIsNull323 tests against.
-			return FnReadChildItemsHarmoniArealIndikatorSB324(paramResult323).Where(ndItem0n => (ndItem0n.Unwrap() as DataNode).DataType == "Null");
 		}
 
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsHarmoniAreal331(DataNodeWrapper paramItem0n227)

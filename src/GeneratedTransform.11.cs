@@ -141,10 +141,9 @@ namespace DataTransformationApp {
                 return FnConstant377().Select(ifeTrueRes => ifeTrueRes.Value.Wrap(372, result));
             }
             else {
-                // The false branch passes the IsNull result to the cast, not the original
-                // indicator. The cast only yields when that node's type is Boolean, so this branch
-                // can produce zero items.
-                return FnCast378(result).Select(ifeFalseRes => ifeFalseRes.Value.Wrap(372, result));
+                // The false branch passes the indicator the null test tested to the cast, which
+                // yields it only when its type is Boolean.
+                return FnCast378(result.GetValue(374)).Select(ifeFalseRes => ifeFalseRes.Value.Wrap(372, result));
             }
         }
         
@@ -258,26 +257,6 @@ namespace DataTransformationApp {
         }
         
         /// <summary>
-        /// This function implements the link between construct 'VandingIndikator' and its parent 'null' in the data 
-        /// structure 'http://www.example.com/Ralvovo.Datastruktur'
-        /// </summary>
-        /// <param name="paramResult373">
-        /// The incoming parent object, which is an instance of the value returned from FnIsNull373
-        /// </param>
-        /// <returns>
-        /// The exported child item(s), which are instances of 
-        /// data structure '[VandingIndikator] http://www.example.com/Ralvovo.Datastruktur'
-        /// </returns>
-        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsVandingIndikator379(
-                    DataNodeWrapper paramResult373) {
-            // This reads VandingIndikator then Boolean directly from the given node, with no Value
-            // step in between, and tags the results with id 379.
-            return paramResult373.Unwrap().Nodes[new string[] {
-                        "VandingIndikator",
-                        "Boolean"}].Wrap(379, paramResult373);
-        }
-        
-        /// <summary>
         /// This function implements the link between construct 'Null' and its parent 'Enum' in the data structure 
         /// 'http://www.example.com/Ralvovo.Datastruktur'
         /// </summary>
@@ -320,7 +299,7 @@ namespace DataTransformationApp {
                 return FnConstant387().Select(ifeTrueRes => ifeTrueRes.Value.Wrap(382, result));
             }
             else {
-                return FnCast388(result).Select(ifeFalseRes => ifeFalseRes.Value.Wrap(382, result));
+                return FnCast388(result.GetValue(384)).Select(ifeFalseRes => ifeFalseRes.Value.Wrap(382, result));
             }
         }
         
@@ -429,25 +408,6 @@ namespace DataTransformationApp {
         }
         
         /// <summary>
-        /// This function implements the link between construct 'VandingIndikatorSB' and its parent 'null' in the data 
-        /// structure 'http://www.example.com/Ralvovo.Datastruktur'
-        /// </summary>
-        /// <param name="paramResult383">
-        /// The incoming parent object, which is an instance of the value returned from FnIsNull383
-        /// </param>
-        /// <returns>
-        /// The exported child item(s), which are instances of 
-        /// data structure '[VandingIndikatorSB] http://www.example.com/Ralvovo.Datastruktur'
-        /// </returns>
-        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsVandingIndikatorSB389(
-                    DataNodeWrapper paramResult383) {
-            // This reads VandingIndikatorSB then Boolean straight from the given node, tagged 389.
-            return paramResult383.Unwrap().Nodes[new string[] {
-                        "VandingIndikatorSB",
-                        "Boolean"}].Wrap(389, paramResult383);
-        }
-        
-        /// <summary>
         /// This function implements the link between construct 'Null' and its parent 'Enum' in the data structure 
         /// 'http://www.example.com/Ralvovo.Datastruktur'
         /// </summary>
@@ -487,7 +447,7 @@ namespace DataTransformationApp {
                 return FnConstant397().Select(ifeTrueRes => ifeTrueRes.Value.Wrap(392, result));
             }
             else {
-                return FnCast398(result).Select(ifeFalseRes => ifeFalseRes.Value.Wrap(392, result));
+                return FnCast398(result.GetValue(394)).Select(ifeFalseRes => ifeFalseRes.Value.Wrap(392, result));
             }
         }
         
@@ -592,25 +552,6 @@ namespace DataTransformationApp {
             else {
                 yield break;
             }
-        }
-        
-        /// <summary>
-        /// This function implements the link between construct 'SlamIndikator' and its parent 'null' in the data 
-        /// structure 'http://www.example.com/Ralvovo.Datastruktur'
-        /// </summary>
-        /// <param name="paramResult393">
-        /// The incoming parent object, which is an instance of the value returned from FnIsNull393
-        /// </param>
-        /// <returns>
-        /// The exported child item(s), which are instances of 
-        /// data structure '[SlamIndikator] http://www.example.com/Ralvovo.Datastruktur'
-        /// </returns>
-        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsSlamIndikator399(
-                    DataNodeWrapper paramResult393) {
-            // This reads SlamIndikator then Boolean directly from the given node, tagged 399.
-            return paramResult393.Unwrap().Nodes[new string[] {
-                        "SlamIndikator",
-                        "Boolean"}].Wrap(399, paramResult393);
         }
         
         /// <summary>

@@ -48,6 +48,11 @@ namespace DataTransformationApp
         yield return var316;
       }
     }
+    public IEnumerable<DataNodeWrapper> FnIsNull323(DataNodeWrapper paramItem0n227)
+    {
+      // This yields one IsNull result over the sequence read at node 324, not one result per item.
+      yield return DataType.IsNull(this, 323, this.FnReadChildItemsHarmoniArealIndikatorSB324(paramItem0n227));
+    }
     public IEnumerable<DataNodeWrapper> FnReadChildItemsHarmoniArealIndikatorSB328(DataNodeWrapper paramResult323)
     {
       foreach (DataNodeWrapper var326 in this.FnRefReadChildItemsHarmoniArealIndikatorSB329(paramResult323))
@@ -59,6 +64,10 @@ namespace DataTransformationApp
 
         yield return var327;
       }
+    }
+    public IEnumerable<DataNodeWrapper> FnRefReadChildItemsHarmoniArealIndikatorSB329(DataNodeWrapper paramResult323)
+    {
+      yield return paramResult323.GetValue(324);
     }
     public IEnumerable<DataNodeWrapper> FnConstantInt32325()
     {

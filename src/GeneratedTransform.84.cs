@@ -50,6 +50,13 @@ namespace DataTransformationApp {
           }
         }
 
+        public IEnumerable<DataNodeWrapper> FnRefReadChildItemsVandingIndikator379(DataNodeWrapper paramResult373)
+        {
+          // Reads back the value stored under key 374, the id of the lookup above, so the two ids
+          // must stay in step.
+          yield return paramResult373.GetValue(374);
+        }
+
         public IEnumerable<DataNodeWrapper> FnSummarySB381(DataNodeWrapper paramItem0n227)
         {
           IEnumerator<DataNodeWrapper> localE381;

@@ -27,6 +27,18 @@ namespace DataTransformationApp
       }
     }
 
+    public IEnumerable<DataNodeWrapper> FnRefReadChildItemsSlamIndikator399(DataNodeWrapper paramResult393)
+    {
+      // This always yields a single item, the value stored under id 394, and never an empty
+      // sequence.
+      yield return paramResult393.GetValue(394);
+    }
+
+    public IEnumerable<DataNodeWrapper> FnRefReadChildItemsVandingIndikatorSB389(DataNodeWrapper paramResult383)
+    {
+      yield return paramResult383.GetValue(384);
+    }
+
     public IEnumerable<DataNodeWrapper> FnParamItem0n227(DataNodeWrapper paramItem0n227)
     {
       yield return paramItem0n227;

@@ -46,15 +46,14 @@ namespace Transform.Tests
         [Fact]
         public void TheIndicatorCastsGiveTheIndicatorReadAsANumber()
         {
-            var value = Node("Value", "Object", null,
-                Node("VandingIndikator", "Boolean", true),
-                Node("VandingIndikatorSB", "Boolean", false),
-                Node("SlamIndikator", "Boolean", true)).AsWrapper(375);
             using (var transform = new GeneratedTransform())
             {
-                Assert.Equal(1m, Assert.Single(transform.FnValue378(value)).Unwrap().Data);
-                Assert.Equal(0m, Assert.Single(transform.FnReadChildItemsVandingIndikator389(value)).Unwrap().Data);
-                Assert.Equal(1m, Assert.Single(transform.FnIf393(value)).Unwrap().Data);
+                // Each cast is given the null test's result, and reads back the indicator it tested.
+                DataNodeWrapper Tested(int testId, int readerId, bool value) =>
+                    LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.DataType.IsNull(transform, testId, new[] { Node("", "Boolean", value).AsWrapper(readerId) });
+                Assert.Equal(1m, Assert.Single(transform.FnValue378(Tested(373, 374, true))).Unwrap().Data);
+                Assert.Equal(0m, Assert.Single(transform.FnReadChildItemsVandingIndikator389(Tested(383, 384, false))).Unwrap().Data);
+                Assert.Equal(1m, Assert.Single(transform.FnIf393(Tested(393, 394, true))).Unwrap().Data);
             }
         }
 
