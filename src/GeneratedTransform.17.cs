@@ -46,39 +46,6 @@ namespace DataTransformationApp
             	return FnCast678(paramPredicate).Select(ifeFalseRes => ifeFalseRes.Value.Wrap(672,paramPredicate));
         }
             
-        //Mapping Function: FnIsNull673{objectIsNotNull}()
-        protected virtual IEnumerable<DataNodeWrapper> FnIsNull673(DataNodeWrapper paramItem0n227)
-        
-        {
-            {
-                
-                #region Mapping Functions Variables 
-    			// Only the first match is checked. Any further NFrivilligMRIndikator values under
-    			// the same parent do not affect the predicate.
-    			var paramMandNode = FnReadChildItemsNFrivilligMRIndikator674(paramItem0n227).FirstOrDefault();
-    			// The result is false when no NFrivilligMRIndikator node is found. It is null when
-    			// a node is found but holds no value, and false when the node has a value. These
-    			// are the only outcomes, so the value tells a missing field apart from an empty
-    			// one.
-    			var resRawContent = (
-    				(	(paramMandNode == null) 
-    						? false 
-    						:
-    						(paramMandNode.Unwrap() == null) 
-    				)
-    				? (bool?)null
-    				:
-    				false
-    			);
-    				
-    			#endregion
-                
-                // Wrap records function id 673 and the input item, so the predicate stays linked
-                // to the record it was computed from.
-                yield return resRawContent.Wrap(673,null,paramItem0n227);
-            }
-        }
-            
         //Mapping Function: FnReadChildItemsNFrivilligMRIndikator674(ObligatoriskeEAIndikatorSB)
         //Comments: Reads the value for the specified item 
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsNFrivilligMRIndikator674(DataNodeWrapper paramItem0n227)
@@ -94,8 +61,7 @@ namespace DataTransformationApp
         //Comments: Reads the value for the specified item 
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsValue675(DataNodeWrapper paramItem0n227)
         {
-         	// The first step of the chain selects the Value child, typed Object, under each
-         	// ObligatoriskeEAIndikatorSB element.
+         	// The first step of the chain selects the Value child, typed Object, of the item.
          	return FnRefReadChildItemsItem0n676(paramItem0n227)
           		.SelectMany(ndItem0n => ndItem0n.Unwrap().Nodes[new String[] {@"Value",@"Object"}].Wrap(675,ndItem0n));
         }
@@ -105,11 +71,8 @@ namespace DataTransformationApp
         //Expression: $Item0/*
         protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n676(DataNodeWrapper paramItem0n227)
         {
-        	// Always start path from the document top level i.e. parent of root element
-        	// <$START::Xml>/p1:Enterprise/id:ObligatoriskeEAIndikatorSB
-        	var resItem0n = paramItem0n227.Unwrap().RootNode.Nodes.SimpleFind(@"ObligatoriskeEAIndikatorSB", @"Sch2.ObligatoriskeEAIndikatorSB", XmlNamespaceManager);
-        	// The lookup starts from RootNode, not from the parameter, so the parameter only
-        	// supplies the document. The same element is found whatever node is passed in.
+        	// The item it is given, once.
+        	var resItem0n = new[] { paramItem0n227.Unwrap() };
         	return resItem0n.Wrap(676, null, Input, paramItem0n227);
         }
             
@@ -133,8 +96,8 @@ namespace DataTransformationApp
         //Mapping Function: FnCast678{cast}(ObligatoriskeEAIndikatorSB)
         protected virtual IEnumerable<DataNodeWrapper> FnCast678(DataNodeWrapper paramResult673)
         {
-            // The argument here is the predicate wrapper, not the source item. This works only
-            // because the read below resolves from the document root.
+            // The argument here is the predicate wrapper, from which the read below reads back
+            // the tested value.
             var resCast = FnRefReadChildItemsNFrivilligMRIndikator679(paramResult673);
             // The whole lookup sequence is wrapped as one result under cast id 678.
             yield return resCast.Wrap(678,214,paramResult673);
@@ -145,20 +108,16 @@ namespace DataTransformationApp
         //Expression: $Item0/*
         protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsNFrivilligMRIndikator679(DataNodeWrapper paramResult673)
         {
-        	// Always start path from the document top level i.e. parent of root element
-        	// <$START::Xml>/p1:Enterprise/id:NFrivilligMRIndikator
-        	var resItem0n = paramResult673.Unwrap().RootNode.Nodes.SimpleFind(@"NFrivilligMRIndikator", @"Sch2.NFrivilligMRIndikator", XmlNamespaceManager);
-        	// NFrivilligMRIndikator is searched directly under the document root, not inside
-        	// ObligatoriskeEAIndikatorSB, unlike the path the predicate reads.
+        	// Reads back the NFrivilligMRIndikator that the null test 673 tested (read at 674).
+        	var resItem0n = new[] { paramResult673.GetValue(674).Unwrap() };
         	return resItem0n.Wrap(679, null, Input, paramResult673);
         }
             
         //Mapping Function: FnEmInlineCast681{emInlineCast}(ObligatoriskeEAIndikatorSB)
         protected virtual IEnumerable<DataNodeWrapper> FnEmInlineCast681(DataNodeWrapper paramItem0n227)
         {
-            // This reads ObligatoriskeEAIndikator straight from the document with no null check,
-            // so a missing field gets no default here.
-            var resCast = FnRefReadChildItemsObligatoriskeEAIndikator689(paramItem0n227);
+            // Casts what the If 682 chooses: the indicator, or its default for a missing one.
+            var resCast = FnIf682(paramItem0n227);
             yield return resCast.Wrap(681,255,paramItem0n227);
         }
             
@@ -169,7 +128,7 @@ namespace DataTransformationApp
             
             // The same pattern as FnIf672 is applied to ObligatoriskeEAIndikator. If the predicate
             // yields nothing, the field is left out.
-            var paramPredicate = FnIsNull683(paramItem0n227).FirstOrDefault();
+            var paramPredicate = FnReadChildItemsObligatoriskeEAIndikator685(paramItem0n227).FirstOrDefault();
             if (paramPredicate == null)
                 return new DataNodeWrapper[0];
             
@@ -183,39 +142,11 @@ namespace DataTransformationApp
             	return FnCast688(paramPredicate).Select(ifeFalseRes => ifeFalseRes.Value.Wrap(682,paramPredicate));
         }
             
-        //Mapping Function: FnIsNull683{objectIsNotNull}()
-        protected virtual IEnumerable<DataNodeWrapper> FnIsNull683(DataNodeWrapper paramItem0n227)
-        
-        {
-            {
-                
-                #region Mapping Functions Variables 
-    			var paramMandNode = FnReadChildItemsObligatoriskeEAIndikator684(paramItem0n227).FirstOrDefault();
-    			// The result is null only when the field node exists with no value. A missing node
-    			// or a present value gives false.
-    			var resRawContent = (
-    				(	(paramMandNode == null) 
-    						? false 
-    						:
-    						(paramMandNode.Unwrap() == null) 
-    				)
-    				? (bool?)null
-    				:
-    				false
-    			);
-    				
-    			#endregion
-                
-                yield return resRawContent.Wrap(683,null,paramItem0n227);
-            }
-        }
-            
         //Mapping Function: FnReadChildItemsObligatoriskeEAIndikator684(ObligatoriskeEAIndikatorSB)
         //Comments: Reads the value for the specified item 
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsObligatoriskeEAIndikator684(DataNodeWrapper paramItem0n227)
         {
-         	// The ObligatoriskeEAIndikator Boolean is read under the Value object of
-         	// ObligatoriskeEAIndikatorSB.
+         	// The ObligatoriskeEAIndikator Boolean is read under the Value object of the item.
          	return FnReadChildItemsValue685(paramItem0n227)
           		.SelectMany(ndValue => ndValue.Unwrap().Nodes[new String[] {@"ObligatoriskeEAIndikator",@"Boolean"}].Wrap(684,ndValue));
         }
@@ -233,11 +164,8 @@ namespace DataTransformationApp
         //Expression: $Item0/*
         protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n686(DataNodeWrapper paramItem0n227)
         {
-        	// Always start path from the document top level i.e. parent of root element
-        	// <$START::Xml>/p1:Enterprise/id:ObligatoriskeEAIndikatorSB
-        	var resItem0n = paramItem0n227.Unwrap().RootNode.Nodes.SimpleFind(@"ObligatoriskeEAIndikatorSB", @"Sch2.ObligatoriskeEAIndikatorSB", XmlNamespaceManager);
-        	// The search starts at the document root, so every reader in this class resolves
-        	// against the same input document.
+        	// The item it is given, once.
+        	var resItem0n = new[] { paramItem0n227.Unwrap() };
         	return resItem0n.Wrap(686, null, Input, paramItem0n227);
         }
             
@@ -261,29 +189,16 @@ namespace DataTransformationApp
         //Mapping Function: FnCast688{cast}(ObligatoriskeEAIndikatorSB)
         protected virtual IEnumerable<DataNodeWrapper> FnCast688(DataNodeWrapper paramResult683)
         {
-            // The predicate wrapper is passed only to reach the document root.
+            // The predicate wrapper is passed for the read-back of the tested value.
             var resCast = FnRefReadChildItemsObligatoriskeEAIndikator689(paramResult683);
             yield return resCast.Wrap(688,292,paramResult683);
-        }
-            
-        //Mapping Function: FnRefReadChildItemsObligatoriskeEAIndikator689(ObligatoriskeEAIndikatorSB)
-        //Comments: Executes a non-selection mapping function 
-        //Expression: $Item0/*
-        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsObligatoriskeEAIndikator689(DataNodeWrapper paramResult683)
-        {
-        	// Always start path from the document top level i.e. parent of root element
-        	// <$START::Xml>/p1:Enterprise/id:ObligatoriskeEAIndikator
-        	var resItem0n = paramResult683.Unwrap().RootNode.Nodes.SimpleFind(@"ObligatoriskeEAIndikator", @"Sch2.ObligatoriskeEAIndikator", XmlNamespaceManager);
-        	// ObligatoriskeEAIndikator is looked up as a top-level child of the document root.
-        	return resItem0n.Wrap(689, null, Input, paramResult683);
         }
             
         //Mapping Function: FnEmInlineCast691{emInlineCast}(ObligatoriskeEAIndikatorSB)
         protected virtual IEnumerable<DataNodeWrapper> FnEmInlineCast691(DataNodeWrapper paramItem0n227)
         {
-            // This reads the ObligatoriskeEAIndikatorSB element itself directly, with no default
-            // applied.
-            var resCast = FnRefReadChildItemsObligatoriskeEAIndikatorSB699(paramItem0n227);
+            // Casts what the If 692 chooses: the indicator, or its default for a missing one.
+            var resCast = FnIf692(paramItem0n227);
             yield return resCast.Wrap(691,266,paramItem0n227);
         }
             
@@ -294,7 +209,7 @@ namespace DataTransformationApp
             
             // The same default-to-true pattern is used here for the ObligatoriskeEAIndikatorSB
             // Boolean held under its own Value object.
-            var paramPredicate = FnIsNull693(paramItem0n227).FirstOrDefault();
+            var paramPredicate = FnReadChildItemsObligatoriskeEAIndikatorSB695(paramItem0n227).FirstOrDefault();
             if (paramPredicate == null)
                 return new DataNodeWrapper[0];
             
@@ -307,39 +222,11 @@ namespace DataTransformationApp
             	return FnCast698(paramPredicate).Select(ifeFalseRes => ifeFalseRes.Value.Wrap(692,paramPredicate));
         }
             
-        //Mapping Function: FnIsNull693{objectIsNotNull}()
-        protected virtual IEnumerable<DataNodeWrapper> FnIsNull693(DataNodeWrapper paramItem0n227)
-        
-        {
-            {
-                
-                #region Mapping Functions Variables 
-    			var paramMandNode = FnReadChildItemsObligatoriskeEAIndikatorSB694(paramItem0n227).FirstOrDefault();
-    			// The result is false for a missing node or a present value, and null for a node
-    			// with no value.
-    			var resRawContent = (
-    				(	(paramMandNode == null) 
-    						? false 
-    						:
-    						(paramMandNode.Unwrap() == null) 
-    				)
-    				? (bool?)null
-    				:
-    				false
-    			);
-    				
-    			#endregion
-                
-                yield return resRawContent.Wrap(693,null,paramItem0n227);
-            }
-        }
-            
         //Mapping Function: FnReadChildItemsObligatoriskeEAIndikatorSB694(ObligatoriskeEAIndikatorSB)
         //Comments: Reads the value for the specified item 
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsObligatoriskeEAIndikatorSB694(DataNodeWrapper paramItem0n227)
         {
-         	// The Boolean child has the same name as its ancestor element, so the full path
-         	// repeats ObligatoriskeEAIndikatorSB.
+         	// The ObligatoriskeEAIndikatorSB Boolean is read under the Value object of the item.
          	return FnReadChildItemsValue695(paramItem0n227)
           		.SelectMany(ndValue => ndValue.Unwrap().Nodes[new String[] {@"ObligatoriskeEAIndikatorSB",@"Boolean"}].Wrap(694,ndValue));
         }
@@ -357,10 +244,8 @@ namespace DataTransformationApp
         //Expression: $Item0/*
         protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n696(DataNodeWrapper paramItem0n227)
         {
-        	// Always start path from the document top level i.e. parent of root element
-        	// <$START::Xml>/p1:Enterprise/id:ObligatoriskeEAIndikatorSB
-        	var resItem0n = paramItem0n227.Unwrap().RootNode.Nodes.SimpleFind(@"ObligatoriskeEAIndikatorSB", @"Sch2.ObligatoriskeEAIndikatorSB", XmlNamespaceManager);
-        	// The lookup resolves from the root, so the parameter only supplies the document.
+        	// The item it is given, once.
+        	var resItem0n = new[] { paramItem0n227.Unwrap() };
         	return resItem0n.Wrap(696, null, Input, paramItem0n227);
         }
             
@@ -383,8 +268,7 @@ namespace DataTransformationApp
         //Mapping Function: FnCast698{cast}(ObligatoriskeEAIndikatorSB)
         protected virtual IEnumerable<DataNodeWrapper> FnCast698(DataNodeWrapper paramResult693)
         {
-            // The read resolves from the document root, so passing the predicate wrapper gives the
-            // same element as passing the source item.
+            // The predicate wrapper is passed for the read-back of the tested value.
             var resCast = FnRefReadChildItemsObligatoriskeEAIndikatorSB699(paramResult693);
             yield return resCast.Wrap(698,303,paramResult693);
         }
@@ -394,18 +278,16 @@ namespace DataTransformationApp
         //Expression: $Item0/*
         protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsObligatoriskeEAIndikatorSB699(DataNodeWrapper paramResult693)
         {
-        	// Always start path from the document top level i.e. parent of root element
-        	// <$START::Xml>/p1:Enterprise/id:ObligatoriskeEAIndikatorSB
-        	var resItem0n = paramResult693.Unwrap().RootNode.Nodes.SimpleFind(@"ObligatoriskeEAIndikatorSB", @"Sch2.ObligatoriskeEAIndikatorSB", XmlNamespaceManager);
-        	// Whole ObligatoriskeEAIndikatorSB elements are returned, not their Boolean child.
+        	// Reads back the ObligatoriskeEAIndikatorSB that the null test 693 tested (read at 694).
+        	var resItem0n = new[] { paramResult693.GetValue(694).Unwrap() };
         	return resItem0n.Wrap(699, null, Input, paramResult693);
         }
             
         //Mapping Function: FnEmInlineCast701{emInlineCast}(ObligatoriskeEAIndikatorSB)
         protected virtual IEnumerable<DataNodeWrapper> FnEmInlineCast701(DataNodeWrapper paramItem0n227)
         {
-            // PligtigeOgHusdyrEAIndikator is read directly, with no null check and no default.
-            var resCast = FnRefReadChildItemsPligtigeOgHusdyrEAIndikator709(paramItem0n227);
+            // Casts what the If 702 chooses: the indicator, or its default for a missing one.
+            var resCast = FnIf702(paramItem0n227);
             yield return resCast.Wrap(701,277,paramItem0n227);
         }
             
@@ -430,39 +312,11 @@ namespace DataTransformationApp
             	return FnCast708(paramPredicate).Select(ifeFalseRes => ifeFalseRes.Value.Wrap(702,paramPredicate));
         }
             
-        //Mapping Function: FnIsNull703{objectIsNotNull}()
-        protected virtual IEnumerable<DataNodeWrapper> FnIsNull703(DataNodeWrapper paramItem0n227)
-        
-        {
-            {
-                
-                #region Mapping Functions Variables 
-    			var paramMandNode = FnReadChildItemsPligtigeOgHusdyrEAIndikator704(paramItem0n227).FirstOrDefault();
-    			// The result is null only when the PligtigeOgHusdyrEAIndikator node exists with no
-    			// value. Otherwise it is false.
-    			var resRawContent = (
-    				(	(paramMandNode == null) 
-    						? false 
-    						:
-    						(paramMandNode.Unwrap() == null) 
-    				)
-    				? (bool?)null
-    				:
-    				false
-    			);
-    				
-    			#endregion
-                
-                yield return resRawContent.Wrap(703,null,paramItem0n227);
-            }
-        }
-            
         //Mapping Function: FnReadChildItemsPligtigeOgHusdyrEAIndikator704(ObligatoriskeEAIndikatorSB)
         //Comments: Reads the value for the specified item 
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsPligtigeOgHusdyrEAIndikator704(DataNodeWrapper paramItem0n227)
         {
-         	// PligtigeOgHusdyrEAIndikator is read as a Boolean under the Value object of
-         	// ObligatoriskeEAIndikatorSB.
+         	// PligtigeOgHusdyrEAIndikator is read as a Boolean under the Value object of the item.
          	return FnReadChildItemsValue705(paramItem0n227)
           		.SelectMany(ndValue => ndValue.Unwrap().Nodes[new String[] {@"PligtigeOgHusdyrEAIndikator",@"Boolean"}].Wrap(704,ndValue));
         }
@@ -471,8 +325,7 @@ namespace DataTransformationApp
         //Comments: Reads the value for the specified item 
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsValue705(DataNodeWrapper paramItem0n227)
         {
-         	// The first step of the chain selects the Value child, typed Object, of each
-         	// ObligatoriskeEAIndikatorSB element found.
+         	// The first step of the chain selects the Value child, typed Object, of the item.
          	return FnRefReadChildItemsItem0n706(paramItem0n227)
           		.SelectMany(ndItem0n => ndItem0n.Unwrap().Nodes[new String[] {@"Value",@"Object"}].Wrap(705,ndItem0n));
         }
@@ -482,10 +335,9 @@ namespace DataTransformationApp
         //Expression: $Item0/*
         protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n706(DataNodeWrapper paramItem0n227)
         {
-        	// Always start path from the document top level i.e. parent of root element
-        	// <$START::Xml>/p1:Enterprise/id:ObligatoriskeEAIndikatorSB
-        	var resItem0n = paramItem0n227.Unwrap().RootNode.Nodes.SimpleFind(@"ObligatoriskeEAIndikatorSB", @"Sch2.ObligatoriskeEAIndikatorSB", XmlNamespaceManager);
-        	// Wrap records function id 706, the Input source and the parameter as the parent.
+        	// The item it is given, once. Wrap records function id 706, the Input source and the
+        	// parameter as the parent.
+        	var resItem0n = new[] { paramItem0n227.Unwrap() };
         	return resItem0n.Wrap(706, null, Input, paramItem0n227);
         }
             
@@ -508,8 +360,7 @@ namespace DataTransformationApp
         //Mapping Function: FnCast708{cast}(ObligatoriskeEAIndikatorSB)
         protected virtual IEnumerable<DataNodeWrapper> FnCast708(DataNodeWrapper paramResult703)
         {
-            // The predicate wrapper is passed, and the read only uses it to reach the document
-            // root.
+            // The predicate wrapper is passed for the read-back of the tested value.
             var resCast = FnRefReadChildItemsPligtigeOgHusdyrEAIndikator709(paramResult703);
             // The lookup sequence is wrapped as one result under cast id 708 with node id 314.
             yield return resCast.Wrap(708,314,paramResult703);

@@ -8,13 +8,13 @@ namespace DataTransformationApp
     public partial class GeneratedTransform : ExecutableTransform
     {
         /// <summary>
-        /// Passes the children through lazily. Nothing is read until the caller enumerates, and a
-        /// missing child gives an empty sequence.
+        /// Reads back lazily the PligtigeOgHusdyrEAIndikator that the null test 703 tested (read
+        /// at 704). Nothing is read until the caller enumerates.
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeOgHusdyrEAIndikator709(DataNodeWrapper paramResult703)
         {
             {
-                foreach (DataNodeWrapper ndPligtigeOgHusdyrEAIndikator710 in paramResult703.Nodes["PligtigeOgHusdyrEAIndikator", null])
+                foreach (DataNodeWrapper ndPligtigeOgHusdyrEAIndikator710 in paramResult703.GetValue(704))
                 {
                     yield return ndPligtigeOgHusdyrEAIndikator710;
                 }
@@ -37,9 +37,8 @@ namespace DataTransformationApp
             {
                 DataNodeWrapper result;
                 result = this.FnIsNull713(paramItem0n227).FirstOrDefault<DataNodeWrapper>();
-                // FirstOrDefault takes only the first null-check result. When no source item
-                // exists, nothing is yielded, so neither branch runs and the output is empty
-                // rather than a default value.
+                // FirstOrDefault takes only the first null-check result. When there is none,
+                // neither branch runs and the output is empty rather than a default value.
                 if (result == null) return new DataNodeWrapper[0];
                 if (result.Unwrap().AsBoolean)
                 {
@@ -51,20 +50,6 @@ namespace DataTransformationApp
                 // Each cast result is rewrapped with this function's id, 712, and parented to the
                 // null-check node, so both branches share the same provenance.
                 return this.FnCast718(result).Select(ifeFalseRes => DataNodeWrapperExtension.Wrap(ifeFalseRes.Value, 712, result));
-            }
-        }
-
-        /// <summary>
-        /// Yields one boolean per Value item read, so zero source items give zero results, not
-        /// false.
-        /// </summary>
-        protected virtual IEnumerable<DataNodeWrapper> FnIsNull713(DataNodeWrapper paramItem0n227)
-        {
-            {
-                foreach (DataNodeWrapper item in this.FnReadChildItemsValue727(paramItem0n227))
-                {
-                    yield return DataNodeWrapperExtension.Wrap(Util.IsNull(item.Unwrap()), 713, paramItem0n227);
-                }
             }
         }
 
@@ -83,16 +68,12 @@ namespace DataTransformationApp
         }
 
         /// <summary>
-        /// Forwards the indicator children unchanged, so the Value read sees the same nodes in the
-        /// same order.
+        /// Yields the item it is given, once, for the Value read.
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsItem0n716(DataNodeWrapper paramItem0n227)
         {
             {
-                foreach (DataNodeWrapper item0n in this.FnRefReadChildItemsPligtigeOgHusdyrEAIndikator709(paramItem0n227))
-                {
-                    yield return item0n;
-                }
+                yield return paramItem0n227;
             }
         }
 

@@ -79,6 +79,13 @@ namespace DataTransformationApp
 			}
 		}
 
+        private IEnumerable<DataNodeWrapper> FnIsNull673(DataNodeWrapper paramItem0n227)
+        { 
+			// Always yields exactly one node, even when the child sequence is empty.
+			DataNodeWrapper isNull673 = DataType.IsNull(this, 673, FnReadChildItemsNFrivilligMRIndikator674(paramItem0n227));
+			yield return isNull673;
+		}
+
         private IEnumerable<DataNodeWrapper> FnItem0n227(DataNodeWrapper paramItem0n227)
         { 
 			// Passes the item through unchanged, as a one-element sequence.

@@ -90,6 +90,13 @@ namespace DataTransformationApp
 			}
 		}
 
+		private System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsObligatoriskeEAIndikator689(DataNodeWrapper paramResult683)
+		{
+			// Yields one entry even when GetValue returns null; the caller's null check filters
+			// it.
+			yield return paramResult683.GetValue(684);
+		}
+
 		private System.Collections.Generic.IEnumerable<DataNodeWrapper> FnIf691(DataNodeWrapper paramItem0n227)
 		{
 			{

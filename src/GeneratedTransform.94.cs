@@ -29,6 +29,14 @@ namespace DataTransformationApp
             }
         }
 
+        private IEnumerable<DataNodeWrapper> FnIsNull703(DataNodeWrapper paramItem0n227)
+        {
+            // Emits one node even when no child is found, since the null check receives the whole
+            // child sequence.
+            var result705 = DataType.IsNull(this, 703, FnReadChildItemsPligtigeOgHusdyrEAIndikator704(paramItem0n227));
+            yield return result705;
+        }
+
         private IEnumerable<DataNodeWrapper> FnCurrentItem(DataNodeWrapper paramItem0n227)
         {
             // Passes the current item through unchanged as a one-element sequence, so it can feed

@@ -28,6 +28,13 @@ namespace DataTransformationApp
         }
      } 
 
+     private IEnumerable<DataNodeWrapper> FnIsNull713(DataNodeWrapper paramItem0n227)
+     { 
+        // Always yields exactly one node, the null test result, even when the child read yields no
+        // items.
+        yield return DataType.IsNull(this, 713, FnReadChildItemsPligtigeOgHusdyrEAIndikatorSB714(paramItem0n227));
+     } 
+
      private IEnumerable<DataNodeWrapper> orgGroup(DataNodeWrapper paramItem0n227)
      { 
         yield return paramItem0n227;

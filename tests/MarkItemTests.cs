@@ -40,6 +40,22 @@ namespace Transform.Tests
         }
 
         [Fact]
+        public void IndicatorsGiveTheirValueAndForNullTheConstantOfTheirIf()
+        {
+            string[] names = { "HarmoniArealIndikatorSB", "VandingIndikator", "VandingIndikatorSB", "SlamIndikator", "NFrivilligMRIndikator",
+                "ObligatoriskeEAIndikator", "ObligatoriskeEAIndikatorSB", "PligtigeOgHusdyrEAIndikator", "PligtigeOgHusdyrEAIndikatorSB" };
+            string Item(string value) => string.Join(", ", names.Select(name => @"""" + name + @""": " + value));
+            var marks = Run(Item("true"), Item("false"), Item("null"));
+
+            Assert.All(names, name => Assert.Equal("true", marks[0].Element(name).Value));
+            Assert.All(names, name => Assert.Equal("false", marks[1].Element(name).Value));
+            // For a null, the Ifs that have a constant give it (true); the others give no element.
+            Assert.Equal(new[] { "HarmoniArealIndikatorSB", "NFrivilligMRIndikator", "ObligatoriskeEAIndikator", "ObligatoriskeEAIndikatorSB", "PligtigeOgHusdyrEAIndikator" },
+                names.Where(name => marks[2].Element(name) != null));
+            Assert.All(marks[2].Elements().Where(e => names.Contains(e.Name.LocalName)), e => Assert.Equal("true", e.Value));
+        }
+
+        [Fact]
         public void BiomasseSlaetIndikatorIsCastToAnUnsignedByte()
         {
             var marks = Run(
