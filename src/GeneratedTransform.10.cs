@@ -15,8 +15,8 @@ namespace DataTransformationApp
 		protected virtual IEnumerable<DataNodeWrapper> FnIf322(DataNodeWrapper paramItem0n227)
 		{
 			DataNodeWrapper result = FnIsNull323(paramItem0n227).FirstOrDefault();
-			// FnIsNull323 as shown always yields exactly one node. This guard only applies if an
-			// override yields nothing, and then the result is an empty sequence.
+			// FnIsNull323 always yields exactly one node, so this guard never applies; it would give
+			// an empty sequence.
 			if (result == null) return new DataNodeWrapper[0];
 			// AsBoolean here is the outcome of the null test, not the indicator value itself.
 			if ((result.Unwrap() as DataNode).AsBoolean) return Enumerable.Select(FnConstant327(), ifeTrueRes => ifeTrueRes.Value.Wrap(322, result));

@@ -36,6 +36,20 @@ namespace DataTransformationApp
     }
 
     /// <summary>
+    /// Always yields exactly one item, even when the child read finds nothing, because IsNull
+    /// reduces the whole sequence to a single result.
+    /// </summary>
+    private System.Collections.Generic.IEnumerable<DataNodeWrapper> FnIsNull2028(
+      DataNodeWrapper paramItem0n1992)
+    {
+      yield return
+        LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.DataType.IsNull(
+          this,
+          2028,
+          FnReadChildItemsOphoertIndikator2029(paramItem0n1992));
+    }
+
+    /// <summary>
     /// Passes the current item through unchanged as a one-item sequence, so it can stand where a
     /// function result is expected.
     /// </summary>
@@ -101,6 +115,16 @@ namespace DataTransformationApp
           yield return convertedItem;
         }
       }
+    }
+
+    private System.Collections.Generic.IEnumerable<DataNodeWrapper> FnIsNull2038(
+      DataNodeWrapper paramItem0n1992)
+    {
+      yield return
+        LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.DataType.IsNull(
+          this,
+          2038,
+          FnReadChildItemsSBTilfoejetIndikator2039(paramItem0n1992));
     }
 
     private System.Collections.Generic.IEnumerable<DataNodeWrapper> FnInputItem2(

@@ -33,6 +33,14 @@ namespace DataTransformationApp
         }
 
 
+        public IEnumerable<DataNodeWrapper> FnRefReadChildItemsSBTilfoejetIndikator2044(DataNodeWrapper paramResult2038)
+        {
+            // Always yields exactly one item, even when the read value is null, so emptiness is
+            // handled by the cast-and-filter step in the caller.
+            yield return paramResult2038.GetValue(2039);
+        }
+
+
         /// <summary>
         /// Returns the input node itself; no copy or conversion is made.
         /// </summary>

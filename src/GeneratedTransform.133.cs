@@ -22,6 +22,13 @@ namespace DataTransformationApp
             }
         }
 
+        private IEnumerable<DataNodeWrapper> FnRefReadChildItemsPraecisTeknologiIndikator2210(DataNodeWrapper paramResult2205)
+        {
+            // Yields exactly one item, even when the child value is absent, so the absence is left
+            // for the cast or null check downstream to handle.
+            yield return paramResult2205.GetValue(2206);
+        }
+
         private IEnumerable<DataNodeWrapper> FnCastTo2212(DataNodeWrapper paramOpgoerEASum2136)
         {
             foreach (DataNodeWrapper item in this.FnIf2213(paramOpgoerEASum2136))
@@ -34,6 +41,13 @@ namespace DataTransformationApp
                     yield return result;
                 }
             }
+        }
+
+        private IEnumerable<DataNodeWrapper> FnIsNull2214(DataNodeWrapper paramOpgoerEASum2136)
+        {
+            // Emits a single flag for whether the child value is missing, rather than the value
+            // itself.
+            yield return DataType.IsNull((ExecutableTransform)this, 2214, this.FnReadChildItemsPraecisTeknologiIndikatorSB2215(paramOpgoerEASum2136));
         }
 
         private IEnumerable<DataNodeWrapper> FnRefParamOpgoerEASum2136(DataNodeWrapper paramOpgoerEASum2136)
@@ -59,6 +73,11 @@ namespace DataTransformationApp
                     yield return result;
                 }
             }
+        }
+
+        private IEnumerable<DataNodeWrapper> FnRefReadChildItemsPraecisTeknologiIndikatorSB2219(DataNodeWrapper paramResult2214)
+        {
+            yield return paramResult2214.GetValue(2215);
         }
 
         private IEnumerable<DataNodeWrapper> FnRefParamOpgoerelse1552A(DataNodeWrapper paramOpgoerelse1552)

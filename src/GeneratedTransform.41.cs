@@ -260,37 +260,23 @@ namespace DataTransformationApp
 		{
 			// Only the first result of the null test is used; if it yields nothing, the If yields
 			// an empty sequence instead of falling through to either branch.
-			DataNodeWrapper ifeList1981 = FnIsNull1982(paramKoebtEA1977).FirstOrDefault();
+			DataNodeWrapper ifeList1981 = FnKoebtEA1972(paramKoebtEA1977).FirstOrDefault();
 			if (ifeList1981 != null)
 			{
 				// The true branch substitutes the constant for a missing value. The false branch
-				// casts the tested node itself, so a present value passes through the cast.
+				// casts the indicator that the null test tested, read back from its result.
 				if (ifeList1981.Unwrap().AsBoolean)
 				{
 					return FnConstant1985().Select(ifeTrueRes => ifeTrueRes.Value.Wrap(1981,ifeList1981));
 				}
 				else
 				{
-					return FnCast1986(ifeList1981).Select(ifeFalseRes => ifeFalseRes.Value.Wrap(1981,ifeList1981));
+					return FnRefSalg1985(ifeList1981).Select(ifeFalseRes => ifeFalseRes.Value.Wrap(1981,ifeList1981));
 				}
 			}
 			// An empty array rather than null keeps callers that SelectMany or enumerate the
 			// result from failing.
 			return new DataNodeWrapper[0];
-		}
-		#endregion
-		#region Functoid 'IsNull' : IsNull
-		protected virtual IEnumerable<DataNodeWrapper> FnIsNull1982 (DataNodeWrapper paramKoebtEA1977)
-		{
-			// This yields once per item the constant sequence produces, so the output count
-			// follows the constant, not the input.
-			foreach (DataNodeWrapper insRef1 in FnConstant1984())
-			{
-				// The result is a clone of the constant when the node has no value, and a clone of
-				// the input otherwise. Cloning with preserved associations keeps the link to the
-				// source record, so a later Wrap can still relate the result to its origin.
-				yield return (((paramKoebtEA1977[null] == null)) ? insRef1.ClonePreserveAssociations() : paramKoebtEA1977.ClonePreserveAssociations());
-			}
 		}
 		#endregion
 		#region Functoid 'R13' : Read

@@ -342,40 +342,20 @@ namespace DataTransformationApp
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnIf2037(DataNodeWrapper paramItem0n1992)
         {
-            // FnIsNull2038 always yields exactly one bool wrapper, so this null guard matters only
-            // if that method is overridden to yield nothing.
+            // FnIsNull2038 always yields exactly one bool wrapper, so this null guard never
+            // applies.
             DataNodeWrapper result = FnIsNull2038(paramItem0n1992).FirstOrDefault();
             if ((result == null))
             {
                 return new DataNodeWrapper[0];
             }
-            // The branch tests the bool held by the IsNull result. Note that the false branch
-            // passes that same result wrapper into the cast, not the original item.
+            // The branch tests the bool held by the IsNull result. The false branch passes the
+            // SBTilfoejetIndikator that the null test tested into the cast.
             if (result.Unwrap().AsBoolean)
             {
                 return from ifeTrueRes in FnConstant2042() select ifeTrueRes.Value.Wrap(2037, result);
             }
-            return from ifeFalseRes in FnCast2043(result) select ifeFalseRes.Value.Wrap(2037, result);
-        }
-        /// <summary>
-        /// Always yields exactly one item: true when the node, after the attribute adjustment, has
-        /// no value, and false otherwise. It never yields an empty sequence.
-        /// </summary>
-        protected virtual IEnumerable<DataNodeWrapper> FnIsNull2038(DataNodeWrapper paramItem0n1992)
-        {
-            XmlNode ndIsNull2038 = ((XmlNode)paramItem0n1992.Value);
-            if (((ndIsNull2038.ParentNode != null) 
-                        && (ndIsNull2038.ParentNode.NodeType == XmlNodeType.Attribute)))
-            {
-                ndIsNull2038 = ((XmlAttribute)ndIsNull2038.ParentNode);
-            }
-            DataNodeWrapper wrap = new DataNodeWrapper(ndIsNull2038);
-            if (wrap.Value == null)
-            {
-                yield return new DataNodeWrapper(true);
-                yield break;
-            }
-            yield return new DataNodeWrapper(false);
+            return from ifeFalseRes in FnCast2043(result.GetValue(2039)) select ifeFalseRes.Value.Wrap(2037, result);
         }
         /// <summary>
         /// Same shape as the OphoertIndikator reader but for SBTilfoejetIndikator, read as Boolean.
@@ -500,13 +480,6 @@ namespace DataTransformationApp
                 yield break;
             }
             yield return new DataNodeWrapper(false);
-        }
-        protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsSBTilfoejetIndikator2044(DataNodeWrapper paramResult2038)
-        {
-            if (paramResult2038 != null)
-            {
-                yield return paramResult2038;
-            }
         }
         /// <summary>
         /// Reads BR_Val22833 as a String. The twin reader below asks for the same name typed as

@@ -177,8 +177,8 @@ namespace DataTransformationApp
 				return new DataNodeWrapper[0];
 			}
 			
-			// A node reading true takes the constant "false" branch; any other node is cast to
-			// Boolean and passed on, so the result is never left unset when a node exists.
+			// A null test reading true takes the constant "false" branch; otherwise the indicator it
+			// tested is cast to Boolean and passed on.
 			if (result.Unwrap().AsBoolean)
 			{
 				return 
@@ -187,31 +187,16 @@ namespace DataTransformationApp
 			}
 			
 			return 
-			from ifeFalseRes in FnCast2209(result)
+			from ifeFalseRes in FnCast2209(result.GetValue(2206))
 			select ifeFalseRes.Value.Wrap(2204, result);
 		}
 		
 		/// <summary>
-		/// Passes the referenced nodes straight through under id 2205. The If above acts only on
-		/// the first one.
+		/// Tests the PraecisTeknologiIndikator read at 2206: one result, true where there is none.
 		/// </summary>
 		protected virtual IEnumerable<DataNodeWrapper> FnIsNull2205(DataNodeWrapper paramOpgoerEASum2136)
 		{
-			{
-				DataNodeWrapper _yieldReturnCurrentRes2148;
-				IDataNodeCol opgoerEASum2116 = paramOpgoerEASum2136.Unwrap().Referent;
-				if(opgoerEASum2116 != null)
-				{
-					bool _opgoerEASum2117First = true;
-					foreach (DataNode _opgoerEASum2117 in opgoerEASum2116)
-					{
-						_yieldReturnCurrentRes2148 = _opgoerEASum2117.Wrap(2205, paramOpgoerEASum2136);
-						_yieldReturnCurrentRes2148.ForEachOccurrence = _opgoerEASum2117First;
-						yield return _yieldReturnCurrentRes2148;
-						_opgoerEASum2117First = false;
-					}
-				}
-			}
+			yield return LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.DataType.IsNull(this, 2205, FnReadChildItemsPraecisTeknologiIndikator2206(paramOpgoerEASum2136));
 		}
 
 		/// <summary>
@@ -271,29 +256,6 @@ namespace DataTransformationApp
 			yield return _yieldReturnCurrentRes2374;
 		}
 
-		/// <summary>
-		/// Re-enumerates the nodes the result refers to under id 2210, flagging only the first as
-		/// the occurrence start.
-		/// </summary>
-		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPraecisTeknologiIndikator2210(DataNodeWrapper paramResult2205)
-		{
-			{
-				DataNodeWrapper _yieldReturnCurrentRes2364;
-				IDataNodeCol result2181 = paramResult2205.Unwrap().Referent;
-				if(result2181 != null)
-				{
-					bool _result2182First = true;
-					foreach (DataNode _result2182 in result2181)
-					{
-						_yieldReturnCurrentRes2364 = _result2182.Wrap(2210, paramResult2205);
-						_yieldReturnCurrentRes2364.ForEachOccurrence = _result2182First;
-						yield return _yieldReturnCurrentRes2364;
-						_result2182First = false;
-					}
-				}
-			}
-		}
-
 		protected virtual IEnumerable<DataNodeWrapper> FnEmInlineCast2212(DataNodeWrapper paramOpgoerEASum2136)
 		{
 			// The value is turned into text and compared to "0" as a string. Any other text, such
@@ -329,8 +291,8 @@ namespace DataTransformationApp
 				return new DataNodeWrapper[0];
 			}
 			
-			// True selects the constant "false" text; false sends the node itself through the
-			// Boolean cast, which both branches rewrap under the same id.
+			// True selects the constant "false" text; false sends the indicator the null test
+			// tested through the Boolean cast, which both branches rewrap under the same id.
 			if (result.Unwrap().AsBoolean)
 			{
 				return 
@@ -339,29 +301,10 @@ namespace DataTransformationApp
 			}
 			
 			return 
-			from ifeFalseRes in FnCast2218(result)
+			from ifeFalseRes in FnCast2218(result.GetValue(2215))
 			select ifeFalseRes.Value.Wrap(2213, result);
 		}
 		
-		protected virtual IEnumerable<DataNodeWrapper> FnIsNull2214(DataNodeWrapper paramOpgoerEASum2136)
-		{
-			{
-				DataNodeWrapper _yieldReturnCurrentRes2166;
-				IDataNodeCol opgoerEASum2116 = paramOpgoerEASum2136.Unwrap().Referent;
-				if(opgoerEASum2116 != null)
-				{
-					bool _opgoerEASum2117First = true;
-					foreach (DataNode _opgoerEASum2117 in opgoerEASum2116)
-					{
-						_yieldReturnCurrentRes2166 = _opgoerEASum2117.Wrap(2214, paramOpgoerEASum2136);
-						_yieldReturnCurrentRes2166.ForEachOccurrence = _opgoerEASum2117First;
-						yield return _yieldReturnCurrentRes2166;
-						_opgoerEASum2117First = false;
-					}
-				}
-			}
-		}
-
 		/// <summary>
 		/// Selects the Boolean-typed PraecisTeknologiIndikatorSB child of each referenced node.
 		/// </summary>
@@ -416,25 +359,6 @@ namespace DataTransformationApp
 			_yieldReturnCurrentRes2630 = _castres2630.Wrap(2218, paramResult2214);
 			_yieldReturnCurrentRes2630.ForEachOccurrence = false;
 			yield return _yieldReturnCurrentRes2630;
-		}
-
-		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPraecisTeknologiIndikatorSB2219(DataNodeWrapper paramResult2214)
-		{
-			{
-				DataNodeWrapper _yieldReturnCurrentRes2620;
-				IDataNodeCol result2182 = paramResult2214.Unwrap().Referent;
-				if(result2182 != null)
-				{
-					bool _result2183First = true;
-					foreach (DataNode _result2183 in result2182)
-					{
-						_yieldReturnCurrentRes2620 = _result2183.Wrap(2219, paramResult2214);
-						_yieldReturnCurrentRes2620.ForEachOccurrence = _result2183First;
-						yield return _yieldReturnCurrentRes2620;
-						_result2183First = false;
-					}
-				}
-			}
 		}
 
 		/// <summary>

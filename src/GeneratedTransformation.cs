@@ -8,9 +8,6 @@ using LiquidTechnologies.DataMapper.Runtime.CSharp;
 namespace DataTransformationApp {
 public partial class GeneratedTransform : ExecutableTransform {
 
-// The value whose cast failed in the latest null test (FnIsNull2028); null when none failed.
-DataNodeWrapper basFn00CastErr;
-
 protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsKoebtEA1984(DataNodeWrapper paramKoebtEA1977) {
 IDataNodeCol koebtEA2011 = paramKoebtEA1977.Unwrap().Nodes["KoebtEA"];
 {
@@ -24,28 +21,9 @@ yield return ndKoebtEA.Wrap(1984, paramKoebtEA1977);
 }
 
 
-protected virtual IEnumerable<DataNodeWrapper> FnConstant1984() {
-{
-// The value FnIsNull1982 gives for a KoebtEA that holds no value: true, which FnIf1981 reads as null.
-yield return true.AsDataNodeWrapper(1984);}
-}
-
-
 protected virtual IEnumerable<DataNodeWrapper> FnConstant1985() {
 {
 yield return "Koebsalg".AsDataNodeWrapper(1985);}
-}
-
-
-protected virtual IEnumerable<DataNodeWrapper> FnCast1986(DataNodeWrapper paramResult1982) {
-IDataNodeCol result2067 = paramResult1982.Unwrap().Data(DataSourceType.RootDataType);
-{
-// An entry passes only if its root data is exactly "Koebsalg", the text FnConstant1985 yields.
-// Anything else produces an empty sequence.
-if(result2067.AsString == "Koebsalg") {
-yield return paramResult1982.Value.Wrap(1986, paramResult1982);
-}
-}
 }
 
 
@@ -56,7 +34,7 @@ IDataNodeCol koebtEA2012 = RefReadFrom(1977);
 {
 var ndKoebtEA = koebtEA2012.Value as DataNode;
 if(ndKoebtEA != null) {
-IDataNodeCol eAKoebSalgSamling2013 = ndKoebtEA.Unwrap().Nodes["EAKoebSalgSamling"];
+IDataNodeCol eAKoebSalgSamling2013 = ndKoebtEA.Unwrap().Nodes["EAKoebSalgIndikator"];
 {
 var ndEAKoebSalgSamling = eAKoebSalgSamling2013.Value as DataNode;
 if(ndEAKoebSalgSamling != null) {
@@ -193,8 +171,7 @@ yield return ndItem0n.Wrap(2002, paramItem0n1992);
 
 protected virtual IEnumerable<DataNodeWrapper> FnConstant2004() {
 {
-// This label differs from "Koebsalg" in FnConstant1985, so the two are not interchangeable in the
-// string comparisons at lines 36 and 319.
+// This label differs from "Koebsalg" in FnConstant1985; the two are not interchangeable.
 yield return "Indkobssalg".AsDataNodeWrapper(2004);}
 }
 
@@ -362,44 +339,17 @@ DataNodeWrapper ifRes2484 = FnIsNull2028(paramItem0n1992).FirstOrDefault();
 if(ifRes2484 == null) {
 yield break;
 }
-// A true result picks the constant from FnConstant2032; anything else goes through FnCast2033.
-// Both results are rewrapped under id 2027 with the test result as parent.
+// A true result picks the constant from FnConstant2032; anything else sends the OphoertIndikator
+// that the null test tested through FnCast2033. Both results are rewrapped under id 2027 with the
+// test result as parent.
 if(ifRes2484.Unwrap().AsBoolean) {
 foreach(var ifeTrueRes in FnConstant2032()) {
 yield return ifeTrueRes.Value.Wrap(2027, ifRes2484);
 }
 } else {
-foreach(var ifeFalseRes in FnCast2033(ifRes2484)) {
+foreach(var ifeFalseRes in FnCast2033(ifRes2484.GetValue(2029))) {
 yield return ifeFalseRes.Value.Wrap(2027, ifRes2484);
 }
-}
-}
-}
-
-
-protected virtual IEnumerable<DataNodeWrapper> FnIsNull2028(DataNodeWrapper paramItem0n1992) {
-// The first try sets basFn00CastErr when the value fails to read or its string form fails as a
-// Boolean; the second try also sets it when the value itself fails as a Boolean. If either fails,
-// the caller's own node is what gets checked below.
-basFn00CastErr = null;IDataNodeCol val2043 = null;try{val2043 = paramItem0n1992.Unwrap().Data(DataSourceType.RootDataType).Cast(2043);val2043.AsString.Cast(DataType.Boolean);}catch{basFn00CastErr = paramItem0n1992;}try{val2043.Cast(DataType.Boolean);}catch{basFn00CastErr = paramItem0n1992;}object disc2536 = basFn00CastErr == null ? val2043.Value : basFn00CastErr.Value;
-{
-// A NullNode is checked before the general Object test. The Object test would match a NullNode
-// too, so reversing the two blocks would report every null as false.
-var basRes0 = disc2536 as NullNode;
-// If disc2536 is itself null, neither block matches and the sequence is empty. FnIf2027 then reads
-// that as no result.
-if(basRes0 != null) {
-yield return basFn00CastErr == null ? basRes0.Wrap(2028, paramItem0n1992): basFn00CastErr.Wrap(2028, paramItem0n1992);
-yield break;
-}
-}
-{
-var basRes0 = disc2536 as Object;
-if(basRes0 != null) {
-// Any value that is not a NullNode yields false. After a cast failure, the caller's node is passed
-// on in place of false.
-yield return basFn00CastErr == null ? false.AsDataNodeWrapper(2028, paramItem0n1992): basFn00CastErr.Wrap(2028, paramItem0n1992);
-yield break;
 }
 }
 }

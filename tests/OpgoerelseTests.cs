@@ -23,6 +23,24 @@ namespace Transform.Tests
         }
 
         [Fact]
+        public void IndicatorsGiveTheirValueAndForNullTheConstantOfTheirIf()
+        {
+            XElement opgoerelse = Opgoerelse(@"{""OpgoerEASum"": {""PraecisTeknologiIndikator"": true, ""PraecisTeknologiIndikatorSB"": null},
+                ""OpgoerPligtige"": {""KoebtEA"": {""EAKoebSalgIndikator"": false, ""EAKoebSalgSamling"": {""KoebSalg"": [
+                {""OphoertIndikator"": true, ""SBTilfoejetIndikator"": true}, {""OphoertIndikator"": false, ""SBTilfoejetIndikator"": false},
+                {""OphoertIndikator"": null, ""SBTilfoejetIndikator"": null}]}}}}");
+            XElement koebtEA = opgoerelse.Element("OpgoerPligtige").Element("KoebtEA");
+            XElement[] koebSalg = koebtEA.Element("EAKoebSalgSamling").Elements("KoebSalg").ToArray();
+
+            Assert.Equal(new[] { "true", "false", "" }, koebSalg.Select(k => (string)k.Element("OphoertIndikator")));
+            Assert.Equal(new[] { "true", "false", "" }, koebSalg.Select(k => (string)k.Element("SBTilfoejetIndikator")));
+            // EAKoebSalgIndikator's cast (type 786) gives it as a number.
+            Assert.Equal("0", (string)koebtEA.Element("EAKoebSalgIndikator"));
+            Assert.Equal("true", (string)opgoerelse.Element("OpgoerEASum").Element("PraecisTeknologiIndikator"));
+            Assert.Equal("false", (string)opgoerelse.Element("OpgoerEASum").Element("PraecisTeknologiIndikatorSB"));
+        }
+
+        [Fact]
         public void FiguresGiveTheirValueAnEmptyElementForNullOrTheDefault()
         {
             XElement obligatoriske = Opgoerelse(@"{""OpgoerObligatoriske"": {""ObligEAIndberet"": 4,
