@@ -51,6 +51,13 @@ namespace DataTransformationApp
 			}
 		}
 		
+		private IEnumerable<DataNodeWrapper> FnIsNull1317(DataNodeWrapper paramGKOplysninger1245)
+		{
+			// Always yields exactly one result, even when the child read returns no items, so
+			// callers can rely on a single null-check value.
+			yield return FunctionLibrary.DataType.IsNull(this, 1317, FnReadChildItemsAnsoegSaerligHarmoniIndikator1318(paramGKOplysninger1245));
+		}
+		
 		private IEnumerable<DataNodeWrapper> PassGKOplysninger1(DataNodeWrapper paramGKOplysninger1245)
 		{
 			// Yields the parameter unchanged as a single item.

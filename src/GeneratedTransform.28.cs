@@ -245,39 +245,13 @@ namespace DataTransformationApp
 		}
 
 		/// <summary>
-		/// Yields every EgenskabMatrikelfladerRelation ancestor. This walk has no counter and
-		/// relies only on reaching a null parent at the root.
-		/// </summary>
-		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnEmInlineCast1265(DataNodeWrapper paramGKOplysninger1245)
-		{
-			for (DataNodeWrapper result = paramGKOplysninger1245; ; )
-			{
-				result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245);
-				if (result == null)
-				{
-					break;
-				}
-
-				if (result.Unwrap().Definition.Name == "EgenskabMatrikelfladerRelation")
-				{
-					yield return result;
-				}
-
-			}
-
-			yield break;
-		}
-
-		/// <summary>
-		/// Takes a fallback path based on FnIsNull1267. If the test yields nothing or a null, the
-		/// result is empty. Otherwise a true test gives the constant true, and a false test gives
-		/// the Boolean value read through FnCast1271.
+		/// Takes a fallback path based on the null test 1267 (FnGKOplysninger1245_Step7). If the
+		/// test yields nothing or a null, the result is empty. Otherwise a true test gives the
+		/// constant true, and a false test gives the Boolean value read through FnCast1271.
 		/// </summary>
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnIf1266(DataNodeWrapper paramGKOplysninger1245)
 		{
-			// Only the first result is used, so only the nearest EgenskabMatrikelfladerRelation
-			// ancestor matters.
-			DataNodeWrapper ifTest = FnIsNull1267(paramGKOplysninger1245).FirstOrDefault();
+			DataNodeWrapper ifTest = FnGKOplysninger1245_Step7(paramGKOplysninger1245).FirstOrDefault();
 			if (ifTest == null)
 			{
 				return new DataNodeWrapper[0];
@@ -293,45 +267,6 @@ namespace DataTransformationApp
 			{
 				return FnCast1271(ifTest).Select(ifeFalseRes => ifeFalseRes.Value.Wrap(1266, ifTest));
 			}
-		}
-
-		/// <summary>
-		/// For each EgenskabMatrikelfladerRelation ancestor, yields that ancestor when it has no
-		/// SaerligHarmoniIndikator child. When it does have one, the method yields null.
-		/// </summary>
-		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnIsNull1267(DataNodeWrapper paramGKOplysninger1245)
-		{
-			int maxLoop = -2;
-			for (DataNodeWrapper result = paramGKOplysninger1245; ; )
-			{
-				result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245);
-				if (result == null)
-				{
-					break;
-				}
-
-				if (result.Unwrap().Definition.Name == "EgenskabMatrikelfladerRelation")
-				{
-					// A Boolean-typed indicator always counts. A String-typed indicator counts
-					// only when the ancestor's definition name is
-					// EgenskabMatrikelfladerRelationSB. For example, a plain
-					// EgenskabMatrikelfladerRelation that holds only a String indicator is treated
-					// as having none.
-					yield return (from ndEgenskabMatrikelfladerRelation in result.Wrap() where !ndEgenskabMatrikelfladerRelation.Unwrap().Nodes["SaerligHarmoniIndikator", "Boolean"].Concat(ndEgenskabMatrikelfladerRelation.Unwrap().Definition.Name == "EgenskabMatrikelfladerRelationSB" ? ndEgenskabMatrikelfladerRelation.Unwrap().Nodes["SaerligHarmoniIndikator", "String"] : Enumerable.Empty<DataNode>()).Any() select ndEgenskabMatrikelfladerRelation).FirstOrDefault();
-				}
-
-				if (maxLoop != -1)
-				{
-					maxLoop--;
-				}
-				if (maxLoop == 0)
-				{
-					System.Diagnostics.Debug.Fail("Runaway recursion in FnIsNull1267");
-					break;
-				}
-			}
-
-			yield break;
 		}
 
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsSaerligHarmoniIndikator1268(DataNodeWrapper paramGKOplysninger1245)
@@ -384,59 +319,19 @@ namespace DataTransformationApp
 			// Keeps only nodes in the Boolean type family. The type is looked up by name on every
 			// call of the filter.
 			typeFilter = ((DataNode dn) => dn.Definition.IsInSameFamily(this.SourceModel.MetadataStore.FindDataTypeByTypeName("Boolean")));
-			// Searches all descendants of each SaerligHarmoniIndikator ancestor for Boolean-family
-			// nodes. If none match, the false branch yields nothing.
+			// Searches the value read back from the null test's result, and all below it, for
+			// Boolean-family nodes. If none match, the false branch yields nothing.
 			return (from ndSaerligHarmoniIndikator in FnRefReadChildItemsSaerligHarmoniIndikator1272(paramResult1267) from dn in ndSaerligHarmoniIndikator.Unwrap().Nodes.SelectNodes("/**", typeFilter).Wrap(1271, ndSaerligHarmoniIndikator) select dn);
 		}
 
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsSaerligHarmoniIndikator1272(DataNodeWrapper paramResult1267)
 		{
-			int maxLoop = -2;
-			for (DataNodeWrapper result = paramResult1267; ; )
-			{
-				result = result.Unwrap().ParentNode.Wrap(paramResult1267);
-				if (result == null)
-				{
-					break;
-				}
-
-				if (result.Unwrap().Definition.Name == "SaerligHarmoniIndikator")
-				{
-					yield return result;
-				}
-
-				if (maxLoop != -1)
-				{
-					maxLoop--;
-				}
-				if (maxLoop == 0)
-				{
-					System.Diagnostics.Debug.Fail("Runaway recursion in FnRefReadChildItemsSaerligHarmoniIndikator1272");
-					break;
-				}
-			}
-
-			yield break;
+			return new su(-2) { transform = this, paramResult1267Argument = paramResult1267 };
 		}
 
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnEmInlineCast1274(DataNodeWrapper paramGKOplysninger1245)
 		{
-			for (DataNodeWrapper result = paramGKOplysninger1245; ; )
-			{
-				result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245);
-				if (result == null)
-				{
-					break;
-				}
-
-				if (result.Unwrap().Definition.Name == "EgenskabMatrikelfladerRelation")
-				{
-					yield return result;
-				}
-
-			}
-
-			yield break;
+			return new sv(-2) { transform = this, paramGKOplysninger1245Argument = paramGKOplysninger1245 };
 		}
 
 		/// <summary>
@@ -463,36 +358,7 @@ namespace DataTransformationApp
 
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnIsNull1276(DataNodeWrapper paramGKOplysninger1245)
 		{
-			int maxLoop = -2;
-			for (DataNodeWrapper result = paramGKOplysninger1245; ; )
-			{
-				result = result.Unwrap().ParentNode.Wrap(paramGKOplysninger1245);
-				if (result == null)
-				{
-					break;
-				}
-
-				if (result.Unwrap().Definition.Name == "EgenskabMatrikelfladerRelation")
-				{
-					// Applies the same rule as FnIsNull1267: a String-typed
-					// SaerligHarmoniSBIndikator counts only under
-					// EgenskabMatrikelfladerRelationSB, and the method yields null when an
-					// indicator exists.
-					yield return (from ndEgenskabMatrikelfladerRelation in result.Wrap() where !ndEgenskabMatrikelfladerRelation.Unwrap().Nodes["SaerligHarmoniSBIndikator", "Boolean"].Concat(ndEgenskabMatrikelfladerRelation.Unwrap().Definition.Name == "EgenskabMatrikelfladerRelationSB" ? ndEgenskabMatrikelfladerRelation.Unwrap().Nodes["SaerligHarmoniSBIndikator", "String"] : Enumerable.Empty<DataNode>()).Any() select ndEgenskabMatrikelfladerRelation).FirstOrDefault();
-				}
-
-				if (maxLoop != -1)
-				{
-					maxLoop--;
-				}
-				if (maxLoop == 0)
-				{
-					System.Diagnostics.Debug.Fail("Runaway recursion in FnIsNull1276");
-					break;
-				}
-			}
-
-			yield break;
+			return new sx(-2) { transform = this, paramGKOplysninger1245Argument = paramGKOplysninger1245 };
 		}
 
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsSaerligHarmoniSBIndikator1277(DataNodeWrapper paramGKOplysninger1245)
@@ -541,39 +407,14 @@ namespace DataTransformationApp
 		{
 			System.Func<DataNode, bool> typeFilter;
 			typeFilter = ((DataNode dn) => dn.Definition.IsInSameFamily(this.SourceModel.MetadataStore.FindDataTypeByTypeName("Boolean")));
-			// Searches all descendants of each SaerligHarmoniSBIndikator ancestor for
+			// Searches the value read back from the null test's result, and all below it, for
 			// Boolean-family nodes.
 			return (from ndSaerligHarmoniSBIndikator in FnRefReadChildItemsSaerligHarmoniSBIndikator1281(paramResult1276) from dn in ndSaerligHarmoniSBIndikator.Unwrap().Nodes.SelectNodes("/**", typeFilter).Wrap(1280, ndSaerligHarmoniSBIndikator) select dn);
 		}
 
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsSaerligHarmoniSBIndikator1281(DataNodeWrapper paramResult1276)
 		{
-			int maxLoop = -2;
-			for (DataNodeWrapper result = paramResult1276; ; )
-			{
-				result = result.Unwrap().ParentNode.Wrap(paramResult1276);
-				if (result == null)
-				{
-					break;
-				}
-
-				if (result.Unwrap().Definition.Name == "SaerligHarmoniSBIndikator")
-				{
-					yield return result;
-				}
-
-				if (maxLoop != -1)
-				{
-					maxLoop--;
-				}
-				if (maxLoop == 0)
-				{
-					System.Diagnostics.Debug.Fail("Runaway recursion in FnRefReadChildItemsSaerligHarmoniSBIndikator1281");
-					break;
-				}
-			}
-
-			yield break;
+			return new tb(-2) { transform = this, paramResult1276Argument = paramResult1276 };
 		}
 
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsSaerligHarmoniEmailAddress1283(DataNodeWrapper paramGKOplysninger1245)
@@ -671,7 +512,7 @@ namespace DataTransformationApp
 			WriteField("UdbragtGoedning", FnReadChildItemsUdbragtGoedning1256(ndGKOplysninger)),
 			WriteField("UdbragtGoedningNy", FnReadChildItemsUdbragtGoedningNy1259(ndGKOplysninger)),
 			WriteField("UdbragtGoedningSB", FnReadChildItemsUdbragtGoedningSB1262(ndGKOplysninger)),
-			WriteField("SaerligHarmoniIndikator", FnEmInlineCast1265(ndGKOplysninger)),
+			WriteField("SaerligHarmoniIndikator", FnGKOplysninger1245_Step6(ndGKOplysninger)),
 			WriteField("SaerligHarmoniSBIndikator", FnEmInlineCast1274(ndGKOplysninger)),
 			WriteField("SaerligHarmoniEmailAddress", FnReadChildItemsSaerligHarmoniEmailAddress1283(ndGKOplysninger), FnReadChildItemsSaerligHarmoniEmailAddress1286(ndGKOplysninger), FnConstant1289()),
 			WriteField("ArealGraesRoerGraesEA", FnReadChildItemsArealGraesRoerGraesEA1291(ndGKOplysninger), FnReadChildItemsArealGraesRoerGraesEA1294(ndGKOplysninger), FnConstant1297()),

@@ -390,7 +390,7 @@ namespace DataTransformationApp
         
         /// <summary>
         /// Conditional step of the inline cast. It yields at most one item in each branch, because
-        /// FnConstant1320 and FnCast1321 each yield exactly one item per input.
+        /// FnConstant1320 yields one item and BorgerMedBP_GFR (the cast 1321) at most one.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LTReLib.DataNodeWrapper> FnIf1316(LTReLib.DataNodeWrapper paramGKOplysninger1245)
         {
@@ -409,7 +409,7 @@ namespace DataTransformationApp
                 }
                 
                 // Reads the first item as a boolean. When true, the constant "yes" is emitted.
-                // Otherwise the item itself is turned into text by FnCast1321.
+                // Otherwise the value tested is read back and cast by BorgerMedBP_GFR (id 1321).
                 if (result472.Unwrap().AsBoolean)
                 {
                     System.Collections.Generic.IEnumerable<LTReLib.DataNodeWrapper> result471;
@@ -433,9 +433,9 @@ namespace DataTransformationApp
                 {
                     System.Collections.Generic.IEnumerable<LTReLib.DataNodeWrapper> result471;
                     {
-                        var temp514 = FnCast1321(result472);
-                        // The false branch passes result472 on, not the original record. The text
-                        // produced therefore comes from the tested item itself.
+                        var temp514 = BorgerMedBP_GFR(result472);
+                        // The false branch passes result472 on, not the original record; the value
+                        // it tested is read back from it.
                         Func<LTReLib.DataNodeWrapper, LTReLib.DataNodeWrapper> temp515 = ( ifeFalseRes => {
                             return ifeFalseRes.Value.Wrap(1316, new[] { result472});
                         });
@@ -446,38 +446,6 @@ namespace DataTransformationApp
                     foreach (LTReLib.DataNodeWrapper _value105 in result471)
                     {
                         yield return _value105;
-                    }
-                }
-            }
-        }
-        
-        /// <summary>
-        /// Yields the Null-typed GKOplysninger children for each GKOplysninger child of the record.
-        /// FnIf1316 only takes the first of these.
-        /// </summary>
-        protected virtual System.Collections.Generic.IEnumerable<LTReLib.DataNodeWrapper> FnIsNull1317(LTReLib.DataNodeWrapper paramGKOplysninger1245)
-        {
-            Start1318:
-;
-            
-            {
-                {
-                    // The lambda ignores its argument and always reads from
-                    // paramGKOplysninger1245. With two GKOplysninger children, for example, the
-                    // same result set is yielded twice.
-                    Func<LTReLib.DataNodeWrapper, IEnumerable<LTReLib.DataNodeWrapper>> temp517 = ( _ => {
-                        var temp398 = paramGKOplysninger1245.Unwrap().Nodes["GKOplysninger", "Null"];
-                        return temp398.Wrap(1318, new[] { paramGKOplysninger1245});
-                    });
-                    var temp518 = paramGKOplysninger1245.Unwrap().Nodes["GKOplysninger"];
-                    var temp519 = temp518.Wrap<LTReLib.DataNode, LTReLib.DataNodeWrapper>(new[] { paramGKOplysninger1245});
-                    var temp520 = temp519
-                                 .SelectMany(temp517);
-                    {
-                        foreach (var temp521 in temp520)
-                        {
-                            yield return temp521;
-                        }
                     }
                 }
             }
@@ -555,36 +523,8 @@ namespace DataTransformationApp
         }
         
         /// <summary>
-        /// Converts one node to its string form. It always yields exactly one item for the given
-        /// input, even when that node holds a boolean.
-        /// </summary>
-        protected virtual System.Collections.Generic.IEnumerable<LTReLib.DataNodeWrapper> FnCast1321(LTReLib.DataNodeWrapper paramResult1317)
-        {
-            Start1322:
-;
-            
-            {
-                {
-                    Func<LTReLib.DataNodeWrapper, LTReLib.DataNodeWrapper> temp531 = ( ndResult1317 => {
-                        // ToString on the unwrapped node gives the text value. The new wrapper
-                        // carries only 1321 and no parent list.
-                        var temp401 = ndResult1317.Unwrap().ToString();
-                        return temp401.Wrap(1321);
-                    });
-                    // The single input is wrapped into a one-item sequence so that Select can be
-                    // used. The count therefore stays at one.
-                    System.Collections.Generic.IEnumerable<LTReLib.DataNodeWrapper> result474 = paramResult1317.Wrap<LTReLib.DataNode, LTReLib.DataNodeWrapper>(new[] { paramResult1317}).Select(temp531);
-                    foreach (LTReLib.DataNodeWrapper _value107 in result474)
-                    {
-                        yield return _value107;
-                    }
-                }
-            }
-        }
-        
-        /// <summary>
-        /// Reads the Boolean-typed AnsoegSaerligHarmoniIndikator children from each
-        /// AnsoegSaerligHarmoniIndikator child of paramResult1317. Nothing in this file calls it.
+        /// The AnsoegSaerligHarmoniIndikator value that the null test 1317 tested, read back from its
+        /// result (Resultat).
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LTReLib.DataNodeWrapper> FnRefReadChildItemsAnsoegSaerligHarmoniIndikator1322(LTReLib.DataNodeWrapper paramResult1317)
         {
@@ -592,23 +532,9 @@ namespace DataTransformationApp
 ;
             
             {
+                foreach (var temp536 in Resultat(paramResult1317))
                 {
-                    // The lambda ignores its argument and always reads from paramResult1317. Each
-                    // matching child therefore repeats the same lookup.
-                    Func<LTReLib.DataNodeWrapper, IEnumerable<LTReLib.DataNodeWrapper>> temp532 = ( _ => {
-                        var temp402 = paramResult1317.Unwrap().Nodes["AnsoegSaerligHarmoniIndikator", "Boolean"];
-                        return temp402.Wrap(1322, new[] { paramResult1317});
-                    });
-                    var temp533 = paramResult1317.Unwrap().Nodes["AnsoegSaerligHarmoniIndikator"];
-                    var temp534 = temp533.Wrap<LTReLib.DataNode, LTReLib.DataNodeWrapper>(new[] { paramResult1317});
-                    var temp535 = temp534
-                                 .SelectMany(temp532);
-                    {
-                        foreach (var temp536 in temp535)
-                        {
-                            yield return temp536;
-                        }
-                    }
+                    yield return temp536;
                 }
             }
         }

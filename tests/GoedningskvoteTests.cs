@@ -22,8 +22,8 @@ namespace Transform.Tests
             Assert.Equal("2.5", record.Element("ArealGraesRoerGraesEA").Value);
             Assert.True(record.Element("SaerligHarmoniEmailAddress").IsEmpty);
             Assert.Equal(
-                new[] { "KommuneKode", "UdbragtGoedning", "SaerligHarmoniEmailAddress", "ArealGraesRoerGraesEA" },
-                record.Elements().Select(e => e.Name.LocalName).Take(4));
+                new[] { "KommuneKode", "UdbragtGoedning", "SaerligHarmoniIndikator", "SaerligHarmoniSBIndikator", "SaerligHarmoniEmailAddress", "ArealGraesRoerGraesEA" },
+                record.Elements().Select(e => e.Name.LocalName).Take(6));
         }
 
         [Fact]

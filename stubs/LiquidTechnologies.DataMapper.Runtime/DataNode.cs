@@ -554,8 +554,9 @@ namespace LiquidTechnologies.DataMapper.Runtime
         string AsString { get; }
 
         /// <summary>
-        /// The nodes of a path that the filter accepts; "/**" is every node of the collection and
-        /// every node below them, in document order.
+        /// The nodes of a path that the filter accepts; "/**" is every node of the collection (the
+        /// node whose children it holds, where there is one) and every node below them, in
+        /// document order.
         /// </summary>
         IEnumerable<DataNode> SelectNodes(string path, Func<DataNode, bool> filter);
 
@@ -635,7 +636,7 @@ namespace LiquidTechnologies.DataMapper.Runtime
         {
             if (path != "/**")
                 throw new NotSupportedException("Only the path /** can be selected: " + path);
-            return _nodes.SelectMany(SelfAndBelow).Where(filter);
+            return (_owner != null ? new[] { _owner } : _nodes).SelectMany(SelfAndBelow).Where(filter);
         }
 
         private static IEnumerable<DataNode> SelfAndBelow(DataNode node)
