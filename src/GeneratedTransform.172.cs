@@ -41,6 +41,17 @@ namespace DataTransformationApp
     }
 
     /// <summary>
+    /// XPath2 - function library:IsNull($EkstraFelter)
+    /// </summary>
+    private IEnumerable<DataNodeWrapper> FnIsNull3650(DataNodeWrapper paramEkstraFelter3508)
+    {
+      // The whole child sequence is passed to IsNull unevaluated, so the check sees the read
+      // result, including an empty one, rather than one item at a time.
+      DataNodeWrapper work3650 = DataType.IsNull(this, 3650, this.FnReadChildItemsEkstraIndikator23651(paramEkstraFelter3508));
+      yield return work3650;
+    }
+
+    /// <summary>
     /// Returns $EkstraFelter
     /// </summary>
     private IEnumerable<DataNodeWrapper> FnVariableEkstraFelter(DataNodeWrapper paramEkstraFelter3508)
@@ -59,6 +70,23 @@ namespace DataTransformationApp
     }
 
     /// <summary>
+    /// Casts each value of library:RefReadChildItemsEkstraIndikator2($Result) to the target type
+    /// </summary>
+    private IEnumerable<DataNodeWrapper> FnCast3654(DataNodeWrapper paramResult3650)
+    {
+      foreach (DataNodeWrapper item3654 in this.FnRefReadChildItemsEkstraIndikator23655(paramResult3650))
+      {
+        // Same filtering as the other casts, but to primitive type code 786. Only items whose cast
+        // gives a non-null wrapper are yielded.
+        DataNodeWrapper work3654 = DataNodeWrapperExtension.Wrap(DataType.CastTo(this, 3654, item3654.Unwrap(), (RtPrimitiveType)786, null), 3654, item3654);
+        if (work3654 != null)
+           {
+            yield return work3654;
+           }
+      }
+    }
+    
+    /// <summary>
     /// Casts each value of core:if($EkstraFelter) to the target type
     /// </summary>
     private IEnumerable<DataNodeWrapper> FnCast3657(DataNodeWrapper paramEkstraFelter3508)
@@ -73,6 +101,16 @@ namespace DataTransformationApp
       }
     }
     
+    /// <summary>
+    /// XPath2 - function library:IsNull($Result)
+    /// </summary>
+    private IEnumerable<DataNodeWrapper> FnIsNull3659(DataNodeWrapper paramEkstraFelter3508)
+    {
+      // Reads through the ReadChildItemsEkstraIndikator3 helper, unlike FnIsNull3650, which reads
+      // child 3651 via the 2 variant.
+      DataNodeWrapper work3659 = DataType.IsNull(this, 3659, this.FnReadChildItemsEkstraIndikator33660(paramEkstraFelter3508));
+      yield return work3659;
+    }
     #endregion Implementation
   }
 }

@@ -210,8 +210,7 @@ namespace DataTransformationApp
         }
         /// <summary>
         /// Picks between a constant and a cast, based on the first item from FnIsNull3641. If that
-        /// sequence is empty, the result is empty too, so no value reaches the output. That happens
-        /// when the EkstraFelter node is optional or EkstraIndikator1 is missing.
+        /// sequence is empty, the result is empty too, so no value reaches the output.
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnIf3640(DataNodeWrapper paramEkstraFelter3508) {
             var fg3640 = FnIsNull3641(paramEkstraFelter3508).FirstOrDefault();
@@ -220,30 +219,25 @@ namespace DataTransformationApp
             // sequence, gives the empty array.
             if ((object)fg3640 == null)
                 return new DataNodeWrapper[0];
-            // When the indicator reads true, the constant C0 stands in for the value. Each result
-            // is rewrapped with id 3640 and the indicator node as its parent.
+            // When the null test is true, the constant C0 stands in for the value. Each result
+            // is rewrapped with id 3640 and the null test's result as its parent.
             if (fg3640.Unwrap().AsBoolean) {
                 return from ifeTrueRes in FnConstant3644()
                 select ifeTrueRes.Value.Wrap(3640, fg3640);
             }
-            // When the indicator reads false, the result comes from FnCast3645 applied to the
-            // indicator node itself, not to a value field. So the yielded item is that indicator
-            // node, rewrapped under id 3640.
+            // Otherwise the result comes from FnCast3645, which reads the tested value back from
+            // the null test's result; it is rewrapped under id 3640.
             return from ifeFalseRes in FnCast3645(fg3640)
             select ifeFalseRes.Value.Wrap(3640, fg3640);
         }
         /// <summary>
-        /// Passes the indicator sequence through unchanged. An empty sequence here makes FnIf3640
-        /// return nothing.
+        /// Whether EkstraIndikator1 is null: one result, which keeps the value tested.
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnIsNull3641(DataNodeWrapper paramEkstraFelter3508) {
-            foreach (var r in FnReadChildItemsEkstraIndikator13642(paramEkstraFelter3508)) {
-                yield return r;
-            }
+            yield return LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.DataType.IsNull(this, 3641, FnReadChildItemsEkstraIndikator13642(paramEkstraFelter3508));
         }
         /// <summary>
-        /// Reads the Boolean child of EkstraIndikator1. Its first item decides the branch taken in
-        /// FnIf3640.
+        /// Reads the Boolean child of EkstraIndikator1, the value that FnIsNull3641 tests.
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsEkstraIndikator13642(DataNodeWrapper paramEkstraFelter3508) {
             return from ndEkstraFelter in FnRefReadChildItemsEkstraFelter3643(paramEkstraFelter3508)
@@ -263,8 +257,8 @@ namespace DataTransformationApp
             yield return t3644;
         }
         /// <summary>
-        /// Passes its argument through unchanged unless the argument is optional, in which case it
-        /// yields nothing. There is no conversion of its own here.
+        /// Yields the value that FnRefReadChildItemsEkstraIndikator13646 reads back from the null
+        /// test's result. There is no conversion of its own here.
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnCast3645(DataNodeWrapper paramResult3641) {
             foreach (var r in from tgt in FnRefReadChildItemsEkstraIndikator13646(paramResult3641)
@@ -275,7 +269,8 @@ namespace DataTransformationApp
         protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsEkstraIndikator13646(DataNodeWrapper paramResult3641) {
             if (paramResult3641.IsOptional)
                 yield break;
-            yield return paramResult3641;
+            foreach (var r in FnReadChildItems3642(paramResult3641))
+                yield return r;
         }
         /// <summary>
         /// Same pipeline as FnEmInlineCast3639, but the shared FnIf3640 result goes to

@@ -37,15 +37,6 @@ namespace DataTransformationApp
         }
 
         /// <summary>
-        /// Evaluates: IsNull($paramEkstraFelter3508.EkstraIndikator2.Boolean)
-        /// </summary>
-        protected virtual IEnumerable<DataNodeWrapper> FnIsNull3650(DataNodeWrapper paramEkstraFelter3508) {
-            // This tests presence, not value: a present flag holding false still counts as not
-            // null. Any() stops at the first match, so repeated children cost only one read.
-            yield return (FnReadChildItemsEkstraIndikator23651(paramEkstraFelter3508).Any() == false).Wrap(3650);
-        }
-
-        /// <summary>
         /// Evaluates: $paramEkstraFelter3508.EkstraIndikator2.Boolean
         /// </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity")]
@@ -80,23 +71,12 @@ namespace DataTransformationApp
         }
 
         /// <summary>
-        /// Evaluates: Cast<xs:decimal, str>($paramEkstraFelter3508.EkstraIndikator2.Boolean)
-        /// </summary>
-        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1822:MarkMembersAsStatic")]
-        protected virtual IEnumerable<DataNodeWrapper> FnCast3654(DataNodeWrapper paramResult3650) {
-            yield return ParserCore.FromBoolean(Convert.ToString(paramResult3650.Unwrap().AsBoolean, System.Globalization.NumberFormatInfo.InvariantInfo));
-        }
-
-        /// <summary>
         /// Evaluates: $paramEkstraFelter3508.EkstraIndikator2.Boolean
         /// </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity")]
         protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsEkstraIndikator23655(DataNodeWrapper paramResult3650) {
-            // This reuses node id 3651 from FnReadChildItemsEkstraIndikator23651, so nodes read
-            // here carry the same id as the reader's output.
-            return from ndEkstraFelter in FnEmInlineCast3657(paramResult3650)
-                   from ndEkstraIndikator2Boolean in ndEkstraFelter.Unwrap().Nodes["EkstraIndikator2", "Boolean"].Wrap(3651, ndEkstraFelter)
-                   select ndEkstraIndikator2Boolean;
+            // The value that the null test 3650 tested (3651), read back from its result.
+            yield return paramResult3650.GetValue(3651);
         }
 
         /// <summary>
@@ -136,14 +116,6 @@ namespace DataTransformationApp
         }
 
         /// <summary>
-        /// Evaluates: IsNull($paramEkstraFelter3508.EkstraIndikator3.Boolean)
-        /// </summary>
-        protected virtual IEnumerable<DataNodeWrapper> FnIsNull3659(DataNodeWrapper paramEkstraFelter3508) {
-            // Only absence counts as null here. A present child with any value gives false.
-            yield return (FnReadChildItemsEkstraIndikator33660(paramEkstraFelter3508).Any() == false).Wrap(3659);
-        }
-
-        /// <summary>
         /// Evaluates: $paramEkstraFelter3508.EkstraIndikator3.Boolean
         /// </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity")]
@@ -175,22 +147,12 @@ namespace DataTransformationApp
         }
 
         /// <summary>
-        /// Evaluates: Cast<xs:decimal, str>($paramEkstraFelter3508.EkstraIndikator3.Boolean)
-        /// </summary>
-        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1822:MarkMembersAsStatic")]
-        protected virtual IEnumerable<DataNodeWrapper> FnCast3663(DataNodeWrapper paramResult3659) {
-            yield return ParserCore.FromBoolean(Convert.ToString(paramResult3659.Unwrap().AsBoolean, System.Globalization.NumberFormatInfo.InvariantInfo));
-        }
-
-        /// <summary>
         /// Evaluates: $paramEkstraFelter3508.EkstraIndikator3.Boolean
         /// </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity")]
         protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsEkstraIndikator33664(DataNodeWrapper paramResult3659) {
-            // Node id 3660 is shared with FnReadChildItemsEkstraIndikator33660.
-            return from ndEkstraFelter in FnEmInlineCast3666(paramResult3659)
-                   from ndEkstraIndikator3Boolean in ndEkstraFelter.Unwrap().Nodes["EkstraIndikator3", "Boolean"].Wrap(3660, ndEkstraFelter)
-                   select ndEkstraIndikator3Boolean;
+            // The value that the null test 3659 tested (3660), read back from its result.
+            return FnReadResult3660(paramResult3659);
         }
 
         /// <summary>
@@ -226,15 +188,6 @@ namespace DataTransformationApp
         }
 
         /// <summary>
-        /// Evaluates: IsNull($paramEkstraFelter3508.EkstraIndikator4.Boolean)
-        /// </summary>
-        protected virtual IEnumerable<DataNodeWrapper> FnIsNull3668(DataNodeWrapper paramEkstraFelter3508) {
-            // This is a presence test: Any() == false is true only when no
-            // EkstraIndikator4/Boolean child exists.
-            yield return (FnReadChildItemsEkstraIndikator43669(paramEkstraFelter3508).Any() == false).Wrap(3668);
-        }
-
-        /// <summary>
         /// Evaluates: $paramEkstraFelter3508.EkstraIndikator4.Boolean
         /// </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity")]
@@ -264,23 +217,12 @@ namespace DataTransformationApp
         }
 
         /// <summary>
-        /// Evaluates: Cast<xs:decimal, str>($paramEkstraFelter3508.EkstraIndikator4.Boolean)
-        /// </summary>
-        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1822:MarkMembersAsStatic")]
-        protected virtual IEnumerable<DataNodeWrapper> FnCast3672(DataNodeWrapper paramResult3668) {
-            yield return ParserCore.FromBoolean(Convert.ToString(paramResult3668.Unwrap().AsBoolean, System.Globalization.NumberFormatInfo.InvariantInfo));
-        }
-
-        /// <summary>
         /// Evaluates: $paramEkstraFelter3508.EkstraIndikator4.Boolean
         /// </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity")]
         protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsEkstraIndikator43673(DataNodeWrapper paramResult3668) {
-            // This takes its source from FnRefReadChildItemsEkstraFelter3670, which also yields
-            // the parameter unchanged, so the result matches a dedicated pass-through.
-            return from ndEkstraFelter in FnRefReadChildItemsEkstraFelter3670(paramResult3668)
-                   from ndEkstraIndikator4Boolean in ndEkstraFelter.Unwrap().Nodes["EkstraIndikator4", "Boolean"].Wrap(3669, ndEkstraFelter)
-                   select ndEkstraIndikator4Boolean;
+            // The value that the null test 3668 tested (3669), read back from its result.
+            return FnReadChildItemsNumberForBilagsnummerQname(paramResult3668);
         }
 
         /// <summary>

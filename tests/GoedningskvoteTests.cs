@@ -27,6 +27,24 @@ namespace Transform.Tests
         }
 
         [Fact]
+        public void IndicatorsGiveTheValueTheirNullTestReadsBackAndNullGivesTheIfsConstant()
+        {
+            const string json = @"{""GKEA2023"": {
+                ""EkstraFelter"": {""EkstraIndikator1"": true, ""EkstraIndikator2"": false, ""EkstraIndikator3"": true, ""EkstraIndikator4"": null},
+                ""Goedningskvote"": {""GKOplysninger"": {""SaerligHarmoniIndikator"": false, ""SaerligHarmoniSBIndikator"": true, ""AnsoegSaerligHarmoniIndikator"": null}}}}";
+            XElement gkea = XDocument.Parse(TransformBehindCheck.Run(json)).Root;
+
+            XElement extra = gkea.Element("EkstraFelter");
+            Assert.Equal(new[] { "true", "0", "1", "0" },
+                new[] { "EkstraIndikator1", "EkstraIndikator2", "EkstraIndikator3", "EkstraIndikator4" }.Select(name => extra.Element(name).Value));
+            XElement record = gkea.Element("Goedningskvote").Element("GKOplysninger");
+            Assert.Equal("false", record.Element("SaerligHarmoniIndikator").Value);
+            Assert.Equal("true", record.Element("SaerligHarmoniSBIndikator").Value);
+            Assert.Equal("yes", record.Element("AnsoegSaerligHarmoniIndikator").Value);
+            Assert.Equal("1", GKOplysninger(@"""AnsoegSaerligHarmoniIndikator"": true").Element("AnsoegSaerligHarmoniIndikator").Value);
+        }
+
+        [Fact]
         public void AbsentFieldsTakeTheirDefaults()
         {
             XElement record = GKOplysninger("");
