@@ -333,6 +333,8 @@ namespace DataTransformationApp
 			WriteField("NKvote", FnReadChildItemsNKvote1504(ndGKNKvote), FnReadChildItemsNKvote1507(ndGKNKvote), FnConstant1510()),
 			WriteField("NKvoteEndelig", FnReadChildItemsNKvoteEndelig1512(ndGKNKvote), FnReadChildItemsNKvoteEndelig1515(ndGKNKvote), FnConstant1518()),
 			WriteField("Fosfortal", FnReadChildItemsFosfortal1520(ndGKNKvote), FnReadChildItemsFosfortal1523(ndGKNKvote), FnConstant1526()),
+			WriteField("KorrigeretFosfortal", FnReadChildItemsKorrigeretFosfortal1528(ndGKNKvote), FnReadChildItemsKorrigeretFosfortal1531(ndGKNKvote), FnConstant1534()),
+			WriteField("AndelHarmoniArealSkaerpetPKravPct", FnReadChildItemsAndelHarmoniArealSkaerpetPKravPct1536(ndGKNKvote), FnReadChildItemsAndelHarmoniArealSkaerpetPKravPct1539(ndGKNKvote), FnConstant1542()),
 		};
 	}
 }

@@ -51,7 +51,10 @@ namespace DataTransformationApp {
         /// Supplies the fixed value used when the corrected phosphorus value is missing or null.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnConstant1534() {
-            return this.ConstantTrue3();
+            // The value of this constant stands nowhere in the code: it yields no node.
+            GeneratedTransform.ww value535 = new GeneratedTransform.ww(-2);
+            value535.itg = this;
+            return value535;
         }
         
         /// <summary>
@@ -89,6 +92,7 @@ namespace DataTransformationApp {
         /// share.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnConstant1542() {
+            // The value of this constant stands nowhere in the code: it yields no node.
             GeneratedTransform.wz value543 = new GeneratedTransform.wz(-2);
             value543.itu = this;
             return value543;
@@ -339,7 +343,26 @@ namespace DataTransformationApp {
         }
         
         /// <summary>
-        /// The enumerator of FnConstant1542: yields the default "0" as text, as the other figures of GKNKvote have it, once.
+        /// The enumerator of FnConstant1534: it yields no node.
+        /// </summary>
+        private sealed class ww : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
+            
+            public GeneratedTransform itg;
+            
+            public ww(int state) {
+            }
+            
+            public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator() {
+                yield break;
+            }
+            
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+                return this.GetEnumerator();
+            }
+        }
+        
+        /// <summary>
+        /// The enumerator of FnConstant1542: it yields no node.
         /// </summary>
         private sealed class wz : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
             
@@ -349,7 +372,7 @@ namespace DataTransformationApp {
             }
             
             public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator() {
-                yield return new PrimitiveDataNode("0").Wrap(1542, new DataNodeWrapper[0]);
+                yield break;
             }
             
             System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {

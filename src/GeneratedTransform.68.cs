@@ -193,5 +193,109 @@ public partial class GeneratedTransform: ExecutableTransform
   {
     foreach (DataNodeWrapper nd in FnRefReadChildItemsTest3593(paramEkstraFelter3508, "Memory/Arguments/TestClass[9]", 3592)) yield return nd;
   }
+  /// <summary>
+  /// The record readers that the Ref methods above call: each yields the EkstraFelter record it is
+  /// given, once. No input holds the TestClass path, and the id is the caller's own.
+  /// </summary>
+  protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsTest3537(DataNodeWrapper paramEkstraFelter3508, string path, int id)
+  {
+    yield return paramEkstraFelter3508;
+  }
+  protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsTest3540(DataNodeWrapper paramEkstraFelter3508, string path, int id)
+  {
+    yield return paramEkstraFelter3508;
+  }
+  protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsTest3545(DataNodeWrapper paramEkstraFelter3508, string path, int id)
+  {
+    yield return paramEkstraFelter3508;
+  }
+  protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsTest3548(DataNodeWrapper paramEkstraFelter3508, string path, int id)
+  {
+    yield return paramEkstraFelter3508;
+  }
+  protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsTest3553(DataNodeWrapper paramEkstraFelter3508, string path, int id)
+  {
+    yield return paramEkstraFelter3508;
+  }
+  protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsTest3556(DataNodeWrapper paramEkstraFelter3508, string path, int id)
+  {
+    yield return paramEkstraFelter3508;
+  }
+  protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsTest3561(DataNodeWrapper paramEkstraFelter3508, string path, int id)
+  {
+    yield return paramEkstraFelter3508;
+  }
+  protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsTest3564(DataNodeWrapper paramEkstraFelter3508, string path, int id)
+  {
+    yield return paramEkstraFelter3508;
+  }
+  protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsTest3569(DataNodeWrapper paramEkstraFelter3508, string path, int id)
+  {
+    yield return paramEkstraFelter3508;
+  }
+  protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsTest3572(DataNodeWrapper paramEkstraFelter3508, string path, int id)
+  {
+    yield return paramEkstraFelter3508;
+  }
+  protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsTest3577(DataNodeWrapper paramEkstraFelter3508, string path, int id)
+  {
+    yield return paramEkstraFelter3508;
+  }
+  protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsTest3580(DataNodeWrapper paramEkstraFelter3508, string path, int id)
+  {
+    yield return paramEkstraFelter3508;
+  }
+  protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsTest3585(DataNodeWrapper paramEkstraFelter3508, string path, int id)
+  {
+    yield return paramEkstraFelter3508;
+  }
+  protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsTest3588(DataNodeWrapper paramEkstraFelter3508, string path, int id)
+  {
+    yield return paramEkstraFelter3508;
+  }
+  protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsTest3593(DataNodeWrapper paramEkstraFelter3508, string path, int id)
+  {
+    yield return paramEkstraFelter3508;
+  }
+  protected virtual IEnumerable<DataNodeWrapper> FnConstant3534()
+  {
+    // The value of this constant stands nowhere in the code: it yields no node.
+    yield break;
+  }
+  protected virtual IEnumerable<DataNodeWrapper> FnConstant3542()
+  {
+    // The value of this constant stands nowhere in the code: it yields no node.
+    yield break;
+  }
+  protected virtual IEnumerable<DataNodeWrapper> FnConstant3550()
+  {
+    // The value of this constant stands nowhere in the code: it yields no node.
+    yield break;
+  }
+  protected virtual IEnumerable<DataNodeWrapper> FnConstant3558()
+  {
+    // The value of this constant stands nowhere in the code: it yields no node.
+    yield break;
+  }
+  protected virtual IEnumerable<DataNodeWrapper> FnConstant3566()
+  {
+    // The value of this constant stands nowhere in the code: it yields no node.
+    yield break;
+  }
+  protected virtual IEnumerable<DataNodeWrapper> FnConstant3574()
+  {
+    // The value of this constant stands nowhere in the code: it yields no node.
+    yield break;
+  }
+  protected virtual IEnumerable<DataNodeWrapper> FnConstant3582()
+  {
+    // The value of this constant stands nowhere in the code: it yields no node.
+    yield break;
+  }
+  protected virtual IEnumerable<DataNodeWrapper> FnConstant3590()
+  {
+    // The value of this constant stands nowhere in the code: it yields no node.
+    yield break;
+  }
 }
 }

@@ -11,9 +11,7 @@ namespace DataTransformationApp
 	{
 		protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnCast3696(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramEkstraFelter3508)
 		{
-			// Each entry that passes the "Ekstrafelter" filter and its fixed names yields one
-			// value, tagged 3697 and tied to that entry, so the output count follows the count
-			// yielded by the filter step.
+			// The record yields one value, tagged 3697 and tied to it.
 			foreach (LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndEkstraFelter in this.FnRefReadChildItemsEkstraFelter3698(paramEkstraFelter3508))
 			{
 				// Type: csharp.LmVoidTmpl for variable @if
@@ -23,8 +21,7 @@ namespace DataTransformationApp
 
 		protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsEkstraDato33697(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramEkstraFelter3508)
 		{
-			// SelectMany flattens the children of every filtered entry into one sequence, in
-			// source order.
+			// SelectMany flattens the children of the record into one sequence, in source order.
 			return 
 				FnRefReadChildItemsEkstraFelter3698(paramEkstraFelter3508).SelectMany( 
 				  ndEkstraFelter => 
@@ -39,16 +36,7 @@ namespace DataTransformationApp
 
 		protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsEkstraFelter3698(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramEkstraFelter3508)
 		{
-			// Every source entry matching "Ekstrafelter" yields two wrapped constants, in this
-			// order, so two source entries give four results.
-			foreach (LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndEkstraFelter in paramEkstraFelter3508.LateBindingReadFilter("Ekstrafelter"))
-			{
-				// Type: csharp.ConstantTmplBindImplCc for constant
-				yield return LiquidTechnologies.DataMapper.Runtime.DataNodeWrapperExtension.Wrap("Ekstrafelter1", "String", 3700, ndEkstraFelter);
-				// Both constants are tied to the same source entry, so later steps can still reach
-				// its child nodes through the wrapper.
-				yield return LiquidTechnologies.DataMapper.Runtime.DataNodeWrapperExtension.Wrap("Ekstrafelter2", "String", 3700, ndEkstraFelter);
-			}
+			yield return paramEkstraFelter3508;
 		}
 		/// <summary>
 		/// Yields two constants with no source entry behind them, so they appear once per call
@@ -81,13 +69,7 @@ namespace DataTransformationApp
 
 		protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsEkstraFelter3703(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramEkstraFelter3508)
 		{
-			// One fixed name per source entry, with no type given, unlike the other filter
-			// readers.
-			foreach (LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndEkstraFelter in paramEkstraFelter3508.LateBindingReadFilter("Ekstrafelter"))
-			{
-				// Type: csharp.ConstantTmplBindImplCc for constant
-				yield return LiquidTechnologies.DataMapper.Runtime.DataNodeWrapperExtension.Wrap("ekstraDato4", 3705, ndEkstraFelter);
-			}
+			yield return paramEkstraFelter3508;
 		}
 		protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnCast3705(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramEkstraFelter3508)
 		{
@@ -115,11 +97,7 @@ namespace DataTransformationApp
 
 		protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsEkstraFelter3707(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramEkstraFelter3508)
 		{
-			foreach (LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndEkstraFelter in paramEkstraFelter3508.LateBindingReadFilter("Ekstrafelter"))
-			{
-				// Type: csharp.ConstantTmplBindImplCc for constant
-				yield return LiquidTechnologies.DataMapper.Runtime.DataNodeWrapperExtension.Wrap("Ekstrafelter1", "String", 3709, ndEkstraFelter);
-			}
+			yield return paramEkstraFelter3508;
 		}
 		/// <summary>
 		/// Same shape as the other constant list but starts with "Ekstrafelter2"; both tag their

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Transform.Tests
 {
-    /// <summary>The records that the readers of parts 64, 66 and 67 read from: SystemData, EkstraFelter, StyringsData and its records.</summary>
+    /// <summary>The records that the readers of parts 64, 66, 67, 68 and 71 read from: SystemData, EkstraFelter, StyringsData and its records.</summary>
     public class SystemDataTests
     {
         [Fact]
@@ -42,6 +42,23 @@ namespace Transform.Tests
             Assert.Equal("5", typer.Element("SagsType").Value);
             Assert.Equal("8", typer.Element("BrevType").Value);
             Assert.Equal("7", typer.Element("OpgaveUdgangsType").Value);
+        }
+
+        [Fact]
+        public void EkstraFelterFieldsOfPart68AreReadFromTheRecordAndAbsentOnesGetNoElement()
+        {
+            const string json = @"{""GKEA2023"": {""EkstraFelter"": {
+                ""EkstraString4"": ""d"", ""EkstraString8"": null, ""EkstraDecimal2"": 2.5, ""EkstraDecimal3"": 3.5, ""EkstraDato4"": ""2023-04-04""}}}";
+            XElement extra = XDocument.Parse(TransformBehindCheck.Run(json)).Root.Element("EkstraFelter");
+
+            Assert.Equal("d", extra.Element("EkstraString4").Value);
+            Assert.True(extra.Element("EkstraString8").IsEmpty);
+            Assert.Equal("2.5", extra.Element("EkstraDecimal2").Value);
+            Assert.Equal("3.5", extra.Element("EkstraDecimal3").Value);
+            Assert.Equal("2023-04-04", extra.Element("EkstraDato4").Value);
+            // Their defaults are constants whose values stand nowhere in the code.
+            Assert.Null(extra.Element("EkstraString5"));
+            Assert.Null(extra.Element("EkstraDecimal1"));
         }
     }
 }
