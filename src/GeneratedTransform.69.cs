@@ -30,12 +30,9 @@ namespace DataTransformationApp
                 yield break;
             yield return paramEkstraFelter3508;
         }
-        /// <summary>
-        /// Yields exactly one item, C0. This is the replacement used when an indicator is set.
-        /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnConstant3597() {
-            var t3597 = Constants.C0;
-            yield return t3597;
+            // The value of this constant stands nowhere in the code: it yields no node.
+            yield break;
         }
         /// <summary>
         /// Reads the "Number" value of EkstraDecimal4. The result is empty when the node is
@@ -69,8 +66,8 @@ namespace DataTransformationApp
             yield return paramEkstraFelter3508;
         }
         protected virtual IEnumerable<DataNodeWrapper> FnConstant3605() {
-            var t3605 = Constants.C0;
-            yield return t3605;
+            // The value of this constant stands nowhere in the code: it yields no node.
+            yield break;
         }
         /// <summary>
         /// Reads the "Number" value of EkstraInteger1. The "Null" child comes from the next reader.
@@ -101,8 +98,8 @@ namespace DataTransformationApp
             yield return paramEkstraFelter3508;
         }
         protected virtual IEnumerable<DataNodeWrapper> FnConstant3613() {
-            var t3613 = Constants.C0;
-            yield return t3613;
+            // The value of this constant stands nowhere in the code: it yields no node.
+            yield break;
         }
         /// <summary>
         /// Reads the "Number" value of EkstraInteger2.
@@ -132,8 +129,8 @@ namespace DataTransformationApp
             yield return paramEkstraFelter3508;
         }
         protected virtual IEnumerable<DataNodeWrapper> FnConstant3621() {
-            var t3621 = Constants.C0;
-            yield return t3621;
+            // The value of this constant stands nowhere in the code: it yields no node.
+            yield break;
         }
         /// <summary>
         /// Reads the "Number" value of EkstraInteger3.
@@ -163,8 +160,8 @@ namespace DataTransformationApp
             yield return paramEkstraFelter3508;
         }
         protected virtual IEnumerable<DataNodeWrapper> FnConstant3629() {
-            var t3629 = Constants.C0;
-            yield return t3629;
+            // The value of this constant stands nowhere in the code: it yields no node.
+            yield break;
         }
         /// <summary>
         /// Reads the "Number" value of EkstraInteger4.
@@ -194,8 +191,8 @@ namespace DataTransformationApp
             yield return paramEkstraFelter3508;
         }
         protected virtual IEnumerable<DataNodeWrapper> FnConstant3637() {
-            var t3637 = Constants.C0;
-            yield return t3637;
+            // The value of this constant stands nowhere in the code: it yields no node.
+            yield break;
         }
         /// <summary>
         /// Feeds the if/else result into EmToKDato2_OutData. The output is empty whenever FnIf3640
@@ -219,7 +216,7 @@ namespace DataTransformationApp
             // sequence, gives the empty array.
             if ((object)fg3640 == null)
                 return new DataNodeWrapper[0];
-            // When the null test is true, the constant C0 stands in for the value. Each result
+            // When the null test is true, the constant 3644 stands in for the value. Each result
             // is rewrapped with id 3640 and the null test's result as its parent.
             if (fg3640.Unwrap().AsBoolean) {
                 return from ifeTrueRes in FnConstant3644()
@@ -249,12 +246,9 @@ namespace DataTransformationApp
                 yield break;
             yield return paramEkstraFelter3508;
         }
-        /// <summary>
-        /// The single C0 value taken on the true branch of FnIf3640.
-        /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnConstant3644() {
-            var t3644 = Constants.C0;
-            yield return t3644;
+            // The value of this constant stands nowhere in the code: it yields no node.
+            yield break;
         }
         /// <summary>
         /// Yields the value that FnRefReadChildItemsEkstraIndikator13646 reads back from the null
@@ -297,13 +291,6 @@ namespace DataTransformationApp
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> EmToKDato3_OutData(DataNodeWrapper result, DataNodeWrapper paramEkstraFelter3508) {
             yield return result.Value.Wrap(3648, paramEkstraFelter3508);
-        }
-        /// <summary>
-        /// The constants of the functions above. C0 is decimal zero, the value the sibling If
-        /// functions of EkstraIndikator2-4 (FnConstant3653, 3662, 3671) give in the same place.
-        /// </summary>
-        protected static class Constants {
-            public static readonly DataNodeWrapper C0 = ParserCore.FromNativeToDecimal(Convert.ToDecimal("0", System.Globalization.NumberFormatInfo.InvariantInfo));
         }
     }
 }
