@@ -25,7 +25,7 @@ namespace DataTransformationApp
             else if (result.Unwrap().AsBoolean)
             {
                 // A true null test means the source value is missing, so the constant from
-                // FnConstant1581 takes its place.
+                // FnElse1549 takes its place.
                 return Enumerable.Select(this.FnElse1549(), (DataNodeWrapper ifeTrueRes) =>
                 {
                     return ifeTrueRes.Value.Wrap(1577, result);
@@ -34,7 +34,7 @@ namespace DataTransformationApp
             else
             {
                 // The cast is given the null-test result node, not the original parameter, so
-                // FnCast1582 reads its input through that node.
+                // Fn8e5292252b3b0140aa2fc9bc32cb2abe reads its input through that node.
                 return Enumerable.Select(this.Fn8e5292252b3b0140aa2fc9bc32cb2abe(result), (DataNodeWrapper ifeFalseRes) =>
                 {
                     return ifeFalseRes.Value.Wrap(1577, result);
@@ -58,8 +58,9 @@ namespace DataTransformationApp
         }
         
         /// <summary>
-        /// Same pattern as FnIf1577 for the SB indicator, using the null test 1587, the constant
-        /// 1590 and the cast 1591, and wrapping under id 1586.
+        /// Same pattern as FnIf1577 for the SB indicator, using the null test
+        /// Fn3fc4fceefaeebd448e81d221d0bcdf1c, the constant FnElse1554 and the cast 1591, and
+        /// wrapping under id 1586.
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnIf1586(DataNodeWrapper paramOpgoerEAOplysninger1555)
         {
@@ -95,7 +96,7 @@ namespace DataTransformationApp
         }
         
         /// <summary>
-        /// Same pattern as the cast 1582 of the other indicator: the SB indicator that the null test
+        /// Same pattern as the cast of the other indicator (Fn8e5292252b3b0140aa2fc9bc32cb2abe): the SB indicator that the null test
         /// 1587 was taken from, as a number under id 1591; a value that does not cast is dropped.
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnCast1591(DataNodeWrapper paramResult1587)

@@ -7,9 +7,6 @@ namespace LiquidTechnologies.DataMapper.Runtime
     {
         public DataContext(ExecutableTransform transform)
         {
-            Transform = transform;
         }
-
-        public ExecutableTransform Transform { get; }
     }
 }

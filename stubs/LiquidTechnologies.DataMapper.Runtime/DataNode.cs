@@ -511,19 +511,8 @@ namespace LiquidTechnologies.DataMapper.Runtime
         {
         }
 
-        public PrimitiveDataNode(decimal value)
-            : base("", "Number", value)
-        {
-        }
-
         public PrimitiveDataNode(ushort value)
             : base("", "Number", (decimal)value)
-        {
-        }
-
-        /// <summary>A primitive value of any type: text, a boolean or a number.</summary>
-        public PrimitiveDataNode(object value)
-            : base("", TypeOf(value), ConstantOf(value).Data)
         {
         }
 

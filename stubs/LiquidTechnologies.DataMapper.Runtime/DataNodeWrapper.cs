@@ -2,7 +2,6 @@
 // a node as one mapping function hands it to the next, tagged with that function's id.
 using System;
 using System.Collections.Generic;
-using System;
 using System.Linq;
 using System.Xml;
 using LiquidTechnologies.DataMapper.QueryExtensions;
@@ -119,14 +118,7 @@ namespace LiquidTechnologies.DataMapper.Runtime
         public DataNodeWrapper(object value, ExecutableTransform transform, string key)
             : this(NodeOf(value), 0, value is DataNodeWrapper parent ? new[] { parent } : null)
         {
-            Key = key;
         }
-
-        /// <summary>The name of the function that yielded the value, where it was given by name.</summary>
-        public string Key { get; }
-
-        /// <summary>The id of the design node that the value maps to, where the function gave one.</summary>
-        public int NodeId { get; private set; }
 
         /// <summary>The node yielded by the function of the given id.</summary>
         public static DataNodeWrapper Create(DataNode value, int id)
@@ -162,12 +154,6 @@ namespace LiquidTechnologies.DataMapper.Runtime
             return null;
         }
 
-        internal DataNodeWrapper WithNodeId(int nodeId)
-        {
-            NodeId = nodeId;
-            return this;
-        }
-
         private static DataNode NodeOf(object value)
         {
             switch (value)
@@ -196,16 +182,6 @@ namespace LiquidTechnologies.DataMapper.Runtime
             return Value;
         }
 
-        /// <summary>
-        /// The wrapper itself, once, when its node's name is <paramref name="name"/> (looked up as
-        /// the transform runs); nothing otherwise.
-        /// </summary>
-        public IEnumerable<DataNodeWrapper> LateBindingReadFilter(string name)
-        {
-            if (Value != null && Value.Name == name)
-                yield return this;
-        }
-
         /// <summary>The value as text (see <see cref="DataNode.AsString"/>).</summary>
         public string AsString()
         {
@@ -229,12 +205,6 @@ namespace LiquidTechnologies.DataMapper.Runtime
                 DataNode node = childName == null ? Value : Value?.Children.FirstOrDefault(c => c.Name == childName);
                 return node == null || node.IsNull ? null : node;
             }
-        }
-
-        /// <summary>A copy of this wrapper: the same value, id and parents it came from.</summary>
-        public DataNodeWrapper ClonePreserveAssociations()
-        {
-            return new DataNodeWrapper(Value, Id, Parents) { ForEachOccurrence = ForEachOccurrence };
         }
 
         /// <summary>
@@ -398,10 +368,10 @@ namespace LiquidTechnologies.DataMapper.Runtime
             return new DataNodeWrapper(new DataNode("", "Boolean", value), id, parents);
         }
 
-        /// <summary>A boolean value yielded by the function of the given id for the design node <paramref name="nodeId"/>.</summary>
+        /// <summary>A boolean value yielded by the function of the given id (the stand-in keeps no design node <paramref name="nodeId"/>).</summary>
         public static DataNodeWrapper Wrap(this bool value, int id, int nodeId, params DataNodeWrapper[] parents)
         {
-            return value.Wrap(id, parents).WithNodeId(nodeId);
+            return value.Wrap(id, parents);
         }
 
         /// <summary>A boolean or no value (a "Null" node) yielded by the function of the given id.</summary>
@@ -420,10 +390,10 @@ namespace LiquidTechnologies.DataMapper.Runtime
             return new DataNodeWrapper(first?.Unwrap() ?? new DataNode("", "Null", null), id, parents);
         }
 
-        /// <summary>As <see cref="Wrap(IEnumerable{DataNodeWrapper}, int, DataNodeWrapper[])"/>, for the design node <paramref name="nodeId"/>.</summary>
+        /// <summary>As <see cref="Wrap(IEnumerable{DataNodeWrapper}, int, DataNodeWrapper[])"/> (the stand-in keeps no design node <paramref name="nodeId"/>).</summary>
         public static DataNodeWrapper Wrap(this IEnumerable<DataNodeWrapper> values, int id, int nodeId, params DataNodeWrapper[] parents)
         {
-            return values.Wrap(id, parents).WithNodeId(nodeId);
+            return values.Wrap(id, parents);
         }
 
         /// <summary>The nodes as yielded by the function of id <paramref name="nodeIndex"/>, read from <paramref name="wrappers"/>.</summary>

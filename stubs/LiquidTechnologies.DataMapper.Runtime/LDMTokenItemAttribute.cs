@@ -9,10 +9,6 @@ namespace LiquidTechnologies.DataMapper.Runtime
     {
         public LDMTokenItemAttribute(int tokenId)
         {
-            TokenId = tokenId;
         }
-
-        /// <summary>The id of the token in the transform map.</summary>
-        public int TokenId { get; }
     }
 }

@@ -14,20 +14,6 @@ namespace LiquidTechnologies.DataMapper.Runtime
         }
 
         /// <summary>
-        /// The text of a boolean ("true"/"false" in any case, or "1"/"0") as a boolean value; other
-        /// text is an error.
-        /// </summary>
-        public static DataNodeWrapper FromBoolean(string text)
-        {
-            string t = text.Trim();
-            if (t == "1" || t.Equals("true", StringComparison.OrdinalIgnoreCase))
-                return new DataNode("", "Boolean", true).AsWrapper(-2);
-            if (t == "0" || t.Equals("false", StringComparison.OrdinalIgnoreCase))
-                return new DataNode("", "Boolean", false).AsWrapper(-2);
-            throw new FormatException(string.Format("'{0}' is not a boolean.", text));
-        }
-
-        /// <summary>
         /// A date (a DateTime, its time left out) as the text yyyy-MM-dd; no native value (null)
         /// gives the value null.
         /// </summary>

@@ -17,10 +17,7 @@ namespace LiquidTechnologies.DataMapper.Runtime
     {
         public WorkFileReader(WorkFile file)
         {
-            File = file;
         }
-
-        internal WorkFile File { get; }
 
         /// <summary>
         /// The record it is given, when it is of the given type, as the function of the given id
@@ -44,10 +41,7 @@ namespace LiquidTechnologies.DataMapper.Runtime
     {
         public WorkFileWriter(WorkFile file)
         {
-            File = file;
         }
-
-        internal WorkFile File { get; }
 
         /// <summary>
         /// Writes the text and yields it as the function of the given id does, with the

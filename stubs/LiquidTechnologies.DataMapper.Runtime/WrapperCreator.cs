@@ -8,10 +8,7 @@ namespace LiquidTechnologies.DataMapper.Runtime
     {
         public WrapperCreator(ExecutableTransform transform)
         {
-            Transform = transform;
         }
-
-        internal ExecutableTransform Transform { get; }
 
         /// <summary>
         /// One node, as the function of the given id yields it, that holds the attribute and the
