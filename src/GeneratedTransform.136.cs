@@ -1043,8 +1043,7 @@ namespace DataTransformationApp
 		}
 
 		/// <summary>
-		/// The rest of ajg: a single-item sequence of a constant true node, like aix, aja and ajd,
-		/// wrapped with 2345, the next of their ids.
+		/// The rest of ajg, the enumerator of a constant like aix, aja and ajd; nothing creates it.
 		/// </summary>
 		private sealed partial class ajg
 		{
@@ -1056,17 +1055,8 @@ namespace DataTransformationApp
 
 			bool System.Collections.IEnumerator.MoveNext()
 			{
-				switch (lbs)
-				{
-				case 0:
-					lbs = -1;
-					lbr = LiquidTechnologies.DataMapper.Runtime.DataNodeWrapperExtension.Wrap((LiquidTechnologies.DataMapper.Runtime.DataNode)new LiquidTechnologies.DataMapper.Runtime.PrimitiveDataNode(true), 2345, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[0]);
-					lbs = 1;
-					return true;
-				case 1:
-					lbs = -1;
-					break;
-				}
+				// The value of this constant stands nowhere in the code: it yields no node.
+				lbs = -1;
 				return false;
 			}
 

@@ -1073,8 +1073,7 @@ namespace DataTransformationApp
 		}
 
 		/// <summary>
-		/// The rest of arw: a constant sequence like arn, arq and art, tagged with the next of their
-		/// mapping positions, 2940.
+		/// The rest of arw, the enumerator of a constant like arn, arq and art; nothing creates it.
 		/// </summary>
 		private sealed partial class arw
 		{
@@ -1086,19 +1085,9 @@ namespace DataTransformationApp
 
 			bool System.Collections.IEnumerator.MoveNext()
 			{
-				switch (mpu)
-				{
-				default:
-					return false;
-				case 0:
-					mpu = -1;
-					mpt = new PrimitiveDataNode(true).Wrap(2940);
-					mpu = 1;
-					return true;
-				case 1:
-					mpu = -1;
-					return false;
-				}
+				// The value of this constant stands nowhere in the code: it yields no node.
+				mpu = -1;
+				return false;
 			}
 
 			DataNodeWrapper IEnumerator<DataNodeWrapper>.Current

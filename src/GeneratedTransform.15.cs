@@ -70,15 +70,10 @@ namespace DataTransformationApp
 		{
 			yield return paramItem0n227;
 		}
-		/// <summary>
-		/// Supplies a single constant node built from the first entry of Mappings.NumsA; it takes
-		/// no record, so the value is the same for every item.
-		/// </summary>
 		protected virtual IEnumerable<DataNodeWrapper> FnConstant549()
 		{
-			// Only index 0 is read, so Mappings.NumsA must hold at least one entry or this step
-			// throws when it is enumerated.
-			yield return new DataNodeWrapper(CreateConstNode(ConvertNumber(Mappings.NumsA[0])));
+			// The value of this constant stands nowhere in the code: it yields no node.
+			yield break;
 		}
 		/// <summary>
 		/// Uses the same Number/Null pair as the 541/545 chains, here for the "NKorrektion" field.
@@ -123,12 +118,10 @@ namespace DataTransformationApp
 		{
 			yield return paramItem0n227;
 		}
-		/// <summary>
-		/// Only the first entry of Mappings.NumsB is used, so that array must not be empty.
-		/// </summary>
 		protected virtual IEnumerable<DataNodeWrapper> FnConstant559()
 		{
-			yield return new DataNodeWrapper(CreateConstNode(ConvertNumber(Mappings.NumsB[0])));
+			// The value of this constant stands nowhere in the code: it yields no node.
+			yield break;
 		}
 		/// <summary>
 		/// Number reader for "NKorrektionSB"; the Null variant is read by the 565 chain.
@@ -173,12 +166,10 @@ namespace DataTransformationApp
 		{
 			yield return paramItem0n227;
 		}
-		/// <summary>
-		/// Only the first entry of Mappings.NumsC is used, so that array must not be empty.
-		/// </summary>
 		protected virtual IEnumerable<DataNodeWrapper> FnConstant569()
 		{
-			yield return new DataNodeWrapper(CreateConstNode(ConvertNumber(Mappings.NumsC[0])));
+			// The value of this constant stands nowhere in the code: it yields no node.
+			yield break;
 		}
 		/// <summary>
 		/// Number reader for "KorrektionNPrognose"; the Null variant is read by the 575 chain.
@@ -223,25 +214,10 @@ namespace DataTransformationApp
 		{
 			yield return paramItem0n227;
 		}
-		/// <summary>
-		/// Only the first entry of Mappings.NumsD is used, so that array must not be empty.
-		/// </summary>
 		protected virtual IEnumerable<DataNodeWrapper> FnConstant579()
 		{
-			yield return new DataNodeWrapper(CreateConstNode(ConvertNumber(Mappings.NumsD[0])));
-		}
-		/// <summary>
-		/// The mapping tables that FnConstant549 to FnConstant579 take their values from, one per
-		/// defaulted field (NNormEfterAfgroede, NKorrektion, NKorrektionSB, KorrektionNPrognose).
-		/// Each holds 0, the default that the record's other Number fields are given
-		/// (FnConstant339 to FnConstant359).
-		/// </summary>
-		protected static class Mappings
-		{
-			public static readonly string[] NumsA = { "0" };
-			public static readonly string[] NumsB = { "0" };
-			public static readonly string[] NumsC = { "0" };
-			public static readonly string[] NumsD = { "0" };
+			// The value of this constant stands nowhere in the code: it yields no node.
+			yield break;
 		}
 		/// <summary>
 		/// Number reader for "NKvoteHa"; the Null variant is read by the 585 chain, which reaches

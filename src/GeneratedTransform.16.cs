@@ -415,9 +415,9 @@ namespace DataTransformationApp
         }
 
         /// <summary>
-        /// The enumerators below yield one value each. Like the compiler's iterators they start
-        /// in state -2: the first GetEnumerator on the creating thread takes the object itself,
-        /// any other gets a fresh copy, so each enumeration yields the value again.
+        /// The reader enumerators below yield one value each. Like the compiler's iterators they
+        /// start in state -2: the first GetEnumerator on the creating thread takes the object
+        /// itself, any other gets a fresh copy, so each enumeration yields the value again.
         /// </summary>
         private abstract class GeneratedClassOnce : System.Collections.Generic.IEnumerable<DataNodeWrapper>, System.Collections.IEnumerable, System.Collections.Generic.IEnumerator<DataNodeWrapper>, System.Collections.IEnumerator, System.IDisposable
         {
@@ -620,74 +620,94 @@ namespace DataTransformationApp
             protected override DataNodeWrapper Value() => ttt626;
         }
 
-        /// <summary>Enumerates FnConstant589: the default of NKvoteHa, the number 0, once.</summary>
-        private sealed class GeneratedClassconstant588 : GeneratedClassOnce
+        /// <summary>Enumerates FnConstant589, the default of NKvoteHa.</summary>
+        private sealed class GeneratedClassconstant588 : System.Collections.Generic.IEnumerable<DataNodeWrapper>
         {
             public GeneratedTransform tts588;
 
-            public GeneratedClassconstant588(int state) : base(state)
+            public GeneratedClassconstant588(int state)
             {
             }
 
-            protected override GeneratedClassOnce Fresh() => new GeneratedClassconstant588(0) { tts588 = tts588 };
+            public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator()
+            {
+                // The value of this constant stands nowhere in the code: it yields no node.
+                yield break;
+            }
 
-            protected override DataNodeWrapper Value() => tts588.CreateConstNode(0m).AsWrapper(589);
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
         }
 
-        /// <summary>Enumerates FnConstant599: the default of NKvoteMark, the number 0, once.</summary>
-        private sealed class GeneratedClassconstant598 : GeneratedClassOnce
+        /// <summary>Enumerates FnConstant599, the default of NKvoteMark.</summary>
+        private sealed class GeneratedClassconstant598 : System.Collections.Generic.IEnumerable<DataNodeWrapper>
         {
             public GeneratedTransform tts598;
 
-            public GeneratedClassconstant598(int state) : base(state)
+            public GeneratedClassconstant598(int state)
             {
             }
 
-            protected override GeneratedClassOnce Fresh() => new GeneratedClassconstant598(0) { tts598 = tts598 };
+            public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator()
+            {
+                // The value of this constant stands nowhere in the code: it yields no node.
+                yield break;
+            }
 
-            protected override DataNodeWrapper Value() => tts598.CreateConstNode(0m).AsWrapper(599);
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
         }
 
-        /// <summary>Enumerates FnConstant609: the default of PBehovHovedAfgroede, the number 0, once.</summary>
-        private sealed class GeneratedClassconstant608 : GeneratedClassOnce
+        /// <summary>Enumerates FnConstant609, the default of PBehovHovedAfgroede.</summary>
+        private sealed class GeneratedClassconstant608 : System.Collections.Generic.IEnumerable<DataNodeWrapper>
         {
             public GeneratedTransform tts608;
 
-            public GeneratedClassconstant608(int state) : base(state)
+            public GeneratedClassconstant608(int state)
             {
             }
 
-            protected override GeneratedClassOnce Fresh() => new GeneratedClassconstant608(0) { tts608 = tts608 };
+            public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator()
+            {
+                // The value of this constant stands nowhere in the code: it yields no node.
+                yield break;
+            }
 
-            protected override DataNodeWrapper Value() => tts608.CreateConstNode(0m).AsWrapper(609);
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
         }
 
-        /// <summary>Enumerates FnConstant619: the default of PBehovEfterAfgroede, the number 0, once.</summary>
-        private sealed class GeneratedClassconstant618 : GeneratedClassOnce
+        /// <summary>Enumerates FnConstant619, the default of PBehovEfterAfgroede.</summary>
+        private sealed class GeneratedClassconstant618 : System.Collections.Generic.IEnumerable<DataNodeWrapper>
         {
             public GeneratedTransform tts618;
 
-            public GeneratedClassconstant618(int state) : base(state)
+            public GeneratedClassconstant618(int state)
             {
             }
 
-            protected override GeneratedClassOnce Fresh() => new GeneratedClassconstant618(0) { tts618 = tts618 };
+            public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator()
+            {
+                // The value of this constant stands nowhere in the code: it yields no node.
+                yield break;
+            }
 
-            protected override DataNodeWrapper Value() => tts618.CreateConstNode(0m).AsWrapper(619);
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
         }
 
-        /// <summary>Enumerates FnConstant629: the default of PBehovMark, the number 0, once.</summary>
-        private sealed class GeneratedClassconstant628 : GeneratedClassOnce
+        /// <summary>Enumerates FnConstant629, the default of PBehovMark.</summary>
+        private sealed class GeneratedClassconstant628 : System.Collections.Generic.IEnumerable<DataNodeWrapper>
         {
             public GeneratedTransform tts628;
 
-            public GeneratedClassconstant628(int state) : base(state)
+            public GeneratedClassconstant628(int state)
             {
             }
 
-            protected override GeneratedClassOnce Fresh() => new GeneratedClassconstant628(0) { tts628 = tts628 };
+            public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator()
+            {
+                // The value of this constant stands nowhere in the code: it yields no node.
+                yield break;
+            }
 
-            protected override DataNodeWrapper Value() => tts628.CreateConstNode(0m).AsWrapper(629);
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
         }
     }
 }

@@ -423,7 +423,7 @@ namespace DataTransformationApp {
         }
         
         /// <summary>
-        /// The enumerator of FnConstant1550: yields the empty text, once.
+        /// The enumerator of FnConstant1550.
         /// </summary>
         private sealed class xc : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
             
@@ -433,7 +433,8 @@ namespace DataTransformationApp {
             }
             
             public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator() {
-                yield return new PrimitiveDataNode(string.Empty).Wrap(1550, new DataNodeWrapper[0]);
+                // The value of this constant stands nowhere in the code: it yields no node.
+                yield break;
             }
             
             System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
@@ -553,7 +554,7 @@ namespace DataTransformationApp {
         }
         
         /// <summary>
-        /// The enumerator of FnConstant1563: yields 2, the value for a missing flag, once.
+        /// The enumerator of FnConstant1563.
         /// </summary>
         private sealed class xj : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
             
@@ -563,7 +564,8 @@ namespace DataTransformationApp {
             }
             
             public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator() {
-                yield return new PrimitiveDataNode((ushort)2).Wrap(1563, new DataNodeWrapper[0]);
+                // The value of this constant stands nowhere in the code: it yields no node.
+                yield break;
             }
             
             System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {

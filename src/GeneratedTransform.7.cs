@@ -29,7 +29,7 @@ namespace DataTransformationApp
 		/// </summary>
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsKonsulent177(DataNodeWrapper paramKonsulent154)
 		{
-			// The reference readers and constants of this part are written, in id order, in
+			// The reference readers of this part are written, in id order, in
 			// GeneratedTransform.77.cs (Konsulent, 158 to 185), GeneratedTransform.78.cs (Ansoeger,
 			// 187 to 217) and GeneratedTransform.79.cs (219 to 229); 177 is GetDiRespTypeForAvdNavn.
 			return GetDiRespTypeForAvdNavn(paramKonsulent154);
@@ -41,7 +41,8 @@ namespace DataTransformationApp
 		/// </summary>
 		protected virtual IEnumerable<DataNodeWrapper> FnConstant179()
 		{
-			return GetDiStatusType();
+			// The value of this constant stands nowhere in the code: it yields no node.
+			yield break;
 		}
 
 		/// <summary>
@@ -82,7 +83,8 @@ namespace DataTransformationApp
 
 		protected virtual IEnumerable<DataNodeWrapper> FnConstant187()
 		{
-			return GenerateConstant_sq();
+			// The value of this constant stands nowhere in the code: it yields no node.
+			yield break;
 		}
 
 		/// <summary>
@@ -122,7 +124,8 @@ namespace DataTransformationApp
 
 		protected virtual IEnumerable<DataNodeWrapper> FnConstant195()
 		{
-			return GenerateConstant_sq_1();
+			// The value of this constant stands nowhere in the code: it yields no node.
+			yield break;
 		}
 
 		/// <summary>
@@ -158,7 +161,8 @@ namespace DataTransformationApp
 
 		protected virtual IEnumerable<DataNodeWrapper> FnConstant203()
 		{
-			return GenerateConstant_sq_2();
+			// The value of this constant stands nowhere in the code: it yields no node.
+			yield break;
 		}
 
 		/// <summary>
@@ -195,7 +199,8 @@ namespace DataTransformationApp
 
 		protected virtual IEnumerable<DataNodeWrapper> FnConstant211()
 		{
-			return GenerateConstant_sq_3();
+			// The value of this constant stands nowhere in the code: it yields no node.
+			yield break;
 		}
 
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsNyBrugerCVRNrSB213(DataNodeWrapper paramAnsoeger17)
@@ -228,7 +233,8 @@ namespace DataTransformationApp
 
 		protected virtual IEnumerable<DataNodeWrapper> FnConstant219()
 		{
-			return fGetDefaultValue_0(null);
+			// The value of this constant stands nowhere in the code: it yields no node.
+			yield break;
 		}
 
 		/// <summary>

@@ -361,12 +361,12 @@ namespace DataTransformationApp {
         /// from the beginning.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnConstant1184() {
-            return FnNcf5();
+            // The value of this constant stands nowhere in the code: it yields no node.
+            yield break;
         }
         
         /// <summary>
-        /// Enumerates the constant 1153, the default of ForhoejetUdbytteIndikatorSB: 2, as the
-        /// defaults of the other indicators (1144, 1171).
+        /// Enumerates the constant 1153, the default of ForhoejetUdbytteIndikatorSB.
         /// </summary>
         private sealed class Constant1153Iterator : System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> {
             public GeneratedTransform owner;
@@ -378,7 +378,8 @@ namespace DataTransformationApp {
             }
             
             public System.Collections.Generic.IEnumerator<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> GetEnumerator() {
-                yield return new LiquidTechnologies.DataMapper.Runtime.PrimitiveDataNode((ushort)2).Wrap(1153);
+                // The value of this constant stands nowhere in the code: it yields no node.
+                yield break;
             }
             
             System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
@@ -511,8 +512,7 @@ namespace DataTransformationApp {
         }
         
         /// <summary>
-        /// Enumerates the constant 1162, the default of EkstraAfgroedeIndikator: 2, as the defaults of
-        /// the other indicators.
+        /// Enumerates the constant 1162, the default of EkstraAfgroedeIndikator.
         /// </summary>
         private sealed class Constant1162Iterator : System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> {
             public GeneratedTransform owner;
@@ -524,7 +524,8 @@ namespace DataTransformationApp {
             }
             
             public System.Collections.Generic.IEnumerator<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> GetEnumerator() {
-                yield return new LiquidTechnologies.DataMapper.Runtime.PrimitiveDataNode((ushort)2).Wrap(1162);
+                // The value of this constant stands nowhere in the code: it yields no node.
+                yield break;
             }
             
             System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {

@@ -28,13 +28,13 @@ namespace Transform.Tests
             XElement ansoeger = Ansoeger(@"{""FSJournalnummer"": ""J-7"", ""Konsulent"": {""Navn"": ""Karen"", ""Virksomhed"": null}}");
             XElement konsulent = ansoeger.Element("Konsulent");
 
-            Assert.Equal(new[] { "Navn", "Mobil", "Email", "Virksomhed" }, konsulent.Elements().Select(e => e.Name.LocalName));
+            Assert.Equal(new[] { "Navn", "Mobil", "Virksomhed" }, konsulent.Elements().Select(e => e.Name.LocalName));
             Assert.Equal("Karen", konsulent.Element("Navn").Value);
             Assert.Equal("0", konsulent.Element("Mobil").Value);
-            Assert.Equal("true", konsulent.Element("Email").Value);
+            Assert.Null(konsulent.Element("Email"));
             Assert.True(konsulent.Element("Virksomhed").IsEmpty);
             Assert.Equal("J-7", ansoeger.Element("FSJournalnummer").Value);
-            Assert.Equal("true", ansoeger.Element("HemaNummer").Value);
+            Assert.Null(ansoeger.Element("HemaNummer"));
         }
     }
 }

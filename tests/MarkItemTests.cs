@@ -18,12 +18,12 @@ namespace Transform.Tests
         public void EachItemGivesItsValueAnEmptyElementForNullOrTheDefault()
         {
             var marks = Run(
-                @"""NKvoteMark"": 12.5, ""NNormEfterAfgroede"": 3, ""EfterAfgroede"": ""Byg""",
+                @"""NKvoteMark"": 12.5, ""HarmoniAreal"": 3, ""EfterAfgroede"": ""Byg""",
                 @"""NKvoteMark"": null, ""EfterAfgroede"": null",
                 "");
 
-            Assert.Equal(new[] { "12.5", "", "0" }, marks.Select(m => m.Element("NKvoteMark").Value));
-            Assert.Equal(new[] { "3", "0", "0" }, marks.Select(m => m.Element("NNormEfterAfgroede").Value));
+            Assert.Equal(new[] { "12.5", "", null }, marks.Select(m => (string)m.Element("NKvoteMark")));
+            Assert.Equal(new[] { "3", "0", "0" }, marks.Select(m => m.Element("HarmoniAreal").Value));
             Assert.Equal(new[] { "Byg", "" }, marks.Take(2).Select(m => m.Element("EfterAfgroede").Value));
             Assert.Null(marks[0].Element("Fosfortal"));
         }

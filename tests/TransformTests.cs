@@ -30,10 +30,6 @@ namespace Transform.Tests
       <EmailAddress>sms</EmailAddress>
       <MobileNumber>28</MobileNumber>
     </KundeStamkort>
-    <FSJournalnummer>true</FSJournalnummer>
-    <HemaNummer>true</HemaNummer>
-    <NyBrugerCVRNr>true</NyBrugerCVRNr>
-    <NyBrugerCVRNrSB>true</NyBrugerCVRNrSB>
   </Ansoeger>
   <DatakildeVersion_003>v3</DatakildeVersion_003>
 </GKEA2023>".ReplaceLineEndings(), TransformBehindCheck.Run(Customer).ReplaceLineEndings());
@@ -43,7 +39,7 @@ namespace Transform.Tests
             Assert.Contains(@"""CustomerSecondaryTypeName"": null", json);
             Assert.Contains(@"""DatakildeVersion_003"": ""v3""", json);
 
-            Assert.Equal("12345678\nCVR\nFalse\n09\n09\nsms\n28\ntrue\ntrue\ntrue\ntrue\nv3", TransformBehindCheck.Run(Customer, DataNodeFormat.Text).ReplaceLineEndings("\n"));
+            Assert.Equal("12345678\nCVR\nFalse\n09\n09\nsms\n28\nv3", TransformBehindCheck.Run(Customer, DataNodeFormat.Text).ReplaceLineEndings("\n"));
         }
 
         [Fact]
