@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using System.Globalization;
 using System.Linq;
 using System.Xml;
 
@@ -190,20 +189,6 @@ namespace LiquidTechnologies.DataMapper.Runtime
 
         /// <summary>The namespace prefixes that the mapping's paths use; none are registered.</summary>
         protected XmlNamespaceManager XmlNamespaceManager { get; } = new XmlNamespaceManager(new NameTable());
-
-        /// <summary>A constant node for a primitive value: text, a boolean, or a number.</summary>
-        protected DataNode CreateConstNode(object value)
-        {
-            return DataNode.ConstantOf(value);
-        }
-
-        /// <summary>A number from a number or from its text in the invariant culture; a FormatException where it is none.</summary>
-        protected decimal ConvertNumber(object value)
-        {
-            if (value is string text)
-                return decimal.Parse(text.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture);
-            return Convert.ToDecimal(value, CultureInfo.InvariantCulture);
-        }
 
         public virtual void Dispose()
         {
