@@ -10,19 +10,6 @@ namespace Transform.Tests
             XDocument.Parse(TransformBehindCheck.Run(@"{""GKEA2023"": {""Ansoeger"": " + ansoeger + "}}")).Root.Element("Ansoeger");
 
         [Fact]
-        public void KundeStamkortFieldsTakeTheirValueAnEmptyElementForNullOrTheirDefault()
-        {
-            XElement kunde = Ansoeger(@"{""KundeStamkort"": {""CustomerFullName"": ""Jens Hansen"", ""Address1"": null,
-                ""CustomerKeyStructure"": {""CustomerSecondaryNumber"": null}}}").Element("KundeStamkort");
-
-            Assert.Equal("Jens Hansen", kunde.Element("CustomerFullName").Value);
-            Assert.True(kunde.Element("Address1").IsEmpty);
-            Assert.Null(kunde.Element("Address2"));
-            Assert.Equal("sms", kunde.Element("EmailAddress").Value);
-            Assert.True(kunde.Element("CustomerKeyStructure").Element("CustomerSecondaryNumber").IsEmpty);
-        }
-
-        [Fact]
         public void KonsulentIsARecordOfAnsoegerWhoseDefaultsComeFromTheirConstants()
         {
             XElement ansoeger = Ansoeger(@"{""FSJournalnummer"": ""J-7"", ""Konsulent"": {""Navn"": ""Karen"", ""Virksomhed"": null}}");

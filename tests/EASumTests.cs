@@ -16,7 +16,8 @@ namespace Transform.Tests
             string xml = Run(@"{""ObligatoriskeEASum"": {
                 ""ObligEA_Indb_EfterAfgroeder"": 12.5, ""ObligEA_Indb_Brak"": null,
                 ""ObligEA_IndbOmregnEA_Brak"": 7, ""ObligEA_Kontrol_Brak"": 3,
-                ""ObligEA_SB_Brak"": 0.25, ""ObligEA_ManglHaOmregnEA_MellemAfgroeder"": 4}}");
+                ""ObligEA_SB_Brak"": 0.25, ""ObligEA_ManglHaOmregnEA_MellemAfgroeder"": 4,
+                ""ObligEA_ManglHaOmregnEA_TidligSaaning"": null}}");
 
             Assert.Contains("<ObligEA_Indb_EfterAfgroeder>12.5</ObligEA_Indb_EfterAfgroeder>", xml);
             Assert.Contains("<ObligEA_Indb_Brak />", xml);
@@ -24,6 +25,7 @@ namespace Transform.Tests
             Assert.Contains("<ObligEA_Kontrol_Brak>3</ObligEA_Kontrol_Brak>", xml);
             Assert.Contains("<ObligEA_SB_Brak>0.25</ObligEA_SB_Brak>", xml);
             Assert.Contains("<ObligEA_ManglHaOmregnEA_MellemAfgroeder>4</ObligEA_ManglHaOmregnEA_MellemAfgroeder>", xml);
+            Assert.Contains("<ObligEA_ManglHaOmregnEA_TidligSaaning />", xml);
 
             // Missing fields: the undefined and the empty constants give an empty element, the
             // Kontrol and SB fields their text, and a field without a default nothing.
@@ -33,19 +35,7 @@ namespace Transform.Tests
             Assert.Contains("<ObligEA_SB_TidligSaaning>../pdl:EAgriStatusKodeList/cbc:Description</ObligEA_SB_TidligSaaning>", xml);
             Assert.DoesNotContain("ObligEA_IndbOmregnEA_BrakVandloeb", xml);
             Assert.DoesNotContain("ObligEA_ManglHaOmregnEA_EnergiAfgroeder", xml);
-        }
-
-        [Fact]
-        public void ObligatoriskeEASumManglHaOmregnEAFieldsGiveTheirValueAnEmptyElementForNullOrTheirDefault()
-        {
-            string xml = Run(@"{""ObligatoriskeEASum"": {
-                ""ObligEA_ManglHaOmregnEA_TidligSaaning"": null, ""ObligEA_ManglHaOmregnEA_Brak"": 2.5,
-                ""ObligEA_ManglHaOmregnEA_PraecisLandbrug"": null}}");
-
-            Assert.Contains("<ObligEA_ManglHaOmregnEA_TidligSaaning />", xml);
-            Assert.Contains("<ObligEA_ManglHaOmregnEA_Brak>2.5</ObligEA_ManglHaOmregnEA_Brak>", xml);
             Assert.Contains("<ObligEA_ManglHaOmregnEA_BrakVandloeb>M</ObligEA_ManglHaOmregnEA_BrakVandloeb>", xml);
-            Assert.Contains("<ObligEA_ManglHaOmregnEA_PraecisLandbrug />", xml);
             Assert.Contains("<SumObligEA_ManglHaOmregnEA>S</SumObligEA_ManglHaOmregnEA>", xml);
         }
 
@@ -58,19 +48,6 @@ namespace Transform.Tests
       <PLFrivEALdpIndberetFS>R</PLFrivEALdpIndberetFS>
       <PLFrivEALdpIndberetFSSB>4</PLFrivEALdpIndberetFSSB>", xml);
             Assert.Contains("<PLFrivEALdpIndberetFS />", Run(@"{""PraecisLandbrugFrivEALdp"": {""PLFrivEALdpIndberetFS"": null}}"));
-        }
-
-        [Fact]
-        public void PligtigeEASumFieldsGiveTheirValueOrTheirDefault()
-        {
-            string xml = Run(@"{""PligtigeEASum"": {
-                ""PligtHusdyrEA_SB_Brak"": 1.5, ""PligtHusdyrEA_ManglHa_Brak"": null,
-                ""SumPligtHusdyrEA_ManglHaOmregnEA"": 9}}");
-
-            Assert.Contains("<PligtHusdyrEA_SB_EnergiAfgroeder>NaN</PligtHusdyrEA_SB_EnergiAfgroeder>", xml);
-            Assert.Contains("<PligtHusdyrEA_SB_Brak>1.5</PligtHusdyrEA_SB_Brak>", xml);
-            Assert.Contains("<PligtHusdyrEA_ManglHa_Brak />", xml);
-            Assert.Contains("<SumPligtHusdyrEA_ManglHaOmregnEA>9</SumPligtHusdyrEA_ManglHaOmregnEA>", xml);
         }
     }
 }

@@ -15,28 +15,24 @@ namespace Transform.Tests
         }
 
         [Fact]
-        public void EachItemGivesItsValueAnEmptyElementForNullOrTheDefault()
+        public void EachItemOfTheMarkArrayGivesAMarkElementWithItsValuesNullsAndDefaults()
         {
             var marks = Run(
-                @"""NKvoteMark"": 12.5, ""HarmoniAreal"": 3, ""EfterAfgroede"": ""Byg""",
-                @"""NKvoteMark"": null, ""EfterAfgroede"": null",
-                "");
+                @"""Marknummer"": ""1-0"", ""Areal"": 2.5, ""HarmoniAreal"": 1.25, ""OevrigeFradragsArealerSB"": null",
+                @"""Marknummer"": ""2-0"", ""Jordbundstype"": ""JB1"", ""Paragraf3Areal"": null, ""NKvoteMark"": null");
 
-            Assert.Equal(new[] { "12.5", "", null }, marks.Select(m => (string)m.Element("NKvoteMark")));
-            Assert.Equal(new[] { "3", "0", "0" }, marks.Select(m => m.Element("HarmoniAreal").Value));
-            Assert.Equal(new[] { "Byg", "" }, marks.Take(2).Select(m => m.Element("EfterAfgroede").Value));
-            Assert.Null(marks[0].Element("Fosfortal"));
-        }
-
-        [Fact]
-        public void IndicatorGivesItsConstantWhenTrueElseItsValue()
-        {
-            var marks = Run(
-                @"""MFOGraesudlaegEAIndikator"": true",
-                @"""MFOGraesudlaegEAIndikator"": false",
-                "");
-
-            Assert.Equal(new[] { "MFOGRAESUDLAEG", "false", "" }, marks.Select(m => m.Element("MFOGraesudlaegEAIndikator").Value));
+            Assert.Equal(new[] { "1-0", "2-0" }, marks.Select(m => m.Element("Marknummer").Value));
+            Assert.Equal("2.5", marks[0].Element("Areal").Value);
+            Assert.Equal("1.25", marks[0].Element("HarmoniAreal").Value);
+            Assert.True(marks[0].Element("OevrigeFradragsArealerSB").IsEmpty);
+            Assert.Equal("JB1", marks[1].Element("Jordbundstype").Value);
+            Assert.True(marks[1].Element("Paragraf3Areal").IsEmpty);
+            Assert.True(marks[1].Element("NKvoteMark").IsEmpty);
+            // Left out: the default where the code gives one, else no element.
+            Assert.Equal("0", marks[1].Element("HarmoniAreal").Value);
+            Assert.Equal("3", marks[0].Element("Paragraf3Areal").Value);
+            Assert.Null(marks[1].Element("Areal"));
+            Assert.Null(marks[0].Element("NKvoteMark"));
         }
 
         [Fact]
@@ -56,14 +52,20 @@ namespace Transform.Tests
         }
 
         [Fact]
-        public void BiomasseSlaetIndikatorIsCastToAnUnsignedByte()
+        public void IndicatorsWhoseIfOrCastChooseAnotherValue()
         {
             var marks = Run(
-                @"""BiomasseSlaetIndikator"": false",
-                @"""BiomasseSlaetIndikator"": true");
+                @"""MFOGraesudlaegEAIndikator"": true, ""HarmoniArealIndikator"": false, ""BiomasseSlaetIndikator"": false",
+                @"""MFOGraesudlaegEAIndikator"": false, ""HarmoniArealIndikator"": true, ""BiomasseSlaetIndikator"": true",
+                "");
 
+            // True gives the If's constant, false the value.
+            Assert.Equal(new[] { "MFOGRAESUDLAEG", "false", "" }, marks.Select(m => m.Element("MFOGraesudlaegEAIndikator").Value));
+            // The cast applies a logical not; a true one takes FnConstant315, whose value stands nowhere in the code.
+            Assert.Equal("true", marks[0].Element("HarmoniArealIndikator").Value);
+            Assert.Null(marks[1].Element("HarmoniArealIndikator"));
+            // The unsigned byte cast: true gives the constant "SLAAND", which no unsigned byte parses from.
             Assert.Equal("0", marks[0].Element("BiomasseSlaetIndikator").Value);
-            // True gives the constant "SLAAND", which no unsigned byte parses from.
             Assert.Null(marks[1].Element("BiomasseSlaetIndikator"));
         }
 

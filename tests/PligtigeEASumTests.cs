@@ -24,6 +24,7 @@ namespace Transform.Tests
             Assert.Equal("0", (string)sum.Element("PligtHusdyrEA_Indb_EnergiAfgroeder"));
             Assert.Equal("sik", (string)sum.Element("PligtHusdyrEA_Indb_MellemAfgroeder"));
             Assert.Equal("0", (string)sum.Element("PligtHusdyrEA_IndbOmregnEA_TidligSaaning"));
+            Assert.Equal("NaN", (string)sum.Element("PligtHusdyrEA_SB_EnergiAfgroeder"));
             Assert.Null(sum.Element("PligtHusdyrEA_IndbOmregnEA_BrakVandloeb"));
             // A default whose value stands nowhere in the code gives no element either.
             Assert.Null(sum.Element("PligtHusdyrEA_ManglHaOmregnEA_MellemAfgroeder"));

@@ -14,7 +14,8 @@ namespace Transform.Tests
                 ""EkstraFelter"": {""EkstraString1"": ""a"", ""EkstraString3"": ""c""},
                 ""StyringsData"": {""OrdningsAarMinus1"": 2022, ""BR_Val22833"": ""x"",
                     ""TimeStamps"": {""TimeStamp_2"": ""t2"", ""TimeStamp_4"": ""t4"", ""SenestModtagetDato"": ""2023-03-03""},
-                    ""StyringsIndikatorer"": {""XMLUploadIndikator"": true, ""SagsbehandletIndikator"": false},
+                    ""StyringsIndikatorer"": {""XMLUploadIndikator"": true, ""SagsbehandletIndikator"": false,
+                        ""UdviklingsModeIndikator"": true, ""KvægUndtagGebyrInfoGivetIndikator"": null},
                     ""StyringsTyper"": {""SagsType"": 5, ""OpgaveUdgangsType"": 7}}}}";
             XElement gkea = XDocument.Parse(TransformBehindCheck.Run(json)).Root;
 
@@ -38,6 +39,9 @@ namespace Transform.Tests
             XElement indikatorer = styring.Element("StyringsIndikatorer");
             Assert.Equal("1", indikatorer.Element("XMLUploadIndikator").Value);
             Assert.Equal("0", indikatorer.Element("SagsbehandletIndikator").Value);
+            // The Ifs of these two read the tested value back from their null test, or take their constant for a null.
+            Assert.Equal("1", indikatorer.Element("UdviklingsModeIndikator").Value);
+            Assert.Equal("2", indikatorer.Element("KvægUndtagGebyrInfoGivetIndikator").Value);
             XElement typer = styring.Element("StyringsTyper");
             Assert.Equal("5", typer.Element("SagsType").Value);
             Assert.Equal("8", typer.Element("BrevType").Value);
