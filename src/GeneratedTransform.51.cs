@@ -400,7 +400,7 @@ namespace DataTransformationApp
     /// The enumerators that the functions above hand out. Those of the FnRefReadChildItems
     /// functions yield the PligtigeEASum record they are given, once, as aiv does.
     /// </summary>
-    private sealed class amq : IEnumerable<DataNodeWrapper>
+    private sealed class amq : FnIterator
     {
       public GeneratedTransform lrq;
       public DataNodeWrapper lrp;
@@ -409,18 +409,13 @@ namespace DataTransformationApp
       {
       }
 
-      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      protected override IEnumerable<DataNodeWrapper> Items()
       {
         yield return lrp;
       }
-
-      IEnumerator IEnumerable.GetEnumerator()
-      {
-        return GetEnumerator();
-      }
     }
 
-    private sealed class amr : IEnumerable<DataNodeWrapper>
+    private sealed class amr : FnIterator
     {
       public GeneratedTransform lrv;
       public DataNodeWrapper lru;
@@ -429,18 +424,13 @@ namespace DataTransformationApp
       {
       }
 
-      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      protected override IEnumerable<DataNodeWrapper> Items()
       {
         yield return lru;
       }
-
-      IEnumerator IEnumerable.GetEnumerator()
-      {
-        return GetEnumerator();
-      }
     }
 
-    private sealed class ams : IEnumerable<DataNodeWrapper>
+    private sealed class ams : FnIterator
     {
       public GeneratedTransform lrz;
 
@@ -448,19 +438,14 @@ namespace DataTransformationApp
       {
       }
 
-      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      protected override IEnumerable<DataNodeWrapper> Items()
       {
         // The value of this constant stands nowhere in the code: it yields no node.
         yield break;
       }
-
-      IEnumerator IEnumerable.GetEnumerator()
-      {
-        return GetEnumerator();
-      }
     }
 
-    private sealed class amt : IEnumerable<DataNodeWrapper>
+    private sealed class amt : FnIterator
     {
       public GeneratedTransform lse;
       public DataNodeWrapper lsd;
@@ -469,18 +454,13 @@ namespace DataTransformationApp
       {
       }
 
-      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      protected override IEnumerable<DataNodeWrapper> Items()
       {
         yield return lsd;
       }
-
-      IEnumerator IEnumerable.GetEnumerator()
-      {
-        return GetEnumerator();
-      }
     }
 
-    private sealed class amu : IEnumerable<DataNodeWrapper>
+    private sealed class amu : FnIterator
     {
       public GeneratedTransform lsj;
       public DataNodeWrapper lsi;
@@ -489,18 +469,13 @@ namespace DataTransformationApp
       {
       }
 
-      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      protected override IEnumerable<DataNodeWrapper> Items()
       {
         yield return lsi;
       }
-
-      IEnumerator IEnumerable.GetEnumerator()
-      {
-        return GetEnumerator();
-      }
     }
 
-    private sealed class amv : IEnumerable<DataNodeWrapper>
+    private sealed class amv : FnIterator
     {
       public GeneratedTransform lsn;
 
@@ -508,19 +483,14 @@ namespace DataTransformationApp
       {
       }
 
-      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      protected override IEnumerable<DataNodeWrapper> Items()
       {
         // The value of this constant stands nowhere in the code: it yields no node.
         yield break;
       }
-
-      IEnumerator IEnumerable.GetEnumerator()
-      {
-        return GetEnumerator();
-      }
     }
 
-    private sealed class amw : IEnumerable<DataNodeWrapper>
+    private sealed class amw : FnIterator
     {
       public GeneratedTransform lss;
       public DataNodeWrapper lsr;
@@ -529,18 +499,13 @@ namespace DataTransformationApp
       {
       }
 
-      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      protected override IEnumerable<DataNodeWrapper> Items()
       {
         yield return lsr;
       }
-
-      IEnumerator IEnumerable.GetEnumerator()
-      {
-        return GetEnumerator();
-      }
     }
 
-    private sealed class amx : IEnumerable<DataNodeWrapper>
+    private sealed class amx : FnIterator
     {
       public GeneratedTransform lsx;
       public DataNodeWrapper lsw;
@@ -549,18 +514,13 @@ namespace DataTransformationApp
       {
       }
 
-      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      protected override IEnumerable<DataNodeWrapper> Items()
       {
         yield return lsw;
       }
-
-      IEnumerator IEnumerable.GetEnumerator()
-      {
-        return GetEnumerator();
-      }
     }
 
-    private sealed class amy : IEnumerable<DataNodeWrapper>
+    private sealed class amy : FnIterator
     {
       public GeneratedTransform ltb;
 
@@ -568,19 +528,14 @@ namespace DataTransformationApp
       {
       }
 
-      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      protected override IEnumerable<DataNodeWrapper> Items()
       {
         // The value of this constant stands nowhere in the code: it yields no node.
         yield break;
       }
-
-      IEnumerator IEnumerable.GetEnumerator()
-      {
-        return GetEnumerator();
-      }
     }
 
-    private sealed class amz : IEnumerable<DataNodeWrapper>
+    private sealed class amz : FnIterator
     {
       public GeneratedTransform ltg;
       public DataNodeWrapper ltf;
@@ -589,18 +544,13 @@ namespace DataTransformationApp
       {
       }
 
-      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      protected override IEnumerable<DataNodeWrapper> Items()
       {
         yield return ltf;
       }
-
-      IEnumerator IEnumerable.GetEnumerator()
-      {
-        return GetEnumerator();
-      }
     }
 
-    private sealed class ana : IEnumerable<DataNodeWrapper>
+    private sealed class ana : FnIterator
     {
       public GeneratedTransform ltl;
       public DataNodeWrapper ltk;
@@ -609,18 +559,13 @@ namespace DataTransformationApp
       {
       }
 
-      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      protected override IEnumerable<DataNodeWrapper> Items()
       {
         yield return ltk;
       }
-
-      IEnumerator IEnumerable.GetEnumerator()
-      {
-        return GetEnumerator();
-      }
     }
 
-    private sealed class anb : IEnumerable<DataNodeWrapper>
+    private sealed class anb : FnIterator
     {
       public GeneratedTransform ltp;
 
@@ -628,19 +573,14 @@ namespace DataTransformationApp
       {
       }
 
-      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      protected override IEnumerable<DataNodeWrapper> Items()
       {
         // The value of this constant stands nowhere in the code: it yields no node.
         yield break;
       }
-
-      IEnumerator IEnumerable.GetEnumerator()
-      {
-        return GetEnumerator();
-      }
     }
 
-    private sealed class anc : IEnumerable<DataNodeWrapper>
+    private sealed class anc : FnIterator
     {
       public GeneratedTransform ltu;
       public DataNodeWrapper ltt;
@@ -649,18 +589,13 @@ namespace DataTransformationApp
       {
       }
 
-      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      protected override IEnumerable<DataNodeWrapper> Items()
       {
         yield return ltt;
       }
-
-      IEnumerator IEnumerable.GetEnumerator()
-      {
-        return GetEnumerator();
-      }
     }
 
-    private sealed class ane : IEnumerable<DataNodeWrapper>
+    private sealed class ane : FnIterator
     {
       public GeneratedTransform ltz;
       public DataNodeWrapper lty;
@@ -669,18 +604,13 @@ namespace DataTransformationApp
       {
       }
 
-      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      protected override IEnumerable<DataNodeWrapper> Items()
       {
         yield return lty;
       }
-
-      IEnumerator IEnumerable.GetEnumerator()
-      {
-        return GetEnumerator();
-      }
     }
 
-    private sealed class anf : IEnumerable<DataNodeWrapper>
+    private sealed class anf : FnIterator
     {
       public GeneratedTransform lud;
 
@@ -688,19 +618,14 @@ namespace DataTransformationApp
       {
       }
 
-      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      protected override IEnumerable<DataNodeWrapper> Items()
       {
         // The value of this constant stands nowhere in the code: it yields no node.
         yield break;
       }
-
-      IEnumerator IEnumerable.GetEnumerator()
-      {
-        return GetEnumerator();
-      }
     }
 
-    private sealed class ang : IEnumerable<DataNodeWrapper>
+    private sealed class ang : FnIterator
     {
       public GeneratedTransform lui;
       public DataNodeWrapper luh;
@@ -709,18 +634,13 @@ namespace DataTransformationApp
       {
       }
 
-      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      protected override IEnumerable<DataNodeWrapper> Items()
       {
         yield return luh;
       }
-
-      IEnumerator IEnumerable.GetEnumerator()
-      {
-        return GetEnumerator();
-      }
     }
 
-    private sealed class anh : IEnumerable<DataNodeWrapper>
+    private sealed class anh : FnIterator
     {
       public GeneratedTransform lun;
       public DataNodeWrapper lum;
@@ -729,18 +649,13 @@ namespace DataTransformationApp
       {
       }
 
-      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      protected override IEnumerable<DataNodeWrapper> Items()
       {
         yield return lum;
       }
-
-      IEnumerator IEnumerable.GetEnumerator()
-      {
-        return GetEnumerator();
-      }
     }
 
-    private sealed class ani : IEnumerable<DataNodeWrapper>
+    private sealed class ani : FnIterator
     {
       public GeneratedTransform lur;
 
@@ -748,19 +663,14 @@ namespace DataTransformationApp
       {
       }
 
-      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      protected override IEnumerable<DataNodeWrapper> Items()
       {
         // The value of this constant stands nowhere in the code: it yields no node.
         yield break;
       }
-
-      IEnumerator IEnumerable.GetEnumerator()
-      {
-        return GetEnumerator();
-      }
     }
 
-    private sealed class anj : IEnumerable<DataNodeWrapper>
+    private sealed class anj : FnIterator
     {
       public GeneratedTransform luw;
       public DataNodeWrapper luv;
@@ -769,18 +679,13 @@ namespace DataTransformationApp
       {
       }
 
-      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      protected override IEnumerable<DataNodeWrapper> Items()
       {
         yield return luv;
       }
-
-      IEnumerator IEnumerable.GetEnumerator()
-      {
-        return GetEnumerator();
-      }
     }
 
-    private sealed class ank : IEnumerable<DataNodeWrapper>
+    private sealed class ank : FnIterator
     {
       public GeneratedTransform lvb;
       public DataNodeWrapper lva;
@@ -789,18 +694,13 @@ namespace DataTransformationApp
       {
       }
 
-      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      protected override IEnumerable<DataNodeWrapper> Items()
       {
         yield return lva;
       }
-
-      IEnumerator IEnumerable.GetEnumerator()
-      {
-        return GetEnumerator();
-      }
     }
 
-    private sealed class anl : IEnumerable<DataNodeWrapper>
+    private sealed class anl : FnIterator
     {
       public GeneratedTransform lvf;
 
@@ -808,15 +708,10 @@ namespace DataTransformationApp
       {
       }
 
-      public IEnumerator<DataNodeWrapper> GetEnumerator()
+      protected override IEnumerable<DataNodeWrapper> Items()
       {
         // The value of this constant stands nowhere in the code: it yields no node.
         yield break;
-      }
-
-      IEnumerator IEnumerable.GetEnumerator()
-      {
-        return GetEnumerator();
       }
     }
   }
