@@ -437,8 +437,8 @@ namespace DataTransformationApp {
         /// </param>
         /// <returns>The result of function 'If'</returns>
         protected virtual IEnumerable<DataNodeWrapper> FnIf392(DataNodeWrapper paramItem0n227) {
-            // This is the SlamIndikator variant of the same If. With no indicator the result is
-            // empty. Otherwise the first IsNull item chooses between the passthrough and the cast.
+            // This is the SlamIndikator variant of the same If. The IsNull result chooses between
+            // the passthrough (no indicator, or a null one) and the cast.
             DataNodeWrapper result = FnIsNull393(paramItem0n227).FirstOrDefault();
             if ((result == null)) {
                 return new DataNodeWrapper[0];
@@ -449,22 +449,6 @@ namespace DataTransformationApp {
             else {
                 return FnCast398(result.GetValue(394)).Select(ifeFalseRes => ifeFalseRes.Value.Wrap(392, result));
             }
-        }
-        
-        /// <summary>
-        /// This function implements the logic for function 'IsNull' in the data structure 
-        /// 'http://www.example.com/Ralvovo.Datastruktur'
-        /// </summary>
-        /// <param name="paramItem0n227">
-        /// The incoming parent object, which is an instance of 
-        /// data structure '[Object] http://www.example.com/Ralvovo.Datastruktur'
-        /// </param>
-        /// <returns>The result of function 'IsNull'</returns>
-        protected virtual IEnumerable<DataNodeWrapper> FnIsNull393(DataNodeWrapper paramItem0n227) {
-            // Each SlamIndikator becomes a Null node parented to that indicator. The indicator's
-            // value is not carried into the result.
-            return FnReadChildItemsSlamIndikator394(paramItem0n227).Select(
-                        ndSlamIndikator => DataNodeWrapper.Null.Wrap(393, ndSlamIndikator));
         }
         
         /// <summary>
@@ -482,7 +466,7 @@ namespace DataTransformationApp {
         protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsSlamIndikator394(
                     DataNodeWrapper paramItem0n227) {
             // The SlamIndikator then Boolean path is read under each Value. An object without it
-            // yields no items, and FnIf392 then returns empty.
+            // yields no items, which FnIsNull393 counts as null.
             return FnReadChildItemsValue395(paramItem0n227).SelectMany(ndValue => ndValue.Unwrap().Nodes[new string[] {
                         "SlamIndikator",
                         "Boolean"}].Wrap(394, ndValue));

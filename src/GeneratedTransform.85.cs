@@ -9,6 +9,14 @@ namespace DataTransformationApp
 {
   public partial class GeneratedTransform : ExecutableTransform
   {
+    public IEnumerable<DataNodeWrapper> FnIsNull393(DataNodeWrapper paramItem0n227)
+    {
+      // This yields exactly one result, even when the child reader returns no items, because the
+      // whole sequence goes to IsNull.
+      yield return DataType.IsNull(this, 393, FnReadChildItemsSlamIndikator394(paramItem0n227));
+    }
+
+
     public IEnumerable<DataNodeWrapper> FnReadChildItemsVandingIndikator389(DataNodeWrapper paramResult383)
     {
       foreach (DataNodeWrapper tempDataNodeWrapper1 in FnRefReadChildItemsVandingIndikatorSB389(paramResult383))

@@ -14,6 +14,14 @@ namespace DataTransformationApp
 			yield return paramItem0n227;
 		}
 
+		public IEnumerable<DataNodeWrapper> FnIsNull633(DataNodeWrapper paramItem0n227)
+		{
+			// IsNull is given the whole sequence from the indicator's reader, so it yields one
+			// result even when the item holds no indicator.
+			DataNodeWrapper result633 = FL.DataType.IsNull(this, 633, this.FnReadChildItemsBiomasseSlaetIndikator634(paramItem0n227));
+			yield return result633;
+		}
+
 		public IEnumerable<DataNodeWrapper> FnHandle637()
 		{
 			// Constant default of 2, typed as UInt16 and tagged with node id 637.

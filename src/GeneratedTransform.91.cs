@@ -49,6 +49,12 @@ IEnumerable<DataNodeWrapper> FnCastTo661 (DataNodeWrapper paramItem0n227)
 	  if (result != null) yield return result;
 	}
 }
+IEnumerable<DataNodeWrapper> FnIsNull663 (DataNodeWrapper paramItem0n227)
+{
+	// This always yields exactly one node, the null check on the indicator child, even when that
+	// child is absent.
+	yield return LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.DataType.IsNull(this, 663, FnReadChildItemsMFOGraesudlaegEAIndikator664(paramItem0n227));
+}
 IEnumerable<DataNodeWrapper> FnVariableOrParameterItem0n227 (DataNodeWrapper paramItem0n227) { DataNodeWrapper vItem = null; vItem = paramItem0n227;
 yield return paramItem0n227; }
 

@@ -34,16 +34,6 @@ namespace DataTransformationApp
     }
   
     /// <summary>
-    /// Linq2Json path for "isNull633"
-    /// </summary>
-    protected virtual IEnumerable<DataNodeWrapper> FnIsNull633(DataNodeWrapper paramItem0n227)
-    {
-      {
-          yield return new DataNodeWrapper(FnReadChildItemsBiomasseSlaetIndikator634(paramItem0n227).FirstOrDefault(),this,"item0-162");
-      }
-    }
-  
-    /// <summary>
     /// Linq2Json path for "ReadChildItem:BiomasseSlaetIndikator634"
     /// </summary>
     protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsBiomasseSlaetIndikator634(DataNodeWrapper paramItem0n227)
@@ -251,16 +241,6 @@ namespace DataTransformationApp
       else
       {
         return FnCast668(paramResult663).Select(ifeFalseRes => ifeFalseRes.Value.Wrap(662, paramResult663));
-      }
-    }
-  
-    /// <summary>
-    /// Linq2Json path for "isNull663"
-    /// </summary>
-    protected virtual IEnumerable<DataNodeWrapper> FnIsNull663(DataNodeWrapper paramItem0n227)
-    {
-      {
-          yield return new DataNodeWrapper(FnReadChildItemsMFOGraesudlaegEAIndikator664(paramItem0n227).FirstOrDefault(),this,"item0-173");
       }
     }
   

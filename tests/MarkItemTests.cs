@@ -45,28 +45,31 @@ namespace Transform.Tests
 
             Assert.All(names, name => Assert.Equal("true", marks[0].Element(name).Value));
             Assert.All(names, name => Assert.Equal("false", marks[1].Element(name).Value));
-            // For a null, the Ifs that have a constant give it (true); the others give no element.
-            Assert.Equal(new[] { "HarmoniArealIndikatorSB", "NFrivilligMRIndikator", "ObligatoriskeEAIndikator", "ObligatoriskeEAIndikatorSB", "PligtigeOgHusdyrEAIndikator" },
+            // For a null, the Ifs that have a constant give it (true, or SlamIndikator's passthrough: an
+            // empty element); the others give no element.
+            Assert.Equal(new[] { "HarmoniArealIndikatorSB", "SlamIndikator", "NFrivilligMRIndikator", "ObligatoriskeEAIndikator", "ObligatoriskeEAIndikatorSB", "PligtigeOgHusdyrEAIndikator" },
                 names.Where(name => marks[2].Element(name) != null));
-            Assert.All(marks[2].Elements().Where(e => names.Contains(e.Name.LocalName)), e => Assert.Equal("true", e.Value));
+            Assert.True(marks[2].Element("SlamIndikator").IsEmpty);
+            Assert.All(marks[2].Elements().Where(e => names.Contains(e.Name.LocalName) && e.Name != "SlamIndikator"), e => Assert.Equal("true", e.Value));
         }
 
         [Fact]
         public void IndicatorsWhoseIfOrCastChooseAnotherValue()
         {
             var marks = Run(
-                @"""MFOGraesudlaegEAIndikator"": true, ""HarmoniArealIndikator"": false, ""BiomasseSlaetIndikator"": false",
-                @"""MFOGraesudlaegEAIndikator"": false, ""HarmoniArealIndikator"": true, ""BiomasseSlaetIndikator"": true",
+                @"""MFOGraesudlaegEAIndikator"": true, ""HarmoniArealIndikator"": false, ""BiomasseSlaetIndikator"": true",
+                @"""MFOGraesudlaegEAIndikator"": false, ""HarmoniArealIndikator"": true, ""BiomasseSlaetIndikator"": false",
+                @"""MFOGraesudlaegEAIndikator"": null, ""BiomasseSlaetIndikator"": null",
                 "");
 
-            // True gives the If's constant, false the value.
-            Assert.Equal(new[] { "MFOGRAESUDLAEG", "false", "" }, marks.Select(m => m.Element("MFOGraesudlaegEAIndikator").Value));
+            // The value; for a null or left-out one the If's constant.
+            Assert.Equal(new[] { "true", "false", "MFOGRAESUDLAEG", "MFOGRAESUDLAEG" }, marks.Select(m => m.Element("MFOGraesudlaegEAIndikator").Value));
             // The cast applies a logical not; a true one takes FnConstant315, whose value stands nowhere in the code.
             Assert.Equal("true", marks[0].Element("HarmoniArealIndikator").Value);
             Assert.Null(marks[1].Element("HarmoniArealIndikator"));
-            // The unsigned byte cast: true gives the constant "SLAAND", which no unsigned byte parses from.
-            Assert.Equal("0", marks[0].Element("BiomasseSlaetIndikator").Value);
-            Assert.Null(marks[1].Element("BiomasseSlaetIndikator"));
+            // The unsigned byte cast gives 1 and 0; a null or left-out one takes the If's constant
+            // "SLAAND", which no unsigned byte parses from.
+            Assert.Equal(new[] { "1", "0", null, null }, marks.Select(m => m.Element("BiomasseSlaetIndikator")?.Value));
         }
 
         [Fact]

@@ -139,17 +139,20 @@ namespace LiquidTechnologies.DataMapper.Runtime
         }
 
         /// <summary>
-        /// The nearest of this node and its ancestors in the tree, no more than
-        /// <paramref name="levels"/> levels up, whose name is <paramref name="name"/> ("*": any
-        /// name), read from this wrapper; null where there is none.
+        /// The nearest of this wrapper and the wrappers it was computed from (<see cref="Parents"/>),
+        /// no more than <paramref name="levels"/> levels up, whose node is named
+        /// <paramref name="name"/> ("*": any name); null where there is none. A null test keeps
+        /// the values it tested as its parents.
         /// </summary>
         public DataNodeWrapper FirstAncestor(string name, int levels)
         {
-            DataNode node = Value;
-            for (int level = 0; node != null && level <= levels; level++, node = node.ParentNode)
+            DataNodeWrapper[] level = { this };
+            for (int depth = 0; depth <= levels && level.Length > 0; depth++)
             {
-                if (name == "*" || node.Name == name)
-                    return new DataNodeWrapper(node, Id, this);
+                DataNodeWrapper found = level.FirstOrDefault(nd => nd.Value != null && (name == "*" || nd.Value.Name == name));
+                if (found != null)
+                    return found;
+                level = level.SelectMany(nd => nd.Parents.Where(p => p != null)).ToArray();
             }
             return null;
         }
