@@ -6,7 +6,7 @@ using LiquidTechnologies.DataMapper.Runtime;
 
 namespace DataTransformationApp
 {
-	public class GeneratedTransform : ExecutableTransform {
+	public partial class GeneratedTransform : ExecutableTransform {
 		/// <summary>
 		/// This returns its argument unchanged. The numbered variants behave identically, so the
 		/// choice among them does not change the output.
