@@ -108,7 +108,7 @@ namespace DataTransformationApp
 		}
 
 		/// <summary>
-		/// Reads NPrognoseDato as text under "String". Only the "Null" branch read by
+		/// Reads NPrognoseDato as text under "String". The "String" branch read by
 		/// FnReadChildItemsNPrognoseDato1371 goes through the date parse in FnCast1370.
 		/// </summary>
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsNPrognoseDato1367(DataNodeWrapper paramGKNKvote1356)
@@ -124,7 +124,7 @@ namespace DataTransformationApp
 		}
 
 		/// <summary>
-		/// Parses each NPrognoseDato node read under the "Null" key into a DateTime node, one
+		/// Parses each NPrognoseDato node read under the "String" key into a DateTime node, one
 		/// output per input node. Input text that is null, empty or rejected by DateTime.Parse all
 		/// yield DateTime.MinValue, so a bad date cannot be told apart from a missing one
 		/// downstream.
@@ -167,7 +167,7 @@ namespace DataTransformationApp
 		protected virtual IEnumerable<DataNodeWrapper> FnReadChildItemsNPrognoseDato1371(DataNodeWrapper paramGKNKvote1356)
 		{
 			return FnRefReadChildItemsGKNKvote1372(paramGKNKvote1356)
-				.SelectMany(ndGKNKvote => (ndGKNKvote.Unwrap()).Nodes["NPrognoseDato", "Null"].Wrap(1371, ndGKNKvote));
+				.SelectMany(ndGKNKvote => (ndGKNKvote.Unwrap()).Nodes["NPrognoseDato", "String"].Wrap(1371, ndGKNKvote));
 		}
 		
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKNKvote1372(DataNodeWrapper paramGKNKvote1356)

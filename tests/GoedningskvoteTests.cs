@@ -24,6 +24,8 @@ namespace Transform.Tests
             Assert.Equal(
                 new[] { "KommuneKode", "UdbragtGoedning", "SaerligHarmoniIndikator", "SaerligHarmoniSBIndikator", "SaerligHarmoniEmailAddress", "ArealGraesRoerGraesEA" },
                 record.Elements().Select(e => e.Name.LocalName).Take(6));
+            string quota = @"{""GKEA2023"": {""Goedningskvote"": {""GKNKvote"": {""NPrognoseDato"": null}}}}";
+            Assert.True(XDocument.Parse(TransformBehindCheck.Run(quota)).Root.Element("Goedningskvote").Element("GKNKvote").Element("NPrognoseDato").IsEmpty);
         }
 
         [Fact]
