@@ -38,14 +38,14 @@ namespace DataTransformationApp
 			return FnRefReadChildItemsOpgoerPligtige1933(paramOpgoerPligtige1822).SelectMany(ndOpgoerPligtige => ((IEnumerable<DataNode>)ndOpgoerPligtige.Unwrap().Nodes[new string[]{"PligtHusdyrEAALTIndberetSB", "Null"}]).Wrap(1932, ndOpgoerPligtige));
 		}
 		/// <summary>
-		/// This re-tags the 1930 sequence with the Underkonto path under id 1933. The node set
+		/// This re-tags the 1930 sequence with the PligtHusdyrEAALTIndberetSB/Null path under id 1933. The node set
 		/// stays the same; only the path and id recorded on each wrapper change.
 		/// </summary>
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerPligtige1933 (DataNodeWrapper paramOpgoerPligtige1822)
 		{
 			foreach (DataNodeWrapper ndOpgoerPligtige in FnRefReadChildItemsOpgoerPligtige1930(paramOpgoerPligtige1822))
 			{
-				yield return ndOpgoerPligtige.Wrap(new string[]{"PligtHusdyrEAALTIndberetSB", "Underkonto"},paramOpgoerPligtige1822,1933);
+				yield return ndOpgoerPligtige.Wrap(new string[]{"PligtHusdyrEAALTIndberetSB", "Null"},paramOpgoerPligtige1822,1933);
 			}
 		}
 		#endregion
