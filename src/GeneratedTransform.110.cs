@@ -218,7 +218,7 @@ namespace DataTransformationApp {
         /// <summary>
         /// Yields the single value that GetValue(1268) reads from the result.
         /// </summary>
-        private sealed class su : System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>, System.Collections.IEnumerable, System.Collections.Generic.IEnumerator<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>, System.Collections.IEnumerator, System.IDisposable {
+        private sealed class RefReadChildItemsSaerligHarmoniIndikator1272Iterator : System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>, System.Collections.IEnumerable, System.Collections.Generic.IEnumerator<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>, System.Collections.IEnumerator, System.IDisposable {
 
             private LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper current;
 
@@ -234,13 +234,13 @@ namespace DataTransformationApp {
 
             [System.Diagnostics.DebuggerHidden()]
             System.Collections.Generic.IEnumerator<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>.GetEnumerator() {
-                GeneratedTransform.su result;
+                GeneratedTransform.RefReadChildItemsSaerligHarmoniIndikator1272Iterator result;
                 if (((System.Environment.CurrentManagedThreadId == this.statePHI) 
                             && (this.state == -2))) {
                     this.state = 0;
                     result = this;
                 } else {
-                    result = new GeneratedTransform.su(0);
+                    result = new GeneratedTransform.RefReadChildItemsSaerligHarmoniIndikator1272Iterator(0);
                     result.transform = this.transform;
                 }
                 result.paramResult1267 = this.paramResult1267Argument;
@@ -292,7 +292,7 @@ namespace DataTransformationApp {
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public su(int state) {
+            public RefReadChildItemsSaerligHarmoniIndikator1272Iterator(int state) {
                 this.state = state;
                 this.statePHI = System.Environment.CurrentManagedThreadId;
             }
@@ -302,7 +302,7 @@ namespace DataTransformationApp {
         /// Lazily yields the Boolean form of each value from FnIf1275 for the record. The inner
         /// enumerator is managed in the same way as in the String steps.
         /// </summary>
-        private sealed class sv : System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>, System.Collections.IEnumerable, System.Collections.Generic.IEnumerator<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>, System.Collections.IEnumerator, System.IDisposable {
+        private sealed class EmInlineCast1274Iterator : System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>, System.Collections.IEnumerable, System.Collections.Generic.IEnumerator<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>, System.Collections.IEnumerator, System.IDisposable {
 
             private LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper current;
 
@@ -324,13 +324,13 @@ namespace DataTransformationApp {
 
             [System.Diagnostics.DebuggerHidden()]
             System.Collections.Generic.IEnumerator<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>.GetEnumerator() {
-                GeneratedTransform.sv result;
+                GeneratedTransform.EmInlineCast1274Iterator result;
                 if (((System.Environment.CurrentManagedThreadId == this.statePHI) 
                             && (this.state == -2))) {
                     this.state = 0;
                     result = this;
                 } else {
-                    result = new GeneratedTransform.sv(0);
+                    result = new GeneratedTransform.EmInlineCast1274Iterator(0);
                     result.transform = this.transform;
                 }
                 result.paramGKOplysninger1245 = this.paramGKOplysninger1245Argument;
@@ -414,7 +414,7 @@ namespace DataTransformationApp {
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public sv(int state) {
+            public EmInlineCast1274Iterator(int state) {
                 this.state = state;
                 this.statePHI = System.Environment.CurrentManagedThreadId;
             }
@@ -430,7 +430,7 @@ namespace DataTransformationApp {
         /// <summary>
         /// Yields exactly one value: whether the SB indicator child read of the record is null.
         /// </summary>
-        private sealed class sx : System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>, System.Collections.IEnumerable, System.Collections.Generic.IEnumerator<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>, System.Collections.IEnumerator, System.IDisposable {
+        private sealed class IsNull1276Iterator : System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>, System.Collections.IEnumerable, System.Collections.Generic.IEnumerator<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>, System.Collections.IEnumerator, System.IDisposable {
 
             private LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper current;
 
@@ -448,13 +448,13 @@ namespace DataTransformationApp {
 
             [System.Diagnostics.DebuggerHidden()]
             System.Collections.Generic.IEnumerator<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>.GetEnumerator() {
-                GeneratedTransform.sx result;
+                GeneratedTransform.IsNull1276Iterator result;
                 if (((System.Environment.CurrentManagedThreadId == this.statePHI) 
                             && (this.state == -2))) {
                     this.state = 0;
                     result = this;
                 } else {
-                    result = new GeneratedTransform.sx(0);
+                    result = new GeneratedTransform.IsNull1276Iterator(0);
                     result.transform = this.transform;
                 }
                 result.paramGKOplysninger1245 = this.paramGKOplysninger1245Argument;
@@ -507,7 +507,7 @@ namespace DataTransformationApp {
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public sx(int state) {
+            public IsNull1276Iterator(int state) {
                 this.state = state;
                 this.statePHI = System.Environment.CurrentManagedThreadId;
             }
@@ -808,7 +808,7 @@ namespace DataTransformationApp {
         /// <summary>
         /// Yields the single value that GetValue(1277) reads from the result.
         /// </summary>
-        private sealed class tb : System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>, System.Collections.IEnumerable, System.Collections.Generic.IEnumerator<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>, System.Collections.IEnumerator, System.IDisposable {
+        private sealed class RefReadChildItemsSaerligHarmoniSBIndikator1281Iterator : System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>, System.Collections.IEnumerable, System.Collections.Generic.IEnumerator<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>, System.Collections.IEnumerator, System.IDisposable {
 
             private LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper current;
 
@@ -824,13 +824,13 @@ namespace DataTransformationApp {
 
             [System.Diagnostics.DebuggerHidden()]
             System.Collections.Generic.IEnumerator<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>.GetEnumerator() {
-                GeneratedTransform.tb result;
+                GeneratedTransform.RefReadChildItemsSaerligHarmoniSBIndikator1281Iterator result;
                 if (((System.Environment.CurrentManagedThreadId == this.statePHI) 
                             && (this.state == -2))) {
                     this.state = 0;
                     result = this;
                 } else {
-                    result = new GeneratedTransform.tb(0);
+                    result = new GeneratedTransform.RefReadChildItemsSaerligHarmoniSBIndikator1281Iterator(0);
                     result.transform = this.transform;
                 }
                 result.paramResult1276 = this.paramResult1276Argument;
@@ -881,7 +881,7 @@ namespace DataTransformationApp {
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public tb(int state) {
+            public RefReadChildItemsSaerligHarmoniSBIndikator1281Iterator(int state) {
                 this.state = state;
                 this.statePHI = System.Environment.CurrentManagedThreadId;
             }

@@ -44,10 +44,10 @@ namespace DataTransformationApp
     protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n406(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
     {
       {
-        // Delegates to an iterator (class ff in GeneratedTransform.86.cs, which with fe to fn there
+        // Delegates to an iterator (class RefReadChildItemsItem0n406Iterator in GeneratedTransform.86.cs, which with the iterators after it there
         // enumerates the functions 403 to 427), so the unwrapping runs lazily, once per enumeration
         // of the returned sequence.
-        return new ff(-2) { fjl = this, fjk = paramItem0n227 };
+        return new RefReadChildItemsItem0n406Iterator(-2) { owner = this, parameter = paramItem0n227 };
       }
     }
     
@@ -71,7 +71,7 @@ namespace DataTransformationApp
       {
           // Deferred to an iterator, so the cast happens only when the result is enumerated, and
           // again on each enumeration.
-          return new fh(-2) { fjt = this, fju = paramResult403 };
+          return new Cast408Iterator(-2) { owner = this, parameter = paramResult403 };
       }
     }
     
@@ -79,7 +79,7 @@ namespace DataTransformationApp
     {
       {
           // Also deferred to an iterator. Enumerating the result twice repeats the read.
-          return new fi(-2) { fkd = this, fkc = paramResult403 };
+          return new RefReadChildItemsSlamIndikatorSB409Iterator(-2) { owner = this, parameter = paramResult403 };
       }
     }
     
@@ -113,7 +113,7 @@ namespace DataTransformationApp
     protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n413(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
     {
       {
-        return new fj(-2) { fki = this, fkh = paramItem0n227 };
+        return new RefReadChildItemsItem0n413Iterator(-2) { owner = this, parameter = paramItem0n227 };
       }
     }
     
@@ -145,7 +145,7 @@ namespace DataTransformationApp
     protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n417(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
     {
       {
-        return new fk(-2) { fkn = this, fkm = paramItem0n227 };
+        return new RefReadChildItemsItem0n417Iterator(-2) { owner = this, parameter = paramItem0n227 };
       }
     }
     
@@ -188,7 +188,7 @@ namespace DataTransformationApp
     protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n423(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
     {
       {
-        return new fm(-2) { fkw = this, fkv = paramItem0n227 };
+        return new RefReadChildItemsItem0n423Iterator(-2) { owner = this, parameter = paramItem0n227 };
       }
     }
     
@@ -219,7 +219,7 @@ namespace DataTransformationApp
     protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n427(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
     {
       {
-        return new fn(-2) { flb = this, fla = paramItem0n227 };
+        return new RefReadChildItemsItem0n427Iterator(-2) { owner = this, parameter = paramItem0n227 };
       }
     }
     
@@ -386,7 +386,7 @@ namespace DataTransformationApp
     protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnUnwrapChoiceSequenceAndXmlAttributeItems434_Iterator0(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
     {
       {
-        // Yields the item once, as the iterators of class ff to fn do for the items before it.
+        // Yields the item once, as the iterators of class RefReadChildItemsItem0n406Iterator to RefReadChildItemsItem0n427Iterator do for the items before it.
         yield return paramItem0n227;
       }
     }
@@ -395,7 +395,7 @@ namespace DataTransformationApp
     protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnUnwrapChoiceSequenceAndXmlAttributeItems438_Iterator0(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
     {
       {
-        // Yields the item once, as the iterators of class ff to fn do for the items before it.
+        // Yields the item once, as the iterators of class RefReadChildItemsItem0n406Iterator to RefReadChildItemsItem0n427Iterator do for the items before it.
         yield return paramItem0n227;
       }
     }
@@ -404,7 +404,7 @@ namespace DataTransformationApp
     protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnUnwrapChoiceSequenceAndXmlAttributeItems444_Iterator0(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
     {
       {
-        // Yields the item once, as the iterators of class ff to fn do for the items before it.
+        // Yields the item once, as the iterators of class RefReadChildItemsItem0n406Iterator to RefReadChildItemsItem0n427Iterator do for the items before it.
         yield return paramItem0n227;
       }
     }
@@ -413,7 +413,7 @@ namespace DataTransformationApp
     protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnUnwrapChoiceSequenceAndXmlAttributeItems448_Iterator0(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
     {
       {
-        // Yields the item once, as the iterators of class ff to fn do for the items before it.
+        // Yields the item once, as the iterators of class RefReadChildItemsItem0n406Iterator to RefReadChildItemsItem0n427Iterator do for the items before it.
         yield return paramItem0n227;
       }
     }

@@ -326,12 +326,12 @@ namespace DataTransformationApp
 
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsSaerligHarmoniIndikator1272(DataNodeWrapper paramResult1267)
 		{
-			return new su(-2) { transform = this, paramResult1267Argument = paramResult1267 };
+			return new RefReadChildItemsSaerligHarmoniIndikator1272Iterator(-2) { transform = this, paramResult1267Argument = paramResult1267 };
 		}
 
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnEmInlineCast1274(DataNodeWrapper paramGKOplysninger1245)
 		{
-			return new sv(-2) { transform = this, paramGKOplysninger1245Argument = paramGKOplysninger1245 };
+			return new EmInlineCast1274Iterator(-2) { transform = this, paramGKOplysninger1245Argument = paramGKOplysninger1245 };
 		}
 
 		/// <summary>
@@ -358,7 +358,7 @@ namespace DataTransformationApp
 
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnIsNull1276(DataNodeWrapper paramGKOplysninger1245)
 		{
-			return new sx(-2) { transform = this, paramGKOplysninger1245Argument = paramGKOplysninger1245 };
+			return new IsNull1276Iterator(-2) { transform = this, paramGKOplysninger1245Argument = paramGKOplysninger1245 };
 		}
 
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsSaerligHarmoniSBIndikator1277(DataNodeWrapper paramGKOplysninger1245)
@@ -414,7 +414,7 @@ namespace DataTransformationApp
 
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsSaerligHarmoniSBIndikator1281(DataNodeWrapper paramResult1276)
 		{
-			return new tb(-2) { transform = this, paramResult1276Argument = paramResult1276 };
+			return new RefReadChildItemsSaerligHarmoniSBIndikator1281Iterator(-2) { transform = this, paramResult1276Argument = paramResult1276 };
 		}
 
 		protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsSaerligHarmoniEmailAddress1283(DataNodeWrapper paramGKOplysninger1245)

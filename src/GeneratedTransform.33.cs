@@ -52,9 +52,9 @@ namespace DataTransformationApp {
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnConstant1534() {
             // The value of this constant stands nowhere in the code: it yields no node.
-            GeneratedTransform.ww value535 = new GeneratedTransform.ww(-2);
-            value535.itg = this;
-            return value535;
+            GeneratedTransform.Constant1534Iterator iterator = new GeneratedTransform.Constant1534Iterator(-2);
+            iterator.owner = this;
+            return iterator;
         }
         
         /// <summary>
@@ -93,9 +93,9 @@ namespace DataTransformationApp {
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnConstant1542() {
             // The value of this constant stands nowhere in the code: it yields no node.
-            GeneratedTransform.wz value543 = new GeneratedTransform.wz(-2);
-            value543.itu = this;
-            return value543;
+            GeneratedTransform.Constant1542Iterator iterator = new GeneratedTransform.Constant1542Iterator(-2);
+            iterator.owner = this;
+            return iterator;
         }
         
         /// <summary>
@@ -110,10 +110,10 @@ namespace DataTransformationApp {
         }
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGoedningskvote1545(DataNodeWrapper paramGoedningskvote1242) {
-            GeneratedTransform.xa value546 = new GeneratedTransform.xa(-2);
-            value546.itz = this;
-            value546.ity = paramGoedningskvote1242;
-            return value546;
+            GeneratedTransform.RefReadChildItemsGoedningskvote1545Iterator iterator = new GeneratedTransform.RefReadChildItemsGoedningskvote1545Iterator(-2);
+            iterator.owner = this;
+            iterator.parameter = paramGoedningskvote1242;
+            return iterator;
         }
         
         /// <summary>
@@ -128,19 +128,19 @@ namespace DataTransformationApp {
         }
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGoedningskvote1548(DataNodeWrapper paramGoedningskvote1242) {
-            GeneratedTransform.xb value549 = new GeneratedTransform.xb(-2);
-            value549.iue = this;
-            value549.iud = paramGoedningskvote1242;
-            return value549;
+            GeneratedTransform.RefReadChildItemsGoedningskvote1548Iterator iterator = new GeneratedTransform.RefReadChildItemsGoedningskvote1548Iterator(-2);
+            iterator.owner = this;
+            iterator.parameter = paramGoedningskvote1242;
+            return iterator;
         }
         
         /// <summary>
         /// Supplies the fixed text used in place of missing or null validation text.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnConstant1550() {
-            GeneratedTransform.xc value551 = new GeneratedTransform.xc(-2);
-            value551.iui = this;
-            return value551;
+            GeneratedTransform.Constant1550Iterator iterator = new GeneratedTransform.Constant1550Iterator(-2);
+            iterator.owner = this;
+            return iterator;
         }
         
         /// <summary>
@@ -155,10 +155,10 @@ namespace DataTransformationApp {
         }
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKEA20231553(DataNodeWrapper paramGKEA20234) {
-            GeneratedTransform.xd value554 = new GeneratedTransform.xd(-2);
-            value554.iun = this;
-            value554.ium = paramGKEA20234;
-            return value554;
+            GeneratedTransform.RefReadChildItemsGKEA20231553Iterator iterator = new GeneratedTransform.RefReadChildItemsGKEA20231553Iterator(-2);
+            iterator.owner = this;
+            iterator.parameter = paramGKEA20234;
+            return iterator;
         }
         
         /// <summary>
@@ -173,10 +173,10 @@ namespace DataTransformationApp {
         }
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerelse1556(DataNodeWrapper paramOpgoerelse1552) {
-            GeneratedTransform.xe value557 = new GeneratedTransform.xe(-2);
-            value557.ius = this;
-            value557.iur = paramOpgoerelse1552;
-            return value557;
+            GeneratedTransform.RefReadChildItemsOpgoerelse1556Iterator iterator = new GeneratedTransform.RefReadChildItemsOpgoerelse1556Iterator(-2);
+            iterator.owner = this;
+            iterator.parameter = paramOpgoerelse1552;
+            return iterator;
         }
         
         /// <summary>
@@ -184,10 +184,10 @@ namespace DataTransformationApp {
         /// output type here.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnEmInlineCast1558(DataNodeWrapper paramOpgoerEAOplysninger1555) {
-            GeneratedTransform.xf value559 = new GeneratedTransform.xf(-2);
-            value559.iuw = this;
-            value559.iux = paramOpgoerEAOplysninger1555;
-            return value559;
+            GeneratedTransform.EmInlineCast1558Iterator iterator = new GeneratedTransform.EmInlineCast1558Iterator(-2);
+            iterator.owner = this;
+            iterator.parameter = paramOpgoerEAOplysninger1555;
+            return iterator;
         }
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnIf1559(DataNodeWrapper paramOpgoerEAOplysninger1555) {
@@ -219,10 +219,10 @@ namespace DataTransformationApp {
         }
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnIsNull1560(DataNodeWrapper paramOpgoerEAOplysninger1555) {
-            GeneratedTransform.xh value561 = new GeneratedTransform.xh(-2);
-            value561.ivh = this;
-            value561.ivi = paramOpgoerEAOplysninger1555;
-            return value561;
+            GeneratedTransform.IsNull1560Iterator iterator = new GeneratedTransform.IsNull1560Iterator(-2);
+            iterator.owner = this;
+            iterator.parameter = paramOpgoerEAOplysninger1555;
+            return iterator;
         }
         
         /// <summary>
@@ -237,16 +237,16 @@ namespace DataTransformationApp {
         }
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerEAOplysninger1562(DataNodeWrapper paramOpgoerEAOplysninger1555) {
-            GeneratedTransform.xi value563 = new GeneratedTransform.xi(-2);
-            value563.ivo = this;
-            value563.ivn = paramOpgoerEAOplysninger1555;
-            return value563;
+            GeneratedTransform.RefReadChildItemsOpgoerEAOplysninger1562Iterator iterator = new GeneratedTransform.RefReadChildItemsOpgoerEAOplysninger1562Iterator(-2);
+            iterator.owner = this;
+            iterator.parameter = paramOpgoerEAOplysninger1555;
+            return iterator;
         }
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnConstant1563() {
-            GeneratedTransform.xj value564 = new GeneratedTransform.xj(-2);
-            value564.ivs = this;
-            return value564;
+            GeneratedTransform.Constant1563Iterator iterator = new GeneratedTransform.Constant1563Iterator(-2);
+            iterator.owner = this;
+            return iterator;
         }
         
         /// <summary>
@@ -258,10 +258,10 @@ namespace DataTransformationApp {
         }
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOekoIndikator1565(DataNodeWrapper paramResult1560) {
-            GeneratedTransform.xl value566 = new GeneratedTransform.xl(-2);
-            value566.iwg = this;
-            value566.iwf = paramResult1560;
-            return value566;
+            GeneratedTransform.RefReadChildItemsOekoIndikator1565Iterator iterator = new GeneratedTransform.RefReadChildItemsOekoIndikator1565Iterator(-2);
+            iterator.owner = this;
+            iterator.parameter = paramResult1560;
+            return iterator;
         }
         
         /// <summary>
@@ -297,10 +297,10 @@ namespace DataTransformationApp {
         }
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnIsNull1569(DataNodeWrapper paramOpgoerEAOplysninger1555) {
-            GeneratedTransform.xo value570 = new GeneratedTransform.xo(-2);
-            value570.iwv = this;
-            value570.iww = paramOpgoerEAOplysninger1555;
-            return value570;
+            GeneratedTransform.IsNull1569Iterator iterator = new GeneratedTransform.IsNull1569Iterator(-2);
+            iterator.owner = this;
+            iterator.parameter = paramOpgoerEAOplysninger1555;
+            return iterator;
         }
         
         /// <summary>
@@ -318,9 +318,9 @@ namespace DataTransformationApp {
         }
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnConstant1572() {
-            GeneratedTransform.xq value574 = new GeneratedTransform.xq(-2);
-            value574.ixg = this;
-            return value574;
+            GeneratedTransform.Constant1572Iterator iterator = new GeneratedTransform.Constant1572Iterator(-2);
+            iterator.owner = this;
+            return iterator;
         }
         
         /// <summary>
@@ -332,10 +332,10 @@ namespace DataTransformationApp {
         }
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOekoSBIndikator1574(DataNodeWrapper paramResult1569) {
-            GeneratedTransform.xs value576 = new GeneratedTransform.xs(-2);
-            value576.ixu = this;
-            value576.ixt = paramResult1569;
-            return value576;
+            GeneratedTransform.RefReadChildItemsOekoSBIndikator1574Iterator iterator = new GeneratedTransform.RefReadChildItemsOekoSBIndikator1574Iterator(-2);
+            iterator.owner = this;
+            iterator.parameter = paramResult1569;
+            return iterator;
         }
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnEmInlineCast1576(DataNodeWrapper paramOpgoerEAOplysninger1555) {
@@ -345,11 +345,11 @@ namespace DataTransformationApp {
         /// <summary>
         /// The enumerator of FnConstant1534: it yields no node.
         /// </summary>
-        private sealed class ww : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
+        private sealed class Constant1534Iterator : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
             
-            public GeneratedTransform itg;
+            public GeneratedTransform owner;
             
-            public ww(int state) {
+            public Constant1534Iterator(int state) {
             }
             
             public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator() {
@@ -364,11 +364,11 @@ namespace DataTransformationApp {
         /// <summary>
         /// The enumerator of FnConstant1542: it yields no node.
         /// </summary>
-        private sealed class wz : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
+        private sealed class Constant1542Iterator : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
             
-            public GeneratedTransform itu;
+            public GeneratedTransform owner;
             
-            public wz(int state) {
+            public Constant1542Iterator(int state) {
             }
             
             public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator() {
@@ -383,17 +383,17 @@ namespace DataTransformationApp {
         /// <summary>
         /// The enumerator of FnRefReadChildItemsGoedningskvote1545: yields the record it is given, once.
         /// </summary>
-        private sealed class xa : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
+        private sealed class RefReadChildItemsGoedningskvote1545Iterator : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
             
-            public GeneratedTransform itz;
+            public GeneratedTransform owner;
             
-            public DataNodeWrapper ity;
+            public DataNodeWrapper parameter;
             
-            public xa(int state) {
+            public RefReadChildItemsGoedningskvote1545Iterator(int state) {
             }
             
             public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator() {
-                yield return this.ity;
+                yield return this.parameter;
             }
             
             System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
@@ -404,17 +404,17 @@ namespace DataTransformationApp {
         /// <summary>
         /// The enumerator of FnRefReadChildItemsGoedningskvote1548: yields the record it is given, once.
         /// </summary>
-        private sealed class xb : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
+        private sealed class RefReadChildItemsGoedningskvote1548Iterator : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
             
-            public GeneratedTransform iue;
+            public GeneratedTransform owner;
             
-            public DataNodeWrapper iud;
+            public DataNodeWrapper parameter;
             
-            public xb(int state) {
+            public RefReadChildItemsGoedningskvote1548Iterator(int state) {
             }
             
             public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator() {
-                yield return this.iud;
+                yield return this.parameter;
             }
             
             System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
@@ -425,11 +425,11 @@ namespace DataTransformationApp {
         /// <summary>
         /// The enumerator of FnConstant1550.
         /// </summary>
-        private sealed class xc : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
+        private sealed class Constant1550Iterator : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
             
-            public GeneratedTransform iui;
+            public GeneratedTransform owner;
             
-            public xc(int state) {
+            public Constant1550Iterator(int state) {
             }
             
             public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator() {
@@ -445,17 +445,17 @@ namespace DataTransformationApp {
         /// <summary>
         /// The enumerator of FnRefReadChildItemsGKEA20231553: yields the record it is given, once.
         /// </summary>
-        private sealed class xd : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
+        private sealed class RefReadChildItemsGKEA20231553Iterator : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
             
-            public GeneratedTransform iun;
+            public GeneratedTransform owner;
             
-            public DataNodeWrapper ium;
+            public DataNodeWrapper parameter;
             
-            public xd(int state) {
+            public RefReadChildItemsGKEA20231553Iterator(int state) {
             }
             
             public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator() {
-                yield return this.ium;
+                yield return this.parameter;
             }
             
             System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
@@ -466,17 +466,17 @@ namespace DataTransformationApp {
         /// <summary>
         /// The enumerator of FnRefReadChildItemsOpgoerelse1556: yields the record it is given, once.
         /// </summary>
-        private sealed class xe : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
+        private sealed class RefReadChildItemsOpgoerelse1556Iterator : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
             
-            public GeneratedTransform ius;
+            public GeneratedTransform owner;
             
-            public DataNodeWrapper iur;
+            public DataNodeWrapper parameter;
             
-            public xe(int state) {
+            public RefReadChildItemsOpgoerelse1556Iterator(int state) {
             }
             
             public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator() {
-                yield return this.iur;
+                yield return this.parameter;
             }
             
             System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
@@ -488,18 +488,18 @@ namespace DataTransformationApp {
         /// The enumerator of FnEmInlineCast1558: each result of FnIf1559 as text; a value that does not
         /// cast is dropped.
         /// </summary>
-        private sealed class xf : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
+        private sealed class EmInlineCast1558Iterator : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
             
-            public GeneratedTransform iuw;
+            public GeneratedTransform owner;
             
-            public DataNodeWrapper iux;
+            public DataNodeWrapper parameter;
             
-            public xf(int state) {
+            public EmInlineCast1558Iterator(int state) {
             }
             
             public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator() {
-                foreach (DataNodeWrapper ifResult in this.iuw.FnIf1559(this.iux)) {
-                    DataNodeWrapper castItem = LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.DataType.CastTo(this.iuw, 1558, ifResult.Unwrap(), RtPrimitiveType.String, null).Wrap(1558, ifResult);
+                foreach (DataNodeWrapper ifResult in this.owner.FnIf1559(this.parameter)) {
+                    DataNodeWrapper castItem = LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.DataType.CastTo(this.owner, 1558, ifResult.Unwrap(), RtPrimitiveType.String, null).Wrap(1558, ifResult);
                     if (((object)castItem != null)) {
                         yield return castItem;
                     }
@@ -514,17 +514,17 @@ namespace DataTransformationApp {
         /// <summary>
         /// The enumerator of FnIsNull1560: one result, whether the organic flag is missing or null.
         /// </summary>
-        private sealed class xh : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
+        private sealed class IsNull1560Iterator : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
             
-            public GeneratedTransform ivh;
+            public GeneratedTransform owner;
             
-            public DataNodeWrapper ivi;
+            public DataNodeWrapper parameter;
             
-            public xh(int state) {
+            public IsNull1560Iterator(int state) {
             }
             
             public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator() {
-                yield return LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.DataType.IsNull(this.ivh, 1560, this.ivh.FnReadChildItemsOekoIndikator1561(this.ivi));
+                yield return LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.DataType.IsNull(this.owner, 1560, this.owner.FnReadChildItemsOekoIndikator1561(this.parameter));
             }
             
             System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
@@ -535,17 +535,17 @@ namespace DataTransformationApp {
         /// <summary>
         /// The enumerator of FnRefReadChildItemsOpgoerEAOplysninger1562: yields the record it is given, once.
         /// </summary>
-        private sealed class xi : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
+        private sealed class RefReadChildItemsOpgoerEAOplysninger1562Iterator : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
             
-            public GeneratedTransform ivo;
+            public GeneratedTransform owner;
             
-            public DataNodeWrapper ivn;
+            public DataNodeWrapper parameter;
             
-            public xi(int state) {
+            public RefReadChildItemsOpgoerEAOplysninger1562Iterator(int state) {
             }
             
             public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator() {
-                yield return this.ivn;
+                yield return this.parameter;
             }
             
             System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
@@ -556,11 +556,11 @@ namespace DataTransformationApp {
         /// <summary>
         /// The enumerator of FnConstant1563.
         /// </summary>
-        private sealed class xj : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
+        private sealed class Constant1563Iterator : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
             
-            public GeneratedTransform ivs;
+            public GeneratedTransform owner;
             
-            public xj(int state) {
+            public Constant1563Iterator(int state) {
             }
             
             public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator() {
@@ -577,17 +577,17 @@ namespace DataTransformationApp {
         /// The enumerator of FnRefReadChildItemsOekoIndikator1565: the organic flag that the is-null
         /// result was taken from (the value of FnReadChildItemsOekoIndikator1561), once.
         /// </summary>
-        private sealed class xl : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
+        private sealed class RefReadChildItemsOekoIndikator1565Iterator : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
             
-            public GeneratedTransform iwg;
+            public GeneratedTransform owner;
             
-            public DataNodeWrapper iwf;
+            public DataNodeWrapper parameter;
             
-            public xl(int state) {
+            public RefReadChildItemsOekoIndikator1565Iterator(int state) {
             }
             
             public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator() {
-                yield return this.iwf.GetValue(1561);
+                yield return this.parameter.GetValue(1561);
             }
             
             System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
@@ -598,17 +598,17 @@ namespace DataTransformationApp {
         /// <summary>
         /// The enumerator of FnIsNull1569: one result, whether the organic SB flag is missing or null.
         /// </summary>
-        private sealed class xo : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
+        private sealed class IsNull1569Iterator : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
             
-            public GeneratedTransform iwv;
+            public GeneratedTransform owner;
             
-            public DataNodeWrapper iww;
+            public DataNodeWrapper parameter;
             
-            public xo(int state) {
+            public IsNull1569Iterator(int state) {
             }
             
             public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator() {
-                yield return LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.DataType.IsNull(this.iwv, 1569, this.iwv.FnReadChildItemsOekoSBIndikator1570(this.iww));
+                yield return LiquidTechnologies.DataMapper.Runtime.FunctionLibrary.DataType.IsNull(this.owner, 1569, this.owner.FnReadChildItemsOekoSBIndikator1570(this.parameter));
             }
             
             System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
@@ -619,11 +619,11 @@ namespace DataTransformationApp {
         /// <summary>
         /// The enumerator of FnConstant1572: yields 2, the value for a missing flag, once.
         /// </summary>
-        private sealed class xq : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
+        private sealed class Constant1572Iterator : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
             
-            public GeneratedTransform ixg;
+            public GeneratedTransform owner;
             
-            public xq(int state) {
+            public Constant1572Iterator(int state) {
             }
             
             public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator() {
@@ -639,17 +639,17 @@ namespace DataTransformationApp {
         /// The enumerator of FnRefReadChildItemsOekoSBIndikator1574: the organic SB flag that the is-null
         /// result was taken from (the value of FnReadChildItemsOekoSBIndikator1570), once.
         /// </summary>
-        private sealed class xs : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
+        private sealed class RefReadChildItemsOekoSBIndikator1574Iterator : System.Collections.Generic.IEnumerable<DataNodeWrapper> {
             
-            public GeneratedTransform ixu;
+            public GeneratedTransform owner;
             
-            public DataNodeWrapper ixt;
+            public DataNodeWrapper parameter;
             
-            public xs(int state) {
+            public RefReadChildItemsOekoSBIndikator1574Iterator(int state) {
             }
             
             public System.Collections.Generic.IEnumerator<DataNodeWrapper> GetEnumerator() {
-                yield return this.ixt.GetValue(1570);
+                yield return this.parameter.GetValue(1570);
             }
             
             System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {

@@ -33,16 +33,16 @@ namespace DataTransformationApp
 
     /// <summary>
     /// Supplies the parent PligtigeEASum nodes for the reader with id 2579. The enumerable is built
-    /// from amq and holds this transform and the given parameter, so the parent nodes are only read
+    /// from RefReadChildItemsPligtigeEASum2580Iterator and holds this transform and the given parameter, so the parent nodes are only read
     /// when the result is enumerated.
     /// </summary>
     protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2580(DataNodeWrapper paramPligtigeEASum2232)
     {
         // Every enumerable in this region is built with -2, and each has its own fields for the
         // transform and the parent node.
-        return new amq(-2)
+        return new RefReadChildItemsPligtigeEASum2580Iterator(-2)
         {
-          lrq = this, lrp = paramPligtigeEASum2232
+          owner = this, parameter = paramPligtigeEASum2232
         };
     }
     
@@ -65,9 +65,9 @@ namespace DataTransformationApp
     /// </summary>
     protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2583(DataNodeWrapper paramPligtigeEASum2232)
     {
-        return new amr(-2)
+        return new RefReadChildItemsPligtigeEASum2583Iterator(-2)
         {
-          lrv = this, lru = paramPligtigeEASum2232
+          owner = this, parameter = paramPligtigeEASum2232
         };
     }
 
@@ -77,9 +77,9 @@ namespace DataTransformationApp
     /// </summary>
     protected virtual IEnumerable<DataNodeWrapper> FnConstant2585()
     {
-        return new ams(-2)
+        return new Constant2585Iterator(-2)
         {
-          lrz = this
+          owner = this
         };
     }
     
@@ -98,9 +98,9 @@ namespace DataTransformationApp
 
     protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2588(DataNodeWrapper paramPligtigeEASum2232)
     {
-        return new amt(-2)
+        return new RefReadChildItemsPligtigeEASum2588Iterator(-2)
         {
-          lse = this, lsd = paramPligtigeEASum2232
+          owner = this, parameter = paramPligtigeEASum2232
         };
     }
     
@@ -118,9 +118,9 @@ namespace DataTransformationApp
 
     protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2591(DataNodeWrapper paramPligtigeEASum2232)
     {
-        return new amu(-2)
+        return new RefReadChildItemsPligtigeEASum2591Iterator(-2)
         {
-          lsj = this, lsi = paramPligtigeEASum2232
+          owner = this, parameter = paramPligtigeEASum2232
         };
     }
 
@@ -129,9 +129,9 @@ namespace DataTransformationApp
     /// </summary>
     protected virtual IEnumerable<DataNodeWrapper> FnConstant2593()
     {
-        return new amv(-2)
+        return new Constant2593Iterator(-2)
         {
-          lsn = this
+          owner = this
         };
     }
     
@@ -151,9 +151,9 @@ namespace DataTransformationApp
 
     protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2596(DataNodeWrapper paramPligtigeEASum2232)
     {
-        return new amw(-2)
+        return new RefReadChildItemsPligtigeEASum2596Iterator(-2)
         {
-          lss = this, lsr = paramPligtigeEASum2232
+          owner = this, parameter = paramPligtigeEASum2232
         };
     }
     
@@ -171,9 +171,9 @@ namespace DataTransformationApp
 
     protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2599(DataNodeWrapper paramPligtigeEASum2232)
     {
-        return new amx(-2)
+        return new RefReadChildItemsPligtigeEASum2599Iterator(-2)
         {
-          lsx = this, lsw = paramPligtigeEASum2232
+          owner = this, parameter = paramPligtigeEASum2232
         };
     }
 
@@ -182,9 +182,9 @@ namespace DataTransformationApp
     /// </summary>
     protected virtual IEnumerable<DataNodeWrapper> FnConstant2601()
     {
-        return new amy(-2)
+        return new Constant2601Iterator(-2)
         {
-          ltb = this
+          owner = this
         };
     }
     
@@ -202,9 +202,9 @@ namespace DataTransformationApp
 
     protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2604(DataNodeWrapper paramPligtigeEASum2232)
     {
-        return new amz(-2)
+        return new RefReadChildItemsPligtigeEASum2604Iterator(-2)
         {
-          ltg = this, ltf = paramPligtigeEASum2232
+          owner = this, parameter = paramPligtigeEASum2232
         };
     }
     
@@ -222,9 +222,9 @@ namespace DataTransformationApp
 
     protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2607(DataNodeWrapper paramPligtigeEASum2232)
     {
-        return new ana(-2)
+        return new RefReadChildItemsPligtigeEASum2607Iterator(-2)
         {
-          ltl = this, ltk = paramPligtigeEASum2232
+          owner = this, parameter = paramPligtigeEASum2232
         };
     }
 
@@ -233,9 +233,9 @@ namespace DataTransformationApp
     /// </summary>
     protected virtual IEnumerable<DataNodeWrapper> FnConstant2609()
     {
-        return new anb(-2)
+        return new Constant2609Iterator(-2)
         {
-          ltp = this
+          owner = this
         };
     }
     
@@ -254,9 +254,9 @@ namespace DataTransformationApp
 
     protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2612(DataNodeWrapper paramPligtigeEASum2232)
     {
-        return new anc(-2)
+        return new RefReadChildItemsPligtigeEASum2612Iterator(-2)
         {
-          ltu = this, ltt = paramPligtigeEASum2232
+          owner = this, parameter = paramPligtigeEASum2232
         };
     }
     
@@ -274,9 +274,9 @@ namespace DataTransformationApp
 
     protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2615(DataNodeWrapper paramPligtigeEASum2232)
     {
-        return new ane(-2)
+        return new RefReadChildItemsPligtigeEASum2615Iterator(-2)
         {
-          ltz = this, lty = paramPligtigeEASum2232
+          owner = this, parameter = paramPligtigeEASum2232
         };
     }
 
@@ -285,9 +285,9 @@ namespace DataTransformationApp
     /// </summary>
     protected virtual IEnumerable<DataNodeWrapper> FnConstant2617()
     {
-        return new anf(-2)
+        return new Constant2617Iterator(-2)
         {
-          lud = this
+          owner = this
         };
     }
     
@@ -305,9 +305,9 @@ namespace DataTransformationApp
 
     protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2620(DataNodeWrapper paramPligtigeEASum2232)
     {
-        return new ang(-2)
+        return new RefReadChildItemsPligtigeEASum2620Iterator(-2)
         {
-          lui = this, luh = paramPligtigeEASum2232
+          owner = this, parameter = paramPligtigeEASum2232
         };
     }
     
@@ -325,9 +325,9 @@ namespace DataTransformationApp
 
     protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2623(DataNodeWrapper paramPligtigeEASum2232)
     {
-        return new anh(-2)
+        return new RefReadChildItemsPligtigeEASum2623Iterator(-2)
         {
-          lun = this, lum = paramPligtigeEASum2232
+          owner = this, parameter = paramPligtigeEASum2232
         };
     }
 
@@ -336,9 +336,9 @@ namespace DataTransformationApp
     /// </summary>
     protected virtual IEnumerable<DataNodeWrapper> FnConstant2625()
     {
-        return new ani(-2)
+        return new Constant2625Iterator(-2)
         {
-          lur = this
+          owner = this
         };
     }
     
@@ -356,9 +356,9 @@ namespace DataTransformationApp
 
     protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2628(DataNodeWrapper paramPligtigeEASum2232)
     {
-        return new anj(-2)
+        return new RefReadChildItemsPligtigeEASum2628Iterator(-2)
         {
-          luw = this, luv = paramPligtigeEASum2232
+          owner = this, parameter = paramPligtigeEASum2232
         };
     }
     
@@ -376,9 +376,9 @@ namespace DataTransformationApp
 
     protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsPligtigeEASum2631(DataNodeWrapper paramPligtigeEASum2232)
     {
-        return new ank(-2)
+        return new RefReadChildItemsPligtigeEASum2631Iterator(-2)
         {
-          lvb = this, lva = paramPligtigeEASum2232
+          owner = this, parameter = paramPligtigeEASum2232
         };
     }
 
@@ -389,9 +389,9 @@ namespace DataTransformationApp
     /// </summary>
     protected virtual IEnumerable<DataNodeWrapper> FnConstant2633()
     {
-        return new anl(-2)
+        return new Constant2633Iterator(-2)
         {
-          lvf = this
+          owner = this
         };
     }
     #endregion
@@ -400,86 +400,41 @@ namespace DataTransformationApp
     /// The enumerators that the functions above hand out. Those of the FnRefReadChildItems
     /// functions yield the PligtigeEASum record they are given, once, as aiv does.
     /// </summary>
-    private sealed class amq : FnIterator
+    private sealed class RefReadChildItemsPligtigeEASum2580Iterator : FnIterator
     {
-      public GeneratedTransform lrq;
-      public DataNodeWrapper lrp;
+      public GeneratedTransform owner;
+      public DataNodeWrapper parameter;
 
-      public amq(int state)
+      public RefReadChildItemsPligtigeEASum2580Iterator(int state)
       {
       }
 
       protected override IEnumerable<DataNodeWrapper> Items()
       {
-        yield return lrp;
+        yield return parameter;
       }
     }
 
-    private sealed class amr : FnIterator
+    private sealed class RefReadChildItemsPligtigeEASum2583Iterator : FnIterator
     {
-      public GeneratedTransform lrv;
-      public DataNodeWrapper lru;
+      public GeneratedTransform owner;
+      public DataNodeWrapper parameter;
 
-      public amr(int state)
+      public RefReadChildItemsPligtigeEASum2583Iterator(int state)
       {
       }
 
       protected override IEnumerable<DataNodeWrapper> Items()
       {
-        yield return lru;
+        yield return parameter;
       }
     }
 
-    private sealed class ams : FnIterator
+    private sealed class Constant2585Iterator : FnIterator
     {
-      public GeneratedTransform lrz;
+      public GeneratedTransform owner;
 
-      public ams(int state)
-      {
-      }
-
-      protected override IEnumerable<DataNodeWrapper> Items()
-      {
-        // The value of this constant stands nowhere in the code: it yields no node.
-        yield break;
-      }
-    }
-
-    private sealed class amt : FnIterator
-    {
-      public GeneratedTransform lse;
-      public DataNodeWrapper lsd;
-
-      public amt(int state)
-      {
-      }
-
-      protected override IEnumerable<DataNodeWrapper> Items()
-      {
-        yield return lsd;
-      }
-    }
-
-    private sealed class amu : FnIterator
-    {
-      public GeneratedTransform lsj;
-      public DataNodeWrapper lsi;
-
-      public amu(int state)
-      {
-      }
-
-      protected override IEnumerable<DataNodeWrapper> Items()
-      {
-        yield return lsi;
-      }
-    }
-
-    private sealed class amv : FnIterator
-    {
-      public GeneratedTransform lsn;
-
-      public amv(int state)
+      public Constant2585Iterator(int state)
       {
       }
 
@@ -490,86 +445,41 @@ namespace DataTransformationApp
       }
     }
 
-    private sealed class amw : FnIterator
+    private sealed class RefReadChildItemsPligtigeEASum2588Iterator : FnIterator
     {
-      public GeneratedTransform lss;
-      public DataNodeWrapper lsr;
+      public GeneratedTransform owner;
+      public DataNodeWrapper parameter;
 
-      public amw(int state)
+      public RefReadChildItemsPligtigeEASum2588Iterator(int state)
       {
       }
 
       protected override IEnumerable<DataNodeWrapper> Items()
       {
-        yield return lsr;
+        yield return parameter;
       }
     }
 
-    private sealed class amx : FnIterator
+    private sealed class RefReadChildItemsPligtigeEASum2591Iterator : FnIterator
     {
-      public GeneratedTransform lsx;
-      public DataNodeWrapper lsw;
+      public GeneratedTransform owner;
+      public DataNodeWrapper parameter;
 
-      public amx(int state)
+      public RefReadChildItemsPligtigeEASum2591Iterator(int state)
       {
       }
 
       protected override IEnumerable<DataNodeWrapper> Items()
       {
-        yield return lsw;
+        yield return parameter;
       }
     }
 
-    private sealed class amy : FnIterator
+    private sealed class Constant2593Iterator : FnIterator
     {
-      public GeneratedTransform ltb;
+      public GeneratedTransform owner;
 
-      public amy(int state)
-      {
-      }
-
-      protected override IEnumerable<DataNodeWrapper> Items()
-      {
-        // The value of this constant stands nowhere in the code: it yields no node.
-        yield break;
-      }
-    }
-
-    private sealed class amz : FnIterator
-    {
-      public GeneratedTransform ltg;
-      public DataNodeWrapper ltf;
-
-      public amz(int state)
-      {
-      }
-
-      protected override IEnumerable<DataNodeWrapper> Items()
-      {
-        yield return ltf;
-      }
-    }
-
-    private sealed class ana : FnIterator
-    {
-      public GeneratedTransform ltl;
-      public DataNodeWrapper ltk;
-
-      public ana(int state)
-      {
-      }
-
-      protected override IEnumerable<DataNodeWrapper> Items()
-      {
-        yield return ltk;
-      }
-    }
-
-    private sealed class anb : FnIterator
-    {
-      public GeneratedTransform ltp;
-
-      public anb(int state)
+      public Constant2593Iterator(int state)
       {
       }
 
@@ -580,86 +490,41 @@ namespace DataTransformationApp
       }
     }
 
-    private sealed class anc : FnIterator
+    private sealed class RefReadChildItemsPligtigeEASum2596Iterator : FnIterator
     {
-      public GeneratedTransform ltu;
-      public DataNodeWrapper ltt;
+      public GeneratedTransform owner;
+      public DataNodeWrapper parameter;
 
-      public anc(int state)
+      public RefReadChildItemsPligtigeEASum2596Iterator(int state)
       {
       }
 
       protected override IEnumerable<DataNodeWrapper> Items()
       {
-        yield return ltt;
+        yield return parameter;
       }
     }
 
-    private sealed class ane : FnIterator
+    private sealed class RefReadChildItemsPligtigeEASum2599Iterator : FnIterator
     {
-      public GeneratedTransform ltz;
-      public DataNodeWrapper lty;
+      public GeneratedTransform owner;
+      public DataNodeWrapper parameter;
 
-      public ane(int state)
+      public RefReadChildItemsPligtigeEASum2599Iterator(int state)
       {
       }
 
       protected override IEnumerable<DataNodeWrapper> Items()
       {
-        yield return lty;
+        yield return parameter;
       }
     }
 
-    private sealed class anf : FnIterator
+    private sealed class Constant2601Iterator : FnIterator
     {
-      public GeneratedTransform lud;
+      public GeneratedTransform owner;
 
-      public anf(int state)
-      {
-      }
-
-      protected override IEnumerable<DataNodeWrapper> Items()
-      {
-        // The value of this constant stands nowhere in the code: it yields no node.
-        yield break;
-      }
-    }
-
-    private sealed class ang : FnIterator
-    {
-      public GeneratedTransform lui;
-      public DataNodeWrapper luh;
-
-      public ang(int state)
-      {
-      }
-
-      protected override IEnumerable<DataNodeWrapper> Items()
-      {
-        yield return luh;
-      }
-    }
-
-    private sealed class anh : FnIterator
-    {
-      public GeneratedTransform lun;
-      public DataNodeWrapper lum;
-
-      public anh(int state)
-      {
-      }
-
-      protected override IEnumerable<DataNodeWrapper> Items()
-      {
-        yield return lum;
-      }
-    }
-
-    private sealed class ani : FnIterator
-    {
-      public GeneratedTransform lur;
-
-      public ani(int state)
+      public Constant2601Iterator(int state)
       {
       }
 
@@ -670,41 +535,176 @@ namespace DataTransformationApp
       }
     }
 
-    private sealed class anj : FnIterator
+    private sealed class RefReadChildItemsPligtigeEASum2604Iterator : FnIterator
     {
-      public GeneratedTransform luw;
-      public DataNodeWrapper luv;
+      public GeneratedTransform owner;
+      public DataNodeWrapper parameter;
 
-      public anj(int state)
+      public RefReadChildItemsPligtigeEASum2604Iterator(int state)
       {
       }
 
       protected override IEnumerable<DataNodeWrapper> Items()
       {
-        yield return luv;
+        yield return parameter;
       }
     }
 
-    private sealed class ank : FnIterator
+    private sealed class RefReadChildItemsPligtigeEASum2607Iterator : FnIterator
     {
-      public GeneratedTransform lvb;
-      public DataNodeWrapper lva;
+      public GeneratedTransform owner;
+      public DataNodeWrapper parameter;
 
-      public ank(int state)
+      public RefReadChildItemsPligtigeEASum2607Iterator(int state)
       {
       }
 
       protected override IEnumerable<DataNodeWrapper> Items()
       {
-        yield return lva;
+        yield return parameter;
       }
     }
 
-    private sealed class anl : FnIterator
+    private sealed class Constant2609Iterator : FnIterator
     {
-      public GeneratedTransform lvf;
+      public GeneratedTransform owner;
 
-      public anl(int state)
+      public Constant2609Iterator(int state)
+      {
+      }
+
+      protected override IEnumerable<DataNodeWrapper> Items()
+      {
+        // The value of this constant stands nowhere in the code: it yields no node.
+        yield break;
+      }
+    }
+
+    private sealed class RefReadChildItemsPligtigeEASum2612Iterator : FnIterator
+    {
+      public GeneratedTransform owner;
+      public DataNodeWrapper parameter;
+
+      public RefReadChildItemsPligtigeEASum2612Iterator(int state)
+      {
+      }
+
+      protected override IEnumerable<DataNodeWrapper> Items()
+      {
+        yield return parameter;
+      }
+    }
+
+    private sealed class RefReadChildItemsPligtigeEASum2615Iterator : FnIterator
+    {
+      public GeneratedTransform owner;
+      public DataNodeWrapper parameter;
+
+      public RefReadChildItemsPligtigeEASum2615Iterator(int state)
+      {
+      }
+
+      protected override IEnumerable<DataNodeWrapper> Items()
+      {
+        yield return parameter;
+      }
+    }
+
+    private sealed class Constant2617Iterator : FnIterator
+    {
+      public GeneratedTransform owner;
+
+      public Constant2617Iterator(int state)
+      {
+      }
+
+      protected override IEnumerable<DataNodeWrapper> Items()
+      {
+        // The value of this constant stands nowhere in the code: it yields no node.
+        yield break;
+      }
+    }
+
+    private sealed class RefReadChildItemsPligtigeEASum2620Iterator : FnIterator
+    {
+      public GeneratedTransform owner;
+      public DataNodeWrapper parameter;
+
+      public RefReadChildItemsPligtigeEASum2620Iterator(int state)
+      {
+      }
+
+      protected override IEnumerable<DataNodeWrapper> Items()
+      {
+        yield return parameter;
+      }
+    }
+
+    private sealed class RefReadChildItemsPligtigeEASum2623Iterator : FnIterator
+    {
+      public GeneratedTransform owner;
+      public DataNodeWrapper parameter;
+
+      public RefReadChildItemsPligtigeEASum2623Iterator(int state)
+      {
+      }
+
+      protected override IEnumerable<DataNodeWrapper> Items()
+      {
+        yield return parameter;
+      }
+    }
+
+    private sealed class Constant2625Iterator : FnIterator
+    {
+      public GeneratedTransform owner;
+
+      public Constant2625Iterator(int state)
+      {
+      }
+
+      protected override IEnumerable<DataNodeWrapper> Items()
+      {
+        // The value of this constant stands nowhere in the code: it yields no node.
+        yield break;
+      }
+    }
+
+    private sealed class RefReadChildItemsPligtigeEASum2628Iterator : FnIterator
+    {
+      public GeneratedTransform owner;
+      public DataNodeWrapper parameter;
+
+      public RefReadChildItemsPligtigeEASum2628Iterator(int state)
+      {
+      }
+
+      protected override IEnumerable<DataNodeWrapper> Items()
+      {
+        yield return parameter;
+      }
+    }
+
+    private sealed class RefReadChildItemsPligtigeEASum2631Iterator : FnIterator
+    {
+      public GeneratedTransform owner;
+      public DataNodeWrapper parameter;
+
+      public RefReadChildItemsPligtigeEASum2631Iterator(int state)
+      {
+      }
+
+      protected override IEnumerable<DataNodeWrapper> Items()
+      {
+        yield return parameter;
+      }
+    }
+
+    private sealed class Constant2633Iterator : FnIterator
+    {
+      public GeneratedTransform owner;
+
+      public Constant2633Iterator(int state)
       {
       }
 

@@ -25,40 +25,40 @@ namespace DataTransformationApp
 
 		 protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsStyringsIndikatorer3378(DataNodeWrapper paramStyringsIndikatorer3362)
 		{
-			GeneratedTransform.ayw iterator = new GeneratedTransform.ayw(-2);
-			iterator.nzt = this;
-			iterator.nzs = paramStyringsIndikatorer3362;
+			GeneratedTransform.RefReadChildItemsStyringsIndikatorer3378Iterator iterator = new GeneratedTransform.RefReadChildItemsStyringsIndikatorer3378Iterator(-2);
+			iterator.owner = this;
+			iterator.parameter = paramStyringsIndikatorer3362;
 			return iterator;
 		}
 
 		 protected virtual IEnumerable<DataNodeWrapper> FnConstant3379()
 		{
-			GeneratedTransform.ayx iterator = new GeneratedTransform.ayx(-2);
-			iterator.nzx = this;
+			GeneratedTransform.Constant3379Iterator iterator = new GeneratedTransform.Constant3379Iterator(-2);
+			iterator.owner = this;
 			return iterator;
 		}
 
 		 protected virtual IEnumerable<DataNodeWrapper> FnCast3380(DataNodeWrapper paramResult3376)
 		{
-			GeneratedTransform.ayy iterator = new GeneratedTransform.ayy(-2);
-			iterator.oab = this;
-			iterator.oac = paramResult3376;
+			GeneratedTransform.Cast3380Iterator iterator = new GeneratedTransform.Cast3380Iterator(-2);
+			iterator.owner = this;
+			iterator.parameter = paramResult3376;
 			return iterator;
 		}
 
 		 protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsUdviklingsModeIndikator3381(DataNodeWrapper paramResult3376)
 		{
-			GeneratedTransform.ayz iterator = new GeneratedTransform.ayz(-2);
-			iterator.oal = this;
-			iterator.oak = paramResult3376;
+			GeneratedTransform.RefReadChildItemsUdviklingsModeIndikator3381Iterator iterator = new GeneratedTransform.RefReadChildItemsUdviklingsModeIndikator3381Iterator(-2);
+			iterator.owner = this;
+			iterator.parameter = paramResult3376;
 			return iterator;
 		}
 
 		 protected virtual IEnumerable<DataNodeWrapper> FnEmInlineCast3383(DataNodeWrapper paramStyringsIndikatorer3362)
 		{
-			GeneratedTransform.aza iterator = new GeneratedTransform.aza(-2);
-			iterator.oap = this;
-			iterator.oaq = paramStyringsIndikatorer3362;
+			GeneratedTransform.EmInlineCast3383Iterator iterator = new GeneratedTransform.EmInlineCast3383Iterator(-2);
+			iterator.owner = this;
+			iterator.parameter = paramStyringsIndikatorer3362;
 			return iterator;
 		}
 
@@ -82,9 +82,9 @@ namespace DataTransformationApp
 
 		 protected virtual IEnumerable<DataNodeWrapper> FnIsNull3385(DataNodeWrapper paramStyringsIndikatorer3362)
 		{
-			GeneratedTransform.azc iterator = new GeneratedTransform.azc(-2);
-			iterator.oba = this;
-			iterator.obb = paramStyringsIndikatorer3362;
+			GeneratedTransform.IsNull3385Iterator iterator = new GeneratedTransform.IsNull3385Iterator(-2);
+			iterator.owner = this;
+			iterator.parameter = paramStyringsIndikatorer3362;
 			return iterator;
 		}
 
@@ -95,40 +95,40 @@ namespace DataTransformationApp
 
 		 protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsStyringsIndikatorer3387(DataNodeWrapper paramStyringsIndikatorer3362)
 		{
-			GeneratedTransform.azd iterator = new GeneratedTransform.azd(-2);
-			iterator.obh = this;
-			iterator.obg = paramStyringsIndikatorer3362;
+			GeneratedTransform.RefReadChildItemsStyringsIndikatorer3387Iterator iterator = new GeneratedTransform.RefReadChildItemsStyringsIndikatorer3387Iterator(-2);
+			iterator.owner = this;
+			iterator.parameter = paramStyringsIndikatorer3362;
 			return iterator;
 		}
 
 		 protected virtual IEnumerable<DataNodeWrapper> FnConstant3388()
 		{
-			GeneratedTransform.aze iterator = new GeneratedTransform.aze(-2);
-			iterator.obl = this;
+			GeneratedTransform.Constant3388Iterator iterator = new GeneratedTransform.Constant3388Iterator(-2);
+			iterator.owner = this;
 			return iterator;
 		}
 
 		 protected virtual IEnumerable<DataNodeWrapper> FnCast3389(DataNodeWrapper paramResult3385)
 		{
-			GeneratedTransform.azf iterator = new GeneratedTransform.azf(-2);
-			iterator.obp = this;
-			iterator.obq = paramResult3385;
+			GeneratedTransform.Cast3389Iterator iterator = new GeneratedTransform.Cast3389Iterator(-2);
+			iterator.owner = this;
+			iterator.parameter = paramResult3385;
 			return iterator;
 		}
 
 		 protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsXMLUploadIndikator3390(DataNodeWrapper paramResult3385)
 		{
-			GeneratedTransform.azg iterator = new GeneratedTransform.azg(-2);
-			iterator.obz = this;
-			iterator.oby = paramResult3385;
+			GeneratedTransform.RefReadChildItemsXMLUploadIndikator3390Iterator iterator = new GeneratedTransform.RefReadChildItemsXMLUploadIndikator3390Iterator(-2);
+			iterator.owner = this;
+			iterator.parameter = paramResult3385;
 			return iterator;
 		}
 
 		 protected virtual IEnumerable<DataNodeWrapper> FnEmInlineCast3392(DataNodeWrapper paramStyringsIndikatorer3362)
 		{
-			GeneratedTransform.azh iterator = new GeneratedTransform.azh(-2);
-			iterator.ocd = this;
-			iterator.oce = paramStyringsIndikatorer3362;
+			GeneratedTransform.EmInlineCast3392Iterator iterator = new GeneratedTransform.EmInlineCast3392Iterator(-2);
+			iterator.owner = this;
+			iterator.parameter = paramStyringsIndikatorer3362;
 			return iterator;
 		}
 
@@ -152,9 +152,9 @@ namespace DataTransformationApp
 
 		 protected virtual IEnumerable<DataNodeWrapper> FnIsNull3394(DataNodeWrapper paramStyringsIndikatorer3362)
 		{
-			GeneratedTransform.azj iterator = new GeneratedTransform.azj(-2);
-			iterator.oco = this;
-			iterator.ocp = paramStyringsIndikatorer3362;
+			GeneratedTransform.IsNull3394Iterator iterator = new GeneratedTransform.IsNull3394Iterator(-2);
+			iterator.owner = this;
+			iterator.parameter = paramStyringsIndikatorer3362;
 			return iterator;
 		}
 
@@ -165,40 +165,40 @@ namespace DataTransformationApp
 
 		 protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsStyringsIndikatorer3396(DataNodeWrapper paramStyringsIndikatorer3362)
 		{
-			GeneratedTransform.azk iterator = new GeneratedTransform.azk(-2);
-			iterator.ocv = this;
-			iterator.ocu = paramStyringsIndikatorer3362;
+			GeneratedTransform.RefReadChildItemsStyringsIndikatorer3396Iterator iterator = new GeneratedTransform.RefReadChildItemsStyringsIndikatorer3396Iterator(-2);
+			iterator.owner = this;
+			iterator.parameter = paramStyringsIndikatorer3362;
 			return iterator;
 		}
 
 		 protected virtual IEnumerable<DataNodeWrapper> FnConstant3397()
 		{
-			GeneratedTransform.azl iterator = new GeneratedTransform.azl(-2);
-			iterator.ocz = this;
+			GeneratedTransform.Constant3397Iterator iterator = new GeneratedTransform.Constant3397Iterator(-2);
+			iterator.owner = this;
 			return iterator;
 		}
 
 		 protected virtual IEnumerable<DataNodeWrapper> FnCast3398(DataNodeWrapper paramResult3394)
 		{
-			GeneratedTransform.azm iterator = new GeneratedTransform.azm(-2);
-			iterator.odd = this;
-			iterator.ode = paramResult3394;
+			GeneratedTransform.Cast3398Iterator iterator = new GeneratedTransform.Cast3398Iterator(-2);
+			iterator.owner = this;
+			iterator.parameter = paramResult3394;
 			return iterator;
 		}
 
 		 protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsSagsbehandletIndikator3399(DataNodeWrapper paramResult3394)
 		{
-			GeneratedTransform.azn iterator = new GeneratedTransform.azn(-2);
-			iterator.odn = this;
-			iterator.odm = paramResult3394;
+			GeneratedTransform.RefReadChildItemsSagsbehandletIndikator3399Iterator iterator = new GeneratedTransform.RefReadChildItemsSagsbehandletIndikator3399Iterator(-2);
+			iterator.owner = this;
+			iterator.parameter = paramResult3394;
 			return iterator;
 		}
 
 		 protected virtual IEnumerable<DataNodeWrapper> FnEmInlineCast3401(DataNodeWrapper paramStyringsIndikatorer3362)
 		{
-			GeneratedTransform.azo iterator = new GeneratedTransform.azo(-2);
-			iterator.odr = this;
-			iterator.ods = paramStyringsIndikatorer3362;
+			GeneratedTransform.EmInlineCast3401Iterator iterator = new GeneratedTransform.EmInlineCast3401Iterator(-2);
+			iterator.owner = this;
+			iterator.parameter = paramStyringsIndikatorer3362;
 			return iterator;
 		}
 
@@ -222,9 +222,9 @@ namespace DataTransformationApp
 
 		 protected virtual IEnumerable<DataNodeWrapper> FnIsNull3403(DataNodeWrapper paramStyringsIndikatorer3362)
 		{
-			GeneratedTransform.azq iterator = new GeneratedTransform.azq(-2);
-			iterator.oec = this;
-			iterator.oed = paramStyringsIndikatorer3362;
+			GeneratedTransform.IsNull3403Iterator iterator = new GeneratedTransform.IsNull3403Iterator(-2);
+			iterator.owner = this;
+			iterator.parameter = paramStyringsIndikatorer3362;
 			return iterator;
 		}
 
@@ -235,40 +235,40 @@ namespace DataTransformationApp
 
 		 protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsStyringsIndikatorer3405(DataNodeWrapper paramStyringsIndikatorer3362)
 		{
-			GeneratedTransform.azr iterator = new GeneratedTransform.azr(-2);
-			iterator.oej = this;
-			iterator.oei = paramStyringsIndikatorer3362;
+			GeneratedTransform.RefReadChildItemsStyringsIndikatorer3405Iterator iterator = new GeneratedTransform.RefReadChildItemsStyringsIndikatorer3405Iterator(-2);
+			iterator.owner = this;
+			iterator.parameter = paramStyringsIndikatorer3362;
 			return iterator;
 		}
 
 		 protected virtual IEnumerable<DataNodeWrapper> FnConstant3406()
 		{
-			GeneratedTransform.azs iterator = new GeneratedTransform.azs(-2);
-			iterator.oen = this;
+			GeneratedTransform.Constant3406Iterator iterator = new GeneratedTransform.Constant3406Iterator(-2);
+			iterator.owner = this;
 			return iterator;
 		}
 
 		 protected virtual IEnumerable<DataNodeWrapper> FnCast3407(DataNodeWrapper paramResult3403)
 		{
-			GeneratedTransform.azt iterator = new GeneratedTransform.azt(-2);
-			iterator.oer = this;
-			iterator.oes = paramResult3403;
+			GeneratedTransform.Cast3407Iterator iterator = new GeneratedTransform.Cast3407Iterator(-2);
+			iterator.owner = this;
+			iterator.parameter = paramResult3403;
 			return iterator;
 		}
 
 		 protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsAutoIndsendtIndikator3408(DataNodeWrapper paramResult3403)
 		{
-			GeneratedTransform.azu iterator = new GeneratedTransform.azu(-2);
-			iterator.ofb = this;
-			iterator.ofa = paramResult3403;
+			GeneratedTransform.RefReadChildItemsAutoIndsendtIndikator3408Iterator iterator = new GeneratedTransform.RefReadChildItemsAutoIndsendtIndikator3408Iterator(-2);
+			iterator.owner = this;
+			iterator.parameter = paramResult3403;
 			return iterator;
 		}
 
 		 protected virtual IEnumerable<DataNodeWrapper> FnEmInlineCast3410(DataNodeWrapper paramStyringsIndikatorer3362)
 		{
-			GeneratedTransform.azv iterator = new GeneratedTransform.azv(-2);
-			iterator.off = this;
-			iterator.ofg = paramStyringsIndikatorer3362;
+			GeneratedTransform.EmInlineCast3410Iterator iterator = new GeneratedTransform.EmInlineCast3410Iterator(-2);
+			iterator.owner = this;
+			iterator.parameter = paramStyringsIndikatorer3362;
 			return iterator;
 		}
 
@@ -292,9 +292,9 @@ namespace DataTransformationApp
 
 		 protected virtual IEnumerable<DataNodeWrapper> FnIsNull3412(DataNodeWrapper paramStyringsIndikatorer3362)
 		{
-			GeneratedTransform.azx iterator = new GeneratedTransform.azx(-2);
-			iterator.ofq = this;
-			iterator.ofr = paramStyringsIndikatorer3362;
+			GeneratedTransform.IsNull3412Iterator iterator = new GeneratedTransform.IsNull3412Iterator(-2);
+			iterator.owner = this;
+			iterator.parameter = paramStyringsIndikatorer3362;
 			return iterator;
 		}
 
@@ -305,32 +305,32 @@ namespace DataTransformationApp
 
 		 protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsStyringsIndikatorer3414(DataNodeWrapper paramStyringsIndikatorer3362)
 		{
-			GeneratedTransform.azy iterator = new GeneratedTransform.azy(-2);
-			iterator.ofx = this;
-			iterator.ofw = paramStyringsIndikatorer3362;
+			GeneratedTransform.RefReadChildItemsStyringsIndikatorer3414Iterator iterator = new GeneratedTransform.RefReadChildItemsStyringsIndikatorer3414Iterator(-2);
+			iterator.owner = this;
+			iterator.parameter = paramStyringsIndikatorer3362;
 			return iterator;
 		}
 
 		 protected virtual IEnumerable<DataNodeWrapper> FnConstant3415()
 		{
-			GeneratedTransform.azz iterator = new GeneratedTransform.azz(-2);
-			iterator.ogb = this;
+			GeneratedTransform.Constant3415Iterator iterator = new GeneratedTransform.Constant3415Iterator(-2);
+			iterator.owner = this;
 			return iterator;
 		}
 
 		 protected virtual IEnumerable<DataNodeWrapper> FnCast3416(DataNodeWrapper paramResult3412)
 		{
-			GeneratedTransform.baa iterator = new GeneratedTransform.baa(-2);
-			iterator.ogf = this;
-			iterator.ogg = paramResult3412;
+			GeneratedTransform.Cast3416Iterator iterator = new GeneratedTransform.Cast3416Iterator(-2);
+			iterator.owner = this;
+			iterator.parameter = paramResult3412;
 			return iterator;
 		}
 
 		 protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsBR_GKEAKoertIndikator3417(DataNodeWrapper paramResult3412)
 		{
-			GeneratedTransform.bab iterator = new GeneratedTransform.bab(-2);
-			iterator.ogp = this;
-			iterator.ogo = paramResult3412;
+			GeneratedTransform.RefReadChildItemsBR_GKEAKoertIndikator3417Iterator iterator = new GeneratedTransform.RefReadChildItemsBR_GKEAKoertIndikator3417Iterator(-2);
+			iterator.owner = this;
+			iterator.parameter = paramResult3412;
 			return iterator;
 		}
 
@@ -353,209 +353,209 @@ namespace DataTransformationApp
 			}
 		}
 
-		private sealed class ayw : FnIterator
+		private sealed class RefReadChildItemsStyringsIndikatorer3378Iterator : FnIterator
 		{
-			public GeneratedTransform nzt;
-			public DataNodeWrapper nzs;
+			public GeneratedTransform owner;
+			public DataNodeWrapper parameter;
 
-			public ayw(int state)
+			public RefReadChildItemsStyringsIndikatorer3378Iterator(int state)
 			{
 			}
 
 			protected override IEnumerable<DataNodeWrapper> Items()
 			{
-				yield return nzs;
+				yield return parameter;
 			}
 		}
 
-		private sealed class ayx : FnIterator
+		private sealed class Constant3379Iterator : FnIterator
 		{
-			public GeneratedTransform nzx;
+			public GeneratedTransform owner;
 
-			public ayx(int state)
+			public Constant3379Iterator(int state)
 			{
 			}
 
 			protected override IEnumerable<DataNodeWrapper> Items()
 			{
-				return nzx.Fn3379();
+				return owner.Fn3379();
 			}
 		}
 
-		private sealed class ayy : FnIterator
+		private sealed class Cast3380Iterator : FnIterator
 		{
-			public GeneratedTransform oab;
-			public DataNodeWrapper oac;
+			public GeneratedTransform owner;
+			public DataNodeWrapper parameter;
 
-			public ayy(int state)
+			public Cast3380Iterator(int state)
 			{
 			}
 
 			protected override IEnumerable<DataNodeWrapper> Items()
 			{
-				return oab.FnRefReadChildItems3381(oac);
+				return owner.FnRefReadChildItems3381(parameter);
 			}
 		}
 
-		private sealed class ayz : FnIterator
+		private sealed class RefReadChildItemsUdviklingsModeIndikator3381Iterator : FnIterator
 		{
-			public GeneratedTransform oal;
-			public DataNodeWrapper oak;
+			public GeneratedTransform owner;
+			public DataNodeWrapper parameter;
 
-			public ayz(int state)
+			public RefReadChildItemsUdviklingsModeIndikator3381Iterator(int state)
 			{
 			}
 
 			protected override IEnumerable<DataNodeWrapper> Items()
 			{
-				return oal.Fn3376(oak);
+				return owner.Fn3376(parameter);
 			}
 		}
 
-		private sealed class aza : FnIterator
+		private sealed class EmInlineCast3383Iterator : FnIterator
 		{
-			public GeneratedTransform oap;
-			public DataNodeWrapper oaq;
+			public GeneratedTransform owner;
+			public DataNodeWrapper parameter;
 
-			public aza(int state)
+			public EmInlineCast3383Iterator(int state)
 			{
 			}
 
 			protected override IEnumerable<DataNodeWrapper> Items()
 			{
-				return oap.FnIf3383(oaq);
+				return owner.FnIf3383(parameter);
 			}
 		}
 
-		private sealed class azc : FnIterator
+		private sealed class IsNull3385Iterator : FnIterator
 		{
-			public GeneratedTransform oba;
-			public DataNodeWrapper obb;
+			public GeneratedTransform owner;
+			public DataNodeWrapper parameter;
 
-			public azc(int state)
+			public IsNull3385Iterator(int state)
 			{
 			}
 
 			protected override IEnumerable<DataNodeWrapper> Items()
 			{
-				return oba.Fn3387(obb);
+				return owner.Fn3387(parameter);
 			}
 		}
 
-		private sealed class azd : FnIterator
+		private sealed class RefReadChildItemsStyringsIndikatorer3387Iterator : FnIterator
 		{
-			public GeneratedTransform obh;
-			public DataNodeWrapper obg;
+			public GeneratedTransform owner;
+			public DataNodeWrapper parameter;
 
-			public azd(int state)
+			public RefReadChildItemsStyringsIndikatorer3387Iterator(int state)
 			{
 			}
 
 			protected override IEnumerable<DataNodeWrapper> Items()
 			{
-				yield return obg;
+				yield return parameter;
 			}
 		}
 
-		private sealed class aze : FnIterator
+		private sealed class Constant3388Iterator : FnIterator
 		{
-			public GeneratedTransform obl;
+			public GeneratedTransform owner;
 
-			public aze(int state)
+			public Constant3388Iterator(int state)
 			{
 			}
 
 			protected override IEnumerable<DataNodeWrapper> Items()
 			{
-				return obl.Fn3388();
+				return owner.Fn3388();
 			}
 		}
 
-		private sealed class azf : FnIterator
+		private sealed class Cast3389Iterator : FnIterator
 		{
-			public GeneratedTransform obp;
-			public DataNodeWrapper obq;
+			public GeneratedTransform owner;
+			public DataNodeWrapper parameter;
 
-			public azf(int state)
+			public Cast3389Iterator(int state)
 			{
 			}
 
 			protected override IEnumerable<DataNodeWrapper> Items()
 			{
-				return obp.FnRefReadChildItems3389(obq);
+				return owner.FnRefReadChildItems3389(parameter);
 			}
 		}
 
-		private sealed class azg : FnIterator
+		private sealed class RefReadChildItemsXMLUploadIndikator3390Iterator : FnIterator
 		{
-			public GeneratedTransform obz;
-			public DataNodeWrapper oby;
+			public GeneratedTransform owner;
+			public DataNodeWrapper parameter;
 
-			public azg(int state)
+			public RefReadChildItemsXMLUploadIndikator3390Iterator(int state)
 			{
 			}
 
 			protected override IEnumerable<DataNodeWrapper> Items()
 			{
-				yield return oby.GetValue(3386);
+				yield return parameter.GetValue(3386);
 			}
 		}
 
-		private sealed class azh : FnIterator
+		private sealed class EmInlineCast3392Iterator : FnIterator
 		{
-			public GeneratedTransform ocd;
-			public DataNodeWrapper oce;
+			public GeneratedTransform owner;
+			public DataNodeWrapper parameter;
 
-			public azh(int state)
+			public EmInlineCast3392Iterator(int state)
 			{
 			}
 
 			protected override IEnumerable<DataNodeWrapper> Items()
 			{
-				foreach (DataNodeWrapper source in ocd.FnIf3393(oce))
+				foreach (DataNodeWrapper source in owner.FnIf3393(parameter))
 				{
-					DataNodeWrapper converted = DataType.CastTo(ocd, 3392, source.Unwrap(), (RtPrimitiveType)256, null).Wrap(3392, source);
+					DataNodeWrapper converted = DataType.CastTo(owner, 3392, source.Unwrap(), (RtPrimitiveType)256, null).Wrap(3392, source);
 					if (converted != null)
 						yield return converted;
 				}
 			}
 		}
 
-		private sealed class azj : FnIterator
+		private sealed class IsNull3394Iterator : FnIterator
 		{
-			public GeneratedTransform oco;
-			public DataNodeWrapper ocp;
+			public GeneratedTransform owner;
+			public DataNodeWrapper parameter;
 
-			public azj(int state)
+			public IsNull3394Iterator(int state)
 			{
 			}
 
 			protected override IEnumerable<DataNodeWrapper> Items()
 			{
-				yield return DataType.IsNull(oco, 3394, oco.FnReadChildItemsSagsbehandletIndikator3395(ocp));
+				yield return DataType.IsNull(owner, 3394, owner.FnReadChildItemsSagsbehandletIndikator3395(parameter));
 			}
 		}
 
-		private sealed class azk : FnIterator
+		private sealed class RefReadChildItemsStyringsIndikatorer3396Iterator : FnIterator
 		{
-			public GeneratedTransform ocv;
-			public DataNodeWrapper ocu;
+			public GeneratedTransform owner;
+			public DataNodeWrapper parameter;
 
-			public azk(int state)
+			public RefReadChildItemsStyringsIndikatorer3396Iterator(int state)
 			{
 			}
 
 			protected override IEnumerable<DataNodeWrapper> Items()
 			{
-				yield return ocu;
+				yield return parameter;
 			}
 		}
 
-		private sealed class azl : FnIterator
+		private sealed class Constant3397Iterator : FnIterator
 		{
-			public GeneratedTransform ocz;
+			public GeneratedTransform owner;
 
-			public azl(int state)
+			public Constant3397Iterator(int state)
 			{
 			}
 
@@ -565,96 +565,96 @@ namespace DataTransformationApp
 			}
 		}
 
-		private sealed class azm : FnIterator
+		private sealed class Cast3398Iterator : FnIterator
 		{
-			public GeneratedTransform odd;
-			public DataNodeWrapper ode;
+			public GeneratedTransform owner;
+			public DataNodeWrapper parameter;
 
-			public azm(int state)
+			public Cast3398Iterator(int state)
 			{
 			}
 
 			protected override IEnumerable<DataNodeWrapper> Items()
 			{
-				foreach (DataNodeWrapper source in odd.FnRefReadChildItemsSagsbehandletIndikator3399(ode))
+				foreach (DataNodeWrapper source in owner.FnRefReadChildItemsSagsbehandletIndikator3399(parameter))
 				{
-					DataNodeWrapper converted = DataType.CastTo(odd, 3398, source.Unwrap(), (RtPrimitiveType)786, null).Wrap(3398, source);
+					DataNodeWrapper converted = DataType.CastTo(owner, 3398, source.Unwrap(), (RtPrimitiveType)786, null).Wrap(3398, source);
 					if (converted != null)
 						yield return converted;
 				}
 			}
 		}
 
-		private sealed class azn : FnIterator
+		private sealed class RefReadChildItemsSagsbehandletIndikator3399Iterator : FnIterator
 		{
-			public GeneratedTransform odn;
-			public DataNodeWrapper odm;
+			public GeneratedTransform owner;
+			public DataNodeWrapper parameter;
 
-			public azn(int state)
+			public RefReadChildItemsSagsbehandletIndikator3399Iterator(int state)
 			{
 			}
 
 			protected override IEnumerable<DataNodeWrapper> Items()
 			{
-				yield return odm.GetValue(3395);
+				yield return parameter.GetValue(3395);
 			}
 		}
 
-		private sealed class azo : FnIterator
+		private sealed class EmInlineCast3401Iterator : FnIterator
 		{
-			public GeneratedTransform odr;
-			public DataNodeWrapper ods;
+			public GeneratedTransform owner;
+			public DataNodeWrapper parameter;
 
-			public azo(int state)
+			public EmInlineCast3401Iterator(int state)
 			{
 			}
 
 			protected override IEnumerable<DataNodeWrapper> Items()
 			{
-				foreach (DataNodeWrapper source in odr.FnIf3402(ods))
+				foreach (DataNodeWrapper source in owner.FnIf3402(parameter))
 				{
-					DataNodeWrapper converted = DataType.CastTo(odr, 3401, source.Unwrap(), (RtPrimitiveType)256, null).Wrap(3401, source);
+					DataNodeWrapper converted = DataType.CastTo(owner, 3401, source.Unwrap(), (RtPrimitiveType)256, null).Wrap(3401, source);
 					if (converted != null)
 						yield return converted;
 				}
 			}
 		}
 
-		private sealed class azq : FnIterator
+		private sealed class IsNull3403Iterator : FnIterator
 		{
-			public GeneratedTransform oec;
-			public DataNodeWrapper oed;
+			public GeneratedTransform owner;
+			public DataNodeWrapper parameter;
 
-			public azq(int state)
+			public IsNull3403Iterator(int state)
 			{
 			}
 
 			protected override IEnumerable<DataNodeWrapper> Items()
 			{
-				yield return DataType.IsNull(oec, 3403, oec.FnReadChildItemsAutoIndsendtIndikator3404(oed));
+				yield return DataType.IsNull(owner, 3403, owner.FnReadChildItemsAutoIndsendtIndikator3404(parameter));
 			}
 		}
 
-		private sealed class azr : FnIterator
+		private sealed class RefReadChildItemsStyringsIndikatorer3405Iterator : FnIterator
 		{
-			public GeneratedTransform oej;
-			public DataNodeWrapper oei;
+			public GeneratedTransform owner;
+			public DataNodeWrapper parameter;
 
-			public azr(int state)
+			public RefReadChildItemsStyringsIndikatorer3405Iterator(int state)
 			{
 			}
 
 			protected override IEnumerable<DataNodeWrapper> Items()
 			{
-				yield return oei;
+				yield return parameter;
 			}
 		}
 
-		private sealed class azs : FnIterator
+		private sealed class Constant3406Iterator : FnIterator
 		{
-			public GeneratedTransform oen;
+			public GeneratedTransform owner;
 
-			public azs(int state)
+			public Constant3406Iterator(int state)
 			{
 			}
 
@@ -664,96 +664,96 @@ namespace DataTransformationApp
 			}
 		}
 
-		private sealed class azt : FnIterator
+		private sealed class Cast3407Iterator : FnIterator
 		{
-			public GeneratedTransform oer;
-			public DataNodeWrapper oes;
+			public GeneratedTransform owner;
+			public DataNodeWrapper parameter;
 
-			public azt(int state)
+			public Cast3407Iterator(int state)
 			{
 			}
 
 			protected override IEnumerable<DataNodeWrapper> Items()
 			{
-				foreach (DataNodeWrapper source in oer.FnRefReadChildItemsAutoIndsendtIndikator3408(oes))
+				foreach (DataNodeWrapper source in owner.FnRefReadChildItemsAutoIndsendtIndikator3408(parameter))
 				{
-					DataNodeWrapper converted = DataType.CastTo(oer, 3407, source.Unwrap(), (RtPrimitiveType)786, null).Wrap(3407, source);
+					DataNodeWrapper converted = DataType.CastTo(owner, 3407, source.Unwrap(), (RtPrimitiveType)786, null).Wrap(3407, source);
 					if (converted != null)
 						yield return converted;
 				}
 			}
 		}
 
-		private sealed class azu : FnIterator
+		private sealed class RefReadChildItemsAutoIndsendtIndikator3408Iterator : FnIterator
 		{
-			public GeneratedTransform ofb;
-			public DataNodeWrapper ofa;
+			public GeneratedTransform owner;
+			public DataNodeWrapper parameter;
 
-			public azu(int state)
+			public RefReadChildItemsAutoIndsendtIndikator3408Iterator(int state)
 			{
 			}
 
 			protected override IEnumerable<DataNodeWrapper> Items()
 			{
-				yield return ofa.GetValue(3404);
+				yield return parameter.GetValue(3404);
 			}
 		}
 
-		private sealed class azv : FnIterator
+		private sealed class EmInlineCast3410Iterator : FnIterator
 		{
-			public GeneratedTransform off;
-			public DataNodeWrapper ofg;
+			public GeneratedTransform owner;
+			public DataNodeWrapper parameter;
 
-			public azv(int state)
+			public EmInlineCast3410Iterator(int state)
 			{
 			}
 
 			protected override IEnumerable<DataNodeWrapper> Items()
 			{
-				foreach (DataNodeWrapper source in off.FnIf3411(ofg))
+				foreach (DataNodeWrapper source in owner.FnIf3411(parameter))
 				{
-					DataNodeWrapper converted = DataType.CastTo(off, 3410, source.Unwrap(), (RtPrimitiveType)256, null).Wrap(3410, source);
+					DataNodeWrapper converted = DataType.CastTo(owner, 3410, source.Unwrap(), (RtPrimitiveType)256, null).Wrap(3410, source);
 					if (converted != null)
 						yield return converted;
 				}
 			}
 		}
 
-		private sealed class azx : FnIterator
+		private sealed class IsNull3412Iterator : FnIterator
 		{
-			public GeneratedTransform ofq;
-			public DataNodeWrapper ofr;
+			public GeneratedTransform owner;
+			public DataNodeWrapper parameter;
 
-			public azx(int state)
+			public IsNull3412Iterator(int state)
 			{
 			}
 
 			protected override IEnumerable<DataNodeWrapper> Items()
 			{
-				yield return DataType.IsNull(ofq, 3412, ofq.FnReadChildItemsBR_GKEAKoertIndikator3413(ofr));
+				yield return DataType.IsNull(owner, 3412, owner.FnReadChildItemsBR_GKEAKoertIndikator3413(parameter));
 			}
 		}
 
-		private sealed class azy : FnIterator
+		private sealed class RefReadChildItemsStyringsIndikatorer3414Iterator : FnIterator
 		{
-			public GeneratedTransform ofx;
-			public DataNodeWrapper ofw;
+			public GeneratedTransform owner;
+			public DataNodeWrapper parameter;
 
-			public azy(int state)
+			public RefReadChildItemsStyringsIndikatorer3414Iterator(int state)
 			{
 			}
 
 			protected override IEnumerable<DataNodeWrapper> Items()
 			{
-				yield return ofw;
+				yield return parameter;
 			}
 		}
 
-		private sealed class azz : FnIterator
+		private sealed class Constant3415Iterator : FnIterator
 		{
-			public GeneratedTransform ogb;
+			public GeneratedTransform owner;
 
-			public azz(int state)
+			public Constant3415Iterator(int state)
 			{
 			}
 
@@ -763,38 +763,38 @@ namespace DataTransformationApp
 			}
 		}
 
-		private sealed class baa : FnIterator
+		private sealed class Cast3416Iterator : FnIterator
 		{
-			public GeneratedTransform ogf;
-			public DataNodeWrapper ogg;
+			public GeneratedTransform owner;
+			public DataNodeWrapper parameter;
 
-			public baa(int state)
+			public Cast3416Iterator(int state)
 			{
 			}
 
 			protected override IEnumerable<DataNodeWrapper> Items()
 			{
-				foreach (DataNodeWrapper source in ogf.FnRefReadChildItemsBR_GKEAKoertIndikator3417(ogg))
+				foreach (DataNodeWrapper source in owner.FnRefReadChildItemsBR_GKEAKoertIndikator3417(parameter))
 				{
-					DataNodeWrapper converted = DataType.CastTo(ogf, 3416, source.Unwrap(), (RtPrimitiveType)786, null).Wrap(3416, source);
+					DataNodeWrapper converted = DataType.CastTo(owner, 3416, source.Unwrap(), (RtPrimitiveType)786, null).Wrap(3416, source);
 					if (converted != null)
 						yield return converted;
 				}
 			}
 		}
 
-		private sealed class bab : FnIterator
+		private sealed class RefReadChildItemsBR_GKEAKoertIndikator3417Iterator : FnIterator
 		{
-			public GeneratedTransform ogp;
-			public DataNodeWrapper ogo;
+			public GeneratedTransform owner;
+			public DataNodeWrapper parameter;
 
-			public bab(int state)
+			public RefReadChildItemsBR_GKEAKoertIndikator3417Iterator(int state)
 			{
 			}
 
 			protected override IEnumerable<DataNodeWrapper> Items()
 			{
-				yield return ogo.GetValue(3413);
+				yield return parameter.GetValue(3413);
 			}
 		}
 	}

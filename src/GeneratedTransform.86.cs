@@ -334,7 +334,7 @@ namespace DataTransformationApp
         /// Yields the argument node paramItem0n227 once, unchanged. A null argument is still
         /// yielded as a single null item.
         /// </summary>
-        private sealed class ff : System.Collections.Generic.IEnumerable<DataNodeWrapper>, System.Collections.IEnumerable, System.Collections.Generic.IEnumerator<DataNodeWrapper>, System.Collections.IEnumerator, System.IDisposable
+        private sealed class RefReadChildItemsItem0n406Iterator : System.Collections.Generic.IEnumerable<DataNodeWrapper>, System.Collections.IEnumerable, System.Collections.Generic.IEnumerator<DataNodeWrapper>, System.Collections.IEnumerator, System.IDisposable
         {
             private DataNodeWrapper current;
 
@@ -344,31 +344,31 @@ namespace DataTransformationApp
 
             public DataNodeWrapper paramItem0n227;
 
-            public DataNodeWrapper fjk;
+            public DataNodeWrapper parameter;
 
-            public GeneratedTransform fjl;
+            public GeneratedTransform owner;
 
             [System.Diagnostics.DebuggerHidden]
             System.Collections.Generic.IEnumerator<DataNodeWrapper> System.Collections.Generic.IEnumerable<DataNodeWrapper>.GetEnumerator()
             {
-                ff ff;
+                RefReadChildItemsItem0n406Iterator enumerator;
                 // Reuse happens only on the creating thread and only before the first enumeration.
                 // Otherwise a separate copy gives each caller its own position.
                 if (System.Environment.CurrentManagedThreadId == initialThreadId && state == -2)
                 {
                     state = 0;
-                    ff = this;
+                    enumerator = this;
                 }
                 else
                 {
-                    ff = new ff(0);
-                    ff.fjl = fjl;
+                    enumerator = new RefReadChildItemsItem0n406Iterator(0);
+                    enumerator.owner = owner;
                 }
 
-                // Restores the parameter from the captured argument fjk, so a reused instance or a
+                // Restores the parameter from the captured argument parameter, so a reused instance or a
                 // copy always starts from the same value.
-                ff.paramItem0n227 = fjk;
-                return ff;
+                enumerator.paramItem0n227 = parameter;
+                return enumerator;
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -424,7 +424,7 @@ namespace DataTransformationApp
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public ff(int result)
+            public RefReadChildItemsItem0n406Iterator(int result)
             {
                 state = result;
                 initialThreadId = System.Environment.CurrentManagedThreadId;
@@ -530,7 +530,7 @@ namespace DataTransformationApp
         /// Yields the child values read from paramResult403, each cast to StringX. Items whose cast
         /// gives null are dropped.
         /// </summary>
-        private sealed class fh : System.Collections.Generic.IEnumerable<DataNodeWrapper>, System.Collections.IEnumerable, System.Collections.Generic.IEnumerator<DataNodeWrapper>, System.Collections.IEnumerator, System.IDisposable
+        private sealed class Cast408Iterator : System.Collections.Generic.IEnumerable<DataNodeWrapper>, System.Collections.IEnumerable, System.Collections.Generic.IEnumerator<DataNodeWrapper>, System.Collections.IEnumerator, System.IDisposable
         {
             private DataNodeWrapper current;
 
@@ -538,11 +538,11 @@ namespace DataTransformationApp
 
             private int initialThreadId;
 
-            public GeneratedTransform fjt;
+            public GeneratedTransform owner;
 
             public DataNodeWrapper paramResult403;
 
-            public DataNodeWrapper fju;
+            public DataNodeWrapper parameter;
 
             public DataNodeWrapper sourceItem;
 
@@ -553,21 +553,21 @@ namespace DataTransformationApp
             [System.Diagnostics.DebuggerHidden]
             System.Collections.Generic.IEnumerator<DataNodeWrapper> System.Collections.Generic.IEnumerable<DataNodeWrapper>.GetEnumerator()
             {
-                fh fh;
+                Cast408Iterator enumerator;
                 if (System.Environment.CurrentManagedThreadId == initialThreadId && state == -2)
                 {
                     state = 0;
-                    fh = this;
+                    enumerator = this;
                 }
                 else
                 {
-                    fh = new fh(0);
-                    fh.fjt = fjt;
+                    enumerator = new Cast408Iterator(0);
+                    enumerator.owner = owner;
                 }
 
-                // The captured argument fju becomes the working parameter for this enumeration.
-                fh.paramResult403 = fju;
-                return fh;
+                // The captured argument parameter becomes the working parameter for this enumeration.
+                enumerator.paramResult403 = parameter;
+                return enumerator;
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -592,7 +592,7 @@ namespace DataTransformationApp
                         // Marked -1 before FnRefReadChildItemsSlamIndikatorSB409 runs, so a
                         // failure while opening the source leaves nothing for Dispose to close.
                         state = -1;
-                        sourceEnumerator = fjt.FnRefReadChildItemsSlamIndikatorSB409(paramResult403).GetEnumerator();
+                        sourceEnumerator = owner.FnRefReadChildItemsSlamIndikatorSB409(paramResult403).GetEnumerator();
                         state = 1;
                     }
                     else if (num == 2)
@@ -618,7 +618,7 @@ namespace DataTransformationApp
                         sourceItem = sourceEnumerator.Current;
                         // StringX is the target type here, and 408 tags both the cast and the
                         // wrapped result with the source item kept.
-                        castItem = FunctionLibrary.DataType.CastTo(fjt, 408, DataNodeWrapperExtension.Unwrap(sourceItem), RtPrimitiveType.StringX, null).Wrap(408, sourceItem);
+                        castItem = FunctionLibrary.DataType.CastTo(owner, 408, DataNodeWrapperExtension.Unwrap(sourceItem), RtPrimitiveType.StringX, null).Wrap(408, sourceItem);
                         // Failed casts are skipped, so only non-null cast results reach the
                         // caller.
                         if (castItem == null)
@@ -697,7 +697,7 @@ namespace DataTransformationApp
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public fh(int result)
+            public Cast408Iterator(int result)
             {
                 state = result;
                 initialThreadId = System.Environment.CurrentManagedThreadId;
@@ -719,7 +719,7 @@ namespace DataTransformationApp
         /// <summary>
         /// Yields a single node: the value of paramResult403 read through GetValue(404).
         /// </summary>
-        private sealed class fi : System.Collections.Generic.IEnumerable<DataNodeWrapper>, System.Collections.IEnumerable, System.Collections.Generic.IEnumerator<DataNodeWrapper>, System.Collections.IEnumerator, System.IDisposable
+        private sealed class RefReadChildItemsSlamIndikatorSB409Iterator : System.Collections.Generic.IEnumerable<DataNodeWrapper>, System.Collections.IEnumerable, System.Collections.Generic.IEnumerator<DataNodeWrapper>, System.Collections.IEnumerator, System.IDisposable
         {
             private DataNodeWrapper current;
 
@@ -729,27 +729,27 @@ namespace DataTransformationApp
 
             public DataNodeWrapper paramResult403;
 
-            public DataNodeWrapper fkc;
+            public DataNodeWrapper parameter;
 
-            public GeneratedTransform fkd;
+            public GeneratedTransform owner;
 
             [System.Diagnostics.DebuggerHidden]
             System.Collections.Generic.IEnumerator<DataNodeWrapper> System.Collections.Generic.IEnumerable<DataNodeWrapper>.GetEnumerator()
             {
-                fi fi;
+                RefReadChildItemsSlamIndikatorSB409Iterator enumerator;
                 if (System.Environment.CurrentManagedThreadId == initialThreadId && state == -2)
                 {
                     state = 0;
-                    fi = this;
+                    enumerator = this;
                 }
                 else
                 {
-                    fi = new fi(0);
-                    fi.fkd = fkd;
+                    enumerator = new RefReadChildItemsSlamIndikatorSB409Iterator(0);
+                    enumerator.owner = owner;
                 }
 
-                fi.paramResult403 = fkc;
-                return fi;
+                enumerator.paramResult403 = parameter;
+                return enumerator;
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -805,7 +805,7 @@ namespace DataTransformationApp
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public fi(int result)
+            public RefReadChildItemsSlamIndikatorSB409Iterator(int result)
             {
                 state = result;
                 initialThreadId = System.Environment.CurrentManagedThreadId;
@@ -816,7 +816,7 @@ namespace DataTransformationApp
         /// <summary>
         /// Yields the argument paramItem0n227 once, unchanged, like the other pass-through steps.
         /// </summary>
-        private sealed class fj : System.Collections.Generic.IEnumerable<DataNodeWrapper>, System.Collections.IEnumerable, System.Collections.Generic.IEnumerator<DataNodeWrapper>, System.Collections.IEnumerator, System.IDisposable
+        private sealed class RefReadChildItemsItem0n413Iterator : System.Collections.Generic.IEnumerable<DataNodeWrapper>, System.Collections.IEnumerable, System.Collections.Generic.IEnumerator<DataNodeWrapper>, System.Collections.IEnumerator, System.IDisposable
         {
             private DataNodeWrapper current;
 
@@ -826,28 +826,28 @@ namespace DataTransformationApp
 
             public DataNodeWrapper paramItem0n227;
 
-            public DataNodeWrapper fkh;
+            public DataNodeWrapper parameter;
 
-            public GeneratedTransform fki;
+            public GeneratedTransform owner;
 
             [System.Diagnostics.DebuggerHidden]
             System.Collections.Generic.IEnumerator<DataNodeWrapper> System.Collections.Generic.IEnumerable<DataNodeWrapper>.GetEnumerator()
             {
-                fj fj;
+                RefReadChildItemsItem0n413Iterator enumerator;
                 if (System.Environment.CurrentManagedThreadId == initialThreadId && state == -2)
                 {
                     state = 0;
-                    fj = this;
+                    enumerator = this;
                 }
                 else
                 {
-                    fj = new fj(0);
-                    fj.fki = fki;
+                    enumerator = new RefReadChildItemsItem0n413Iterator(0);
+                    enumerator.owner = owner;
                 }
 
-                // Each enumeration starts from the captured argument fkh.
-                fj.paramItem0n227 = fkh;
-                return fj;
+                // Each enumeration starts from the captured argument parameter.
+                enumerator.paramItem0n227 = parameter;
+                return enumerator;
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -901,7 +901,7 @@ namespace DataTransformationApp
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public fj(int result)
+            public RefReadChildItemsItem0n413Iterator(int result)
             {
                 state = result;
                 initialThreadId = System.Environment.CurrentManagedThreadId;
@@ -912,7 +912,7 @@ namespace DataTransformationApp
         /// <summary>
         /// Another pass-through step that yields paramItem0n227 exactly once.
         /// </summary>
-        private sealed class fk : System.Collections.Generic.IEnumerable<DataNodeWrapper>, System.Collections.IEnumerable, System.Collections.Generic.IEnumerator<DataNodeWrapper>, System.Collections.IEnumerator, System.IDisposable
+        private sealed class RefReadChildItemsItem0n417Iterator : System.Collections.Generic.IEnumerable<DataNodeWrapper>, System.Collections.IEnumerable, System.Collections.Generic.IEnumerator<DataNodeWrapper>, System.Collections.IEnumerator, System.IDisposable
         {
             private DataNodeWrapper current;
 
@@ -922,28 +922,28 @@ namespace DataTransformationApp
 
             public DataNodeWrapper paramItem0n227;
 
-            public DataNodeWrapper fkm;
+            public DataNodeWrapper parameter;
 
-            public GeneratedTransform fkn;
+            public GeneratedTransform owner;
 
             [System.Diagnostics.DebuggerHidden]
             System.Collections.Generic.IEnumerator<DataNodeWrapper> System.Collections.Generic.IEnumerable<DataNodeWrapper>.GetEnumerator()
             {
-                fk fk;
+                RefReadChildItemsItem0n417Iterator enumerator;
                 if (System.Environment.CurrentManagedThreadId == initialThreadId && state == -2)
                 {
                     state = 0;
-                    fk = this;
+                    enumerator = this;
                 }
                 else
                 {
-                    fk = new fk(0);
-                    fk.fkn = fkn;
+                    enumerator = new RefReadChildItemsItem0n417Iterator(0);
+                    enumerator.owner = owner;
                 }
 
-                // Copies the captured argument fkm into the working field for this enumeration.
-                fk.paramItem0n227 = fkm;
-                return fk;
+                // Copies the captured argument parameter into the working field for this enumeration.
+                enumerator.paramItem0n227 = parameter;
+                return enumerator;
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -997,7 +997,7 @@ namespace DataTransformationApp
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public fk(int result)
+            public RefReadChildItemsItem0n417Iterator(int result)
             {
                 state = result;
                 initialThreadId = System.Environment.CurrentManagedThreadId;
@@ -1098,7 +1098,7 @@ namespace DataTransformationApp
         /// <summary>
         /// A pass-through step that yields paramItem0n227 once.
         /// </summary>
-        private sealed class fm : System.Collections.Generic.IEnumerable<DataNodeWrapper>, System.Collections.IEnumerable, System.Collections.Generic.IEnumerator<DataNodeWrapper>, System.Collections.IEnumerator, System.IDisposable
+        private sealed class RefReadChildItemsItem0n423Iterator : System.Collections.Generic.IEnumerable<DataNodeWrapper>, System.Collections.IEnumerable, System.Collections.Generic.IEnumerator<DataNodeWrapper>, System.Collections.IEnumerator, System.IDisposable
         {
             private DataNodeWrapper current;
 
@@ -1107,28 +1107,28 @@ namespace DataTransformationApp
             private int initialThreadId;
             public DataNodeWrapper paramItem0n227;
 
-            public DataNodeWrapper fkv;
+            public DataNodeWrapper parameter;
 
-            public GeneratedTransform fkw;
+            public GeneratedTransform owner;
 
             [System.Diagnostics.DebuggerHidden]
             System.Collections.Generic.IEnumerator<DataNodeWrapper> System.Collections.Generic.IEnumerable<DataNodeWrapper>.GetEnumerator()
             {
-                fm fm;
+                RefReadChildItemsItem0n423Iterator enumerator;
                 if (System.Environment.CurrentManagedThreadId == initialThreadId && state == -2)
                 {
                     state = 0;
-                    fm = this;
+                    enumerator = this;
                 }
                 else
                 {
-                    fm = new fm(0);
-                    fm.fkw = fkw;
+                    enumerator = new RefReadChildItemsItem0n423Iterator(0);
+                    enumerator.owner = owner;
                 }
 
-                // Each enumeration starts from the captured argument fkv.
-                fm.paramItem0n227 = fkv;
-                return fm;
+                // Each enumeration starts from the captured argument parameter.
+                enumerator.paramItem0n227 = parameter;
+                return enumerator;
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -1182,7 +1182,7 @@ namespace DataTransformationApp
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public fm(int result)
+            public RefReadChildItemsItem0n423Iterator(int result)
             {
                 state = result;
                 initialThreadId = System.Environment.CurrentManagedThreadId;
@@ -1190,7 +1190,7 @@ namespace DataTransformationApp
         }
 
 
-        private sealed partial class fn : System.Collections.Generic.IEnumerable<DataNodeWrapper>, System.Collections.IEnumerable, System.Collections.Generic.IEnumerator<DataNodeWrapper>, System.Collections.IEnumerator, System.IDisposable
+        private sealed partial class RefReadChildItemsItem0n427Iterator : System.Collections.Generic.IEnumerable<DataNodeWrapper>, System.Collections.IEnumerable, System.Collections.Generic.IEnumerator<DataNodeWrapper>, System.Collections.IEnumerator, System.IDisposable
         {
             private DataNodeWrapper fkx;
 
@@ -1200,39 +1200,39 @@ namespace DataTransformationApp
 
             public DataNodeWrapper paramItem0n227;
 
-            public DataNodeWrapper fla;
+            public DataNodeWrapper parameter;
 
-            public GeneratedTransform flb;
+            public GeneratedTransform owner;
 
             [System.Diagnostics.DebuggerHidden]
             System.Collections.Generic.IEnumerator<DataNodeWrapper> System.Collections.Generic.IEnumerable<DataNodeWrapper>.GetEnumerator()
             {
-                fn fn;
+                RefReadChildItemsItem0n427Iterator enumerator;
                 // Follows the same reuse rule, with fky as the state and fkz as the creating
                 // thread: reuse only at state -2 on that thread, otherwise build a new copy.
                 if (System.Environment.CurrentManagedThreadId == fkz && fky == -2)
                 {
                     fky = 0;
-                    fn = this;
+                    enumerator = this;
                 }
                 else
                 {
-                    fn = new fn(0);
-                    fn.flb = flb;
+                    enumerator = new RefReadChildItemsItem0n427Iterator(0);
+                    enumerator.owner = owner;
                 }
 
-                // Copies the captured argument fla into the working parameter, whichever instance
+                // Copies the captured argument parameter into the working parameter, whichever instance
                 // is returned.
-                fn.paramItem0n227 = fla;
-                return fn;
+                enumerator.paramItem0n227 = parameter;
+                return enumerator;
             }
         }
 
         /// <summary>
-        /// The rest of fn: a pass-through step like fj, fk and fm, which yields paramItem0n227
+        /// The rest of RefReadChildItemsItem0n427Iterator: a pass-through step like the iterators 413, 417 and 423, which yields paramItem0n227
         /// exactly once.
         /// </summary>
-        private sealed partial class fn
+        private sealed partial class RefReadChildItemsItem0n427Iterator
         {
             [System.Diagnostics.DebuggerHidden]
             System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
@@ -1285,7 +1285,7 @@ namespace DataTransformationApp
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public fn(int result)
+            public RefReadChildItemsItem0n427Iterator(int result)
             {
                 fky = result;
                 fkz = System.Environment.CurrentManagedThreadId;
