@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Transform.Tests
 {
-    /// <summary>The records that the readers of parts 64, 66, 67, 68 and 71 read from: SystemData, EkstraFelter, StyringsData and its records.</summary>
+    /// <summary>The records that the readers of the TimeStamps, StyringsData, SystemData and EkstraFelter parts read from: SystemData, EkstraFelter, StyringsData and its records.</summary>
     public class SystemDataTests
     {
         [Fact]

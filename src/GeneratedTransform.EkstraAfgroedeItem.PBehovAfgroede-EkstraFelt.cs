@@ -324,7 +324,7 @@ namespace DataTransformationApp
 
     /// <summary>
     /// Each indicator is written from its inline cast: the defaulting rule's value (the constant
-    /// where the indicator is null), cast. The cast 1139 is FnCastTo1139 (GeneratedTransform.106.cs).
+    /// where the indicator is null), cast. The cast 1139 is FnCastTo1139 (GeneratedTransform.MarkplanIndikatorer.ForhoejetUdbytteIndikator.Casts.cs).
     /// </summary>
     protected virtual IEnumerable<DataNode>[] WriteMarkplanIndikatorer1136(DataNodeWrapper ndMarkplanIndikatorer) => new[] {
       WriteField("ForhoejetUdbytteIndikator", FnCastTo1139(ndMarkplanIndikatorer)),

@@ -336,7 +336,7 @@ namespace DataTransformationApp
 
 		/// <summary>
 		/// The enumerators that the functions above hand out: each yields, when enumerated, what
-		/// its function gives; those whose function is written in GeneratedTransform.163.cs call it.
+		/// its function gives; those whose function is written in GeneratedTransform.StyringsIndikatorer.UdviklingsMode.XMLUpload.cs call it.
 		/// </summary>
 		private abstract class FnIterator : IEnumerable<DataNodeWrapper>
 		{

@@ -530,7 +530,7 @@ namespace DataTransformationApp
             }
             // A true null test yields the constant. Otherwise the test result is passed to the
             // cast (318, written as FnReadChildItemsHarmoniArealIndikator318 in
-            // GeneratedTransform.82.cs).
+            // GeneratedTransform.MarkItem.HarmoniArealIndikatorSB.Casts.cs).
             if (result.Unwrap().AsBoolean)
             {
                 return FnConstant317().Select((DataNodeWrapper ifeTrueRes) => DataNodeWrapperExtension.Wrap(ifeTrueRes.Value, 312, new DataNodeWrapper[]{result}));
@@ -674,7 +674,7 @@ namespace DataTransformationApp
         protected virtual IEnumerable<DataNodeWrapper> FnEmInlineCast321(DataNodeWrapper paramItem0n227)
         {
             IEnumerable<DataNodeWrapper> fnParameter;
-            // Turns each result of the If (322, in GeneratedTransform.10.cs) into a boolean via the
+            // Turns each result of the If (322, in GeneratedTransform.MarkItem.HarmoniAreal.Jordbundstype.cs) into a boolean via the
             // predicate cast, tagged 321. An empty If result yields no boolean at all, not false.
             fnParameter = (IEnumerable<DataNodeWrapper>)FnIf322(paramItem0n227);
             {

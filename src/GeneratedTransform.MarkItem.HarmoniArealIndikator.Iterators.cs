@@ -1049,7 +1049,7 @@ namespace DataTransformationApp
     
     /// <summary>
     /// The rest of dl: the cast with id 318 (FnReadChildItemsHarmoniArealIndikator318 in
-    /// GeneratedTransform.82.cs), enumerated as dg enumerates its cast: every non-null result of
+    /// GeneratedTransform.MarkItem.HarmoniArealIndikatorSB.Casts.cs), enumerated as dg enumerates its cast: every non-null result of
     /// casting to a string the items that FnRefReadChildItemsHarmoniArealIndikator319 reads from
     /// paramResult313.
     /// </summary>

@@ -44,7 +44,7 @@ namespace DataTransformationApp
     protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n406(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n227)
     {
       {
-        // Delegates to an iterator (class RefReadChildItemsItem0n406Iterator in GeneratedTransform.86.cs, which with the iterators after it there
+        // Delegates to an iterator (class RefReadChildItemsItem0n406Iterator in GeneratedTransform.MarkItem.SlamIndikatorSB.Iterators.cs, which with the iterators after it there
         // enumerates the functions 403 to 427), so the unwrapping runs lazily, once per enumeration
         // of the returned sequence.
         return new RefReadChildItemsItem0n406Iterator(-2) { owner = this, parameter = paramItem0n227 };

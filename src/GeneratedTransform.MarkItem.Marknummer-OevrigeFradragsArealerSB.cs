@@ -22,7 +22,7 @@ namespace DataTransformationApp {
 			// Each field reader goes through its own item reference, here id 237, rather than
 			// sharing one, so every field keeps its own chain of ids; repointing one reference
 			// changes only that field. The item references are written, in id order, in
-			// GeneratedTransform.79.cs (233 to 253) and GeneratedTransform.80.cs (257 to 293).
+			// GeneratedTransform.MarkItem.Marknummer-Areal.PassThroughs.cs (233 to 253) and GeneratedTransform.MarkItem.FradragsArealer.PassThroughs.cs (257 to 293).
 			return fAssemble_7(paramItem0n227, null).SelectMany((DataNodeWrapper ndItem0n) => ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(236, ndItem0n));
 		}
 		

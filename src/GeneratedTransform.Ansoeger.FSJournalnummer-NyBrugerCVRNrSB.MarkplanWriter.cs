@@ -30,8 +30,8 @@ namespace DataTransformationApp
 		protected virtual IEnumerable<DataNodeWrapper> FnRefReadChildItemsKonsulent177(DataNodeWrapper paramKonsulent154)
 		{
 			// The reference readers of this part are written, in id order, in
-			// GeneratedTransform.77.cs (Konsulent, 158 to 185), GeneratedTransform.78.cs (Ansoeger,
-			// 187 to 217) and GeneratedTransform.79.cs (219 to 229); 177 is GetDiRespTypeForAvdNavn.
+			// GeneratedTransform.Konsulent.Navn-Email.PassThroughs.cs (Konsulent, 158 to 185), GeneratedTransform.Ansoeger.FSJournalnummer-NyBrugerCVRNr.PassThroughs.cs (Ansoeger,
+			// 187 to 217) and GeneratedTransform.MarkItem.Marknummer-Areal.PassThroughs.cs (219 to 229); 177 is GetDiRespTypeForAvdNavn.
 			return GetDiRespTypeForAvdNavn(paramKonsulent154);
 		}
 

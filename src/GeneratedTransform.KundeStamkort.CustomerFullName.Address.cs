@@ -11,7 +11,7 @@ namespace DataTransformationApp
         /// Supplies the fixed default value for a field through its literal. A constant and the
         /// "String" and "Null" reads together make up the value or default for one output field.
         /// Each constant follows its field's reads; this one defaults CustomerSecondaryNumber
-        /// (read at 50 and 53 in GeneratedTransform.4.cs).
+        /// (read at 50 and 53 in GeneratedTransform.DocumentWriter.cs).
         /// </summary>
         protected virtual IEnumerable<DataNodeWrapper> FnConstant56()
         {
