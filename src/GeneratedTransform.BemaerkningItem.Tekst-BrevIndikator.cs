@@ -15,11 +15,10 @@ namespace DataTransformationApp {
         /// Each item is wrapped with id 3186 and its Value node as parent.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsInit3186(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
-            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnReadChildItemsValue3187(paramItem0n3167), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndValue) => {
-                        LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3186at0 = ndValue.Unwrap().Nodes["Init", "Null"];
-                        return tmp3186at0.Wrap(3186, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnReadChildItemsValue3187(paramItem0n3167), ((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndValue) => {
+                        return ndValue.Unwrap().Nodes["Init", "Null"].Wrap(3186, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
                                     ndValue});
-                    })));
+                    }));
         }
         
         /// <summary>
@@ -27,11 +26,10 @@ namespace DataTransformationApp {
         /// child like this, so a record without Value yields nothing for every field.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsValue3187(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
-            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnRefReadChildItemsItem0n3188(paramItem0n3167), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndItem0n) => {
-                        LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3187at0 = ndItem0n.Unwrap().Nodes["Value", "Object"];
-                        return tmp3187at0.Wrap(3187, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnRefReadChildItemsItem0n3188(paramItem0n3167), ((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndItem0n) => {
+                        return ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(3187, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
                                     ndItem0n});
-                    })));
+                    }));
         }
         
         /// <summary>
@@ -64,19 +62,17 @@ namespace DataTransformationApp {
         /// Null-typed, so the two together cover both forms of the field.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsTekst3192(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
-            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnReadChildItemsValue3193(paramItem0n3167), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndValue) => {
-                        LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3192at0 = ndValue.Unwrap().Nodes["Tekst", "String"];
-                        return tmp3192at0.Wrap(3192, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnReadChildItemsValue3193(paramItem0n3167), ((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndValue) => {
+                        return ndValue.Unwrap().Nodes["Tekst", "String"].Wrap(3192, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
                                     ndValue});
-                    })));
+                    }));
         }
         
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsValue3193(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
-            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnRefReadChildItemsItem0n3194(paramItem0n3167), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndItem0n) => {
-                        LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3193at0 = ndItem0n.Unwrap().Nodes["Value", "Object"];
-                        return tmp3193at0.Wrap(3193, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnRefReadChildItemsItem0n3194(paramItem0n3167), ((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndItem0n) => {
+                        return ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(3193, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
                                     ndItem0n});
-                    })));
+                    }));
         }
         
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n3194(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
@@ -89,19 +85,17 @@ namespace DataTransformationApp {
         /// Tekst gives an empty sequence here.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsTekst3196(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
-            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnReadChildItemsValue3197(paramItem0n3167), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndValue) => {
-                        LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3196at0 = ndValue.Unwrap().Nodes["Tekst", "Null"];
-                        return tmp3196at0.Wrap(3196, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnReadChildItemsValue3197(paramItem0n3167), ((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndValue) => {
+                        return ndValue.Unwrap().Nodes["Tekst", "Null"].Wrap(3196, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
                                     ndValue});
-                    })));
+                    }));
         }
         
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsValue3197(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
-            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnRefReadChildItemsItem0n3198(paramItem0n3167), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndItem0n) => {
-                        LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3197at0 = ndItem0n.Unwrap().Nodes["Value", "Object"];
-                        return tmp3197at0.Wrap(3197, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnRefReadChildItemsItem0n3198(paramItem0n3167), ((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndItem0n) => {
+                        return ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(3197, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
                                     ndItem0n});
-                    })));
+                    }));
         }
         
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n3198(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
@@ -130,19 +124,17 @@ namespace DataTransformationApp {
         /// Null-typed form.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsSagsType3202(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
-            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnReadChildItemsValue3203(paramItem0n3167), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndValue) => {
-                        LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3202at0 = ndValue.Unwrap().Nodes["SagsType", "Number"];
-                        return tmp3202at0.Wrap(3202, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnReadChildItemsValue3203(paramItem0n3167), ((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndValue) => {
+                        return ndValue.Unwrap().Nodes["SagsType", "Number"].Wrap(3202, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
                                     ndValue});
-                    })));
+                    }));
         }
         
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsValue3203(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
-            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnRefReadChildItemsItem0n3204(paramItem0n3167), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndItem0n) => {
-                        LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3203at0 = ndItem0n.Unwrap().Nodes["Value", "Object"];
-                        return tmp3203at0.Wrap(3203, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnRefReadChildItemsItem0n3204(paramItem0n3167), ((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndItem0n) => {
+                        return ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(3203, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
                                     ndItem0n});
-                    })));
+                    }));
         }
         
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n3204(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
@@ -155,19 +147,17 @@ namespace DataTransformationApp {
         /// through as is.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsSagsType3206(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
-            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnReadChildItemsValue3207(paramItem0n3167), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndValue) => {
-                        LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3206at0 = ndValue.Unwrap().Nodes["SagsType", "Null"];
-                        return tmp3206at0.Wrap(3206, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnReadChildItemsValue3207(paramItem0n3167), ((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndValue) => {
+                        return ndValue.Unwrap().Nodes["SagsType", "Null"].Wrap(3206, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
                                     ndValue});
-                    })));
+                    }));
         }
         
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsValue3207(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
-            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnRefReadChildItemsItem0n3208(paramItem0n3167), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndItem0n) => {
-                        LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3207at0 = ndItem0n.Unwrap().Nodes["Value", "Object"];
-                        return tmp3207at0.Wrap(3207, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnRefReadChildItemsItem0n3208(paramItem0n3167), ((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndItem0n) => {
+                        return ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(3207, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
                                     ndItem0n});
-                    })));
+                    }));
         }
         
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n3208(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
@@ -192,19 +182,17 @@ namespace DataTransformationApp {
         /// covers the Null-typed form.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsOpgaveUdgangsType3212(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
-            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnReadChildItemsValue3213(paramItem0n3167), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndValue) => {
-                        LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3212at0 = ndValue.Unwrap().Nodes["OpgaveUdgangsType", "Number"];
-                        return tmp3212at0.Wrap(3212, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnReadChildItemsValue3213(paramItem0n3167), ((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndValue) => {
+                        return ndValue.Unwrap().Nodes["OpgaveUdgangsType", "Number"].Wrap(3212, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
                                     ndValue});
-                    })));
+                    }));
         }
         
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsValue3213(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
-            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnRefReadChildItemsItem0n3214(paramItem0n3167), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndItem0n) => {
-                        LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3213at0 = ndItem0n.Unwrap().Nodes["Value", "Object"];
-                        return tmp3213at0.Wrap(3213, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnRefReadChildItemsItem0n3214(paramItem0n3167), ((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndItem0n) => {
+                        return ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(3213, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
                                     ndItem0n});
-                    })));
+                    }));
         }
         
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n3214(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
@@ -216,19 +204,17 @@ namespace DataTransformationApp {
         /// Null-typed counterpart of FnReadChildItemsOpgaveUdgangsType3212.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsOpgaveUdgangsType3216(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
-            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnReadChildItemsValue3217(paramItem0n3167), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndValue) => {
-                        LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3216at0 = ndValue.Unwrap().Nodes["OpgaveUdgangsType", "Null"];
-                        return tmp3216at0.Wrap(3216, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnReadChildItemsValue3217(paramItem0n3167), ((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndValue) => {
+                        return ndValue.Unwrap().Nodes["OpgaveUdgangsType", "Null"].Wrap(3216, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
                                     ndValue});
-                    })));
+                    }));
         }
         
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsValue3217(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
-            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnRefReadChildItemsItem0n3218(paramItem0n3167), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndItem0n) => {
-                        LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3217at0 = ndItem0n.Unwrap().Nodes["Value", "Object"];
-                        return tmp3217at0.Wrap(3217, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnRefReadChildItemsItem0n3218(paramItem0n3167), ((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndItem0n) => {
+                        return ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(3217, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
                                     ndItem0n});
-                    })));
+                    }));
         }
         
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n3218(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
@@ -284,22 +270,20 @@ namespace DataTransformationApp {
         /// from that test's result.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsBrevIndikator3225(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
-            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnReadChildItemsValue3226(paramItem0n3167), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndValue) => {
+            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnReadChildItemsValue3226(paramItem0n3167), ((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndValue) => {
                         // The key pairs a field name with a node type. A BrevIndikator stored
                         // under any type other than Boolean is not matched here, so it counts as
                         // missing.
-                        LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3225at0 = ndValue.Unwrap().Nodes["BrevIndikator", "Boolean"];
-                        return tmp3225at0.Wrap(3225, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+                        return ndValue.Unwrap().Nodes["BrevIndikator", "Boolean"].Wrap(3225, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
                                     ndValue});
-                    })));
+                    }));
         }
         
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsValue3226(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {
-            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnRefReadChildItemsItem0n3227(paramItem0n3167), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndItem0n) => {
-                        LiquidTechnologies.DataMapper.Runtime.IDataNodeCol tmp3226at0 = ndItem0n.Unwrap().Nodes["Value", "Object"];
-                        return tmp3226at0.Wrap(3226, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
+            return System.Linq.Enumerable.SelectMany<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>(this.FnRefReadChildItemsItem0n3227(paramItem0n3167), ((LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper ndItem0n) => {
+                        return ndItem0n.Unwrap().Nodes["Value", "Object"].Wrap(3226, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
                                     ndItem0n});
-                    })));
+                    }));
         }
         
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsItem0n3227(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramItem0n3167) {

@@ -14,7 +14,7 @@ namespace DataTransformationApp {
         /// order.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsForhoejetUdbytteIndikator1142(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramMarkplanIndikatorer1136) {
-            return System.Linq.Enumerable.SelectMany(FnRefReadChildItemsMarkplanIndikatorer1143(paramMarkplanIndikatorer1136), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((ndMarkplanIndikatorer) => {
+            return System.Linq.Enumerable.SelectMany(FnRefReadChildItemsMarkplanIndikatorer1143(paramMarkplanIndikatorer1136), ((ndMarkplanIndikatorer) => {
                         // The lookup is keyed by both name and type ("Boolean"). A child with the
                         // same name but a different type is not returned here.
                         LiquidTechnologies.DataMapper.Runtime.IDataNodeCol result = ndMarkplanIndikatorer.Unwrap().Nodes["ForhoejetUdbytteIndikator", "Boolean"];
@@ -22,7 +22,7 @@ namespace DataTransformationApp {
                         // steps can tell where the value came from.
                         return result.Wrap(1142, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
                                     ndMarkplanIndikatorer});
-                    })));
+                    }));
         }
         
         /// <summary>
@@ -71,21 +71,21 @@ namespace DataTransformationApp {
             // AsBoolean is read on the unwrapped node. The null test is expected to yield a
             // boolean node.
             if (result.Unwrap().AsBoolean) {
-                return FnConstant1153().Select(((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>)((ifeTrueRes) => {
+                return FnConstant1153().Select(((ifeTrueRes) => {
                                 // Both branches wrap with the same id, 1149, and the same parent,
                                 // so consumers cannot tell from the tag whether the default was
                                 // taken.
                                 return ifeTrueRes.Value.Wrap(1149, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
                                                     result});
-                            })));
+                            }));
             }
             else {
                 // The false branch passes the null-test node, `result`, to the cast, not the
                 // original indicator parent.
-                return FnCast1154(result).Select(((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>)((ifeFalseRes) => {
+                return FnCast1154(result).Select(((ifeFalseRes) => {
                                 return ifeFalseRes.Value.Wrap(1149, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
                                                     result});
-                            })));
+                            }));
             }
         }
         
@@ -94,11 +94,11 @@ namespace DataTransformationApp {
         /// ForhoejetUdbytteIndikatorSB child, with id 1151.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsForhoejetUdbytteIndikatorSB1151(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramMarkplanIndikatorer1136) {
-            return System.Linq.Enumerable.SelectMany(FnRefReadChildItemsMarkplanIndikatorer1152(paramMarkplanIndikatorer1136), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((ndMarkplanIndikatorer) => {
+            return System.Linq.Enumerable.SelectMany(FnRefReadChildItemsMarkplanIndikatorer1152(paramMarkplanIndikatorer1136), ((ndMarkplanIndikatorer) => {
                         LiquidTechnologies.DataMapper.Runtime.IDataNodeCol result = ndMarkplanIndikatorer.Unwrap().Nodes["ForhoejetUdbytteIndikatorSB", "Boolean"];
                         return result.Wrap(1151, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
                                     ndMarkplanIndikatorer});
-                    })));
+                    }));
         }
         
         /// <summary>
@@ -154,18 +154,18 @@ namespace DataTransformationApp {
                 return new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[0];
             }
             if (result.Unwrap().AsBoolean) {
-                return FnConstant1162().Select(((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>)((ifeTrueRes) => {
+                return FnConstant1162().Select(((ifeTrueRes) => {
                                 // Both branches are tagged 1158 with the null-test node as parent.
                                 return ifeTrueRes.Value.Wrap(1158, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
                                                     result});
-                            })));
+                            }));
             }
             else {
                 // As in FnIf1149, the cast receives the null-test node.
-                return FnCast1163(result).Select(((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>)((ifeFalseRes) => {
+                return FnCast1163(result).Select(((ifeFalseRes) => {
                                 return ifeFalseRes.Value.Wrap(1158, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
                                                     result});
-                            })));
+                            }));
             }
         }
         
@@ -184,11 +184,11 @@ namespace DataTransformationApp {
         /// Parents without it contribute nothing.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsEkstraAfgroedeIndikator1160(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramMarkplanIndikatorer1136) {
-            return System.Linq.Enumerable.SelectMany(FnRefReadChildItemsMarkplanIndikatorer1161(paramMarkplanIndikatorer1136), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((ndMarkplanIndikatorer) => {
+            return System.Linq.Enumerable.SelectMany(FnRefReadChildItemsMarkplanIndikatorer1161(paramMarkplanIndikatorer1136), ((ndMarkplanIndikatorer) => {
                         LiquidTechnologies.DataMapper.Runtime.IDataNodeCol result = ndMarkplanIndikatorer.Unwrap().Nodes["EkstraAfgroedeIndikator", "Boolean"];
                         return result.Wrap(1160, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
                                     ndMarkplanIndikatorer});
-                    })));
+                    }));
         }
         
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsMarkplanIndikatorer1161(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramMarkplanIndikatorer1136) {
@@ -243,18 +243,18 @@ namespace DataTransformationApp {
                 return new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[0];
             }
             if (result.Unwrap().AsBoolean) {
-                return FnConstant1171().Select(((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>)((ifeTrueRes) => {
+                return FnConstant1171().Select(((ifeTrueRes) => {
                                 // Both branches are tagged 1167 with the null-test node as parent.
                                 return ifeTrueRes.Value.Wrap(1167, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
                                                     result});
-                            })));
+                            }));
             }
             else {
                 // The cast receives the null-test node, not the indicator parent.
-                return FnCast1172(result).Select(((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>)((ifeFalseRes) => {
+                return FnCast1172(result).Select(((ifeFalseRes) => {
                                 return ifeFalseRes.Value.Wrap(1167, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
                                                     result});
-                            })));
+                            }));
             }
         }
         
@@ -269,11 +269,11 @@ namespace DataTransformationApp {
         /// Reads the UdsatHoestMFOIndikator Boolean child of every indicator parent, tagged 1169.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsUdsatHoestMFOIndikator1169(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramMarkplanIndikatorer1136) {
-            return System.Linq.Enumerable.SelectMany(FnRefReadChildItemsMarkplanIndikatorer1170(paramMarkplanIndikatorer1136), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((ndMarkplanIndikatorer) => {
+            return System.Linq.Enumerable.SelectMany(FnRefReadChildItemsMarkplanIndikatorer1170(paramMarkplanIndikatorer1136), ((ndMarkplanIndikatorer) => {
                         LiquidTechnologies.DataMapper.Runtime.IDataNodeCol result = ndMarkplanIndikatorer.Unwrap().Nodes["UdsatHoestMFOIndikator", "Boolean"];
                         return result.Wrap(1169, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
                                     ndMarkplanIndikatorer});
-                    })));
+                    }));
         }
         
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsMarkplanIndikatorer1170(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramMarkplanIndikatorer1136) {
@@ -303,13 +303,13 @@ namespace DataTransformationApp {
         /// it contribute nothing to the flattened result.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsMarkplanValideringer1175(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramMarkplan221) {
-            return System.Linq.Enumerable.SelectMany(FnRefReadChildItemsMarkplan1176(paramMarkplan221), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((ndMarkplan) => {
+            return System.Linq.Enumerable.SelectMany(FnRefReadChildItemsMarkplan1176(paramMarkplan221), ((ndMarkplan) => {
                         // The "Object" type key means a MarkplanValideringer child stored as
                         // another type is not returned.
                         LiquidTechnologies.DataMapper.Runtime.IDataNodeCol result = ndMarkplan.Unwrap().Nodes["MarkplanValideringer", "Object"];
                         return result.Wrap(1175, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
                                     ndMarkplan});
-                    })));
+                    }));
         }
         
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsMarkplan1176(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramMarkplan221) {
@@ -320,14 +320,14 @@ namespace DataTransformationApp {
         /// Reads BR_SumAreal only where it is typed "Number", tagged 1178.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsBR_SumAreal1178(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramMarkplanValideringer1175) {
-            return System.Linq.Enumerable.SelectMany(FnRefReadChildItemsMarkplanValideringer1179(paramMarkplanValideringer1175), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((ndMarkplanValideringer) => {
+            return System.Linq.Enumerable.SelectMany(FnRefReadChildItemsMarkplanValideringer1179(paramMarkplanValideringer1175), ((ndMarkplanValideringer) => {
                         // The type key filters by type, so a BR_SumAreal of another type is not
                         // returned by this read. FnReadChildItemsBR_SumAreal1181 covers the "Null"
                         // case.
                         LiquidTechnologies.DataMapper.Runtime.IDataNodeCol result = ndMarkplanValideringer.Unwrap().Nodes["BR_SumAreal", "Number"];
                         return result.Wrap(1178, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
                                     ndMarkplanValideringer});
-                    })));
+                    }));
         }
         
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnRefReadChildItemsMarkplanValideringer1179(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramMarkplanValideringer1175) {
@@ -340,12 +340,12 @@ namespace DataTransformationApp {
         /// type key.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper> FnReadChildItemsBR_SumAreal1181(LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper paramMarkplanValideringer1175) {
-            return System.Linq.Enumerable.SelectMany(FnRefReadChildItemsMarkplanValideringer1182(paramMarkplanValideringer1175), ((System.Func<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper, System.Collections.Generic.IEnumerable<LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper>>)((ndMarkplanValideringer) => {
+            return System.Linq.Enumerable.SelectMany(FnRefReadChildItemsMarkplanValideringer1182(paramMarkplanValideringer1175), ((ndMarkplanValideringer) => {
                         // Only matches of type "Null" are returned.
                         LiquidTechnologies.DataMapper.Runtime.IDataNodeCol result = ndMarkplanValideringer.Unwrap().Nodes["BR_SumAreal", "Null"];
                         return result.Wrap(1181, new LiquidTechnologies.DataMapper.Runtime.DataNodeWrapper[] {
                                     ndMarkplanValideringer});
-                    })));
+                    }));
         }
         
         /// <summary>

@@ -13,14 +13,14 @@ namespace DataTransformationApp {
         /// per value.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsKorrigeretFosfortal1528(DataNodeWrapper paramGKNKvote1356) {
-            return System.Linq.Enumerable.SelectMany(this.FnRefReadChildItemsGKNKvote1529(paramGKNKvote1356), ((System.Func<DataNodeWrapper, System.Collections.Generic.IEnumerable<DataNodeWrapper>>)((DataNodeWrapper ndGKNKvote) => {
+            return System.Linq.Enumerable.SelectMany(this.FnRefReadChildItemsGKNKvote1529(paramGKNKvote1356), ((DataNodeWrapper ndGKNKvote) => {
                         // The indexer selects children by both name and type, so a child of any
                         // other type under this name is skipped without error.
                         IDataNodeCol @if = ndGKNKvote.Unwrap().Nodes["KorrigeretFosfortal", "Number"];
                         // Each child is wrapped with id 1528 and its parent quota node, which
                         // keeps a link from every output value to the quota it came from.
                         return ((System.Collections.Generic.IEnumerable<DataNode>)@if).Wrap(1528, ndGKNKvote);
-                    })));
+                    }));
         }
         
         /// <summary>
@@ -37,10 +37,10 @@ namespace DataTransformationApp {
         /// explicit null, so the mapping can replace them with a default.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsKorrigeretFosfortal1531(DataNodeWrapper paramGKNKvote1356) {
-            return System.Linq.Enumerable.SelectMany(this.FnRefReadChildItemsGKNKvote1532(paramGKNKvote1356), ((System.Func<DataNodeWrapper, System.Collections.Generic.IEnumerable<DataNodeWrapper>>)((DataNodeWrapper ndGKNKvote) => {
+            return System.Linq.Enumerable.SelectMany(this.FnRefReadChildItemsGKNKvote1532(paramGKNKvote1356), ((DataNodeWrapper ndGKNKvote) => {
                         IDataNodeCol @if = ndGKNKvote.Unwrap().Nodes["KorrigeretFosfortal", "Null"];
                         return ((System.Collections.Generic.IEnumerable<DataNode>)@if).Wrap(1531, ndGKNKvote);
-                    })));
+                    }));
         }
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKNKvote1532(DataNodeWrapper paramGKNKvote1356) {
@@ -62,10 +62,10 @@ namespace DataTransformationApp {
         /// entries are left to the reader below.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsAndelHarmoniArealSkaerpetPKravPct1536(DataNodeWrapper paramGKNKvote1356) {
-            return System.Linq.Enumerable.SelectMany(this.FnRefReadChildItemsGKNKvote1537(paramGKNKvote1356), ((System.Func<DataNodeWrapper, System.Collections.Generic.IEnumerable<DataNodeWrapper>>)((DataNodeWrapper ndGKNKvote) => {
+            return System.Linq.Enumerable.SelectMany(this.FnRefReadChildItemsGKNKvote1537(paramGKNKvote1356), ((DataNodeWrapper ndGKNKvote) => {
                         IDataNodeCol @if = ndGKNKvote.Unwrap().Nodes["AndelHarmoniArealSkaerpetPKravPct", "Number"];
                         return ((System.Collections.Generic.IEnumerable<DataNode>)@if).Wrap(1536, ndGKNKvote);
-                    })));
+                    }));
         }
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKNKvote1537(DataNodeWrapper paramGKNKvote1356) {
@@ -77,10 +77,10 @@ namespace DataTransformationApp {
         /// mapping can fall back to the constant that follows.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsAndelHarmoniArealSkaerpetPKravPct1539(DataNodeWrapper paramGKNKvote1356) {
-            return System.Linq.Enumerable.SelectMany(this.FnRefReadChildItemsGKNKvote1540(paramGKNKvote1356), ((System.Func<DataNodeWrapper, System.Collections.Generic.IEnumerable<DataNodeWrapper>>)((DataNodeWrapper ndGKNKvote) => {
+            return System.Linq.Enumerable.SelectMany(this.FnRefReadChildItemsGKNKvote1540(paramGKNKvote1356), ((DataNodeWrapper ndGKNKvote) => {
                         IDataNodeCol @if = ndGKNKvote.Unwrap().Nodes["AndelHarmoniArealSkaerpetPKravPct", "Null"];
                         return ((System.Collections.Generic.IEnumerable<DataNode>)@if).Wrap(1539, ndGKNKvote);
-                    })));
+                    }));
         }
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKNKvote1540(DataNodeWrapper paramGKNKvote1356) {
@@ -103,10 +103,10 @@ namespace DataTransformationApp {
         /// and children of any other type are ignored.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsBR_Val228331544(DataNodeWrapper paramGoedningskvote1242) {
-            return System.Linq.Enumerable.SelectMany(this.FnRefReadChildItemsGoedningskvote1545(paramGoedningskvote1242), ((System.Func<DataNodeWrapper, System.Collections.Generic.IEnumerable<DataNodeWrapper>>)((DataNodeWrapper ndGoedningskvote) => {
+            return System.Linq.Enumerable.SelectMany(this.FnRefReadChildItemsGoedningskvote1545(paramGoedningskvote1242), ((DataNodeWrapper ndGoedningskvote) => {
                         IDataNodeCol @if = ndGoedningskvote.Unwrap().Nodes["BR_Val22833", "String"];
                         return ((System.Collections.Generic.IEnumerable<DataNode>)@if).Wrap(1544, ndGoedningskvote);
-                    })));
+                    }));
         }
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGoedningskvote1545(DataNodeWrapper paramGoedningskvote1242) {
@@ -121,10 +121,10 @@ namespace DataTransformationApp {
         /// that follows.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsBR_Val228331547(DataNodeWrapper paramGoedningskvote1242) {
-            return System.Linq.Enumerable.SelectMany(this.FnRefReadChildItemsGoedningskvote1548(paramGoedningskvote1242), ((System.Func<DataNodeWrapper, System.Collections.Generic.IEnumerable<DataNodeWrapper>>)((DataNodeWrapper ndGoedningskvote) => {
+            return System.Linq.Enumerable.SelectMany(this.FnRefReadChildItemsGoedningskvote1548(paramGoedningskvote1242), ((DataNodeWrapper ndGoedningskvote) => {
                         IDataNodeCol @if = ndGoedningskvote.Unwrap().Nodes["BR_Val22833", "Null"];
                         return ((System.Collections.Generic.IEnumerable<DataNode>)@if).Wrap(1547, ndGoedningskvote);
-                    })));
+                    }));
         }
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGoedningskvote1548(DataNodeWrapper paramGoedningskvote1242) {
@@ -148,10 +148,10 @@ namespace DataTransformationApp {
         /// empty sequence, so no organic flag is produced for it.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsOpgoerelse1552(DataNodeWrapper paramGKEA20234) {
-            return System.Linq.Enumerable.SelectMany(this.FnRefReadChildItemsGKEA20231553(paramGKEA20234), ((System.Func<DataNodeWrapper, System.Collections.Generic.IEnumerable<DataNodeWrapper>>)((DataNodeWrapper ndGKEA2023) => {
+            return System.Linq.Enumerable.SelectMany(this.FnRefReadChildItemsGKEA20231553(paramGKEA20234), ((DataNodeWrapper ndGKEA2023) => {
                         IDataNodeCol @if = ndGKEA2023.Unwrap().Nodes["Opgoerelse", "Object"];
                         return ((System.Collections.Generic.IEnumerable<DataNode>)@if).Wrap(1552, ndGKEA2023);
-                    })));
+                    }));
         }
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsGKEA20231553(DataNodeWrapper paramGKEA20234) {
@@ -166,10 +166,10 @@ namespace DataTransformationApp {
         /// lookup below starts from this node.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsOpgoerEAOplysninger1555(DataNodeWrapper paramOpgoerelse1552) {
-            return System.Linq.Enumerable.SelectMany(this.FnRefReadChildItemsOpgoerelse1556(paramOpgoerelse1552), ((System.Func<DataNodeWrapper, System.Collections.Generic.IEnumerable<DataNodeWrapper>>)((DataNodeWrapper ndOpgoerelse) => {
+            return System.Linq.Enumerable.SelectMany(this.FnRefReadChildItemsOpgoerelse1556(paramOpgoerelse1552), ((DataNodeWrapper ndOpgoerelse) => {
                         IDataNodeCol @if = ndOpgoerelse.Unwrap().Nodes["OpgoerEAOplysninger", "Object"];
                         return ((System.Collections.Generic.IEnumerable<DataNode>)@if).Wrap(1555, ndOpgoerelse);
-                    })));
+                    }));
         }
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerelse1556(DataNodeWrapper paramOpgoerelse1552) {
@@ -203,17 +203,17 @@ namespace DataTransformationApp {
                 // its place; otherwise the flag is passed through the cast, so the output is never
                 // left empty while the statement exists.
                 if (result560.Unwrap().AsBoolean) {
-                    return System.Linq.Enumerable.Select(this.FnConstant1563(), ((System.Func<DataNodeWrapper, DataNodeWrapper>)((DataNodeWrapper ifeTrueRes) => {
+                    return System.Linq.Enumerable.Select(this.FnConstant1563(), ((DataNodeWrapper ifeTrueRes) => {
                                 // Both branches rewrap with id 1559 and the is-null result as
                                 // parent, so the output node traces back to the condition that
                                 // chose it, not to the constant or the cast.
                                 return ifeTrueRes.Value.Wrap(1559, result560);
-                            })));
+                            }));
                 }
                 else {
-                    return System.Linq.Enumerable.Select(this.FnCast1564(result560), ((System.Func<DataNodeWrapper, DataNodeWrapper>)((DataNodeWrapper ifeFalseRes) => {
+                    return System.Linq.Enumerable.Select(this.FnCast1564(result560), ((DataNodeWrapper ifeFalseRes) => {
                                 return ifeFalseRes.Value.Wrap(1559, result560);
-                            })));
+                            }));
                 }
             }
         }
@@ -230,10 +230,10 @@ namespace DataTransformationApp {
         /// name is skipped.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsOekoIndikator1561(DataNodeWrapper paramOpgoerEAOplysninger1555) {
-            return System.Linq.Enumerable.SelectMany(this.FnRefReadChildItemsOpgoerEAOplysninger1562(paramOpgoerEAOplysninger1555), ((System.Func<DataNodeWrapper, System.Collections.Generic.IEnumerable<DataNodeWrapper>>)((DataNodeWrapper ndOpgoerEAOplysninger) => {
+            return System.Linq.Enumerable.SelectMany(this.FnRefReadChildItemsOpgoerEAOplysninger1562(paramOpgoerEAOplysninger1555), ((DataNodeWrapper ndOpgoerEAOplysninger) => {
                         IDataNodeCol @if = ndOpgoerEAOplysninger.Unwrap().Nodes["OekoIndikator", "Boolean"];
                         return ((System.Collections.Generic.IEnumerable<DataNode>)@if).Wrap(1561, ndOpgoerEAOplysninger);
-                    })));
+                    }));
         }
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerEAOplysninger1562(DataNodeWrapper paramOpgoerEAOplysninger1555) {
@@ -282,16 +282,16 @@ namespace DataTransformationApp {
                 // A true is-null result means the organic SB flag is missing and the constant is
                 // used; false sends the existing flag through the cast.
                 if (result569.Unwrap().AsBoolean) {
-                    return System.Linq.Enumerable.Select(this.FnConstant1572(), ((System.Func<DataNodeWrapper, DataNodeWrapper>)((DataNodeWrapper ifeTrueRes) => {
+                    return System.Linq.Enumerable.Select(this.FnConstant1572(), ((DataNodeWrapper ifeTrueRes) => {
                                 // Id 1568 marks every result of this condition, whichever branch
                                 // produced it, and the is-null result is kept as its source.
                                 return ifeTrueRes.Value.Wrap(1568, result569);
-                            })));
+                            }));
                 }
                 else {
-                    return System.Linq.Enumerable.Select(this.FnCast1573(result569), ((System.Func<DataNodeWrapper, DataNodeWrapper>)((DataNodeWrapper ifeFalseRes) => {
+                    return System.Linq.Enumerable.Select(this.FnCast1573(result569), ((DataNodeWrapper ifeFalseRes) => {
                                 return ifeFalseRes.Value.Wrap(1568, result569);
-                            })));
+                            }));
                 }
             }
         }
@@ -307,10 +307,10 @@ namespace DataTransformationApp {
         /// Reads the organic SB flag only where it is stored as a boolean.
         /// </summary>
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnReadChildItemsOekoSBIndikator1570(DataNodeWrapper paramOpgoerEAOplysninger1555) {
-            return System.Linq.Enumerable.SelectMany(this.FnRefReadChildItemsOpgoerEAOplysninger1571(paramOpgoerEAOplysninger1555), ((System.Func<DataNodeWrapper, System.Collections.Generic.IEnumerable<DataNodeWrapper>>)((DataNodeWrapper ndOpgoerEAOplysninger) => {
+            return System.Linq.Enumerable.SelectMany(this.FnRefReadChildItemsOpgoerEAOplysninger1571(paramOpgoerEAOplysninger1555), ((DataNodeWrapper ndOpgoerEAOplysninger) => {
                         IDataNodeCol @if = ndOpgoerEAOplysninger.Unwrap().Nodes["OekoSBIndikator", "Boolean"];
                         return ((System.Collections.Generic.IEnumerable<DataNode>)@if).Wrap(1570, ndOpgoerEAOplysninger);
-                    })));
+                    }));
         }
         
         protected virtual System.Collections.Generic.IEnumerable<DataNodeWrapper> FnRefReadChildItemsOpgoerEAOplysninger1571(DataNodeWrapper paramOpgoerEAOplysninger1555) {
