@@ -93,9 +93,8 @@ namespace DataTransformationApp
 					}
 
 					hal_lastId34 = currGroup34.ValueAsString;
-					// Each group yields the parent node passed in, not the ComplementRef child
-					// that started the group, so every result is the same node.
-					hal_last1009 = paramMarkplanIndikatorer1136;
+					// Each group yields the ComplementRef child that started it.
+					hal_last1009 = currGroup34;
 					
 				}
 			}
